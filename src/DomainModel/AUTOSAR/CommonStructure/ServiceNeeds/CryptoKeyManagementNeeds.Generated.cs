@@ -1,0 +1,64 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+  using System.CodeDom.Compiler;
+  using System.Runtime.Serialization;
+
+  /// <summary>
+  /// Entity 'CryptoKeyManagementNeeds'.
+  /// </summary><remarks>
+  /// <para />
+  /// It has no actual properties, it's merely a specialization of its parent class 'ServiceNeeds'.
+  /// </remarks>
+  [DataContract(IsReference = true)]
+  [global::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 700, 1031)]
+  public class CryptoKeyManagementNeeds : ServiceNeeds, ICryptoKeyManagementNeeds
+  {
+    /// <summary>
+    /// This is the factory constructor for class 'CryptoKeyManagementNeeds', don't call it, call overload 'CryptoKeyManagementNeeds(string name, BaseElement owner)' instead.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    public CryptoKeyManagementNeeds(global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.BaseElement owner)
+      : this(global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementNameHelper.CreateNewDefaultName(owner, CryptoKeyManagementNeeds.DefaultName), owner)
+    {
+    }
+
+    /// <summary>
+    /// This instance's default name, this default name is always used upon creation.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    private static string DefaultName
+    {
+      get
+      {
+        return "CryptoKeyManagementNeeds";
+      }
+    }
+
+    /// <summary>
+    /// Class constructor, only to be called by factories.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    public CryptoKeyManagementNeeds(string name, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.BaseElement owner)
+      : base(name, owner)
+    {
+    }
+
+    /// <summary>
+    /// Class constructor, only to be called by 'CreateElementForCopy()'-method.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    protected CryptoKeyManagementNeeds(CryptoKeyManagementNeeds source, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IBaseElement newOwner, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ICopyProtocol copyProtocol)
+      : base(source, newOwner, copyProtocol)
+    {
+    }
+
+    /// <summary>
+    /// Factory method, returns a copy of this entity for a deep copy.
+    /// </summary>
+    [GeneratedCode("AR", "")]
+    public override global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.BaseElement CreateElementForCopy(global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IBaseElement newOwner, global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ICopyProtocol copyProtocol)
+    {
+      return new CryptoKeyManagementNeeds(this, newOwner, copyProtocol);
+    }
+  }
+}

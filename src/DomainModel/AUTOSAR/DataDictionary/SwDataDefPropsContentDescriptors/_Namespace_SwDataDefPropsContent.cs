@@ -1,0 +1,3 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsContentDescriptors
+{
+}
