@@ -13,7 +13,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
     using System.Xml.Serialization;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.RT.OID;
-    using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+    using Telerik.OpenAccess.RT;
     using Telerik.OpenAccess.SPI.dataobjects;
     using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;

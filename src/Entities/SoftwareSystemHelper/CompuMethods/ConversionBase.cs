@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper.CompuMethods
     using System.Runtime.CompilerServices;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.RT.OID;
-    using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+    using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
     using Telerik.OpenAccess.SPI.dataobjects;
     using torneTec.ZalmeRa.Entities.AUTOSAR403;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod;

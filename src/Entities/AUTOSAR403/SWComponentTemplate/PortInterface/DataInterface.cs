@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
     using torneTec.ZalmeRa.Entities.EntityFoundation.Navigation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.RelationBases;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+    using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
     using Telerik.OpenAccess.SPI.dataobjects;
     
     

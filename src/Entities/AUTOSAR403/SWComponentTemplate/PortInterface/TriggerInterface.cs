@@ -8,7 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 using IEntityId = torneTec.ZalmeRa.Entities.EntityFoundation.Core.IEntityId;
