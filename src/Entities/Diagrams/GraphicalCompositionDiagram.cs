@@ -175,7 +175,6 @@ namespace torneTec.ZalmeRa.Entities.Diagrams
 {
   using global::Telerik.OpenAccess;
   using global::Telerik.OpenAccess.Metadata.Fluent;
-  using global::Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
   public partial class GraphicalCompositionDiagram
   {

@@ -78,7 +78,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Descriptors;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.SPI.dataobjects;
 

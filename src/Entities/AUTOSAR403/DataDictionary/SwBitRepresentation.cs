@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Encapsulation.GenericTemplates;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
@@ -13,7 +12,6 @@ using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT;
-using torneTec.ZalmeRa.Entities.EntityFoundation.OpenAccessEnhancement;
 using System.ComponentModel;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary

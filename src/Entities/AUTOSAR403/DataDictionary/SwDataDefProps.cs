@@ -9,7 +9,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
   using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
   using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
   using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.ZalmeRa.Entities.EntityFoundation.PathTreeDescriptions;
   using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
   using Telerik.OpenAccess;
 

@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.RT.PersistenceCapable;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess;
 
@@ -15,7 +13,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 
 using PColl = Telerik.OpenAccess.RT.PersistentClassesRegistry;
-using OARuntime = Telerik.OpenAccess.RT.OpenAccessRuntime;
 using TelerikDo = Telerik.OpenAccess.SPI.dataobjects;
 using TelerikSpiDo = Telerik.OpenAccess.SPI.dataobjects;
 using torneTec.ZalmeRa.Entities.EntityFoundation;

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.EntityFoundation.ModelPersistence;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.LogicalExecutionModel;

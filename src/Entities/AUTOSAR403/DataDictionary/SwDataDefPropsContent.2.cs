@@ -26,7 +26,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
         /// Owner.Owner is cast to IHasSwDataDefProps without a check. The element that owns this
         /// content must implement that interface, or an InvalidCastException is thrown.
         /// </summary>
-        public Core.ElementCheckResult TrySetDataConstrRef(IDataConstr value) {
+        public ElementCheckResult TrySetDataConstrRef(IDataConstr value) {
             ElementCheckResult elementCheckResult = DataConstrRef.CheckSet(value);
 
             if(!elementCheckResult) {
@@ -45,7 +45,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult CheckSwDataDependency() {
+        public ElementCheckResult CheckSwDataDependency() {
             // Re-validates the stored dependency against the owner, for example after the owner's
             // multiplicity has changed.
             if(SwDataDependency.Value != null && ((IHasSwDataDefProps)Owner.Owner).SwDataDependencyMultiplicity.Max == 0) {
@@ -55,7 +55,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
         
-        public Core.ElementCheckResult TrySetNewSwDataDependency() {
+        public ElementCheckResult TrySetNewSwDataDependency() {
             ElementCheckResult elementCheckResult = SwDataDependency.CheckSetNew();
 
             if(!elementCheckResult) {
@@ -72,7 +72,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
         
-        public Core.ElementCheckResult CheckDisplayFormat() {
+        public ElementCheckResult CheckDisplayFormat() {
             if(DisplayFormat.Value != null && ((IHasSwDataDefProps)Owner.Owner).DisplayFormatMultiplicity.Max == 0) {
                 return new ElementCheckResult(new GetMessageDelegate(delegate { return DomainModelMessage.SwDataDefPropNotAllowedMessage(); }), delegate { return new SwDataDefPropNotAllowedException(); });
             }
@@ -80,7 +80,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
  
-        public Core.ElementCheckResult TrySetDisplayFormat(string value) {
+        public ElementCheckResult TrySetDisplayFormat(string value) {
             ElementCheckResult elementCheckResult = DisplayFormat.CheckSet(value);
 
             if(!elementCheckResult) {
@@ -97,7 +97,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult CheckImplementationDataTypeRef() {
+        public ElementCheckResult CheckImplementationDataTypeRef() {
             if(ImplementationDataTypeRef.Value != null && ((IHasSwDataDefProps)Owner.Owner).ImplementationDataTypeMultiplicity.Max == 0) {
                 return new ElementCheckResult(DomainModelMessage.SwDataDefPropNotAllowedMessage, delegate { return new SwDataDefPropNotAllowedException(); });
             }
@@ -105,7 +105,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult TrySetImplementationDataTypeRef(IImplementationDataType value) {
+        public ElementCheckResult TrySetImplementationDataTypeRef(IImplementationDataType value) {
 
             ElementCheckResult elementCheckResult = ImplementationDataTypeRef.CheckSet(value);
 
@@ -121,7 +121,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult CheckSwHostVariable() {
+        public ElementCheckResult CheckSwHostVariable() {
             if(SwHostVariable.Value != null && ((IHasSwDataDefProps)Owner.Owner).SwHostVariableMultiplicity.Max == 0) {
                 return new ElementCheckResult(DomainModelMessage.SwDataDefPropNotAllowedMessage, delegate { return new SwDataDefPropNotAllowedException(); });
             }
@@ -129,7 +129,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
         
-        public Core.ElementCheckResult TrySetNewSwHostVariable() {
+        public ElementCheckResult TrySetNewSwHostVariable() {
 
             ElementCheckResult elementCheckResult = SwHostVariable.CheckSetNew();
 
@@ -147,7 +147,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult CheckSwImplPolicy() {
+        public ElementCheckResult CheckSwImplPolicy() {
             // Undefined acts as the unset state for this enum and is never rejected by the owner's
             // rule.
             if(SwImplPolicy.Value != SwImplPolicyEnum.Undefined && ((IHasSwDataDefProps)Owner.Owner).SwImplPolicyMultiplicity.Max == 0) {
@@ -157,7 +157,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
         
-        public Core.ElementCheckResult TrySetSwImplPolicy(SwImplPolicyEnum value) {
+        public ElementCheckResult TrySetSwImplPolicy(SwImplPolicyEnum value) {
             ElementCheckResult elementCheckResult = SwImplPolicy.CheckSet(value);
 
             if(!elementCheckResult) {
@@ -174,7 +174,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult CheckAdditionalNativeTypeQualifier() {
+        public ElementCheckResult CheckAdditionalNativeTypeQualifier() {
             if(AdditionalNativeTypeQualifier.Value != null && ((IHasSwDataDefProps)Owner.Owner).AdditionalNativeTypeQualifierMultiplicity.Max == 0) {
                 return new ElementCheckResult(DomainModelMessage.SwDataDefPropNotAllowedMessage, delegate { return new SwDataDefPropNotAllowedException(); });
             }
@@ -182,7 +182,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult TrySetAdditionalNativeTypeQualifier(string value) {
+        public ElementCheckResult TrySetAdditionalNativeTypeQualifier(string value) {
             ElementCheckResult elementCheckResult = AdditionalNativeTypeQualifier.CheckSet(value);
 
             if(!elementCheckResult) {
@@ -197,7 +197,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult CheckSwIntendedResolution() {
+        public ElementCheckResult CheckSwIntendedResolution() {
             // For the nullable resolution, only a present value counts as set. For example, null
             // passes even when the maximum is 0.
             if(SwIntendedResolution.Value.HasValue && ((IHasSwDataDefProps)Owner.Owner).SwIntendedResolutionMultiplicity.Max == 0) {
@@ -207,7 +207,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult TrySetSwIntendedResolution(double? value) {
+        public ElementCheckResult TrySetSwIntendedResolution(double? value) {
 
             ElementCheckResult elementCheckResult = SwIntendedResolution.CheckSet(value);
 
@@ -223,7 +223,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             SwIntendedResolution.Set(value);
             return ElementCheckResult.Empty;
         }
-        public Core.ElementCheckResult CheckSwInterpolationMethod() {
+        public ElementCheckResult CheckSwInterpolationMethod() {
             if(SwInterpolationMethod.Value != null && ((IHasSwDataDefProps)Owner.Owner).SwInterpolationMethodMultiplicity.Max == 0) {
                 return new ElementCheckResult(DomainModelMessage.SwDataDefPropNotAllowedMessage, delegate { return new SwDataDefPropNotAllowedException(); });
             }
@@ -231,7 +231,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult TrySetSwInterpolationMethod(string value) {
+        public ElementCheckResult TrySetSwInterpolationMethod(string value) {
             ElementCheckResult elementCheckResult = SwInterpolationMethod.CheckSet(value);
 
             if(!elementCheckResult) {
@@ -253,7 +253,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return new ConstantValueHelper(invalidValueDescriptor);
         }
 
-        public Core.ElementCheckResult CheckInvalidValue() {
+        public ElementCheckResult CheckInvalidValue() {
             // No invalid value means nothing to validate, so multiplicity is not consulted.
             if(InvalidValue.Value == null) {
                 return ElementCheckResult.Empty;
@@ -282,7 +282,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult TrySetInvalidValue(string value) {
+        public ElementCheckResult TrySetInvalidValue(string value) {
             // A non-writeable element returns the writeability failure before any change is made.
             if (!IsWriteable)
                 return CheckIsWriteable();
@@ -338,7 +338,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
             return ElementCheckResult.Empty;
         }
 
-        public Core.ElementCheckResult TrySetInvalidValue(string value, IApplicationPrimitiveDataType dataType) {
+        public ElementCheckResult TrySetInvalidValue(string value, IApplicationPrimitiveDataType dataType) {
             INumericalValueSpecification carrier;
             ElementCheckResult result = HandleApplicationInvalidValue(value, out carrier);
 

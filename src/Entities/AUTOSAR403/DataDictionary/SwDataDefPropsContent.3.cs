@@ -7,12 +7,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
   using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
   using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
   using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-  using torneTec.ZalmeRa.Entities.EntityFoundation.ModelTraversal;
   using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
   using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages;
   using Telerik.OpenAccess;
-  using Telerik.OpenAccess.FetchOptimization;
-  using torneTec.ZalmeRa.Core.Wrapper.Generic;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.Annotation;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;

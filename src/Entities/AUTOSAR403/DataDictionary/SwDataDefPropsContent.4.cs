@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query;
 
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Globalization;
 
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 

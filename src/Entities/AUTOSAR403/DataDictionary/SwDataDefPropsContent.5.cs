@@ -17,8 +17,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Internal;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Internal.Interfaces;
 
     /// <summary>
     /// Implementation class of the OpenAccess domain class for the data model interface <see cref="ISwDataDefPropsContent"/>.

@@ -6,9 +6,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 	using global::Telerik.OpenAccess;
 	using global::Telerik.OpenAccess.Metadata;
 	using global::Telerik.OpenAccess.Metadata.Fluent;
-	using global::Telerik.OpenAccess.Metadata.Fluent.Advanced;
 	using global::torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-	using global::torneTec.ZalmeRa.Entities.EntityFoundation.FoundationServices;
 
 	[Persistent]
 	[ContextID(101, 700, 104)]

@@ -16,8 +16,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
 
-    [Telerik.OpenAccess.Persistent]
-    [ContextID(101, 700, 104)]
     public abstract partial class SwDataDefPropsContent : ARObject, ISwDataDefPropsContent
     {
         /// <summary>Reads AUTOSAR content from an XmlReader.</summary>

@@ -1,13 +1,8 @@
 using System;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors.EntityCollections;
-using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors.TableColumnAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
-using PropertyAttributes = torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors.PropertyAttributes;
 
 // Auto-generated Entity file. Do not modify here.
 

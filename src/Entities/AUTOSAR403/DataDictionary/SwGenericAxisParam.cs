@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Annotation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Emitter;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;

@@ -28,10 +28,6 @@ using torneTec.DomainModel.Implementation;
 using torneTec.DomainModel.GenericStructure.NamedConstants;
 using torneTec.DomainModel.SoftwareSystems.DataDictionary.SWCtoECUMapping;
 
-using torneTec.ZalmeRa.Core.Characteristics;
-using torneTec.ZalmeRa.Core.GenericDe;
-using torneTec.ZalmeRa.Core.Implementation.Decorators;
-using torneTec.ZalmeRa.Core.Implementation.Interact;
 using torneTec.ZalmeRa.DomainModel.ApplicationBaseAPI;
 using torneTec.ZalmeRa.DomainModel.DomainMapping.ExtensionModel;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
@@ -52,7 +48,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Utilities.Queries;
-using torneTec.ZalmeRa.Core.IdentifiableSupport;
 
 
 

@@ -15,14 +15,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         /// <summary>
         /// Returns descriptors of sub-entities
         /// </summary>
-		public override System.Collections.Generic.IEnumerable<EntityDescriptors.IBaseDescriptor> SubElements
+		public override System.Collections.Generic.IEnumerable<torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor> SubElements
         {
             // The getter is an iterator, so base.SubElements and RecordRoot are read on each
             // enumeration, not when the property is accessed.
             get
             {
                 // Inherited descriptors come first, in the base order.
-                foreach (EntityDescriptors.IBaseDescriptor descriptor in base.SubElements)
+                foreach (torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor descriptor in base.SubElements)
                     yield return descriptor;
                 // The record root is always yielded last.
                 yield return this.RecordRoot;

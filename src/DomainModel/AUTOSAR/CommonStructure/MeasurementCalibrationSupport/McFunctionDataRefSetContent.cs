@@ -16,7 +16,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
   using System.CodeDom.Compiler;
   using System.Linq;
   using System.Runtime.Serialization;
-  using TypeInfo = torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.EntityTypeInfo;
   #endregion
 
   [DataContract(IsReference = true)]

@@ -15,7 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.Settings;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.EnumTablesWpf;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

@@ -11,7 +11,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.CustomDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Exceptions;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Export;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;

@@ -15,8 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.DataStructures;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.PropertyDescriptors;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ReferenceDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 	

@@ -35,7 +35,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
   using System.Collections.Generic;
   using System.Linq;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ReferenceHelpers;
   using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
   using torneTec.ZalmeRa.Core.Messages;

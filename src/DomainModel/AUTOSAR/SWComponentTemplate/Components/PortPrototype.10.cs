@@ -147,7 +147,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Variant;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Attributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.Notification;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Localization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.MsrConnector;

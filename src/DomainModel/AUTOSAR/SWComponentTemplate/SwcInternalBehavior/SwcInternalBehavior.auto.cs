@@ -24,7 +24,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.Utility.CompoundPrimitives.ConstantGeneration;
 using EntityDescriptorList;
-using EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using EntityFactoryDeclarations;
 using EntityFactoryDefinitions;
 using EntityInterfaceDeclarations;

@@ -1,3 +1,4 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 
 /// <summary>

@@ -16,7 +16,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     {
         [CodeDom.Compiler.GeneratedCode("AR", "")]
         [DataContract]
-        internal partial class ServiceNeedsDescriptor : EntityDescriptors.PropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IServiceNeeds,torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ServiceNeeds>, SwcServiceDependencyDescriptors.IServiceNeedsDescriptor
+        internal partial class ServiceNeedsDescriptor : torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.PropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IServiceNeeds,torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ServiceNeeds>, SwcServiceDependencyDescriptors.IServiceNeedsDescriptor
         {
         }
     }

@@ -65,7 +65,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 
         [CodeDom.Compiler.GeneratedCode("AR", "")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = 2147483644)]
-        private EntityDescriptors.ARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveAreaNestingOrder> calledFromWithinExclusiveAreaRefDescriptor;
+        private torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveAreaNestingOrder> calledFromWithinExclusiveAreaRefDescriptor;
 
         /// <summary>
         ///     model: 4.0.3 | class Entity gets generated | continueBelowLocation: Constructors | continueAtLocation: 
@@ -82,11 +82,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
         [CodeDom.Compiler.GeneratedCode("AR", "")]
-        public EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveAreaNestingOrder> CalledFromWithinExclusiveAreaRef
+        public torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveAreaNestingOrder> CalledFromWithinExclusiveAreaRef
         {
             get 
             {
-                this.calledFromWithinExclusiveAreaRefDescriptor = this.calledFromWithinExclusiveAreaRefDescriptor ?? new EntityDescriptors.ARPropertyDescriptor<CommonStructure.InternalBehavior.IExclusiveAreaNestingOrder>();
+                this.calledFromWithinExclusiveAreaRefDescriptor = this.calledFromWithinExclusiveAreaRefDescriptor ?? new torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ARPropertyDescriptor<CommonStructure.InternalBehavior.IExclusiveAreaNestingOrder>();
                 if (!this.calledFromWithinExclusiveAreaRefDescriptor.IsInitialized)
                 {
                     this.calledFromWithinExclusiveAreaRefDescriptor.Initialize(this, CalledFromWithinExclusiveAreaRefStatic, true, false, false, false);
@@ -100,14 +100,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
         [CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static EntityDescriptors.IPropertyDescriptorStatic CalledFromWithinExclusiveAreaRefStatic
+        public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic CalledFromWithinExclusiveAreaRefStatic
         {
             get 
             {
                 var propertyDescriptorStatic = SynchronousServerCallPointStatic.CalledFromWithinExclusiveAreaRef;
                 if (propertyDescriptorStatic == null)
                 {
-                    propertyDescriptorStatic = new EntityDescriptors.PropertyDescriptorStatic("CalledFromWithinExclusiveAreaRef");
+                    propertyDescriptorStatic = new torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.PropertyDescriptorStatic("CalledFromWithinExclusiveAreaRef");
                     SynchronousServerCallPointStatic.CalledFromWithinExclusiveAreaRef = propertyDescriptorStatic;
                 }
                 return propertyDescriptorStatic;
@@ -270,9 +270,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         protected override void DeleteNonSplitPropertiesSpecialHandling()
         {
             base.DeleteNonSplitPropertiesSpecialHandling();
-            if (((EntityDescriptors.PropertyDescriptor<IVariationPoint>)VariationPoint).Value != null)
+            if (((torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptor<IVariationPoint>)VariationPoint).Value != null)
             {
-                (((EntityDescriptors.PropertyDescriptor<IVariationPoint>)VariationPoint).Value as ARObject)?.DeleteNonSplitProperties();
+                (((torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptor<IVariationPoint>)VariationPoint).Value as ARObject)?.DeleteNonSplitProperties();
             }
         }
 

@@ -6,7 +6,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.BaseTypes
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.ProjectSettings;
     using torneTec.ZalmeRa.Entities.ImplementationManager.Main.SoftwareSystemActions;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using Telerik.OpenAccess;

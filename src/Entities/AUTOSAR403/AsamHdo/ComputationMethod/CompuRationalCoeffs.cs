@@ -4,7 +4,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Storage;
 using GenStructGenTemplClass = torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 
 using Telerik.OpenAccess;

@@ -6,7 +6,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
   using torneTec.ZalmeRa.Entities.EntityFoundation;
   using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
   
-  using torneTec.ZalmeRa.Entities.EntityFoundation.RuntimeModificationManager;
   
   using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
   

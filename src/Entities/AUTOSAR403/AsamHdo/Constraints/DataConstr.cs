@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors.XmlProxies;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using System.Xml;
 using torneTec.ZalmeRa.Core;

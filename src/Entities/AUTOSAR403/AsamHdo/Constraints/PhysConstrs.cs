@@ -9,7 +9,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.EntityFoundation.FeatureControl;
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
 using Telerik.OpenAccess;
 

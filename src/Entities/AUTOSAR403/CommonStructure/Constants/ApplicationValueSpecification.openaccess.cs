@@ -25,9 +25,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants {
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.MessageServices;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.PathServices;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Reporting;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
     using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
     using modelm=torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages.DomainModelMessage;

@@ -10,8 +10,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.FormulaLanguage;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.FieldHandling;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Components;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

@@ -14,7 +14,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using Telerik.OpenAccess;
 using System.ComponentModel;
-using FoundationExceptions = torneTec.ZalmeRa.Entities.EntityFoundation.Exceptions;
 
 
 #endregion

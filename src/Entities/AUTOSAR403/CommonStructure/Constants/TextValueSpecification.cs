@@ -2,7 +2,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.PropertyMap;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using System;
 using System.Xml;

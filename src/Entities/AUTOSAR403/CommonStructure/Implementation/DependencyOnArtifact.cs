@@ -5,7 +5,6 @@ using torneTec.ZalmeRa.Entities;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Querying;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.EntityLayer;
 using torneTec.ZalmeRa.Entities.EntityLayer.EntityDictionary;

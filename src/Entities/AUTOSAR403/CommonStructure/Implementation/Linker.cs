@@ -8,7 +8,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Helpers;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.SdgContentsSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
@@ -26,7 +25,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation
     using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Helpers;
     using System.Xml;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;

@@ -11,12 +11,8 @@ using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDataTypes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Xml.Containers.ExtendedXmlElements;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Xml.Containers.ExtendedXmlAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Xml.Containers;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.MeasurementCalibrationSupport {
 

@@ -6,16 +6,11 @@ using System.Xml;
 using Telerik.OpenAccess;
 
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Exceptions;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Entities.EntityFoundation.StructuredContentProtocols;
-using torneTec.ZalmeRa.Entities.EntityFoundation.StructuredContentProtocols.ExportProtocols;
-using torneTec.ZalmeRa.Entities.EntityFoundation.StructuredContentProtocols.ImportProtocols;
+using Telerik.OpenAccess.SPI.dataobjects;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.ExceptionMessageContextTable;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Resources;
 
 using torneTec.ZalmeRa.Entities.AUTOSAR403.FeatureDictionary;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;

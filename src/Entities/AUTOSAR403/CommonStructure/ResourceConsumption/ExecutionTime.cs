@@ -27,7 +27,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
     /// Dependency: Attribute HwElementRef is an association to a hardware element
     /// Attribute ExecutableEntityRef is an association to an executable entity.
     /// </summary>
-    [PersistentAttribute]
+    [Telerik.OpenAccess.PersistentAttribute]
 	[ContextIDAttribute(0x65, 0x2bc, 0x14a)]
     public abstract class ExecutionTime: torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.Identifiable , IExecutionTime
     {

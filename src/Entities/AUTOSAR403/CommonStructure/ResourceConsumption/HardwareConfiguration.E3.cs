@@ -1,12 +1,9 @@
 using System;
 using System.Linq.Expressions;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Consistency;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Definition;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Types;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using System.Xml;
 

@@ -8,10 +8,8 @@ using Telerik.OpenAccess.SPI.dataobjects;
 using torneTecEntityShared.AccessDbMetadata;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core.LowLevelOperators;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.PropertyClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure.AbstractElementSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
@@ -32,7 +30,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
 	/// an optional test pattern, read from and written to exchange XML.
 	/// </summary>
 	[ContextID(101, 700, 340)]
-	[Persistent]
+	[Telerik.OpenAccess.Persistent]
 	public class MeasuredHeapUsage : HeapUsage, IMeasuredHeapUsage, IHeapUsage, IIdentifiable, IMultilanguageReferrable, GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, ISdxRef, IReferrableRef, FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, IValueRef, IReferrable, IComparable<IReferrable>, IARObject, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId
 	{
 		#region Fields

@@ -8,18 +8,12 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.ASWComponentTemplate.EntityPorts.PortInterfaceandCom.Com.ComBase.SendReceiveCommonSubtypes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Custom;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.RT;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Services;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.RT.Utility;
-    using Telerik.OpenAccess.RuntimeTypeModel;
     using Telerik.OpenAccess.SPI.dataobjects;
-    using Telerik.OpenAccess.SPI.Metadata;
     using System;
     using System.Xml;
     using System.Xml.Schema;

@@ -10,7 +10,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Core.CopyHandling;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;

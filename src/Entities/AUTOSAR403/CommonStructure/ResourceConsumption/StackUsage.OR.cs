@@ -3,7 +3,6 @@ using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.RT;
 

@@ -5,9 +5,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.EcuResourceTemplate;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors.FilterDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.TypeDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using Telerik.OpenAccess;
 

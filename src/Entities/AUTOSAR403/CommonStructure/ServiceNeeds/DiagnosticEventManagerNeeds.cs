@@ -9,7 +9,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
 	using torneTec.ZalmeRa.Entities.EntityFoundation;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-	using torneTec.ZalmeRa.Entities.EntityFoundation.IOHelper;
 	
 	using torneTec.ZalmeRa.Entities.AUTOSAR403;
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure;

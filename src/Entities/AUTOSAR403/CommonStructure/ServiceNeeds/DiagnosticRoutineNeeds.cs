@@ -7,7 +7,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
 	using System.Xml;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-	using torneTec.ZalmeRa.Entities.EntityFoundation.Extensions;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 	using Telerik.OpenAccess;

@@ -6,8 +6,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
     using System.Xml.Serialization;
     using System.Globalization;
     using System.Linq.Expressions;
-    using torneTec.ZalmeRa.Core.ComponentModel;
-    using torneTec.ZalmeRa.Core.DeepCopy;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
     using TelerikPoco = Telerik.OpenAccess;

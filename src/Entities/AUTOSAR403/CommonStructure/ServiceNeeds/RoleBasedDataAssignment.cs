@@ -3,17 +3,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds {
     using System.ComponentModel;
     using System.Xml.Serialization;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.RuleChecks;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.RuleContainers;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Options;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.DataTypes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.CopyProtocols;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Exceptions;
     using global::System.Xml;
     using global::System.Linq.Expressions;
     [ContextIDAttribute(101, 700, 275), Telerik.OpenAccess.Persistent()]

@@ -1,6 +1,5 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI.dataobjects;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Attributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
@@ -10,7 +9,6 @@ using System;
 using System.Xml;
 using System.ComponentModel;
 using System.Reflection;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Semantics;
 using IoHwAbstractionServerAnnotationSubtypes = torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAttributes.IoHwAbstractionServerAnnotationSubtypes;
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAttributes
 {

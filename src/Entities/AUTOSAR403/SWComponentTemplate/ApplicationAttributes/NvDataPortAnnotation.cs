@@ -6,12 +6,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAt
  
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors.Constraints;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors.Extensions.DynamicMetamodel;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.PMRuntime;
     using System.ComponentModel;
     using System.Xml;
 
@@ -19,7 +16,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAt
     /// Persistent annotation holding one reference to a variable data prototype, stored by the ORM
     /// and read from or written to the "VARIABLE-REF" XML element.
     /// </summary>
-    [Persistent]
+    [Telerik.OpenAccess.Persistent]
     [ContextID(101, 700, 178)]
     public class NvDataPortAnnotation : GeneralAnnotation, INvDataPortAnnotation
     {

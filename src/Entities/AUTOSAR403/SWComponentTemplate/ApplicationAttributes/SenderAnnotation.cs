@@ -8,7 +8,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAt
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationTypes;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 	using torneTec.ZalmeRa.Tracing;
 

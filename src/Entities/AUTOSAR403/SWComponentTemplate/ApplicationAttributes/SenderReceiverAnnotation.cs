@@ -3,12 +3,9 @@ using System;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Traversal;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Utilities;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
-using OABasics = Telerik.OpenAccess.OABasics;
 using System.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;

@@ -10,7 +10,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAt
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.SPI.dataobjects;

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core.ObjectReference;
+using static torneTec.ZalmeRa.Entities.EntityFoundation.Core.ObjectReference;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;

@@ -9,7 +9,7 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using System.Xml;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core.ObjectReference;
+using static torneTec.ZalmeRa.Entities.EntityFoundation.Core.ObjectReference;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
 {

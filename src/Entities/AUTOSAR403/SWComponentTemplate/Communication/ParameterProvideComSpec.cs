@@ -1,7 +1,7 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core.ObjectReference;
+using static torneTec.ZalmeRa.Entities.EntityFoundation.Core.ObjectReference;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
@@ -13,7 +13,6 @@ using System.Linq.Expressions;
 using System.Xml;
 using System.ComponentModel;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.Entities.EntityFoundation.StaticReflection;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
 
 

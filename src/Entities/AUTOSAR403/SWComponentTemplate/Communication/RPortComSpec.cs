@@ -10,10 +10,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-	using torneTec.ZalmeRa.Entities.EntityFoundation.Security;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.SPI.dataobjects;

@@ -15,11 +15,7 @@ using torneTec.Properties;
 using torneTec.Runtime.InteropServices;
 using torneTec.SecurityUtilities;
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.Core.Utilities;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
-using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Analysis.MessageChecks;
-using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Analysis.Results;
-using torneTec.ZalmeRa.DomainModel.InterfaceLayer.FileHandling;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.CommonAttributes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData;
@@ -80,11 +76,9 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.SystemTemplate.Compositions;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SystemTemplate.CouplingPortP4;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SystemTemplate.Systems;
 using torneTec.ZalmeRa.Entities.Exceptions;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Code;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.SummariesFilter;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 
 

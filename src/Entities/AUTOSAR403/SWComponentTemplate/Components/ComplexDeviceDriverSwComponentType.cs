@@ -15,7 +15,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlArchiveExtensions;
 using torneTec.ZalmeRa.Entities.Exceptions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI.dataobjects;

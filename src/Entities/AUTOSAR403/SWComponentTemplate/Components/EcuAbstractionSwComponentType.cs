@@ -6,10 +6,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
     using Telerik.OpenAccess;
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.DataHandling;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.ModelInformation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
     using torneTec.ZalmeRa.Entities.AUTOSAR403;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;

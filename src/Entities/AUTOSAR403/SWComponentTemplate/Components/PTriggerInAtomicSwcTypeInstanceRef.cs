@@ -4,7 +4,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
   using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
   using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
   using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.ZalmeRa.Entities.EntityFoundation.RTCache;
   using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
   using System;
   using System.Xml;

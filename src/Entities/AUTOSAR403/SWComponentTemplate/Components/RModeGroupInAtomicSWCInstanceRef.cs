@@ -6,10 +6,7 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 
-using torneTec.ZalmeRa.Entities.EntityFoundation.ExtensionData;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.EntityFoundation.ObjectReferences;
-using torneTec.ZalmeRa.Entities.EntityFoundation.RuleEntityDescriptors;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 
 #region Used type for cross-package reference

@@ -5,7 +5,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
   using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
   using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
   using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-  using torneTec.ZalmeRa.Entities.EntityFoundation.RTCache;
   using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
   using System;
 #line 1 "M:\\entire_windows\\ZalmeRa\\10.20\\Engine\\install\\ModelingAPI\\AutosarDomain\\SoftwareSystems\\SWComponentTemplate\\Components\\TriggerInAtomicSwcInstanceRef.cs"

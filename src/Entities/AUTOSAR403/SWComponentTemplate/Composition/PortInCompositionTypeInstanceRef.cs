@@ -4,7 +4,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-	using torneTec.ZalmeRa.Entities.EntityFoundation.Core.ObjectReference;
+	using static torneTec.ZalmeRa.Entities.EntityFoundation.Core.ObjectReference;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;

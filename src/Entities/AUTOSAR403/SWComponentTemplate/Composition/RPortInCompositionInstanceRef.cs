@@ -4,21 +4,15 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
  using System.IO;
  using System.ComponentModel;
  using System.Xml;
- using Telerik.OpenAccess.FetchOptimization;
  using Telerik.OpenAccess.Metadata;
  using Telerik.OpenAccess.Metadata.Fluent;
- using Telerik.OpenAccess.Metadata.Fluent.Advanced;
  using Telerik.OpenAccess;
- using Telerik.OpenAccess.Query;
- using Telerik.OpenAccess.Database;
- using Telerik.OpenAccess.Exceptions;
  using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
  using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
  using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
  using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
  using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
  using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
- using torneTec.ZalmeRa.Entities.EntityFoundation.Helpers;
  using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
  using torneTec.Runtime.InterfaceLayer;
 

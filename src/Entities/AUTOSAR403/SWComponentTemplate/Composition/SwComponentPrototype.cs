@@ -23,9 +23,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
     using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
     using System;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Components;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Core.Icons;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Properties;
     using torneTec.ZalmeRa.Entities.Properties;
     using System.Windows.Controls;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
@@ -40,7 +37,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
     /// Instance of a software component. A SwComponentPrototype defines the concrete use of a software-component type within a composition: One software-component type can be part of the composition in several different manners. The SwComponentPrototype resolves this.
     /// </summary>
     [Telerik.OpenAccess.Persistent()]
-    [FoundationAttributes.ContextID(101, 700, 216)]
+    [EntityFoundation.FoundationAttributes.ContextID(101, 700, 216)]
     public class SwComponentPrototype : Identifiable, ObjectReference.ITargetDeletionObserver, ISwComponentPrototype
     {   
         protected override Image DefaultWpfImageToActualImage(Image defaultImage)
@@ -134,7 +131,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
         
         private IORPropertyDescriptor<SwComponentPrototypeSubtypes.ITypeTref> typeTrefDescriptor;
         
-        [FoundationAttributes.UncheckedGetter]
+        [EntityFoundation.FoundationAttributes.UncheckedGetter]
         public IORPropertyDescriptor<SwComponentPrototypeSubtypes.ITypeTref> TypeTref
         {
             get
@@ -164,7 +161,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
         
         private ICreateablePropertyDescriptor<IVariationPoint> variationPointDescriptor;
         
-        [FoundationAttributes.UncheckedGetter]
+        [EntityFoundation.FoundationAttributes.UncheckedGetter]
         public ICreateablePropertyDescriptor<IVariationPoint> VariationPoint
         {
             get

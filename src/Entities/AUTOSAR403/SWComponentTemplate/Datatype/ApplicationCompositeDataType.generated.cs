@@ -14,9 +14,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
   using global::Telerik.OpenAccess.SPI.dataobjects;
   using global::Telerik.OpenAccess.RT;
   using global::Telerik.OpenAccess.Metadata;
-  using global::Telerik.OpenAccess.Metadata.EdmMapping.Attributes;
   using global::Telerik.OpenAccess.Metadata.Fluent;
-  using global::Telerik.OpenAccess.Data.Common;
   using global::torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.AliasNameAssignmentInternals;
   using global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwDataDefPropsVariantSubtypes.SwDataDefPropsConditionalInternals;
   using global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwDataDefPropsVariantSubtypes.SwDataDefPropsVariantInternals;
@@ -28,9 +26,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
   using global::torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype.SwDataDefPropsInternals;
   using global::torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
   using Core = global::torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-  using IQueryableExtensions = global::Telerik.OpenAccess.IQueryableExtensions;
-  using IQueryExtensions = global::Telerik.OpenAccess.IQueryExtensions;
-  using QueryHintsExtensions = global::Telerik.OpenAccess.QueryHintsExtensions;
 
   
   /// <summary>

@@ -21,7 +21,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants.ConstantVal
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Javakit;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.Autosar403.SWComponentTemplate;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
@@ -51,7 +50,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavi
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface.ApplicationCompositeElementInPortInterfaceInstanceRefSubtypes;
 using torneTec.ZalmeRa.Entities.Autosar403.SWComponentTemplate.SwcInternalBehavior.AsynchronousServer;
-using torneTec.ZalmeRa.Entities.EntityFoundation.PersistenceMediator;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Computation.CompuContentSubtypes;
 using Telerik.OpenAccess;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;

@@ -1,7 +1,6 @@
 using System;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.SPI;
@@ -11,8 +10,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using OpenAccessFieldNumbers = torneTec.ZalmeRa.Entities.EntityFoundation.Orm.OpenAccessFieldNumbers;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Orm;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 {

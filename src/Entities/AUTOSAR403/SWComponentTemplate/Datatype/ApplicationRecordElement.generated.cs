@@ -4,7 +4,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 	using System;
 	using global::torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 	using global::torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-	using global::torneTec.ZalmeRa.Entities.EntityFoundation.Exceptions;
 	using global::torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 	using global::torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 	using global::System.Xml;

@@ -20,7 +20,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Indirection.Navig
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Helper;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;

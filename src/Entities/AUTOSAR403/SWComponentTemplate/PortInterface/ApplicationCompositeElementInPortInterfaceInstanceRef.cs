@@ -4,7 +4,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Xml;
-	using torneTec.ZalmeRa.Entities.EntityFoundation.Library;
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;

@@ -6,7 +6,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.GraphCheck;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Main;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Resources;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
 {

@@ -3,8 +3,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Navigation;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.RelationBases;
     using Telerik.OpenAccess.Metadata.Fluent;
     using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
     using Telerik.OpenAccess.SPI.dataobjects;

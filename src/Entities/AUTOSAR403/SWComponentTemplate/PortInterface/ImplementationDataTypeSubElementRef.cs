@@ -11,7 +11,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Shares;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
     using Telerik.OpenAccess;
     

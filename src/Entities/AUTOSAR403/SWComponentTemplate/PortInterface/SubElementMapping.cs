@@ -7,8 +7,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Entities.EntityFoundation.SolverInterface;
-using torneTec.ZalmeRa.Entities.EntityFoundation.UIDescriptorInterface;
 using torneTec.ZalmeRa.Entities.CommonTemplate.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 

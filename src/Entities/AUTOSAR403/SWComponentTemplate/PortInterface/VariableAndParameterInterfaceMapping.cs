@@ -3,11 +3,8 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Metamodel.EntityClassifiers;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Metamodel.MetamodelAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using System.Xml;
-using MMAttributeTypes = torneTec.ZalmeRa.Entities.EntityFoundation.Metamodel.MetamodelAttributes.AttributeTypes;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
 {

@@ -5,9 +5,7 @@ using System.Linq;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.ServiceLocation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Entities.EntityFoundation.XmlSerialization;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcImplementation
 {
@@ -17,7 +15,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcImplementa
     /// SwComponentImplemenatation is derived from Implementation. It defines an implementation of<br></br>
     /// a atomic or composition SW-C.
     /// </summary>
-    [Persistent]
+    [Telerik.OpenAccess.Persistent]
     [ContextID(101, 700, 348)]
     public class SwcImplementation: global::torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation.Implementation, ISwcImplementation
     {

@@ -13,25 +13,16 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.Do
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Collections;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.SPI.Data.Common;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.Core;
-using Telerik.OpenAccess.Core.configuration;
-using Telerik.OpenAccess.ObjectCopying;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {

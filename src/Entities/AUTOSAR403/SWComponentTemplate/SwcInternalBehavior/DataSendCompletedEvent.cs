@@ -1,15 +1,10 @@
 using System;
 using System.IO;
 using System.Xml;
-using torneTec.ZalmeRa.Entities.EntityFoundation.AttributeSystem;
-using torneTec.ZalmeRa.Entities.EntityFoundation.CheckSystem;
-using torneTec.ZalmeRa.Entities.EntityFoundation.CheckSystem.Structures;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.OwnerElementListSystem;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Xml.Accessors;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;

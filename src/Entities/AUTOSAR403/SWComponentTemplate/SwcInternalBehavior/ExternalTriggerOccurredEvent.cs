@@ -15,7 +15,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ElectricalControlUnitInformation;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Attributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

@@ -20,8 +20,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.RteContractPhaseS
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SWCBToImplementationMapping;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.DataPrototypes;
 using System.ComponentModel;
-using torneTec.ZalmeRa.Entities.EntityFoundation.UserInterface.Primitives;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Collections;
 using Telerik.OpenAccess;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior

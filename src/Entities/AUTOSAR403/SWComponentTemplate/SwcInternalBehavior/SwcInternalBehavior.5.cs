@@ -4,7 +4,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     using System.Collections.Generic;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.ValueEntities;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.VariableDataPrototype;

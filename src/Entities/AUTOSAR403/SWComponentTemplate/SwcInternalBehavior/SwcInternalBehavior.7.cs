@@ -8,10 +8,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     using torneTec.ZalmeRa.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Collections;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Serialization;
 
     using torneTec.ZalmeRa.Entities.AUTOSAR403;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.ApplicationStructure.SwComponentTemplate;

@@ -15,15 +15,13 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.VariantHandling;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationHandling;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Interfaces;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {
     /// <summary>
     /// This meta-class represents the ability to attach the InternalBehavior for a component.
     /// </summary>
-    [Persistent]
+    [Telerik.OpenAccess.Persistent]
     [ContextID(101, 700, 318)]
     public partial class SwcInternalBehavior : InternalBehavior, IObjectReferedObserver, ISwcInternalBehavior
     {

@@ -1,7 +1,6 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {
     using System.Xml;
-    using torneTec.ZalmeRa.Core.XmlLink;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.AutosarData4;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.CommonHardwareCommunication;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.EcuConstruction;

@@ -6,7 +6,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling.Attributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Factories;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
     using System;

@@ -149,7 +149,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwcDesign.SoftwareCompositionDesign.C
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.EntityReferenceDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 

@@ -1,0 +1,20 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
+{
+    /// <summary>
+    /// Container class with the statically instantiated descriptor instances.
+    /// </summary>
+    public static partial class SdgStatic
+    {
+        /// <summary>
+        /// Gets the static instance for <see cref="Sdg.Gid"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic Gid;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="Sdg.SdgContentsType"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic SdgContentsType;
+    }
+}

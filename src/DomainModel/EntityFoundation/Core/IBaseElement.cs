@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
+{
+    /// <summary>
+    /// An element of the domain model: it has an owner, an identity, and belongs to a project file.
+    /// </summary>
+    public interface IBaseElement
+    {
+        /// <summary>
+        /// Gets the element that holds this element, or null for a root.
+        /// </summary>
+        IBaseElement? Owner { get; }
+
+        /// <summary>
+        /// Gets the identity of the element.
+        /// </summary>
+        Guid SdId { get; }
+
+        /// <summary>
+        /// Gets the name of the element's metaclass.
+        /// </summary>
+        string ElementType { get; }
+
+        /// <summary>
+        /// Gets whether the element was deleted.
+        /// </summary>
+        bool IsDeleted { get; }
+
+        /// <summary>
+        /// Gets whether the element may be changed.
+        /// </summary>
+        bool IsWriteable { get; }
+
+        /// <summary>
+        /// Gets the project file that holds the element, or null if the element is in none.
+        /// </summary>
+        IAutosarProjectFile? GetProject();
+
+        /// <summary>
+        /// Checks whether the element may be changed.
+        /// </summary>
+        ElementCheckResult CheckIsWriteable();
+
+        /// <summary>
+        /// Gets the elements that have to be deleted together with this element.
+        /// </summary>
+        IEnumerable<IBaseElement> GetDeletionDependencies();
+
+        /// <summary>
+        /// Deletes the element and its children.
+        /// </summary>
+        void Delete();
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+
+namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
+{
+    /// <summary>
+    /// An ARXML file of the project: it holds a tree of elements under its AUTOSAR root, finds
+    /// them by type and by AUTOSAR path, resolves references, deletes elements, tells of changes,
+    /// and reads and writes the file.
+    /// </summary>
+    public interface IAutosarProjectFile : IBaseElement
+    {
+        /// <summary>
+        /// Raised when the structure of the file's content changed; the sender is the changed element.
+        /// </summary>
+        event EventHandler? StructureChanged;
+
+        /// <summary>
+        /// Raised when a split was assigned to or removed from the file.
+        /// </summary>
+        event NotifyCollectionChangedEventHandler? SplitAssignmentChanged;
+
+        /// <summary>
+        /// Raised when the last <see cref="DelayTargetResolve"/> scope ended: references set while
+        /// resolution was delayed resolve now.
+        /// </summary>
+        event EventHandler? TargetResolveResumed;
+
+        /// <summary>
+        /// Gets the name of the ARXML file.
+        /// </summary>
+        IPrimitiveDescriptor<string> File { get; }
+
+        /// <summary>
+        /// Gets the AUTOSAR root of the file, or null before the file was read or created.
+        /// </summary>
+        BaseElement? Root { get; }
+
+        /// <summary>
+        /// Gets whether a <see cref="DelayTargetResolve"/> scope is open.
+        /// </summary>
+        bool IsTargetResolveDelayed { get; }
+
+        /// <summary>
+        /// Gets all elements of the file that are of the given type.
+        /// </summary>
+        IEnumerable<T> QueryElements<T>() where T : class;
+
+        /// <summary>
+        /// Finds the element with the AUTOSAR path (/Package/Sub/ShortName), or null.
+        /// </summary>
+        /// <param name="autosarPath">The absolute AUTOSAR path.</param>
+        IBaseElement? FindElementByPath(string autosarPath);
+
+        /// <summary>
+        /// Delays the resolution of references until the returned scope is disposed.
+        /// </summary>
+        IDisposable DelayTargetResolve();
+
+        /// <summary>
+        /// Deletes elements after the confirmation the mode asks for.
+        /// </summary>
+        /// <param name="elements">The elements to delete.</param>
+        /// <param name="mode">How to confirm.</param>
+        /// <returns>True if the elements were deleted (or there were none), false if the deletion was refused.</returns>
+        bool DeleteElementsForComfortableAccess(IEnumerable<IBaseElement> elements, DeletionConfirmationMode mode);
+
+        /// <summary>
+        /// Raises <see cref="SplitAssignmentChanged"/>: a split of the element was assigned to or removed from the file.
+        /// </summary>
+        /// <param name="action">Add or Remove.</param>
+        /// <param name="element">The splittable element.</param>
+        void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, IBaseElement element);
+
+        /// <summary>
+        /// Raises <see cref="StructureChanged"/> for the element.
+        /// </summary>
+        /// <param name="element">The element whose structure changed.</param>
+        void InternalFireStructureChanged(IBaseElement element);
+
+        /// <summary>
+        /// Reads the ARXML file <see cref="File"/> into the AUTOSAR root.
+        /// </summary>
+        /// <returns>The protocol of the read with its messages.</returns>
+        XmlReadProtocol Load();
+
+        /// <summary>
+        /// Writes the AUTOSAR root as ARXML to the file.
+        /// </summary>
+        /// <param name="fileName">The file to write, or null for <see cref="File"/>.</param>
+        void Save(string? fileName = null);
+    }
+}

@@ -1,0 +1,17 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The writing priority of an NV block (WRITING-PRIORITY).
+    /// </summary>
+    public enum NvBlockNeedsWritingPriorityEnum
+    {
+        /// <summary>ARXML "LOW".</summary>
+        low,
+
+        /// <summary>ARXML "MEDIUM".</summary>
+        medium,
+
+        /// <summary>ARXML "HIGH".</summary>
+        high
+    }
+}

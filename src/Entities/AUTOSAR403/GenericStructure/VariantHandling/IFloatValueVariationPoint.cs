@@ -1,0 +1,16 @@
+using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling
+{
+    /// <summary>
+    /// A floating point attribute value that may vary: a formula.
+    /// </summary>
+    public interface IFloatValueVariationPoint : IAttributeValueVariationPoint
+    {
+        /// <summary>The value of the formula; null if it has none.</summary>
+        double? CalculatedValue();
+
+        /// <summary>Sets the formula to <paramref name="value"/> if the element may be changed.</summary>
+        ElementCheckResult TrySetValue(double value);
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface.DataPrototypeMappingSubtypes
+{
+    /// <summary>
+    /// Marker of the classes whose elements the SECOND-DATA-PROTOTYPE-REF of a DataPrototypeMapping may refer to.
+    /// </summary>
+    public interface ISecondDataPrototypeRef : IReferrable
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marker of the classes whose elements the CONTEXT-DATA-PROTOTYPE-REF of a ParameterInAtomicSWCTypeInstanceRef may refer to.
+    /// </summary>
+    public interface IContextDataPrototypeRef : IReferrable
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.StandardizationTemplate.PortInterfaceBlueprintMappingSubtypes
+{
+    /// <summary>
+    /// Marker of the classes whose elements the DERIVED-PORT-INTERFACE-REF of a PortInterfaceBlueprintMapping may refer to.
+    /// </summary>
+    public interface IDerivedPortInterfaceRef : IReferrable
+    {
+    }
+}
