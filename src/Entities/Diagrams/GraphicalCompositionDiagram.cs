@@ -154,7 +154,7 @@ namespace torneTec.ZalmeRa.Entities.Diagrams
       return DomainIcons.CompositionDiagram;
     }
 
-    protected override System.Windows.Controls.Image DefaultWpfImageToActualImage(System.Windows.Controls.Image defaultImage)
+    protected new System.Windows.Controls.Image DefaultWpfImageToActualImage(System.Windows.Controls.Image defaultImage)
     {
       // Unlike the WinForms variant, this compares by reference, so only this very instance gets
       // the overlay.

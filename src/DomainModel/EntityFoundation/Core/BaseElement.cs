@@ -439,11 +439,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
-        /// Gets the splittable elements that this element holds.
+        /// Gets the splittable elements that this element holds in its split lists; the classes
+        /// with such lists add them.
         /// </summary>
         public virtual IEnumerable<ISplittable> GetSplittables()
         {
-            return this.Children.OfType<ISplittable>();
+            return Enumerable.Empty<ISplittable>();
         }
 
         /// <summary>

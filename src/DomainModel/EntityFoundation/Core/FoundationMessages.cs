@@ -95,6 +95,16 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             return message;
         }
 
+        /// <summary>The target of a reference cannot be reached.</summary>
+        internal static RawMessage ReferenceTargetNotFound(string path, string destination, ORTargetAccessErrorKind accessError)
+        {
+            var message = Create(9, Severity.Warning);
+            message.AddParameter(LinkType.None, null, path);
+            message.AddParameter(LinkType.None, null, destination);
+            message.AddParameter(LinkType.None, null, accessError.ToString());
+            return message;
+        }
+
         private static void AddElement(RawMessage message, IBaseElement element)
         {
             ElementNameHelper.GetMessageInfos(element, out var name, out _);

@@ -1,13 +1,18 @@
+using torneTec.ZalmeRa.Core;
 using ARPathExportInformation = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ARPathExportInformation;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
     /// <summary>
     /// The state of an AUTOSAR reference: its target if resolved, the path and DEST it was set
-    /// with, and the index of the target within an array.
+    /// with, the index of the target within an array, and why the target cannot be reached.
     /// </summary>
     public class ObjectReferenceState
     {
+        private static readonly ARPathExportInformation NoExportInformation = new ARPathExportInformation(string.Empty, string.Empty);
+
+        private readonly ARPathExportInformation? exportInformation;
+
         /// <summary>
         /// Creates the state of a reference.
         /// </summary>
@@ -15,13 +20,17 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <param name="originalAutosarPath">The path the reference was set with, or null.</param>
         /// <param name="destination">The DEST of the reference (the metaclass of the target), or null.</param>
         /// <param name="index">The index of the target within an array, or null.</param>
-        public ObjectReferenceState(IBaseElement? target, string? originalAutosarPath, string? destination, uint? index)
+        /// <param name="accessError">Why the target cannot be reached, or null to derive it from the target and the path.</param>
+        public ObjectReferenceState(IBaseElement? target, string? originalAutosarPath, string? destination, uint? index, ORTargetAccessErrorKind? accessError = null)
         {
+            this.AccessError = accessError
+                ?? (target != null ? (target.IsDeleted ? ORTargetAccessErrorKind.RemovalPending : ORTargetAccessErrorKind.NoAccessError)
+                    : string.IsNullOrEmpty(originalAutosarPath) ? ORTargetAccessErrorKind.NoReference : ORTargetAccessErrorKind.TargetNotFound);
             this.Target = target;
             this.OriginalAUTOSARPath = originalAutosarPath;
             this.Index = index;
             var path = target != null && !target.IsDeleted ? ElementNameHelper.GetAutosarPath(target) : originalAutosarPath;
-            this.ExportInformation = new ARPathExportInformation(path ?? string.Empty, destination ?? string.Empty);
+            this.exportInformation = new ARPathExportInformation(path ?? string.Empty, destination ?? string.Empty);
         }
 
         /// <summary>
@@ -40,10 +49,36 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         public uint? Index { get; }
 
         /// <summary>
+        /// Gets why the target cannot be reached, or <see cref="ORTargetAccessErrorKind.NoAccessError"/>.
+        /// </summary>
+        public ORTargetAccessErrorKind AccessError { get; }
+
+        /// <summary>
         /// Gets what is written to ARXML: the current path of the target (or the original path if
         /// the target is not resolved) and the DEST.
         /// </summary>
-        public ARPathExportInformation ExportInformation { get; }
+        public ARPathExportInformation ExportInformation
+        {
+            get { return this.exportInformation ?? NoExportInformation; }
+        }
+
+        /// <summary>
+        /// Gets the message that tells that the target cannot be reached, or null if it can.
+        /// </summary>
+        public RawMessage? Message
+        {
+            get
+            {
+                switch (this.AccessError)
+                {
+                    case ORTargetAccessErrorKind.NoAccessError:
+                    case ORTargetAccessErrorKind.NoReference:
+                        return null;
+                    default:
+                        return FoundationMessages.ReferenceTargetNotFound(this.ExportInformation.Path, this.ExportInformation.Destination, this.AccessError);
+                }
+            }
+        }
 
         /// <summary>
         /// Gets the absolute AUTOSAR path of the reference.

@@ -262,7 +262,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 
         private static IEnumerable<ISplittable> ChildSplittables(ISplittable splittable)
         {
-            return splittable is BaseElement element ? element.GetSplittables().ToList() : Enumerable.Empty<ISplittable>();
+            return splittable is BaseElement element ? element.GetSplittables().Distinct().ToList() : Enumerable.Empty<ISplittable>();
         }
 
         private static void Assign(ISplittable splittable, IAutosarProjectFile file, bool suppressEvent)

@@ -67,10 +67,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// <param name="elementName">The name of the reference element.</param>
         public static void WriteObjectReference(this XmlWriter writer, ObjectReferenceState reference, string elementName)
         {
-            if (reference == null)
-            {
-                throw new ArgumentNullException(nameof(reference));
-            }
             writer.WriteStartElement(elementName);
             if (!string.IsNullOrEmpty(reference.ExportInformation.Destination))
             {

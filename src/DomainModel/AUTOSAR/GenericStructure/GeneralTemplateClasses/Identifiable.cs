@@ -197,18 +197,48 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         }
 
         /// <summary>
+        /// Gets the category that decides about the element's content (e.g. the expected multiplicities): its own.
+        /// </summary>
+        public virtual string GetCategory()
+        {
+            return Category.Value;
+        }
+
+        /// <summary>
+        /// Checks that the category of the element is one of its valid categories.
+        /// </summary>
+        public ElementCheckResult CheckCategory()
+        {
+            return CheckCategory(Category.Value);
+        }
+
+        /// <summary>
+        /// Returns whether the category of the element is one of its valid categories.
+        /// </summary>
+        public bool IsCategoryValid()
+        {
+            return CheckCategory();
+        }
+
+        /// <summary>
         /// Sets the category, if it is one of the valid categories of the element.
         /// </summary>
         public virtual ElementCheckResult TrySetCategory(string value)
         {
+            var result = CheckCategory(value);
+            return result ? Category.TrySet(value) : result;
+        }
+
+        private ElementCheckResult CheckCategory(string value)
+        {
             var validCategories = GetValidCategories();
-            if (value != null && validCategories != null && !validCategories.Contains(value))
+            if (validCategories != null && !validCategories.Contains(value))
             {
                 return new ElementCheckResult(
                     () => GeneralTemplateClassesMessages.InvalidCategory(this, value),
                     () => new ArgumentException(GeneralTemplateClassesMessages.InvalidCategory(this, value).ToString(), nameof(value)));
             }
-            return Category.TrySet(value);
+            return ElementCheckResult.Empty;
         }
 
         /// <summary>

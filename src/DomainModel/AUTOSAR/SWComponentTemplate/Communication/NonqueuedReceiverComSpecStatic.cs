@@ -42,5 +42,47 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         /// <see cref="NonqueuedReceiverComSpec.HandleNeverReceived"/>.
         /// </summary>
         public static IPrimitiveDescriptorStatic HandleNeverReceived;
+        
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="NonqueuedReceiverComSpec.HandleTimeoutType"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic HandleTimeoutType;
+        
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="NonqueuedReceiverComSpec.InitValue"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic InitValue;
+        
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="NonqueuedReceiverComSpec.TimeoutSubstitutionValue"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic TimeoutSubstitutionValue;
+        
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="NonqueuedReceiverComSpec.AutosarProjectFileRefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+        
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="NonqueuedReceiverComSpec.ActiveSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+        
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="NonqueuedReceiverComSpec.MainSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+        
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="NonqueuedReceiverComSpec.ReadableSplitKey"/>.
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
     } // of class NonqueuedReceiverComSpecStatic
 } // of namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
+using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARPackageDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
@@ -51,7 +53,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
             {
                 if (!typeof(PackageableElement).IsAssignableFrom(PackageElementRegistry.GetClass(elementTag)))
                 {
-                    return GeneralTemplateClassesMessages.Failure(() => GeneralTemplateClassesMessages.UnknownElementTag(elementTag));
+                    return new ElementCheckResult(DomainModelMessage.CannotCreateElementMessage, () => new CannotCreateElementException());
                 }
 
                 return this.CheckAddNewGeneric(null);

@@ -6,7 +6,7 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses
 {
     /// <summary>
-    /// The messages of the generic structure's checks (short names, categories, package content);
+    /// The messages of the generic structure's checks (short names, categories);
     /// the texts are in the product's message catalog, selected by the ids.
     /// </summary>
     internal static class GeneralTemplateClassesMessages
@@ -33,12 +33,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
         internal static RawMessage CategoryInvalid(string category, string[] validCategories)
         {
             return Create(3, Severity.Serious, category, string.Join(", ", validCategories ?? new string[0]));
-        }
-
-        /// <summary>An ARXML element tag names no element class of the build. Parameter: the tag.</summary>
-        internal static RawMessage UnknownElementTag(string tag)
-        {
-            return Create(4, Severity.Warning, tag);
         }
 
         /// <summary>A failed check result with the message and an exception of its text.</summary>

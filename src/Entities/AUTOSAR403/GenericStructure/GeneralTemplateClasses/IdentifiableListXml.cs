@@ -34,8 +34,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
                     {
                         int depth = reader.Depth;
                         IdentifiableHeader header = reader.ReadIdentifiableHeader();
-                        int index = list.Select(e => e as Identifiable).ToList().FindIndex(e => e != null && !e.IsDeleted && e.ShortNameValue == header.ShortName);
-                        Identifiable child = index < 0 ? null : (Identifiable)(object)list.ElementAt(index);
+                        List<I> items = list.ToList();
+                        int index = items.FindIndex(e => e is Identifiable i && !i.IsDeleted && i.ShortNameValue == header.ShortName);
+                        Identifiable child = index < 0 ? null : (Identifiable)(object)items[index];
                         if (child != null && PackageElementRegistry.GetTag(child.GetType()) != header.ElementName)
                         {
                             child = null;

@@ -9,7 +9,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-	using static torneTec.ZalmeRa.Entities.EntityFoundation.Core.ObjectReference;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;

@@ -40,7 +40,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
     [EntityFoundation.FoundationAttributes.ContextID(101, 700, 216)]
     public class SwComponentPrototype : Identifiable, ObjectReference.ITargetDeletionObserver, ISwComponentPrototype
     {   
-        protected override Image DefaultWpfImageToActualImage(Image defaultImage)
+        protected new Image DefaultWpfImageToActualImage(Image defaultImage)
         {
             // A prototype with a resolved type shows that type's image with a link overlay;
             // without one it falls back to the default image.

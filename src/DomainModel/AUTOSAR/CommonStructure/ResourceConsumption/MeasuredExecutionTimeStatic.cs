@@ -1,0 +1,25 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// Container class with the statically instantiated descriptor instances.
+    /// </summary>
+    public static partial class MeasuredExecutionTimeStatic
+    {
+        /// <summary>
+        /// Gets the static instance for <see cref="MeasuredExecutionTime.MaximumExecutionTime"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic MaximumExecutionTime;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="MeasuredExecutionTime.MinimumExecutionTime"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic MinimumExecutionTime;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="MeasuredExecutionTime.NominalExecutionTime"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic NominalExecutionTime;
+    }
+}

@@ -1,0 +1,30 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// Container class with the statically instantiated descriptor instances.
+    /// </summary>
+    public static partial class MeasuredStackUsageStatic
+    {
+        /// <summary>
+        /// Gets the static instance for <see cref="MeasuredStackUsage.AverageMemoryConsumption"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic AverageMemoryConsumption;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="MeasuredStackUsage.MaximumMemoryConsumption"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic MaximumMemoryConsumption;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="MeasuredStackUsage.MinimumMemoryConsumption"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic MinimumMemoryConsumption;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="MeasuredStackUsage.TestPattern"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic TestPattern;
+    }
+}

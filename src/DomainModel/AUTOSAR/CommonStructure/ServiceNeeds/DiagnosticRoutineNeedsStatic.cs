@@ -1,0 +1,15 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// Container class with the statically instantiated descriptor instances.
+    /// </summary>
+    public static partial class DiagnosticRoutineNeedsStatic
+    {
+        /// <summary>
+        /// Gets the static instance for <see cref="DiagnosticRoutineNeeds.DiagRoutineType"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic DiagRoutineType;
+    }
+}

@@ -1,0 +1,55 @@
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage
+{
+    /// <summary>
+    /// The content of a formula: text parts (written as they are) and references to system constants
+    /// (SYSC-REF, SYSC-STRING-REF), in document order.
+    /// </summary>
+    [DataContract(IsReference = true)]
+    public class MixedStringContentDescriptor : MixedContentDescriptor, IMixedStringContentDescriptor
+    {
+        /// <summary>
+        /// The name of the entries that are text parts.
+        /// </summary>
+        public const string TextContent = "MixedContent";
+
+        /// <summary>
+        /// The name of the entries that refer to the value of a system constant (SYSC-REF).
+        /// </summary>
+        public const string SyscRef = "SyscRef";
+
+        /// <summary>
+        /// The name of the entries that refer to the string value of a system constant (SYSC-STRING-REF).
+        /// </summary>
+        public const string SyscStringRef = "SyscStringRef";
+
+        /// <inheritdoc/>
+        public void AddStringContent(string text)
+        {
+            if (!string.IsNullOrEmpty(text))
+            {
+                AddEntry(TextContent, text);
+            }
+        }
+
+        /// <inheritdoc/>
+        public void ClearStringContent()
+        {
+            RemoveEntries(TextContent);
+        }
+
+        /// <summary>
+        /// Appends a reference to a system constant.
+        /// </summary>
+        /// <param name="kind"><see cref="SyscRef"/> or <see cref="SyscStringRef"/>.</param>
+        /// <param name="path">The AUTOSAR path of the constant.</param>
+        /// <param name="destination">The DEST of the reference.</param>
+        public void AddSystemConstantReference(string kind, string path, string destination)
+        {
+            AddEntry(kind, new ObjectReferenceState(null, path, destination, null));
+        }
+    }
+}

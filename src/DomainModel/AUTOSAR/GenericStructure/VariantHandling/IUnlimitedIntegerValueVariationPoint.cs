@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.VariantBinding;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
+{
+    /// <summary>
+    /// An integer attribute value of any size that may vary.
+    /// </summary>
+    public interface IUnlimitedIntegerValueVariationPoint : IAttributeValueVariationPoint
+    {
+        /// <summary>
+        /// Calculates the value with the given values of the system constants.
+        /// </summary>
+        /// <returns>The value, or null if it cannot be calculated (see <paramref name="errorReport"/>).</returns>
+        long? CalculatedValue(IList<RawMessage> errorReport = null, BindingData bindingData = null);
+
+        /// <summary>
+        /// Sets the value as a constant formula.
+        /// </summary>
+        ElementCheckResult TrySetValue(long value);
+    }
+}

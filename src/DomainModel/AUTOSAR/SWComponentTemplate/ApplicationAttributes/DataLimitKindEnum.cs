@@ -1,0 +1,23 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes
+{
+    /// <summary>
+    /// Which limit of a value a sender-receiver annotation describes (LIMIT-KIND).
+    /// </summary>
+    public enum DataLimitKindEnum
+    {
+        /// <summary>
+        /// NONE: no limit.
+        /// </summary>
+        NONE,
+
+        /// <summary>
+        /// MAX: the upper limit.
+        /// </summary>
+        MAX,
+
+        /// <summary>
+        /// MIN: the lower limit.
+        /// </summary>
+        MIN,
+    }
+}

@@ -1,0 +1,23 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes
+{
+    /// <summary>
+    /// How the value of a sender-receiver annotation is processed (PROCESSING-KIND).
+    /// </summary>
+    public enum ProcessingKindEnum
+    {
+        /// <summary>
+        /// NONE: no processing is given.
+        /// </summary>
+        NONE,
+
+        /// <summary>
+        /// FILTERED: the value is filtered.
+        /// </summary>
+        FILTERED,
+
+        /// <summary>
+        /// RAW: the value is raw.
+        /// </summary>
+        RAW,
+    }
+}

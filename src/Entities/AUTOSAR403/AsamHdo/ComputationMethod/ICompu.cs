@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
+{
+    /// <summary>
+    /// The interface through which other elements use a Compu.
+    /// </summary>
+    public interface ICompu : IARObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Constraints
+{
+    /// <summary>
+    /// The interface through which other elements use a PhysConstrs.
+    /// </summary>
+    public interface IPhysConstrs : IARObject
+    {
+    }
+}

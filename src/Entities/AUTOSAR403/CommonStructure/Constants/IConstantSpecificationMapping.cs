@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="ConstantSpecificationMapping"/>.
+    /// </summary>
+    public interface IConstantSpecificationMapping : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="ConstantSpecificationMappingSet"/>.
+    /// </summary>
+    public interface IConstantSpecificationMappingSet : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARElement
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="ReferenceValueSpecification"/>.
+    /// </summary>
+    public interface IReferenceValueSpecification : IValueSpecification
+    {
+    }
+}

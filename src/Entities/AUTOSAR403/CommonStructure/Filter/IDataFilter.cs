@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Filter
+{
+    /// <summary>
+    /// The interface of <see cref="DataFilter"/>.
+    /// </summary>
+    public interface IDataFilter : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+    }
+}

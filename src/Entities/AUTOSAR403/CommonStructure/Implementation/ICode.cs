@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation
+{
+    /// <summary>
+    /// The interface of <see cref="Code"/>.
+    /// </summary>
+    public interface ICode : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior
+{
+    /// <summary>
+    /// The interface of <see cref="ExclusiveArea"/>.
+    /// </summary>
+    public interface IExclusiveArea : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior
+{
+    /// <summary>
+    /// The interface of <see cref="ExecutableEntity"/>.
+    /// </summary>
+    public interface IExecutableEntity : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    {
+    }
+}

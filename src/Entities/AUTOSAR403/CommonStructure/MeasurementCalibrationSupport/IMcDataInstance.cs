@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.MeasurementCalibrationSupport
+{
+    /// <summary>
+    /// The interface of <see cref="McDataInstance"/>.
+    /// </summary>
+    public interface IMcDataInstance : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    {
+    }
+}

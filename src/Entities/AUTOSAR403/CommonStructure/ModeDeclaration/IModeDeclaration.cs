@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ModeDeclaration
+{
+    /// <summary>
+    /// The interface of <see cref="ModeDeclaration"/>.
+    /// </summary>
+    public interface IModeDeclaration : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    {
+    }
+}

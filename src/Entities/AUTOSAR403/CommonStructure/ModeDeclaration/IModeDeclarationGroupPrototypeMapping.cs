@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ModeDeclaration
+{
+    /// <summary>
+    /// The interface of <see cref="ModeDeclarationGroupPrototypeMapping"/>.
+    /// </summary>
+    public interface IModeDeclarationGroupPrototypeMapping : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+    }
+}

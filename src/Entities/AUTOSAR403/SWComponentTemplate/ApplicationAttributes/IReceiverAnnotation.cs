@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAttributes
+{
+    /// <summary>
+    /// The interface through which other elements use a ReceiverAnnotation.
+    /// </summary>
+    public interface IReceiverAnnotation : ISenderReceiverAnnotation
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
+{
+    /// <summary>
+    /// How a handled out-of-range value is reported (HANDLE-OUT-OF-RANGE-STATUS).
+    /// </summary>
+    public enum HandleOutOfRangeStatusEnum
+    {
+        /// <summary>INDICATE</summary>
+        Indicate,
+
+        /// <summary>SILENT</summary>
+        Silent
+    }
+}

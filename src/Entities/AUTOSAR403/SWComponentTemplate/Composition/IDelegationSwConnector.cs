@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
+{
+    /// <summary>
+    /// The interface through which other elements use a DelegationSwConnector.
+    /// </summary>
+    public interface IDelegationSwConnector : ISwConnector
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
+{
+    /// <summary>
+    /// The interface through which other elements use a ApplicationCompositeElementDataPrototype.
+    /// </summary>
+    public interface IApplicationCompositeElementDataPrototype : IDataPrototype
+    {
+        /// <summary>The TYPE-TREF of the element.</summary>
+        IORPropertyDescriptor<ApplicationCompositeElementDataPrototypeSubtypes.ITypeTref> TypeTref { get; }
+    }
+}

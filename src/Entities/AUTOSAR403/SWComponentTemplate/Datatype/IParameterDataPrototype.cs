@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
+{
+    /// <summary>
+    /// The interface through which other elements use a ParameterDataPrototype.
+    /// </summary>
+    public interface IParameterDataPrototype : IAutosarDataPrototype
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface through which other elements use a ParameterInterface.
+    /// </summary>
+    public interface IParameterInterface : IDataInterface
+    {
+    }
+}

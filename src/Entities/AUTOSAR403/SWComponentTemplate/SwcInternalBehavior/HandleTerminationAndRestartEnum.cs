@@ -1,0 +1,20 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// Whether a component supports termination and restart (HANDLE-TERMINATION-AND-RESTART).
+    /// </summary>
+    public enum HandleTerminationAndRestartEnum
+    {
+        /// <summary>NO-SUPPORT</summary>
+        NoSupport,
+
+        /// <summary>CAN-BE-TERMINATED</summary>
+        CanBeTerminated,
+
+        /// <summary>CAN-BE-TERMINATED-AND-RESTARTED</summary>
+        CanBeTerminatedAndRestarted,
+
+        /// <summary>Another name of CanBeTerminatedAndRestarted.</summary>
+        CanBeTerminatedAndRestart = CanBeTerminatedAndRestarted
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// The interface through which other elements use a SwcModeSwitchEvent.
+    /// </summary>
+    public interface ISwcModeSwitchEvent : IRTEEvent
+    {
+    }
+}

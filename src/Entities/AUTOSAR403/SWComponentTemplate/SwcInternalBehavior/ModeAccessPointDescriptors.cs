@@ -1,0 +1,23 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
+using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// The descriptor interfaces of the ModeAccessPoint properties that create values of several kinds.
+    /// </summary>
+    public static class ModeAccessPointDescriptors
+    {
+        /// <summary>The descriptor of the ModeGroupIref property, with the kinds of value it can create.</summary>
+        public interface IModeGroupIrefDescriptor : IPropertyDescriptor<IModeGroupInAtomicSwcInstanceRef>
+        {
+            IPModeGroupInAtomicSwcInstanceRef SetNewPModeGroupInAtomicSwcInstanceRef();
+            ElementCheckResult TrySetNewPModeGroupInAtomicSwcInstanceRef(out IPModeGroupInAtomicSwcInstanceRef value);
+            ElementCheckResult CheckSetNewPModeGroupInAtomicSwcInstanceRef();
+            IRModeGroupInAtomicSWCInstanceRef SetNewRModeGroupInAtomicSWCInstanceRef();
+            ElementCheckResult TrySetNewRModeGroupInAtomicSWCInstanceRef(out IRModeGroupInAtomicSWCInstanceRef value);
+            ElementCheckResult CheckSetNewRModeGroupInAtomicSWCInstanceRef();
+        }
+    }
+}

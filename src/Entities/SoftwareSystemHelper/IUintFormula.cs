@@ -1,0 +1,11 @@
+namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
+{
+    /// <summary>
+    /// The interface through which other elements use a UintFormula.
+    /// </summary>
+    public interface IUintFormula : IFormulaProxy
+    {
+        /// <summary>The value of the formula; null if it cannot be calculated.</summary>
+        uint? CalculatedValue { get; }
+    }
+}
