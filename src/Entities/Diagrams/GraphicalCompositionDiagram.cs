@@ -9,7 +9,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.Enums;
 using torneTec.ZalmeRa.Entities.Properties;
-using torneTec.ZalmeRa.Entities.Serialization;
 
 namespace torneTec.ZalmeRa.Entities.Diagrams
 {
@@ -140,7 +139,7 @@ namespace torneTec.ZalmeRa.Entities.Diagrams
 
     #region IconHandler
 
-    protected override Image DefaultWinformsImageToActualImage(Image defaultImage)
+    protected Image DefaultWinformsImageToActualImage(Image defaultImage)
     {
       // Matching uses SdId, so another instance carrying the same id still counts as the default
       // diagram. A non-null owner of a type other than ICompositionSwComponentType makes the cast

@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+
 namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
 {
     /// <summary>
@@ -5,5 +7,10 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
     /// </summary>
     public interface IFormulaProxy
     {
+        /// <summary>Sets the formula from its readable text.</summary>
+        ElementCheckResult TrySetReadableContent(string value);
+
+        /// <summary>Success if the readable text of the formula is valid.</summary>
+        ElementCheckResult CheckReadableContent();
     }
 }

@@ -1,7 +1,7 @@
 namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
 {
     /// <summary>
-    /// The interface through which other elements use a Int64Formula.
+    /// The interface through which other elements use an Int64Formula.
     /// </summary>
     public interface IInt64Formula : IFormulaProxy
     {

@@ -1,7 +1,7 @@
 namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
 {
     /// <summary>
-    /// The interface through which other elements use a UintFormula.
+    /// The interface through which other elements use an UintFormula.
     /// </summary>
     public interface IUintFormula : IFormulaProxy
     {

@@ -182,6 +182,20 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
+        /// Gets the elements of the project file whose references (resolved ones) point to this element.
+        /// </summary>
+        public IEnumerable<IBaseElement> ReferringEntities
+        {
+            get
+            {
+                var project = this.GetProject() as AutosarProjectFile;
+                return project == null
+                    ? Enumerable.Empty<IBaseElement>()
+                    : project.QueryElements<BaseElement>().Where(element => element.GetDescriptors().OfType<BaseDescriptor>().Any(descriptor => descriptor.GetReferencedElements().Contains(this))).ToList();
+            }
+        }
+
+        /// <summary>
         /// Gets the icon of the element's metaclass; the product's image resources supply it, the
         /// model holds none.
         /// </summary>
@@ -191,23 +205,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
-        /// Gets the icon of this element in its current state: the most derived class's
-        /// <c>DefaultWpfImageToActualImage</c> applied to <see cref="DefaultWpfImage"/>.
+        /// Gets the icon of this element in its current state: <see cref="DefaultWpfImageToActualImage"/>
+        /// applied to <see cref="DefaultWpfImage"/>.
         /// </summary>
         public Image? ActualWpfImage
         {
-            get
-            {
-                for (var type = this.GetType(); type != null && type != typeof(BaseElement); type = type.BaseType)
-                {
-                    var method = type.GetMethod(nameof(this.DefaultWpfImageToActualImage), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                    if (method != null)
-                    {
-                        return (Image?)method.Invoke(this, new object?[] { this.DefaultWpfImage });
-                    }
-                }
-                return this.DefaultWpfImageToActualImage(this.DefaultWpfImage);
-            }
+            get { return this.DefaultWpfImageToActualImage(this.DefaultWpfImage); }
         }
 
         /// <summary>
@@ -384,6 +387,29 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
+        /// Tests whether the element is still alive, that is not deleted.
+        /// </summary>
+        public bool CheckIsAlive()
+        {
+            return !this.IsDeleted;
+        }
+
+        /// <summary>
+        /// Creates a deep copy of the element and its children with the given owner.
+        /// </summary>
+        /// <typeparam name="T">The interface type of the copy.</typeparam>
+        /// <param name="cloneProtocol">Protocol of the copy; created when null.</param>
+        /// <param name="newOwner">The owner of the copy.</param>
+        /// <returns>The copy.</returns>
+        protected T DeepCopy<T>(ref Entities.EntityFoundation.Core.ICloneProtocol? cloneProtocol, IBaseElement newOwner)
+            where T : class
+        {
+            cloneProtocol = cloneProtocol ?? new CopyProtocol();
+            var copyProtocol = cloneProtocol as ICopyProtocol ?? throw new ArgumentException("The clone protocol does not record element copies.", nameof(cloneProtocol));
+            return (T)(object)this.CreateElementForCopy(newOwner, copyProtocol);
+        }
+
+        /// <summary>
         /// Reads the content of the element from its ARXML node. The base counts the element in
         /// <paramref name="atElement"/>; derived classes read their content after calling it.
         /// </summary>
@@ -481,6 +507,15 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             this.FillSplitKeyList(splitKeyList);
             this.InternalDeleteNonSplitProperties(splitKeyList);
             this.DeleteNonSplitPropertiesSpecialHandling();
+        }
+
+        /// <summary>
+        /// Adds the descriptors whose content is the element's split key (see <see cref="FillSplitKeyList"/>).
+        /// </summary>
+        /// <param name="splitKeyList">The set to fill.</param>
+        internal void InternalFillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            this.FillSplitKeyList(splitKeyList);
         }
 
         /// <summary>
@@ -718,12 +753,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
-        /// Turns the icon of the metaclass into the icon of this element. Not virtual: WPF types
-        /// in the virtual table would keep the element classes from loading where WPF is missing
-        /// (Mono); derived classes declare their own and <see cref="ActualWpfImage"/> finds it.
+        /// Turns the icon of the metaclass into the icon of this element (derived classes add overlays).
         /// </summary>
         /// <param name="defaultImage">The icon of the metaclass.</param>
-        protected Image? DefaultWpfImageToActualImage(Image? defaultImage)
+        protected virtual Image? DefaultWpfImageToActualImage(Image? defaultImage)
         {
             return defaultImage;
         }

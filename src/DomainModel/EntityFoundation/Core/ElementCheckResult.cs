@@ -63,6 +63,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
+        /// Gets the message of a failed check as text, or an empty string if it passed.
+        /// </summary>
+        public string MessageText
+        {
+            get { return this.ToString(); }
+        }
+
+        /// <summary>
         /// True if the check passed.
         /// </summary>
         public static implicit operator bool(ElementCheckResult? result)

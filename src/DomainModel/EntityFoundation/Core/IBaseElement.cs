@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
@@ -52,5 +54,22 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// Deletes the element and its children.
         /// </summary>
         void Delete();
+
+        /// <summary>
+        /// Gets the elements of the project file whose references point to this element.
+        /// </summary>
+        IEnumerable<IBaseElement> ReferringEntities { get; }
+
+        /// <summary>
+        /// Fills the element from its ARXML node (declared once here, so that interfaces inheriting
+        /// both IARObject and ISplitCarrier see one method).
+        /// </summary>
+        void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true);
+
+        /// <summary>
+        /// Gets the key that tells the splits of the element apart (declared here, not in
+        /// ISplitCarrier, so that it is reached through IARObject too).
+        /// </summary>
+        string SplitKey();
     }
 }

@@ -1,6 +1,4 @@
-using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 {
@@ -21,11 +19,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef { get; }
 
         /// <summary>
-        /// Gets the key that tells the splits of the element apart.
-        /// </summary>
-        string SplitKey();
-
-        /// <summary>
         /// Tests whether exactly one project file holds the element.
         /// </summary>
         bool HasUniqueAutosarProjectFile();
@@ -35,9 +28,5 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// </summary>
         void InternalFireStructureChangedToAutosarProjectFiles();
 
-        /// <summary>
-        /// Reads the element's split from its ARXML node.
-        /// </summary>
-        void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true);
     }
 }

@@ -103,6 +103,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <inheritdoc/>
+        internal override IEnumerable<IBaseElement> GetReferencedElements()
+        {
+            return this.OfType<IBaseElement>();
+        }
+
+        /// <inheritdoc/>
         public IEnumerator<T> GetEnumerator()
         {
             var owner = this.Owner;
@@ -160,7 +166,13 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             var result = Combine(this.CheckMaxCount(this.References.Count + 1, this.maxCount), () => this.CheckChange(null));
             var mixed = this.MixedContent;
             EvaluateResultForException(mixed == null ? result : Combine(result, mixed.CheckAddEntry));
-            this.AddReference(ARReference.ToPath(path, objectType));
+            this.AddReference(ARReference.ToPath(path, objectType, line));
+        }
+
+        /// <inheritdoc/>
+        public void Add(string? document, string path, uint? line, string? xPath)
+        {
+            this.Add(path, document, null, line, xPath);
         }
 
         /// <inheritdoc/>

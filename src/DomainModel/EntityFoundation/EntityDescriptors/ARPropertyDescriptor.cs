@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
@@ -30,6 +32,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         public ObjectReferenceState AUTOSARReference
         {
             get { return this.reference?.ToState(this.Owner) ?? new ObjectReferenceState(null, null, null, null); }
+        }
+
+        /// <inheritdoc/>
+        internal override IEnumerable<IBaseElement> GetReferencedElements()
+        {
+            return this.Value is IBaseElement target ? new[] { target } : Enumerable.Empty<IBaseElement>();
+        }
+
+        /// <inheritdoc/>
+        public ORTargetAccessErrorKind AccessKind
+        {
+            get { return this.AUTOSARReference.AccessError; }
         }
 
         /// <summary>
@@ -89,27 +103,33 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <inheritdoc/>
-        public ElementCheckResult TrySet(T? value, uint? index = null)
+        public ElementCheckResult TrySet(T? value, uint? index = null, string? destination = null)
         {
             var result = this.CheckSet(value);
             if (result)
             {
-                this.Replace(value == null ? null : ARReference.To((IBaseElement)value, index));
+                this.Replace(value == null ? null : ARReference.To((IBaseElement)value, index, destination));
             }
             return result;
         }
 
         /// <inheritdoc/>
-        public void Set(T? value, uint? index = null)
+        public void Set(T? value, uint? index = null, string? destination = null)
         {
-            EvaluateResultForException(this.TrySet(value, index));
+            EvaluateResultForException(this.TrySet(value, index, destination));
         }
 
         /// <inheritdoc/>
         public void Set(string path, string? document, string? objectType, uint? line, string? xPath)
         {
             EvaluateResultForException(this.CheckChange(null));
-            this.Replace(string.IsNullOrEmpty(path) ? null : ARReference.ToPath(path, objectType));
+            this.Replace(string.IsNullOrEmpty(path) ? null : ARReference.ToPath(path, objectType, line));
+        }
+
+        /// <inheritdoc/>
+        public void Set(string? document, string path, uint? line, string? xPath)
+        {
+            this.Set(path, document, null, line, xPath);
         }
 
         /// <inheritdoc/>

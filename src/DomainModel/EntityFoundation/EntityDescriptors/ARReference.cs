@@ -36,10 +36,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// </summary>
         /// <param name="target">The target.</param>
         /// <param name="index">Index of the target within an array, or null.</param>
+        /// <param name="destination">DEST to write instead of the target's own metaclass, or null.</param>
         /// <returns>The reference.</returns>
-        public static ARReference To(IBaseElement target, uint? index = null)
+        public static ARReference To(IBaseElement target, uint? index = null, string? destination = null)
         {
-            return new ARReference(target, ElementNameHelper.GetAutosarPath(target), XmlWriterHelper.ToXmlName(target.ElementType), index);
+            return new ARReference(target, ElementNameHelper.GetAutosarPath(target), destination ?? XmlWriterHelper.ToXmlName(target.ElementType), index);
         }
 
         /// <summary>
@@ -48,10 +49,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// </summary>
         /// <param name="path">AUTOSAR path of the target.</param>
         /// <param name="destination">DEST of the reference, or null.</param>
+        /// <param name="index">INDEX of the reference (the index of the target within an array), or null.</param>
         /// <returns>The reference.</returns>
-        public static ARReference ToPath(string path, string? destination)
+        public static ARReference ToPath(string path, string? destination, uint? index = null)
         {
-            return new ARReference(null, path, destination, null);
+            return new ARReference(null, path, destination, index);
         }
 
         /// <summary>
@@ -127,7 +129,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 // A renamed or moved target keeps being found under its current path.
                 this.path = ElementNameHelper.GetAutosarPath(resolved);
             }
-            return new ObjectReferenceState(resolved, this.path, this.destination, this.index);
+            var noProject = resolved == null && !string.IsNullOrEmpty(this.path) && owner.GetProject() == null;
+            return new ObjectReferenceState(resolved, this.path, this.destination, this.index, noProject ? ORTargetAccessErrorKind.ProjectFileNotAvailable : (ORTargetAccessErrorKind?)null);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -107,6 +109,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
         /// <inheritdoc/>
         public abstract object CreateCopy(BaseElement newOwner, ICopyProtocol copyProtocol);
+
+        /// <summary>
+        /// Gets the resolved targets of the references that the descriptor holds (none for other descriptors).
+        /// </summary>
+        internal virtual IEnumerable<IBaseElement> GetReferencedElements()
+        {
+            return Enumerable.Empty<IBaseElement>();
+        }
 
         /// <inheritdoc/>
         public virtual void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)

@@ -42,9 +42,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <param name="path">AUTOSAR path of the target.</param>
         /// <param name="document">File the reference was read from.</param>
         /// <param name="objectType">Destination type (DEST) of the reference.</param>
-        /// <param name="line">Line of the reference in the file.</param>
+        /// <param name="line">INDEX of the reference (the index of the target within an array), or null.</param>
         /// <param name="xPath">XPath of the reference in the file.</param>
         void Add(string path, string? document, string? objectType, uint? line, string? xPath);
+
+        /// <summary>
+        /// Adds a reference to the target with the given AUTOSAR path, read without its DEST.
+        /// </summary>
+        /// <param name="document">The BASE of the reference, or null.</param>
+        /// <param name="path">AUTOSAR path of the target.</param>
+        /// <param name="line">INDEX of the reference, or null.</param>
+        /// <param name="xPath">Location of the reference in the file.</param>
+        void Add(string? document, string path, uint? line, string? xPath);
 
         /// <summary>
         /// Removes the reference to the given element; throws if the checks refuse it.

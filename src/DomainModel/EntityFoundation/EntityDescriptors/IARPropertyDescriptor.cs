@@ -21,6 +21,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         ObjectReferenceState AUTOSARReference { get; }
 
         /// <summary>
+        /// Gets why the target cannot be reached, or <see cref="ORTargetAccessErrorKind.NoAccessError"/>.
+        /// </summary>
+        ORTargetAccessErrorKind AccessKind { get; }
+
+        /// <summary>
         /// Gets the resolved target as the requested type.
         /// </summary>
         /// <typeparam name="TValue">Requested type.</typeparam>
@@ -39,15 +44,17 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// </summary>
         /// <param name="value">New target, or null to remove the reference.</param>
         /// <param name="index">Index of the target within an array, or null.</param>
-        void Set(T? value, uint? index = null);
+        /// <param name="destination">DEST to write instead of the target's own metaclass, or null.</param>
+        void Set(T? value, uint? index = null, string? destination = null);
 
         /// <summary>
         /// Refers to the given element if the checks allow it.
         /// </summary>
         /// <param name="value">New target, or null to remove the reference.</param>
         /// <param name="index">Index of the target within an array, or null.</param>
+        /// <param name="destination">DEST to write instead of the target's own metaclass, or null.</param>
         /// <returns>The result of the checks.</returns>
-        ElementCheckResult TrySet(T? value, uint? index = null);
+        ElementCheckResult TrySet(T? value, uint? index = null, string? destination = null);
 
         /// <summary>
         /// Checks whether the given element may become the target.
@@ -62,9 +69,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <param name="path">AUTOSAR path of the target.</param>
         /// <param name="document">File the reference was read from.</param>
         /// <param name="objectType">Destination type (DEST) of the reference.</param>
-        /// <param name="line">Line of the reference in the file.</param>
+        /// <param name="line">INDEX of the reference (the index of the target within an array), or null.</param>
         /// <param name="xPath">XPath of the reference in the file.</param>
         void Set(string path, string? document, string? objectType, uint? line, string? xPath);
+
+        /// <summary>
+        /// Refers to the target with the given AUTOSAR path, read without its DEST.
+        /// </summary>
+        /// <param name="document">The BASE of the reference, or null.</param>
+        /// <param name="path">AUTOSAR path of the target.</param>
+        /// <param name="line">INDEX of the reference, or null.</param>
+        /// <param name="xPath">Location of the reference in the file.</param>
+        void Set(string? document, string path, uint? line, string? xPath);
 
         /// <summary>
         /// Removes the reference.

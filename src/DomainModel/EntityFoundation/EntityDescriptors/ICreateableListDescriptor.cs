@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 {
@@ -29,15 +28,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// </summary>
         /// <returns>The result of the checks.</returns>
         ElementCheckResult CheckAddNew();
-
-        /// <summary>
-        /// Adds a copy of the given element.
-        /// </summary>
-        /// <param name="source">Element to copy.</param>
-        /// <param name="cloneProtocol">Protocol of the copy; created when null.</param>
-        /// <param name="finishCopy">If true, the references of the copy are resolved afterwards.</param>
-        /// <returns>The copy.</returns>
-        T AddCopy(T source, ref ICloneProtocol? cloneProtocol, bool finishCopy = false);
 
         /// <summary>
         /// Deletes the children that the running ARXML read did not find, and resets the mark

@@ -39,6 +39,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         T SetCopy(T source, ref ICloneProtocol? cloneProtocol);
 
         /// <summary>
+        /// Sets a copy of the given element as the child, with a protocol of its own.
+        /// </summary>
+        /// <param name="source">Element to copy.</param>
+        /// <param name="finishCopy">If true, the references of the copy are resolved afterwards.</param>
+        /// <returns>The copy.</returns>
+        T SetCopy(T source, bool finishCopy = false);
+
+        /// <summary>
         /// Gets the child.
         /// </summary>
         /// <param name="value">The child, or default.</param>

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 {
@@ -64,5 +65,22 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// </summary>
         /// <returns>One creator per type.</returns>
         IEnumerable<ICreationDelegate> GetPossibleSubTypeCreators();
+
+        /// <summary>
+        /// Adds a copy of the given element.
+        /// </summary>
+        /// <param name="source">Element to copy.</param>
+        /// <param name="cloneProtocol">Protocol of the copy; created when null.</param>
+        /// <param name="finishCopy">If true, the references of the copy are resolved afterwards.</param>
+        /// <returns>The copy.</returns>
+        T AddCopy(T source, ref ICloneProtocol? cloneProtocol, bool finishCopy = false);
+
+        /// <summary>
+        /// Adds a copy of the given element, with a protocol of its own.
+        /// </summary>
+        /// <param name="source">Element to copy.</param>
+        /// <param name="finishCopy">If true, the references of the copy are resolved afterwards.</param>
+        /// <returns>The copy.</returns>
+        T AddCopy(T source, bool finishCopy = false);
     }
 }

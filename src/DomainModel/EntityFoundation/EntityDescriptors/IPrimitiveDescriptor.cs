@@ -16,8 +16,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <summary>
         /// Sets the value; throws if the checks refuse it.
         /// </summary>
-        /// <param name="value">New value.</param>
-        void Set(T value);
+        /// <param name="value">New value; without it, the property is cleared to the default of its type.</param>
+        void Set(T value = default!);
 
         /// <summary>
         /// Sets the value if the checks allow it.

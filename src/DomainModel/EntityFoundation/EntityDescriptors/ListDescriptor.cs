@@ -216,6 +216,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             return copy;
         }
 
+        /// <summary>
+        /// Adds a copy of the given element, with a protocol of its own.
+        /// </summary>
+        /// <param name="source">Element to copy.</param>
+        /// <param name="finishCopy">If true, the references of the copy are resolved afterwards.</param>
+        /// <returns>The copy.</returns>
+        public I AddCopy(I source, bool finishCopy = false)
+        {
+            ICloneProtocol? cloneProtocol = null;
+            return this.AddCopy(source, ref cloneProtocol, finishCopy);
+        }
+
         /// <inheritdoc/>
         IEnumerable<ICreationDelegate> IListDescriptor<I>.GetPossibleSubTypeCreators()
         {

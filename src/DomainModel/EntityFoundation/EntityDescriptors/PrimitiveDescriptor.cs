@@ -63,7 +63,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <inheritdoc/>
-        public void Set(T newValue)
+        public void Set(T newValue = default!)
         {
             EvaluateResultForException(this.TrySet(newValue));
         }

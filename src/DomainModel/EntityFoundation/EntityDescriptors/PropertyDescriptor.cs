@@ -95,6 +95,23 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <summary>
+        /// Sets a copy of the given element as the child, with a protocol of its own.
+        /// </summary>
+        /// <param name="source">Element to copy.</param>
+        /// <param name="finishCopy">If true, the references of the copy are resolved afterwards.</param>
+        /// <returns>The copy.</returns>
+        public I SetCopy(I source, bool finishCopy = false)
+        {
+            ICloneProtocol? cloneProtocol = null;
+            var copy = this.SetCopy(source, ref cloneProtocol);
+            if (finishCopy)
+            {
+                cloneProtocol!.ForceUnresolvedORefsToCloneOrOriginal();
+            }
+            return copy;
+        }
+
+        /// <summary>
         /// Binds the descriptor and its checks.
         /// </summary>
         /// <param name="owner">The element that holds the property.</param>

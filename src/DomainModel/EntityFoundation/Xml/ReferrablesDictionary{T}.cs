@@ -31,8 +31,17 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         }
 
         /// <summary>
-        /// Gets the entry at a position.
+        /// Gets the number of entries.
         /// </summary>
+        public int Count
+        {
+            get { return this.items.Count; }
+        }
+
+        /// <summary>
+        /// Gets the entry at the position.
+        /// </summary>
+        /// <param name="index">The position.</param>
         public T this[int index]
         {
             get { return this.items[index]; }
@@ -80,6 +89,24 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
                 index = this.items.IndexOf(item);
             }
             return item;
+        }
+
+        /// <summary>
+        /// Adds an element that was created while reading, so that later nodes with its key find it.
+        /// </summary>
+        /// <param name="item">The new element.</param>
+        public void AddSplittable(T item)
+        {
+            this.Add(item);
+        }
+
+        /// <summary>
+        /// Adds a referrable that was created while reading, so that later nodes with its short name find it.
+        /// </summary>
+        /// <param name="item">The new element.</param>
+        public void AddReferrable(T item)
+        {
+            this.Add(item);
         }
 
         /// <summary>

@@ -253,9 +253,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// <summary>
         /// Writes an axis index.
         /// </summary>
-        public static void WriteAxisIndexType(this XmlWriter writer, string elementName, uint value)
+        public static void WriteAxisIndexType(this XmlWriter writer, string nodeName, uint value)
         {
-            writer.WriteElementString(elementName, value.ToString(CultureInfo.InvariantCulture));
+            writer.WriteElementString(nodeName, value.ToString(CultureInfo.InvariantCulture));
         }
 
         /// <summary>

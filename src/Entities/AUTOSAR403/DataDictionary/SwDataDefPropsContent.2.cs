@@ -11,7 +11,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.Pool;
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
 using Telerik.OpenAccess;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;

@@ -4,7 +4,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
     using System.Linq.Expressions;
     using System.Xml.Serialization;
     using Telerik.OpenAccess;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Abstract;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDataTypes;

@@ -109,8 +109,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 						owner => OpenAccessEnhancedGetshortLabel((SwRecordLayoutV)owner),
 						(owner, value) => {OpenAccessEnhancedSetshortLabel((SwRecordLayoutV)owner, value);},
 						checks, 
-						isNotifying: true, 
-						needsCheckup: true);
+						isMandatory: true);
 				}
 				return shortLabelDescriptor;
 			}
@@ -134,8 +133,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 						owner => OpenAccessEnhancedGetcategory((SwRecordLayoutV)owner),
 						(owner, value) => {OpenAccessEnhancedSetcategory((SwRecordLayoutV)owner, value);},
 						checks, 
-						isNotifying: true, 
-						needsCheckup: false);
+						isMandatory: false);
 				}
 				return categoryDescriptor;
 			}
@@ -159,8 +157,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 						(owner, value) => {OpenAccessEnhancedSetdesc((SwRecordLayoutV)owner, value);},
 						owner => new MultiLanguageOverviewParagraph((SwRecordLayoutV)owner),  
 						checks, 
-						isNotifying: true, 
-						needsCheckup: false);
+						isMandatory: false);
 				}
 				return descDescriptor;
 			}
@@ -184,8 +181,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 						owner => OpenAccessEnhancedGetbaseTypeRef((SwRecordLayoutV)owner),
 						(owner, value) => {OpenAccessEnhancedSetbaseTypeRef((SwRecordLayoutV)owner, value);},
 						checks, 
-						isNotifying: true, 
-						needsCheckup: false);
+						isMandatory: false);
 				}
 				return baseTypeRefDescriptor;
 			}
@@ -208,8 +204,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 						owner => OpenAccessEnhancedGetswRecordLayoutVAxis((SwRecordLayoutV)owner),
 						(owner, value) => {OpenAccessEnhancedSetswRecordLayoutVAxis((SwRecordLayoutV)owner, value);},
 						checks, 
-						isNotifying: true, 
-						needsCheckup: false);
+						isMandatory: false);
 				}
 				return swRecordLayoutVAxisDescriptor;
 			}
@@ -233,8 +228,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 						owner => OpenAccessEnhancedGetswRecordLayoutVProp((SwRecordLayoutV)owner),
 						(owner, value) => {OpenAccessEnhancedSetswRecordLayoutVProp((SwRecordLayoutV)owner, value);},
 						checks, 
-						isNotifying: true, 
-						needsCheckup: false);
+						isMandatory: false);
 				}
 				return swRecordLayoutVPropDescriptor;
 			}
@@ -258,8 +252,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 						owner => OpenAccessEnhancedGetswRecordLayoutVIndex((SwRecordLayoutV)owner),
 						(owner, value) => {OpenAccessEnhancedSetswRecordLayoutVIndex((SwRecordLayoutV)owner, value);},
 						checks, 
-						isNotifying: true, 
-						needsCheckup: false);
+						isMandatory: false);
 				}
 				return swRecordLayoutVIndexDescriptor;
 			}
@@ -283,8 +276,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 						owner => OpenAccessEnhancedGetswGenericAxisParamTypeRef((SwRecordLayoutV)owner),
 						(owner, value) => {OpenAccessEnhancedSetswGenericAxisParamTypeRef((SwRecordLayoutV)owner, value);},
 						checks, 
-						isNotifying: true, 
-						needsCheckup: false);
+						isMandatory: false);
 				}
 				return swGenericAxisParamTypeRefDescriptor;
 			}
@@ -307,8 +299,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 						owner => OpenAccessEnhancedGetswRecordLayoutVFixValue((SwRecordLayoutV)owner),
 						(owner, value) => {OpenAccessEnhancedSetswRecordLayoutVFixValue((SwRecordLayoutV)owner, value);},
 						checks, 
-						isNotifying: true, 
-						needsCheckup: false);
+						isMandatory: false);
 				}
 				return swRecordLayoutVFixValueDescriptor;
 			}

@@ -4,41 +4,11 @@ using System.Reflection;
 using System.ComponentModel;
 using System.Collections;
 
-using torneTec.DomainModel.Pool;
-using torneTec.DomainModel.GenericStructure.ImplementationProperties;
-using torneTec.DomainModel.GenericStructure.GeneralTemplateClasses;
-using torneTec.DomainModel.CommonStructure.Constants;
-using torneTec.DomainModel.DataDictionary;
-using torneTec.DomainModel.SoftwareSystems;
-using torneTec.DomainModel.GenericStructure;
-using torneTec.DomainModel.CommonStructure;
-using torneTec.DomainModel.PortInterface;
-using torneTec.DomainModel.AtomicSwComponentInfrastructure;
-using torneTec.DomainModel.Diagnostic;
-using torneTec.DomainModel.SystemStructure;
-using torneTec.DomainModel.ModeManagement;
-using torneTec.DomainModel.EcuResourceTemplate;
-using torneTec.DomainModel.ECUConfiguration;
-using torneTec.DomainModel.StateManagement;
-using torneTec.DomainModel.Timing;
-using torneTec.DomainModel.SystemDescription;
-using torneTec.DomainModel.SystemConstraint;
-using torneTec.DomainModel.SystemDesignExtensions;
-using torneTec.DomainModel.Implementation;
-using torneTec.DomainModel.GenericStructure.NamedConstants;
-using torneTec.DomainModel.SoftwareSystems.DataDictionary.SWCtoECUMapping;
 
-using torneTec.ZalmeRa.DomainModel.ApplicationBaseAPI;
-using torneTec.ZalmeRa.DomainModel.DomainMapping.ExtensionModel;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.DomainMapping.DiagramModel.LayoutModel;
-using torneTec.ZalmeRa.DomainModel.DomainMapping.ExtensionModel.Diagram;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.DomainMapping.DiagramModel;
-using EntityClassMapping = torneTec.DomainModel.Pool.EntityClassMapping;
-using ObjectPool = torneTec.DomainModel.Pool.ObjectPool;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI.dataobjects;
@@ -47,7 +17,6 @@ using Telerik.OpenAccess.Metadata;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Utilities.Queries;
 
 
 

@@ -198,6 +198,18 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
                 : ElementCheckResult.Empty;
         }
 
+        /// <summary>Makes <paramref name="value"/> the owner if the element may be changed; returns the check result.</summary>
+        public virtual ElementCheckResult TrySetOwner(BaseElement value)
+        {
+            ElementCheckResult result = this.CheckIsWriteable();
+            if (result)
+            {
+                this.owner = value;
+            }
+
+            return result;
+        }
+
         /// <summary>Takes the element's read lock; pair with <see cref="ReadUnlock"/>.</summary>
         public void ReadLock()
         {
@@ -207,6 +219,20 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         public void ReadUnlock()
         {
             this.AccessLock.ExitReadLock();
+        }
+
+        /// <summary>The result of <paramref name="read"/>, run under the element's read lock.</summary>
+        public T WithReadLock<T>(Func<T> read)
+        {
+            this.ReadLock();
+            try
+            {
+                return read();
+            }
+            finally
+            {
+                this.ReadUnlock();
+            }
         }
 
         /// <summary>Takes the element's write lock; pair with <see cref="WriteUnlock"/>.</summary>

@@ -14,7 +14,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         private static readonly ConcurrentDictionary<string, Regex> Patterns = new ConcurrentDictionary<string, Regex>();
 
         /// <summary>Success if <paramref name="value"/> has at most <paramref name="limit"/> characters (the column length).</summary>
-        public static ElementCheckResult IsStringShorterThanSpecificLimit(string value, int limit)
+        public static ElementCheckResult IsStringShorterThanSpecificLimit(this string value, int limit)
         {
             if (value == null || value.Length <= limit)
             {
@@ -25,7 +25,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         }
 
         /// <summary>Success if <paramref name="value"/> matches the XML schema pattern as a whole.</summary>
-        public static ElementCheckResult StringConfirmsPattern(string value, string pattern)
+        public static ElementCheckResult StringConfirmsPattern(this string value, string pattern)
         {
             if (value == null || Patterns.GetOrAdd(pattern, p => new Regex("^(?:" + p + ")$", RegexOptions.CultureInvariant)).IsMatch(value))
             {

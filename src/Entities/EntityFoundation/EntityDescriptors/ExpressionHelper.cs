@@ -14,7 +14,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
 
         /// <summary>The combination of two checks on an element: the first failure, else success. Null stands for no check.</summary>
         public static Expression<Func<BaseElement, ElementCheckResult>> CombineWithoutParam(
-            Expression<Func<BaseElement, ElementCheckResult>> existing,
+            this Expression<Func<BaseElement, ElementCheckResult>> existing,
             Expression<Func<BaseElement, ElementCheckResult>> added = null)
         {
             if (existing == null)
@@ -57,7 +57,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
         }
 
         /// <summary>The compiled check; a missing check (null) always succeeds.</summary>
-        public static Func<T, ElementCheckResult> CompileExpression<T>(Expression<Func<T, ElementCheckResult>> expression)
+        public static Func<T, ElementCheckResult> CompileExpression<T>(this Expression<Func<T, ElementCheckResult>> expression)
         {
             return expression == null ? (Func<T, ElementCheckResult>)(_ => ElementCheckResult.Empty) : expression.Compile();
         }

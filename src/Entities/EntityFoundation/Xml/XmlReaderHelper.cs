@@ -260,7 +260,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
         /// result is typed dynamically: the element classes' common base (ARObject) is in the
         /// Entities assembly, and the readers assign the result to it.
         /// </summary>
-        public static dynamic TryGetByShortName<T>(IEnumerable<T> list, string shortName, out int index, bool searchDeleted = false)
+        public static dynamic TryGetByShortName<T>(this IEnumerable<T> list, string shortName, out int index, bool searchDeleted = false)
         {
             index = -1;
             if (list == null || string.IsNullOrEmpty(shortName))
@@ -283,11 +283,17 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
             return null;
         }
 
+        /// <summary>As <see cref="TryGetByShortName{T}(IEnumerable{T}, string, out int, bool)"/>, for a reader that reads the list.</summary>
+        public static dynamic TryGetByShortName<T>(this XmlReader reader, IEnumerable<T> list, string shortName, out int index, bool searchDeleted = false)
+        {
+            return TryGetByShortName(list, shortName, out index, searchDeleted);
+        }
+
         /// <summary>
         /// Deletes the elements of the list that the last read did not meet, and resets the mark of
         /// the others for the next read.
         /// </summary>
-        public static void DeleteUntouched<T>(IEnumerable<T> list)
+        public static void DeleteUntouched<T>(this IEnumerable<T> list)
         {
             foreach (T item in list.ToList())
             {
@@ -303,6 +309,12 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
                     }
                 }
             }
+        }
+
+        /// <summary>As <see cref="DeleteUntouched{T}(IEnumerable{T})"/>, for a reader that read the list.</summary>
+        public static void DeleteUntouched<T>(this XmlReader reader, IEnumerable<T> list)
+        {
+            DeleteUntouched(list);
         }
 
         /// <summary>A double as ARXML writes it: invariant culture, INF, -INF, NaN.</summary>

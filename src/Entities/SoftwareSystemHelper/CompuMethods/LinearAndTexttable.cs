@@ -23,7 +23,6 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper.CompuMethods
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.Utils;
 
     /// <summary>
     /// Conversion holding both a linear part and a text-table part. The kind is fixed, while each

@@ -108,6 +108,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData
             AdminDataStatic.AutosarProjectFileRefs ?? (AdminDataStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs"));
 
         /// <summary>
+        /// Gets whether the administrative data is split over project files: it is if its owner is.
+        /// </summary>
+        public override bool IsSplitable => Owner is ISplittable owner && owner.IsSplitable;
+
+        /// <summary>
         /// Gets the split carrier that owns the administrative data, if any.
         /// </summary>
         public ISplitCarrier OwnerSplitCarrier => Owner as ISplitCarrier;

@@ -19,6 +19,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
         ICreateableListDescriptor<ISdg> Sdgs { get; }
 
         /// <summary>
+        /// Gets the references of the group to model elements (SDX-REF).
+        /// </summary>
+        IARListDescriptor<SdgContentsSubtypes.ISdxRef> SdxRefs { get; }
+
+        /// <summary>
         /// Gets the content in document order; references and other entries are kept as they were read.
         /// </summary>
         IMixedContentDescriptor MixedContent { get; }

@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
@@ -11,8 +13,9 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
 {
     /// <summary>
-    /// The content of a special data group, written inside the SDG element: values (SD) and nested groups (SDG)
-    /// in document order. The other entries (SDG-CAPTION, SDX-REF, SDF...) are kept as they were read.
+    /// The content of a special data group, written inside the SDG element: values (SD), nested groups (SDG) and
+    /// references to model elements (SDX-REF) in document order. The other entries (SDG-CAPTION, SDF...) are kept
+    /// as they were read.
     /// </summary>
     [DataContract(IsReference = true)]
     public class SdgContents : ARObject, ISdgContents
@@ -24,6 +27,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private CreateableListDescriptor<ISdg, Sdg> sdgsDescriptor;
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private ARListDescriptor<ISdxRef> sdxRefsDescriptor;
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private MixedContentDescriptor mixedContentDescriptor;
@@ -85,6 +91,27 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
         public static IListDescriptorStatic SdgsStatic => SdgContentsStatic.Sdgs ?? (SdgContentsStatic.Sdgs = new ListDescriptorStatic("Sdgs"));
 
         /// <summary>
+        /// Gets the references of the group to model elements (SDX-REF).
+        /// </summary>
+        public IARListDescriptor<ISdxRef> SdxRefs
+        {
+            get
+            {
+                sdxRefsDescriptor = sdxRefsDescriptor ?? new ARListDescriptor<ISdxRef>();
+                if (!sdxRefsDescriptor.IsInitialized)
+                {
+                    sdxRefsDescriptor.Initialize(this, SdxRefsStatic, true, 0, byte.MaxValue, true, false, false, () => MixedContent);
+                }
+                return sdxRefsDescriptor;
+            }
+        }
+
+        /// <summary>
+        /// Gets the static descriptor of <see cref="SdxRefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic SdxRefsStatic => SdgContentsStatic.SdxRefs ?? (SdgContentsStatic.SdxRefs = new ListDescriptorStatic("SdxRefs"));
+
+        /// <summary>
         /// Gets the content in document order.
         /// </summary>
         public IMixedContentDescriptor MixedContent
@@ -117,6 +144,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
             T.Set(null);
             Sds.Clear();
             Sdgs.Clear();
+            SdxRefs.Clear();
             MixedContent.Clear();
             foreach (var child in node.Elements())
             {
@@ -127,6 +155,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
                         break;
                     case "SDG":
                         ((ARObject)Sdgs.AddNew(false)).ReadFromXml(child, ref atElement, protocol);
+                        break;
+                    case "SDX-REF":
+                        protocol.HandleAutosarReference(child, SdxRefs);
                         break;
                     default:
                         ((MixedContentDescriptor)MixedContent).AddEntry(OtherContent, new XElement(child));
@@ -141,10 +172,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
         public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList = null)
         {
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
+            var sdxRefs = SdxRefs.AUTOSARReferences.ToList();
+            var sdxRefIndex = 0;
             foreach (var entry in MixedContent.Content)
             {
                 switch (entry)
                 {
+                    case ObjectReferenceState _ when sdxRefIndex < sdxRefs.Count:
+                        writer.WriteObjectReference(sdxRefs[sdxRefIndex++], "SDX-REF");
+                        break;
                     case XElement element:
                         element.WriteTo(writer);
                         break;

@@ -18,6 +18,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
         public static IListDescriptorStatic Sdgs;
 
         /// <summary>
+        /// Gets the static instance for <see cref="SdgContents.SdxRefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic SdxRefs;
+
+        /// <summary>
         /// Gets the static instance for <see cref="SdgContents.MixedContent"/>.
         /// </summary>
         public static IMixedContentDescriptorStatic MixedContent;

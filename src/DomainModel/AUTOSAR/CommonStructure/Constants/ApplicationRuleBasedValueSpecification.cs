@@ -15,7 +15,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Blueprints;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {
 	[DataContract(IsReference=true), ContextID(101u, 700u, 395u)]

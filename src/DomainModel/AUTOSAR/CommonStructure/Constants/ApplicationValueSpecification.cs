@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.Core.ParseOverflow;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;

@@ -10,7 +10,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.Da
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Units;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;

@@ -9,7 +9,6 @@ using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.SWDataDefinition.Unit;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BaseStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;

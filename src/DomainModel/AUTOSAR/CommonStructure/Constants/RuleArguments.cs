@@ -12,7 +12,6 @@ using System.Runtime.Serialization; // for DataContract
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.DataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants {

@@ -1,15 +1,12 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.UiNumberManagement;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Descriptors.Creators;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Model;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using System;
     using System.CodeDom.Compiler;

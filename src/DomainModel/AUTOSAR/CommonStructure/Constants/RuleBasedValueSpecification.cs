@@ -1,13 +1,5 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CodingGuidelines;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.PackageContainers;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.VersionInDependents;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.DataMapping;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.DataModels;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.SwcInternalBehaviors;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.SwPortPrototypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.SystemResources;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerSourceMappings;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataTypes.DataPrototypesInCompositions;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataTypes.RecordTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUConfiguration.AbstractSwCluster;

@@ -14,26 +14,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
 
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Collections;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Collections.ReferenceCollection;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationLinks;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VariationPoint;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VariantHandling;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VcdCore;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VcdCore.Pattern;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VcdCore.Predicate;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VcdCore.Product;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VcdCore.Traceability;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VcdCore.Value;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Variants;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Collections;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;

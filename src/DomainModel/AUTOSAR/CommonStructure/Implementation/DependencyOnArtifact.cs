@@ -29,10 +29,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
     using EntityFoundationHelper;
     using EntityFoundation;
     using EntityFoundation.Core;
-    using EntityFoundation.CopyProtocols;
     using EntityFoundation.EntityDescriptors;
     using EntityFoundation.FoundationAttributes;
-    using EntityFoundation.Exceptions;
     using ARObject = torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject;
 
 

@@ -1,7 +1,4 @@
 using torneTec.ZalmeRa.Core.MetaModel;
-using torneTec.ZalmeRa.Core.Offline.Runtime;
-using torneTec.ZalmeRa.Core.Offline.Serialization;
-using torneTec.ZalmeRa.Core.Offline.Update;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AdaptiveHelper.CommonStructure.ImplementationDataType;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
@@ -11,11 +8,9 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.DeveloperUI.DevUiMetaModel.PresentationNodeRelationships;
 using torneTec.ZalmeRa.DomainModel.DeveloperUI.DevUiMetaModel.PresentationNodeShapes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Cloning;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Proxies;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
@@ -23,7 +18,6 @@ using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.DeveloperConceptsDefinit
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.ModelComparison;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Other.MultiLanguage;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
-using torneTec.ZalmeRa.Utils.Niceties;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;

@@ -24,12 +24,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRe
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Library;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.ReferenceResolution;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Transaction;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Utility;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
-using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Basic;
 using torneTec.ZalmeRa.DomainModel.Modification;
 using torneTec.ZalmeRa.DomainModel.Model;
 using torneTec.ZalmeRa.DomainModel.PlatformAbstraction.Configuration;
@@ -55,23 +50,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
 
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ChangeNotification;
 
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Containers;
 
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Library;
 
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ReferenceResolution;
 
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Relations;
 
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Utility;
 
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Variant;
 
     using torneTec.ZalmeRa.DomainModel.Modification;
 

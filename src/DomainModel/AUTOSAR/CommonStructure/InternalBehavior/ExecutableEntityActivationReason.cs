@@ -9,7 +9,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.PersistenceMaps;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
@@ -22,7 +21,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycle
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.ExecutableEntityActivationReasonSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 
 #pragma warning disable CS0169

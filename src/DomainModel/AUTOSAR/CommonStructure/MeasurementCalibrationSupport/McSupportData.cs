@@ -23,7 +23,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     using System.Runtime.Serialization;
     using System;
     using System.ComponentModel.DataAnnotations;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Data;
 
     #endregion
 

@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataType;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -14,7 +13,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifest;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process.InstanceRefs;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifest.InstanceRefs;
-using torneTec.ZalmeRa.Traversal;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections;

@@ -14,7 +14,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using System.Linq;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.DataExchangePoint;
 
     [DataContract(IsReference = true)]
     [ContextIDAttribute(101, 700, 229)]

@@ -11,15 +11,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
    using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationProps;
-   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.DataMapping;
-   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Identifier;
    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
    using torneTec.ZalmeRa.DomainModel.CustomPrimitives;
    using System.Xml.Linq;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
    using System.Xml;
-   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Plugins;
    using System.Linq;
    using System.Diagnostics.Contracts;
 

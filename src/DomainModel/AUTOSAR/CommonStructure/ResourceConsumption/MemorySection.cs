@@ -1,7 +1,6 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
 {
   using torneTec;
-  using torneTec.AUTOSAR;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData.AdminDatas;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;

@@ -3,10 +3,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.EcuResourceTemplate;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityCommands;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationInterfaces;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
   using System;
   using System.Collections.Generic;

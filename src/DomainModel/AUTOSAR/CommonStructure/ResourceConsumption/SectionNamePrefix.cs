@@ -10,15 +10,9 @@ using System.Collections.Specialized;
 using System.Xml;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.EcucDescriptions;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Pins;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ViewData;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Buses.Pdu;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.DataMapping;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.MigrationAppl;
 
 #region AutoGenUsings
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;

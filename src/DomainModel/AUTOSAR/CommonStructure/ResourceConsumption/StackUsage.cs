@@ -16,10 +16,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.EnumTablesWpf;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Adapters;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Undo;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AdaptionSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
@@ -41,7 +38,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VariantHandling;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucParameterValueSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcuInstanceReference;
@@ -52,8 +48,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationPrimitives;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationPrimitives.ModuleInstantiationTree;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ProcessDesign;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ParameterizationAP;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TestingAP;
 	using DeploymentDesign = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign.DeploymentDesign;
 	using MachineDesign = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign;
     

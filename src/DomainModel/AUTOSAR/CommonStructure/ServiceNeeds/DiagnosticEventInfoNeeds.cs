@@ -12,7 +12,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ErrorHandling;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using EntityFoundation = torneTec.ZalmeRa.DomainModel.EntityFoundation;

@@ -10,17 +10,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     using System.Xml.Linq;
     using System.Windows;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.AspectCategories;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Associations;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Collections;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Commands.CreationComands;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.DependencyProperties;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.QueriesAndFilter;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Resources;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.UnitsAndScalingConstants;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;

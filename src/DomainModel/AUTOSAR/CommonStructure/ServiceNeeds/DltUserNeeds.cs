@@ -4,7 +4,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     using System.Runtime.Serialization;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Serialization.DataContract;
     
     /// <summary>
     /// Implementation of the AUTOSAR concept "DltUserNeeds" of the block

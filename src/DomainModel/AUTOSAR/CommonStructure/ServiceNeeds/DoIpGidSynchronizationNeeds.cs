@@ -9,7 +9,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.Autosar.ActivelyProvidedServices.Runt
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Autosar.ActivelyProvidedServices.RuntimeRelations.SomeipTp;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation.CodeSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ProvidedServiceInstances.ClientServerRelations.TimeBase;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;

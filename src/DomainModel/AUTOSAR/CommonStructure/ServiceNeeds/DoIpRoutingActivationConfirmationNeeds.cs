@@ -12,8 +12,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Util;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.ModelClient;
 using BaseDescriptor = torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.BaseDescriptor;
 using PrimitiveDescriptorString = torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.PrimitiveDescriptor<string>;
 using PrimitiveDescriptorBool = torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.PrimitiveDescriptor<bool>;

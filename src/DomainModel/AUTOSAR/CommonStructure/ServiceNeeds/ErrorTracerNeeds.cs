@@ -12,14 +12,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.AttributeWriters;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.ElementReaders;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlWriterHelpers;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.ZalmeRa.DomainModel.InterfaceLayer.InterfaceLayerAttributes;
-	using torneTec.ZalmeRa.DomainModel.InterfaceLayer.EntityFoundationInterfaces.Misc;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeedsDescriptors;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData.AdminDataSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminDataDescriptors;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IdentifiableSubtypes;
@@ -43,7 +37,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextDescriptors;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentDescriptors;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ErrorAndObjectsDescriptors;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.Descriptors;

@@ -12,8 +12,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Timing;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Trace;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.UmlProfile;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtractTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Dt4BiswImportExport;
@@ -33,12 +31,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Timing;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.TimingExtensions;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.AttributeBasedEnumeration;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Serialization;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Validation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     
     

@@ -15,10 +15,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Collections;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Toolkit;
 
     [DataContract(IsReference = true)]
     [ContextID (101, 700, 455)]

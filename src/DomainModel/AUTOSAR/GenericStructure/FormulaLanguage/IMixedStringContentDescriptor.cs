@@ -8,13 +8,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage
     public interface IMixedStringContentDescriptor : IMixedContentDescriptor
     {
         /// <summary>
-        /// Appends a text part.
+        /// Appends a reference to a system constant.
         /// </summary>
-        void AddStringContent(string text);
-
-        /// <summary>
-        /// Removes the text parts, keeping the references.
-        /// </summary>
-        void ClearStringContent();
+        /// <param name="kind"><see cref="MixedStringContentDescriptor.SyscRef"/> or <see cref="MixedStringContentDescriptor.SyscStringRef"/>.</param>
+        /// <param name="path">The AUTOSAR path of the constant.</param>
+        /// <param name="destination">The DEST of the reference.</param>
+        void AddSystemConstantReference(string kind, string path, string destination);
     }
 }

@@ -5,8 +5,8 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage
 {
     /// <summary>
-    /// The content of a formula: text parts (written as they are) and references to system constants
-    /// (SYSC-REF, SYSC-STRING-REF), in document order.
+    /// The content of a formula: text parts (written as they are, see <see cref="MixedContentDescriptor.AddStringContent"/>)
+    /// and references to system constants (SYSC-REF, SYSC-STRING-REF), in document order.
     /// </summary>
     [DataContract(IsReference = true)]
     public class MixedStringContentDescriptor : MixedContentDescriptor, IMixedStringContentDescriptor
@@ -27,26 +27,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage
         public const string SyscStringRef = "SyscStringRef";
 
         /// <inheritdoc/>
-        public void AddStringContent(string text)
-        {
-            if (!string.IsNullOrEmpty(text))
-            {
-                AddEntry(TextContent, text);
-            }
-        }
-
-        /// <inheritdoc/>
-        public void ClearStringContent()
-        {
-            RemoveEntries(TextContent);
-        }
-
-        /// <summary>
-        /// Appends a reference to a system constant.
-        /// </summary>
-        /// <param name="kind"><see cref="SyscRef"/> or <see cref="SyscStringRef"/>.</param>
-        /// <param name="path">The AUTOSAR path of the constant.</param>
-        /// <param name="destination">The DEST of the reference.</param>
         public void AddSystemConstantReference(string kind, string path, string destination)
         {
             AddEntry(kind, new ObjectReferenceState(null, path, destination, null));

@@ -204,13 +204,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         }
 
         /// <summary>
-        /// Writes the attributes of the element (if the non-split content is written); the derived classes write
-        /// their child elements after calling this.
+        /// Writes the attributes of the element; the derived classes write their child elements after calling this.
+        /// A split carrier writes its attributes only with its non-split content; any other element is written
+        /// whole whenever it is written.
         /// </summary>
         public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList = null)
         {
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
-            if (writeNonSplits)
+            if (writeNonSplits || !(this is ISplitCarrier))
             {
                 WriteAttributesToXml(writer);
             }

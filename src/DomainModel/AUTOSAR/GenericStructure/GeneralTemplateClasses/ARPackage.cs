@@ -326,6 +326,54 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 BaseElement.EvaluateResultForException(TryAddNew(tag, out var value, configure));
                 return value;
             }
+
+            /// <inheritdoc/>
+            public global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType AddNewImplementationDataType(bool configure = false)
+            {
+                return (global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType)AddNew("IMPLEMENTATION-DATA-TYPE", configure);
+            }
+
+            /// <inheritdoc/>
+            public global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationPrimitiveDataType AddNewApplicationPrimitiveDataType(bool configure = false)
+            {
+                return (global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationPrimitiveDataType)AddNew("APPLICATION-PRIMITIVE-DATA-TYPE", configure);
+            }
+
+            /// <inheritdoc/>
+            public global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IDataTypeMappingSet AddNewDataTypeMappingSet(bool configure = false)
+            {
+                return (global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IDataTypeMappingSet)AddNew("DATA-TYPE-MAPPING-SET", configure);
+            }
+
+            /// <inheritdoc/>
+            public global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.INvDataInterface AddNewNvDataInterface(bool configure = false)
+            {
+                return (global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.INvDataInterface)AddNew("NV-DATA-INTERFACE", configure);
+            }
+
+            /// <inheritdoc/>
+            public global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.IConstantSpecification AddNewConstantSpecification(bool configure = false)
+            {
+                return (global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.IConstantSpecification)AddNew("CONSTANT-SPECIFICATION", configure);
+            }
+
+            /// <inheritdoc/>
+            public global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet AddNewConstantSpecificationMappingSet(bool configure = false)
+            {
+                return (global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.IConstantSpecificationMappingSet)AddNew("CONSTANT-SPECIFICATION-MAPPING-SET", configure);
+            }
+
+            /// <inheritdoc/>
+            public global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.INvBlockSwComponentType AddNewNvBlockSwComponentType(bool configure = false)
+            {
+                return (global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.INvBlockSwComponentType)AddNew("NV-BLOCK-SW-COMPONENT-TYPE", configure);
+            }
+
+            /// <inheritdoc/>
+            public global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementation.ISwcImplementation AddNewSwcImplementation(bool configure = false)
+            {
+                return (global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementation.ISwcImplementation)AddNew("SWC-IMPLEMENTATION", configure);
+            }
         }
     }
 }

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
@@ -24,10 +22,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         /// </summary>
         IPrimitiveDescriptor<DateTime?> T { get; }
 
-        /// <summary>
-        /// Fills the element from its ARXML node.
-        /// </summary>
-        void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true);
 
         /// <summary>
         /// Writes the content of the element (its attributes and child elements) to the open XML element of the writer.

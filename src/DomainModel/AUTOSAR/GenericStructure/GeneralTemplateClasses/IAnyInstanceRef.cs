@@ -1,9 +1,7 @@
-using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
@@ -27,9 +25,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         /// </summary>
         IARPropertyDescriptor<ITargetRef> TargetRef { get; }
 
-        /// <summary>
-        /// Fills the element from its ARXML node (declared again: <see cref="IARObject"/> and <see cref="ISplitCarrier"/> both have it).
-        /// </summary>
-        new void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true);
     }
 }

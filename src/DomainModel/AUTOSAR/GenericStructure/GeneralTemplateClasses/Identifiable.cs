@@ -365,14 +365,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 return true;
             }
             var ns = node.Name.Namespace;
-            return new[] { "DESC", "CATEGORY", "INTRODUCTION", "ANNOTATIONS" }
-                .Any(tag => !splitKeyList.Contains(tag) && node.Element(ns + tag) != null);
+            return (!splitKeyList.Contains("UUID") && node.Attribute("UUID") != null)
+                || new[] { "DESC", "CATEGORY", "INTRODUCTION", "ANNOTATIONS" }.Any(tag => !splitKeyList.Contains(tag) && node.Element(ns + tag) != null);
         }
 
         /// <inheritdoc/>
         protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
         {
             return base.HasNonSplits(splitKeyList)
+                || (!splitKeyList.Contains(Uuid) && Uuid.Value != null)
                 || (!splitKeyList.Contains(Desc) && Desc.Value != null)
                 || (!splitKeyList.Contains(Category) && Category.Value != null)
                 || (!splitKeyList.Contains(Introduction) && Introduction.Value != null)

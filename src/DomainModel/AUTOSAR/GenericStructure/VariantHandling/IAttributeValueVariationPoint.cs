@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
@@ -6,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
     /// <summary>
     /// An attribute value that may vary: a formula with the time it is bound at.
     /// </summary>
-    public interface IAttributeValueVariationPoint : IFormulaExpression
+    public interface IAttributeValueVariationPoint : ISwSystemconstDependentFormula
     {
         /// <summary>
         /// Gets the latest binding time of the value (attribute BINDING-TIME).

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.VariantBinding;
 
@@ -9,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
     /// <summary>
     /// A condition given as formula: it holds unless the formula's value is 0.
     /// </summary>
-    public interface IConditionByFormula : IFormulaExpression
+    public interface IConditionByFormula : ISwSystemconstDependentFormula
     {
         /// <summary>
         /// Gets the latest binding time of the condition (attribute BINDING-TIME).

@@ -13,8 +13,8 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
 {
     /// <summary>
-    /// The variation point of an element (VARIATION-POINT): SHORT-LABEL and DESC; the conditions that follow
-    /// (BLUEPRINT-CONDITION, SW-SYSCOND, POST-BUILD-VARIANT-CONDITIONS, SDG...) are kept as they were read.
+    /// The variation point of an element (VARIATION-POINT): SHORT-LABEL, DESC, SW-SYSCOND and
+    /// POST-BUILD-VARIANT-CONDITIONS; the blueprint conditions and the SDG are kept as they were read.
     /// </summary>
     [DataContract(IsReference = true)]
     public class VariationPoint : ARObject, IVariationPoint
@@ -26,7 +26,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
         private CreateablePropertyDescriptor<IMultiLanguageOverviewParagraph, MultiLanguageOverviewParagraph> descDescriptor;
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private CreateablePropertyDescriptor<IConditionByFormula, ConditionByFormula> swSyscondDescriptor;
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private CreateableListDescriptor<IPostBuildVariantCondition, PostBuildVariantCondition> postBuildVariantConditionsDescriptor;
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private List<XElement> conditions = new List<XElement>();
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private XElement sdg;
 
         /// <summary>
         /// Initializes a new instance owned by <paramref name="owner"/>.
@@ -41,6 +50,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
         protected VariationPoint(VariationPoint source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol)
         {
             conditions = source.Conditions.Select(condition => new XElement(condition)).ToList();
+            sdg = source.sdg == null ? null : new XElement(source.sdg);
         }
 
         /// <summary>
@@ -87,6 +97,50 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
         public static IPropertyDescriptorStatic DescStatic =>
             VariationPointStatic.Desc ?? (VariationPointStatic.Desc = new PropertyDescriptorStatic("Desc"));
 
+        /// <summary>
+        /// Gets the condition on system constants under which the element exists (SW-SYSCOND).
+        /// </summary>
+        public ICreateablePropertyDescriptor<IConditionByFormula> SwSyscond
+        {
+            get
+            {
+                swSyscondDescriptor = swSyscondDescriptor ?? new CreateablePropertyDescriptor<IConditionByFormula, ConditionByFormula>();
+                if (!swSyscondDescriptor.IsInitialized)
+                {
+                    swSyscondDescriptor.Initialize(this, SwSyscondStatic, () => new ConditionByFormula(this));
+                }
+                return swSyscondDescriptor;
+            }
+        }
+
+        /// <summary>
+        /// Gets the static descriptor of <see cref="SwSyscond"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic SwSyscondStatic =>
+            VariationPointStatic.SwSyscond ?? (VariationPointStatic.SwSyscond = new PropertyDescriptorStatic("SwSyscond"));
+
+        /// <summary>
+        /// Gets the post-build conditions, one of which must hold for the element to exist (POST-BUILD-VARIANT-CONDITIONS).
+        /// </summary>
+        public ICreateableListDescriptor<IPostBuildVariantCondition> PostBuildVariantConditions
+        {
+            get
+            {
+                postBuildVariantConditionsDescriptor = postBuildVariantConditionsDescriptor ?? new CreateableListDescriptor<IPostBuildVariantCondition, PostBuildVariantCondition>();
+                if (!postBuildVariantConditionsDescriptor.IsInitialized)
+                {
+                    postBuildVariantConditionsDescriptor.Initialize(this, PostBuildVariantConditionsStatic, () => new PostBuildVariantCondition(this), true, 0, byte.MaxValue, true);
+                }
+                return postBuildVariantConditionsDescriptor;
+            }
+        }
+
+        /// <summary>
+        /// Gets the static descriptor of <see cref="PostBuildVariantConditions"/>.
+        /// </summary>
+        public static IListDescriptorStatic PostBuildVariantConditionsStatic =>
+            VariationPointStatic.PostBuildVariantConditions ?? (VariationPointStatic.PostBuildVariantConditions = new ListDescriptorStatic("PostBuildVariantConditions"));
+
         private List<XElement> Conditions => conditions ?? (conditions = new List<XElement>());
 
         /// <inheritdoc/>
@@ -111,10 +165,25 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
             {
                 Desc.Clear();
             }
+            if ((child = node.Element(ns + "SW-SYSCOND")) != null)
+            {
+                (SwSyscond.Value ?? SwSyscond.SetNew(false)).ReadFromXml(child, ref atElement, protocol);
+            }
+            else if (SwSyscond.Value != null)
+            {
+                SwSyscond.Clear();
+            }
+            PostBuildVariantConditions.Clear();
+            foreach (var condition in node.Element(ns + "POST-BUILD-VARIANT-CONDITIONS")?.Elements(ns + "POST-BUILD-VARIANT-CONDITION") ?? Enumerable.Empty<XElement>())
+            {
+                PostBuildVariantConditions.AddNew(false).ReadFromXml(condition, ref atElement, protocol);
+            }
             Conditions.Clear();
             Conditions.AddRange(node.Elements()
-                .Where(element => element.Name.LocalName != "SHORT-LABEL" && element.Name.LocalName != "DESC")
+                .Where(element => element.Name.LocalName.StartsWith("BLUEPRINT-CONDITION", System.StringComparison.Ordinal)
+                    || element.Name.LocalName.StartsWith("FORMAL-BLUEPRINT-", System.StringComparison.Ordinal))
                 .Select(element => new XElement(element)));
+            sdg = node.Element(ns + "SDG") is XElement specialData ? new XElement(specialData) : null;
         }
 
         /// <inheritdoc/>
@@ -135,6 +204,24 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
             {
                 condition.WriteTo(writer);
             }
+            if (SwSyscond.Value != null)
+            {
+                writer.WriteStartElement("SW-SYSCOND");
+                SwSyscond.Value.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+                writer.WriteEndElement();
+            }
+            if (PostBuildVariantConditions.Count > 0)
+            {
+                writer.WriteStartElement("POST-BUILD-VARIANT-CONDITIONS");
+                foreach (var condition in PostBuildVariantConditions)
+                {
+                    writer.WriteStartElement("POST-BUILD-VARIANT-CONDITION");
+                    condition.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+                    writer.WriteEndElement();
+                }
+                writer.WriteEndElement();
+            }
+            sdg?.WriteTo(writer);
         }
 
         /// <inheritdoc/>

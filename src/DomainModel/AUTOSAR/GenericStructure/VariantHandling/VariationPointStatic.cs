@@ -16,5 +16,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling
         /// Gets the static instance for <see cref="VariationPoint.Desc"/>.
         /// </summary>
         public static IPropertyDescriptorStatic Desc;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="VariationPoint.SwSyscond"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic SwSyscond;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="VariationPoint.PostBuildVariantConditions"/>.
+        /// </summary>
+        public static IListDescriptorStatic PostBuildVariantConditions;
     }
 }

@@ -45,6 +45,35 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
     [ContextID(101, 700, 113)]
     public class ApplicationPrimitiveDataType : ApplicationDataType, IApplicationPrimitiveDataType, IClassicAutosarDataType
     {
+        /// <summary>
+        /// The categories of an application primitive data type (CATEGORY).
+        /// </summary>
+        public static class CategoryEnum
+        {
+            /// <summary>The category ARRAY.</summary>
+            public const string ARRAY = "ARRAY";
+            /// <summary>The category BOOLEAN.</summary>
+            public const string BOOLEAN = "BOOLEAN";
+            /// <summary>The category COM_AXIS.</summary>
+            public const string COM_AXIS = "COM_AXIS";
+            /// <summary>The category CUBE_4.</summary>
+            public const string CUBE_4 = "CUBE_4";
+            /// <summary>The category CUBE_5.</summary>
+            public const string CUBE_5 = "CUBE_5";
+            /// <summary>The category CUBOID.</summary>
+            public const string CUBOID = "CUBOID";
+            /// <summary>The category CURVE.</summary>
+            public const string CURVE = "CURVE";
+            /// <summary>The category MAP.</summary>
+            public const string MAP = "MAP";
+            /// <summary>The category STRING.</summary>
+            public const string STRING = "STRING";
+            /// <summary>The category STRUCTURE.</summary>
+            public const string STRUCTURE = "STRUCTURE";
+            /// <summary>The category VALUE.</summary>
+            public const string VALUE = "VALUE";
+        }
+
         [GeneratedCode("AR", "")]
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private BlueprintPolicysDescriptor blueprintPolicysDescriptor;

@@ -41,7 +41,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         InheritedFromArrayElementTypeSize = INHERITED_FROM_ARRAY_ELEMENT_TYPE_SIZE,
 
         /// <summary>
-        /// The array has a fixed size; no ARRAY-SIZE-HANDLING is written for it.
+        /// Set by the application array data type when its array becomes of variable size; it has no ARXML form.
         /// </summary>
         FIXED,
     }

@@ -6,16 +6,12 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.BaseTypes
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-    using torneTec.ZalmeRa.Entities.ImplementationManager.Main.SoftwareSystemActions;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using Telerik.OpenAccess;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using torneTec.ZalmeRa.Entities.FoundationHelper;
     using System.ComponentModel.Design;
-    using torneTec.ZalmeRa.Entities.ExplorerTool;
-    using torneTec.ZalmeRa.Entities.GlobalComponentLibrary;
     using System.Windows;
 
     /// <summary>

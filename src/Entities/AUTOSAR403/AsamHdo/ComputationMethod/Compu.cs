@@ -76,7 +76,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
                     // AddNew creates a CompuScale owned by this entry.
                     CreateableListDescriptor<ICompuScale, CompuScale> descriptor =
                         new CreateableListDescriptor<ICompuScale, CompuScale>("CompuScales", this, owner => OpenAccessEnhancedGetcompuScales((Compu)owner), owner => new CompuScale(owner),
-                                checks, allowNull: true);
+                                checks);
                     compuScalesDescriptor = descriptor;
                 }
                 return compuScalesDescriptor;
@@ -104,8 +104,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
                         new CreateablePropertyDescriptor<ICompuConst, CompuConst>("CompuDefaultValue", this,
                             getter: owner => OpenAccessEnhancedGetcompuDefaultValue((Compu)owner), 
                                 setter: (owner, value) => OpenAccessEnhancedSetcompuDefaultValue((Compu)owner, value),
-                            instanceCreator: owner => new CompuConst(owner),
-                            checks: checks, getterIsUnchecked: true, setterIsUnchecked: false);
+                            create: owner => new CompuConst(owner),
+                            checks: checks);
                     compuDefaultValueDescriptor = descriptor;
                 }
                 return compuDefaultValueDescriptor;

@@ -4,6 +4,7 @@ using System.Xml;
 using DSX = torneTec.ZalmeRa.Entities.EntityFoundation;
 using TLK = Telerik.OpenAccess;
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper.CompuMethods;
+using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
 {

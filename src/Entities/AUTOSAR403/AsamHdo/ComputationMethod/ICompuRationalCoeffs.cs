@@ -1,4 +1,5 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
 {
@@ -7,5 +8,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
     /// </summary>
     public interface ICompuRationalCoeffs : IARObject
     {
+        /// <summary>The COMPU-NUMERATOR.</summary>
+        ICreateablePropertyDescriptor<ICompuNominatorDenominator> CompuNumerator { get; }
+
+        /// <summary>The COMPU-DENOMINATOR.</summary>
+        ICreateablePropertyDescriptor<ICompuNominatorDenominator> CompuDenominator { get; }
     }
 }

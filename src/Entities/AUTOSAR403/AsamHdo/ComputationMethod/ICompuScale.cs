@@ -1,6 +1,7 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Constraints;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
@@ -27,5 +28,14 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
 
         /// <summary>The COMPU-RATIONAL-COEFFS of the scale.</summary>
         ICreateablePropertyDescriptor<ICompuRationalCoeffs> CompuRationalCoeffs { get; }
+
+        /// <summary>Success if the element may be changed.</summary>
+        ElementCheckResult CheckIsWriteable();
+
+        /// <summary>The MASK of the scale; null if none is set.</summary>
+        IPrimitiveDescriptor<uint?> Mask { get; }
+
+        /// <summary>The COMPU-INVERSE-VALUE; null if none is set.</summary>
+        ICreateablePropertyDescriptor<ICompuConst> CompuInverseValue { get; }
     }
 }

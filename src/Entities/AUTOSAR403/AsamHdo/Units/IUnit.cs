@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Units
 {
     /// <summary>
-    /// The interface through which other elements use a Unit.
+    /// The interface through which other elements use an Unit.
     /// </summary>
     public interface IUnit : IARElement
     {

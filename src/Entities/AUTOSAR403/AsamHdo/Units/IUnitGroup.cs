@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Units
 {
     /// <summary>
-    /// The interface through which other elements use a UnitGroup.
+    /// The interface through which other elements use an UnitGroup.
     /// </summary>
     public interface IUnitGroup : IARElement
     {

@@ -85,7 +85,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Units
             delegate(BaseElement owner) { return OpenAccessEnhancedGetdisplayName((Unit) owner); },
             delegate(BaseElement owner, SingleLanguageUnitNames value) { OpenAccessEnhancedSetdisplayName((Unit) owner, value); },
             delegate(BaseElement owner) { return new SingleLanguageUnitNames(((Unit)owner)); },
-            checks, isMergeable: true);
+            checks);
 
           this.displayNameDescriptor = localDisplayName;
         }
@@ -109,7 +109,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Units
           PrimitiveDescriptor<float?> localFactorSiToUnit = new PrimitiveDescriptor<float?>("FactorSiToUnit", this,
             delegate(BaseElement owner) { return (float?)OpenAccessEnhancedGetfactorSiToUnit((Unit) owner); },
             delegate(BaseElement owner, float? value) { OpenAccessEnhancedSetfactorSiToUnit((Unit) owner, (ORFloat)value); },
-            checks, isMergeable: true);
+            checks);
 
           this.factorSiToUnitDescriptor = localFactorSiToUnit;
         }
@@ -133,7 +133,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Units
           PrimitiveDescriptor<float?> localOffsetSiToUnit = new PrimitiveDescriptor<float?>("OffsetSiToUnit", this,
             delegate(BaseElement owner) { return (float?)OpenAccessEnhancedGetoffsetSiToUnit((Unit) owner); },
             delegate(BaseElement owner, float? value) { OpenAccessEnhancedSetoffsetSiToUnit((Unit) owner, (ORFloat)value); },
-            checks, isMergeable: true);
+            checks);
 
           this.offsetSiToUnitDescriptor = localOffsetSiToUnit;
         }
@@ -157,7 +157,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Units
           ORPropertyDescriptor<IPhysicalDimension> localPhysicalDimensionRef = new ORPropertyDescriptor<IPhysicalDimension>("PhysicalDimensionRef", this,
             delegate(BaseElement owner) { return OpenAccessEnhancedGetphysicalDimensionRef((Unit) owner); },
             delegate(BaseElement owner, ObjectReference value) { OpenAccessEnhancedSetphysicalDimensionRef((Unit) owner, value); },
-            checks, isMergeable: true);
+            checks);
 
           this.physicalDimensionRefDescriptor = localPhysicalDimensionRef;
         }

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq.Expressions;
 
-using torneTec.ZalmeRa.Infrastructure;
 
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
 

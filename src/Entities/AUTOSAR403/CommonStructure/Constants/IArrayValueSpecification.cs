@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
 {
     /// <summary>
@@ -5,5 +7,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
     /// </summary>
     public interface IArrayValueSpecification : IValueSpecification
     {
+        /// <summary>The descriptor of Elements.</summary>
+        ArrayValueSpecificationDescriptors.IElementsDescriptor Elements { get; }
+
+        /// <summary>Get Elements Proxy.</summary>
+        IConstantValueHelper GetElementsProxy(IValueSpecification item = null);
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
 {
     /// <summary>
     /// The interface of <see cref="ConstantSpecificationMapping"/>.
     /// </summary>
-    public interface IConstantSpecificationMapping : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    public interface IConstantSpecificationMapping : IARObject
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
 {
     /// <summary>
     /// The interface of <see cref="ConstantSpecificationMappingSet"/>.
     /// </summary>
-    public interface IConstantSpecificationMappingSet : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARElement
+    public interface IConstantSpecificationMappingSet : IARElement
     {
     }
 }

@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
 {
     /// <summary>
@@ -5,5 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
     /// </summary>
     public interface IReferenceValueSpecification : IValueSpecification
     {
+        /// <summary>The descriptor of ReferenceValueRef.</summary>
+        IORPropertyDescriptor<ReferenceValueSpecificationSubtypes.IReferenceValueRef> ReferenceValueRef { get; }
     }
 }

@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
 {
     /// <summary>
@@ -5,5 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
     /// </summary>
     public interface ITextValueSpecification : IValueSpecification
     {
+        /// <summary>The descriptor of Value.</summary>
+        IPrimitiveDescriptor<string> Value { get; }
     }
 }

@@ -6,9 +6,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Entities.EntityLayer;
-using torneTec.ZalmeRa.Entities.EntityLayer.EntityDictionary;
-using torneTec.ZalmeRa.Entities.EntityLayer.Querying;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
 

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation
 {
     /// <summary>
     /// The interface of <see cref="Code"/>.
     /// </summary>
-    public interface ICode : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public interface ICode : IIdentifiable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation
 {
     /// <summary>
     /// The interface of <see cref="Compiler"/>.
     /// </summary>
-    public interface ICompiler : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public interface ICompiler : IIdentifiable
     {
     }
 }

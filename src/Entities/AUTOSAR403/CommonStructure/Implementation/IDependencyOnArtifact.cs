@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation
 {
     /// <summary>
     /// The interface of <see cref="DependencyOnArtifact"/>.
     /// </summary>
-    public interface IDependencyOnArtifact : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public interface IDependencyOnArtifact : IIdentifiable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation
 {
     /// <summary>
     /// The interface of <see cref="Implementation"/>.
     /// </summary>
-    public interface IImplementation : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARElement
+    public interface IImplementation : IARElement
     {
     }
 }

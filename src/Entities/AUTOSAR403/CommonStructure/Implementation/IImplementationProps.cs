@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation
 {
     /// <summary>
     /// The interface of <see cref="ImplementationProps"/>.
     /// </summary>
-    public interface IImplementationProps : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IReferrable
+    public interface IImplementationProps : IReferrable
     {
     }
 }

@@ -12,7 +12,6 @@ using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
@@ -21,7 +20,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.SdgContentsSubtyp
 using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.Arxml;
-using Rules = torneTec.ZalmeRa.Entities.ModelValidation.Validation.Rules;
 
 /// <summary>
 /// Persistent symbol-properties element. It adds no persisted fields, so all field handling and

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior
 {
     /// <summary>
     /// The interface of <see cref="ExclusiveArea"/>.
     /// </summary>
-    public interface IExclusiveArea : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public interface IExclusiveArea : IIdentifiable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior
 {
     /// <summary>
     /// The interface of <see cref="ExecutableEntity"/>.
     /// </summary>
-    public interface IExecutableEntity : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public interface IExecutableEntity : IIdentifiable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.MeasurementCalibrationSupport
 {
     /// <summary>
     /// The interface of <see cref="McDataInstance"/>.
     /// </summary>
-    public interface IMcDataInstance : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public interface IMcDataInstance : IIdentifiable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.MeasurementCalibrationSupport
 {
     /// <summary>
     /// The interface of <see cref="McSwEmulationMethodSupport"/>.
     /// </summary>
-    public interface IMcSwEmulationMethodSupport : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    public interface IMcSwEmulationMethodSupport : IARObject
     {
     }
 }

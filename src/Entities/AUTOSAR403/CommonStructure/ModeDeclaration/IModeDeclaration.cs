@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ModeDeclaration
 {
     /// <summary>
     /// The interface of <see cref="ModeDeclaration"/>.
     /// </summary>
-    public interface IModeDeclaration : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public interface IModeDeclaration : IIdentifiable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ModeDeclaration
 {
     /// <summary>
     /// The interface of <see cref="ModeDeclarationGroup"/>.
     /// </summary>
-    public interface IModeDeclarationGroup : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARElement
+    public interface IModeDeclarationGroup : IARElement
     {
     }
 }

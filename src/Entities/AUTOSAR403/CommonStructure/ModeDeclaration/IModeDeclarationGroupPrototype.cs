@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ModeDeclaration
 {
     /// <summary>
     /// The interface of <see cref="ModeDeclarationGroupPrototype"/>.
     /// </summary>
-    public interface IModeDeclarationGroupPrototype : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public interface IModeDeclarationGroupPrototype : IIdentifiable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ModeDeclaration
 {
     /// <summary>
     /// The interface of <see cref="ModeDeclarationGroupPrototypeMapping"/>.
     /// </summary>
-    public interface IModeDeclarationGroupPrototypeMapping : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    public interface IModeDeclarationGroupPrototypeMapping : IARObject
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ModeDeclaration
 {
     /// <summary>
     /// The interface of <see cref="ModeRequestTypeMap"/>.
     /// </summary>
-    public interface IModeRequestTypeMap : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    public interface IModeRequestTypeMap : IARObject
     {
     }
 }

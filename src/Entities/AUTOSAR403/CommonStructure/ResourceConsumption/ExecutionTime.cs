@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.ComponentModel;
 
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;

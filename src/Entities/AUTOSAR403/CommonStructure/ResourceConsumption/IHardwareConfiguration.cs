@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumption
 {
     /// <summary>
     /// The interface of <see cref="HardwareConfiguration"/>.
     /// </summary>
-    public interface IHardwareConfiguration : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject
+    public interface IHardwareConfiguration : IARObject
     {
     }
 }

@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Xml;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.SPI.dataobjects;
-using torneTecEntityShared.AccessDbMetadata;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;

@@ -65,7 +65,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
 					}, delegate(BaseElement owner, uint? value)
 					{
 						((RoughEstimateHeapUsage)owner).memoryConsumption = value;
-					}, checks, isPersistent: true, isQueryable: true);
+					}, checks);
 					memoryConsumptionDescriptor = primitiveDescriptor1;
 				}
 				return memoryConsumptionDescriptor;

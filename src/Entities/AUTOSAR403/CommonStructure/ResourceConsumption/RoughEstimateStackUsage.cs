@@ -11,7 +11,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.Entities.MultiLanguage;
 
     /// <summary>
     /// Rough estimate of stack use: a single optional byte count, stored by the ORM and read from

@@ -13,7 +13,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.Entities.MultiLanguage;
 
     /// <summary>
     /// Memory section name prefix whose only own content is an optional variation point, used for

@@ -3,7 +3,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
 	using System;
 	using System.ComponentModel;
 	using System.Xml.XPath;
-	using torneTec.ZalmeRa.Utilities;
 	
 	using torneTec.ZalmeRa.Entities;
 	using torneTec.ZalmeRa.Entities.EntityFoundation;

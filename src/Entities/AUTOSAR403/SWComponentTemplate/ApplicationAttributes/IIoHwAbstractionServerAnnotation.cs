@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAttributes
 {
     /// <summary>
-    /// The interface through which other elements use a IoHwAbstractionServerAnnotation.
+    /// The interface through which other elements use an IoHwAbstractionServerAnnotation.
     /// </summary>
     public interface IIoHwAbstractionServerAnnotation : IARObject
     {

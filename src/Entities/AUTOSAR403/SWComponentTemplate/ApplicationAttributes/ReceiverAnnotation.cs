@@ -9,7 +9,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAt
 	using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-	using torneTec.ZalmeRa.Tracing;
 
 	/// <summary>
 	/// This element is used to annotate the connection between a receiver port and 

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Globalization;
 using System.Xml;
 using Telerik.OpenAccess.RT;
@@ -18,6 +19,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
     [Telerik.OpenAccess.Persistent]
     public class TransmissionAcknowledgementRequest : ARObject, ITransmissionAcknowledgementRequest
     {
+        private static readonly int OpenAccessEnhancedInheritedFieldCount;
+
         private double? timeout;
 
         [TransientField]
@@ -25,6 +28,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
 
         static TransmissionAcknowledgementRequest()
         {
+            OpenAccessEnhancedInheritedFieldCount = ARObject.OpenAccessEnhancedGetManagedFieldCount();
             var fields = new[]
             {
                 new PersistentClassesRegistry.RegistryFieldInfo(typeof(TransmissionAcknowledgementRequest).GetField("timeout", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Timeout"),
@@ -87,6 +91,40 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
             if (this.timeout != null)
             {
                 writer.WriteElementString("TIMEOUT", this.timeout.Value.ToString(NumberFormatInfo.InvariantInfo));
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static new int OpenAccessEnhancedGetManagedFieldCount()
+        {
+            return 1 + OpenAccessEnhancedInheritedFieldCount;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void OpenAccessEnhancedReplaceField(int fieldNumber)
+        {
+            switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
+            {
+                case 0:
+                    this.timeout = this.OpenAccessEnhancedStateManager.ReplacingNullableField<double>(this, fieldNumber);
+                    break;
+                default:
+                    base.OpenAccessEnhancedReplaceField(fieldNumber);
+                    break;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void OpenAccessEnhancedProvideField(int fieldNumber)
+        {
+            switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
+            {
+                case 0:
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this.timeout);
+                    break;
+                default:
+                    base.OpenAccessEnhancedProvideField(fieldNumber);
+                    break;
             }
         }
     }

@@ -1,7 +1,7 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
 {
     /// <summary>
-    /// The interface through which other elements use a ApplicationSwComponentType.
+    /// The interface through which other elements use an ApplicationSwComponentType.
     /// </summary>
     public interface IApplicationSwComponentType : IAtomicSwComponentType
     {

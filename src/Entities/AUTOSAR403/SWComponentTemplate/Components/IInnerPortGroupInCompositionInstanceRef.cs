@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
 {
     /// <summary>
-    /// The interface through which other elements use a InnerPortGroupInCompositionInstanceRef.
+    /// The interface through which other elements use an InnerPortGroupInCompositionInstanceRef.
     /// </summary>
     public interface IInnerPortGroupInCompositionInstanceRef : IARObject
     {

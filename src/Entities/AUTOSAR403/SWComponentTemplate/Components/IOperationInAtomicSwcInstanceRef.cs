@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
 {
     /// <summary>
-    /// The interface through which other elements use a OperationInAtomicSwcInstanceRef.
+    /// The interface through which other elements use an OperationInAtomicSwcInstanceRef.
     /// </summary>
     public interface IOperationInAtomicSwcInstanceRef : IARObject
     {

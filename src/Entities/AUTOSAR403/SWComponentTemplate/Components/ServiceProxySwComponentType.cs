@@ -9,7 +9,6 @@ using torneTec.ZalmeRa.Entities.Exceptions;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.Exceptions.Sarty;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages;
 
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;

@@ -12,16 +12,13 @@ using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.Exceptions;
-using torneTec.ZalmeRa.Entities.InternalUtility;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap;
-using Rules = torneTec.ZalmeRa.Entities.ModelValidation.Validation.Rules;
 
 /// <summary>
 /// Persistent service component type. It differs from its base only in rejecting non-volatile-data

@@ -1,7 +1,7 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
 {
     /// <summary>
-    /// The interface through which other elements use a AssemblySwConnector.
+    /// The interface through which other elements use an AssemblySwConnector.
     /// </summary>
     public interface IAssemblySwConnector : ISwConnector
     {

@@ -49,7 +49,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavi
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface.ApplicationCompositeElementInPortInterfaceInstanceRefSubtypes;
-using torneTec.ZalmeRa.Entities.Autosar403.SWComponentTemplate.SwcInternalBehavior.AsynchronousServer;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Computation.CompuContentSubtypes;
 using Telerik.OpenAccess;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;

@@ -12,7 +12,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.Exceptions;
-using torneTec.ZalmeRa.Entities.Mapping.Editors;
 using torneTec.ZalmeRa.Entities.Properties;
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
 using System;

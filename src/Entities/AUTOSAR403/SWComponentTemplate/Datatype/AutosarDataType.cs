@@ -12,7 +12,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-	using torneTec.ZalmeRa.Entities.LinkResolution;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
@@ -661,7 +660,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 				"SwDataDefProps", this, 
 				(owner) => OpenAccessEnhancedGetswDataDefProps((AutosarDataType)owner), 
 				(owner, value) => OpenAccessEnhancedSetswDataDefProps((AutosarDataType)owner, (value)), 
-				(owner) => new global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwDataDefProps((AutosarDataType)owner), new CreateablePropertyDescriptor<global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.ISwDataDefProps, global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwDataDefProps>.Checks(), isNillable : true, isReadOnly : false));
+				(owner) => new global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwDataDefProps((AutosarDataType)owner), new CreateablePropertyDescriptor<global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.ISwDataDefProps, global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwDataDefProps>.Checks(), isMandatory : false));
 			}
 		}
 

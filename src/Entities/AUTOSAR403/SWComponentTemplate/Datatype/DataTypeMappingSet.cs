@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystems;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.DataElements;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap;

@@ -1,7 +1,7 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 {
     /// <summary>
-    /// The interface through which other elements use a ApplicationArrayElement.
+    /// The interface through which other elements use an ApplicationArrayElement.
     /// </summary>
     public interface IApplicationArrayElement : IApplicationCompositeElementDataPrototype
     {

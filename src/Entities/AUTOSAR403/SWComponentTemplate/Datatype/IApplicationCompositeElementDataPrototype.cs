@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 {
     /// <summary>
-    /// The interface through which other elements use a ApplicationCompositeElementDataPrototype.
+    /// The interface through which other elements use an ApplicationCompositeElementDataPrototype.
     /// </summary>
     public interface IApplicationCompositeElementDataPrototype : IDataPrototype
     {

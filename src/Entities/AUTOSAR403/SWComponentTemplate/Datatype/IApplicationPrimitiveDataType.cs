@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Constraints;
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 {
     /// <summary>
-    /// The interface through which other elements use a ApplicationPrimitiveDataType.
+    /// The interface through which other elements use an ApplicationPrimitiveDataType.
     /// </summary>
     public interface IApplicationPrimitiveDataType : IApplicationDataType
     {

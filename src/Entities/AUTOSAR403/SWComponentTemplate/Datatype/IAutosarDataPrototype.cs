@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 {
     /// <summary>
-    /// The interface through which other elements use a AutosarDataPrototype.
+    /// The interface through which other elements use an AutosarDataPrototype.
     /// </summary>
     public interface IAutosarDataPrototype : IDataPrototype
     {

@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.MeasurementAndCalibration
 {
     /// <summary>
-    /// The interface through which other elements use a InterpolationRoutine.
+    /// The interface through which other elements use an InterpolationRoutine.
     /// </summary>
     public interface IInterpolationRoutine : IARObject
     {

@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.MeasurementAndCalibration
 {
     /// <summary>
-    /// The interface through which other elements use a InterpolationRoutineMapping.
+    /// The interface through which other elements use an InterpolationRoutineMapping.
     /// </summary>
     public interface IInterpolationRoutineMapping : IARObject
     {

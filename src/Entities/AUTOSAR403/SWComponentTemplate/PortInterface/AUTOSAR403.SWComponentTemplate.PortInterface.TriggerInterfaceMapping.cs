@@ -106,7 +106,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
 
                     CreateableListDescriptor<ITriggerMapping, TriggerMapping> descriptor = 
                         new CreateableListDescriptor<ITriggerMapping, TriggerMapping>(
-                            "TriggerMappings", this, efx, efy, checks, multiplicityIsOne: true, mixedContentDescriptor: null, releaseVersion: 1, obsoleteSinceVersion: 255);
+                            "TriggerMappings", this, efx, efy, checks, mixedContent: null, lowerMultiplicity: 1, upperMultiplicity: 255);
                     this.triggerMappingsDescriptor = descriptor;
                 }
                 return this.triggerMappingsDescriptor;

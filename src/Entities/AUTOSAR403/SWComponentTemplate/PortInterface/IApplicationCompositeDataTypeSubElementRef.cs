@@ -1,7 +1,7 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
 {
     /// <summary>
-    /// The interface through which other elements use a ApplicationCompositeDataTypeSubElementRef.
+    /// The interface through which other elements use an ApplicationCompositeDataTypeSubElementRef.
     /// </summary>
     public interface IApplicationCompositeDataTypeSubElementRef : ISubElementRef
     {

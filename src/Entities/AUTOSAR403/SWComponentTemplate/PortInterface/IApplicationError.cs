@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
 {
     /// <summary>
-    /// The interface through which other elements use a ApplicationError.
+    /// The interface through which other elements use an ApplicationError.
     /// </summary>
     public interface IApplicationError : IIdentifiable
     {

@@ -10,8 +10,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using Telerik.OpenAccess;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.ModelAdapter;
-using torneTec.ZalmeRa.Entities.ModelAdapter.Common;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface

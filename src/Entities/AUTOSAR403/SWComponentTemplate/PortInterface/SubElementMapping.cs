@@ -7,7 +7,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Entities.CommonTemplate.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
@@ -130,7 +129,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
                         TextTableMapping>("TextTableMappings",
                             this,
                         owner => ((SubElementMapping)owner).textTableMappings,
-                        owner => new TextTableMapping((SubElementMapping)owner), checks, true, minOccurence: 0, maxOccurence: 2);
+                        owner => new TextTableMapping((SubElementMapping)owner), checks, true, lowerMultiplicity: 0, upperMultiplicity: 2);
                     textTableMappingsDescriptor = descriptor;
                 }
                 return textTableMappingsDescriptor;

@@ -71,8 +71,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
                   ((BaseElement) owner),
                 new CreateablePropertyDescriptor<
                   INumericalValueVariationPoint,
-                    NumericalValueVariationPoint>.Checks (),
-                isReadOnly: true, isAutoCreatable: true);
+                    NumericalValueVariationPoint>.Checks ());
         }
 
         return firstValueDescriptor;
@@ -97,8 +96,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
                   ((BaseElement) owner),
                 new CreateablePropertyDescriptor<
                   INumericalValueVariationPoint,
-                    NumericalValueVariationPoint>.Checks (),
-                isReadOnly: true, isAutoCreatable: true);
+                    NumericalValueVariationPoint>.Checks ());
         }
 
         return secondValueDescriptor;

@@ -103,7 +103,7 @@ private static string DefaultName { get { return "VariableAndParameterInterfaceM
             owner => OpenAccessEnhancedGetdataMappings((VariableAndParameterInterfaceMapping)owner),
             owner => new DataPrototypeMapping(((VariableAndParameterInterfaceMapping)owner)),
             new CreateableListDescriptor<IDataPrototypeMapping, DataPrototypeMapping>.Checks(),
-            wantsChangeNotice: true, minOccurs: 1, maxOccurs: 255));
+            lowerMultiplicity: 1, upperMultiplicity: 255));
       }
     }
     #endregion

@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.ZalmeRa.DomainModel.EntityFoundationCore.Entities;
-using torneTec.ZalmeRa.DomainModel.EntityFoundationCore.Runtime;
-using torneTec.ZalmeRa.DomainModel.EntityFoundationCore.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;

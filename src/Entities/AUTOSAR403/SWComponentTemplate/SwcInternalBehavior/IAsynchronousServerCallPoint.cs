@@ -1,7 +1,7 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {
     /// <summary>
-    /// The interface through which other elements use a AsynchronousServerCallPoint.
+    /// The interface through which other elements use an AsynchronousServerCallPoint.
     /// </summary>
     public interface IAsynchronousServerCallPoint : IServerCallPoint
     {

@@ -3,9 +3,14 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {
     /// <summary>
-    /// The interface through which other elements use a AutosarVariableRef.
+    /// The interface through which other elements use an AutosarVariableRef.
     /// </summary>
     public interface IAutosarVariableRef : IARObject
     {
+        /// <summary>The referenced variable; null if none is set.</summary>
+        IIdentifiable GetVariable();
+
+        /// <summary>How many variables are referenced.</summary>
+        int CountVariableReferences();
     }
 }

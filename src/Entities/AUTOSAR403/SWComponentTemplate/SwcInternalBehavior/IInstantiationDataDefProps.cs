@@ -3,7 +3,7 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {
     /// <summary>
-    /// The interface through which other elements use a InstantiationDataDefProps.
+    /// The interface through which other elements use an InstantiationDataDefProps.
     /// </summary>
     public interface IInstantiationDataDefProps : IARObject
     {

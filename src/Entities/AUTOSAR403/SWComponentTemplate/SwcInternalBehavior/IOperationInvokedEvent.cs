@@ -1,7 +1,7 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {
     /// <summary>
-    /// The interface through which other elements use a OperationInvokedEvent.
+    /// The interface through which other elements use an OperationInvokedEvent.
     /// </summary>
     public interface IOperationInvokedEvent : IRTEEvent
     {

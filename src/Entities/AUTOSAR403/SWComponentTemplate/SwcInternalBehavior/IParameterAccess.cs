@@ -1,3 +1,4 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
@@ -5,7 +6,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface through which other elements use a ParameterAccess.
     /// </summary>
-    public interface IParameterAccess : IIdentifiable
+    public interface IParameterAccess : IIdentifiable, IHasSwDataDefProps
     {
     }
 }

@@ -1,4 +1,5 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {
@@ -7,5 +8,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     /// </summary>
     public interface IParameterInAtomicSWCTypeInstanceRef : IARObject
     {
+        /// <summary>The TARGET-DATA-PROTOTYPE-REF: the referenced parameter.</summary>
+        IORPropertyDescriptor<ParameterInAtomicSWCTypeInstanceRefSubtypes.ITargetDataPrototypeRef> TargetDataPrototypeRef { get; }
     }
 }

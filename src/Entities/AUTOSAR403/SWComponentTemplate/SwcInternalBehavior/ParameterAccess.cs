@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.DomainModel.Properties.ExtendedProperties;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
@@ -55,7 +54,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Foundation.Xml;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {

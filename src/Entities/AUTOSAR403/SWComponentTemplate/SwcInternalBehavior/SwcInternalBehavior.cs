@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using torneTec.ZalmeRa.Components.Pool;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;

@@ -1,0 +1,95 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Linq;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec
+{
+    /// <summary>
+    /// Interface of <see cref="FieldSenderComSpec"/>: Class FieldSenderComSpec <para /> Description: Communication specification of a field on the sender side. <para /> Instances of this class can be retrieved by using the descriptors described in <see cref="FieldSenderComSpecDescriptors"/>.
+    /// </summary>
+    public interface IFieldSenderComSpec : ISenderComSpec
+    {
+        /// <summary>
+        /// Creates a helper for the constant value held in <see cref="InitValue"/>.
+        /// </summary>
+        IConstantValueHelper GetInitValueProxy();
+
+        /// <summary>
+        /// Gets a descriptor instance for the <see cref="ReadableSplitKey"/> property of this instance.
+        /// </summary>
+        IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
+
+        /// <summary>
+        /// Gets a descriptor instance for the <see cref="UniqueAutosarProjectFileAssignment"/> property of this instance.
+        /// </summary>
+        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
+
+        /// <summary>
+        /// move to autosar project file (see the class).
+        /// </summary>
+        void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
+
+        /// <summary>
+        /// can move to autosar project file (see the class).
+        /// </summary>
+        ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
+
+        /// <summary>
+        /// move to this autosar project file only (see the class).
+        /// </summary>
+        void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
+
+        /// <summary>
+        /// can move to this autosar project file only (see the class).
+        /// </summary>
+        ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
+
+        /// <summary>
+        /// add split to autosar project file (see the class).
+        /// </summary>
+        void AddSplitToAutosarProjectFile(IAutosarProjectFile target);
+
+        /// <summary>
+        /// can add split to autosar project file (see the class).
+        /// </summary>
+        ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target);
+
+        /// <summary>
+        /// get autosar project file for new splittable (see the class).
+        /// </summary>
+        IAutosarProjectFile GetAutosarProjectFileForNewSplittable();
+
+        /// <summary>
+        /// bare internal set autosar project file ref (see the class).
+        /// </summary>
+        void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target);
+
+        /// <summary>
+        /// bare internal remove autosar project file ref (see the class).
+        /// </summary>
+        void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target);
+
+        /// <summary>
+        /// bare internal get autosar project file refs (see the class).
+        /// </summary>
+        IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs();
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Linq;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign
+{
+    /// <summary>
+    /// Interface of <see cref="CryptoKeySlotContentAllowedUsage"/>.
+    /// </summary>
+    public interface ICryptoKeySlotContentAllowedUsage : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes
+{
+    /// <summary>
+    /// Interface of <see cref="BaseTypeDefinition"/>.
+    /// </summary>
+    public interface IBaseTypeDefinition : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+
+    }
+}

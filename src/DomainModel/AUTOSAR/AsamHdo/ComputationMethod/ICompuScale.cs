@@ -1,0 +1,220 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
+{
+    /// <summary>
+    /// Interface of <see cref="CompuScale"/>.
+    /// </summary>
+    public interface ICompuScale : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+        /// <summary>
+        /// Gets the upper limit of compu scale as proxy. (implement ICompuScale).
+        /// </summary>
+        IDoubleFormula GetUpperLimitProxy();
+
+        /// <summary>
+        /// Gets the lower limit of compu scale as proxy.
+        /// </summary>
+        IDoubleFormula GetLowerLimitProxy();
+
+        /// <summary>
+        /// Sets limits of compu scale according to values of other scales (if any) (implement ICompuScale). <param name="existingScales">Other scales or null</param>
+        /// </summary>
+        void InitCompuScaleLimits(IEnumerable<ICompuScale> existingScales);
+
+        /// <summary>
+        /// Sets the copmuscale's upper limit.
+        /// </summary>
+        ElementCheckResult TrySetUpperLimit(string value);
+
+        /// <summary>
+        /// Sets the compuscale' lower limit.
+        /// </summary>
+        ElementCheckResult TrySetLowerLimit(string value);
+
+        /// <summary>
+        /// Sets the value of the element short-label (implement ICompuScale).
+        /// </summary>
+        ElementCheckResult TrySetShortLabel(string value);
+
+        /// <summary>
+        /// Gets the resulting symbol.
+        /// </summary>
+        string GetResultingSymbol();
+
+        /// <summary>
+        /// Gets the &apos;short-label/@blueprint-value&apos; optional attribute.
+        /// </summary>
+        IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
+
+        /// <summary>
+        /// Gets the &apos;short-label/@name-pattern&apos; optional attribute.
+        /// </summary>
+        IPrimitiveDescriptor<string> ShortLabelNamePattern { get; }
+
+        /// <summary>
+        /// Gets the &apos;symbol/@blueprint-value&apos; optional attribute.
+        /// </summary>
+        IPrimitiveDescriptor<string> SymbolBlueprintValue { get; }
+
+        /// <summary>
+        /// Gets the &apos;symbol/@name-pattern&apos; optional attribute.
+        /// </summary>
+        IPrimitiveDescriptor<string> SymbolNamePattern { get; }
+
+        /// <summary>
+        /// Gets the &apos;SHORT-LABEL&apos; optional string element.
+        /// </summary>
+        IPrimitiveDescriptor<string> ShortLabel { get; }
+
+        /// <summary>
+        /// Gets the &apos;SYMBOL&apos; optional string element.
+        /// </summary>
+        IPrimitiveDescriptor<string> Symbol { get; }
+
+        /// <summary>
+        /// Gets the &apos;DESC&apos; optional sub element of type MultiLanguageOverviewParagraph.
+        /// </summary>
+        ICreateablePropertyDescriptor<IMultiLanguageOverviewParagraph> Desc { get; }
+
+        /// <summary>
+        /// Gets the &apos;MASK&apos; optional unsigned integer element.
+        /// </summary>
+        IPrimitiveDescriptor<ulong?> Mask { get; }
+
+        /// <summary>
+        /// Gets the &apos;LOWER-LIMIT&apos; optional sub element of type LimitValueVariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<ILimitValueVariationPoint> LowerLimit { get; }
+
+        /// <summary>
+        /// Gets the &apos;UPPER-LIMIT&apos; optional sub element of type LimitValueVariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<ILimitValueVariationPoint> UpperLimit { get; }
+
+        /// <summary>
+        /// Gets the &apos;COMPU-INVERSE-VALUE&apos; optional sub element of type CompuConst.
+        /// </summary>
+        ICreateablePropertyDescriptor<ICompuConst> CompuInverseValue { get; }
+
+        /// <summary>
+        /// Gets the &apos;COMPU-CONST&apos; optional sub element of type CompuConst.
+        /// </summary>
+        ICreateablePropertyDescriptor<ICompuConst> CompuConst { get; }
+
+        /// <summary>
+        /// Gets the &apos;COMPU-RATIONAL-COEFFS&apos; optional sub element of type CompuRationalCoeffs.
+        /// </summary>
+        ICreateablePropertyDescriptor<ICompuRationalCoeffs> CompuRationalCoeffs { get; }
+
+        /// <summary>
+        /// Gets the &apos;VARIATION-POINT&apos; optional sub element of type VariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+
+        /// <summary>
+        /// Gets the &apos;AUTOSAR-PROJECT-FILE-REFS&apos; optional reference list.
+        /// </summary>
+        IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs { get; }
+
+        /// <summary>
+        /// Gets the &apos;ACTIVE-SPLIT-CARRIER-REF&apos; optional reference to AutosarProjectFile.
+        /// </summary>
+        IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef { get; }
+
+        /// <summary>
+        /// Gets the &apos;MAIN-SPLIT-CARRIER-REF&apos; optional reference to AutosarProjectFile.
+        /// </summary>
+        IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef { get; }
+
+        /// <summary>
+        /// Gets the &apos;ReadableSplitKey&apos; property.
+        /// </summary>
+        IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
+
+        /// <summary>
+        /// Gets the &apos;UniqueAutosarProjectFileAssignment&apos; property.
+        /// </summary>
+        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
+
+        /// <summary>
+        /// has unique autosar project file (see the class).
+        /// </summary>
+        bool HasUniqueAutosarProjectFile();
+
+        /// <summary>
+        /// belongs to autosar project file (see the class).
+        /// </summary>
+        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
+
+        /// <summary>
+        /// move to autosar project file (see the class).
+        /// </summary>
+        void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
+
+        /// <summary>
+        /// can move to autosar project file (see the class).
+        /// </summary>
+        ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
+
+        /// <summary>
+        /// move to this autosar project file only (see the class).
+        /// </summary>
+        void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
+
+        /// <summary>
+        /// can move to this autosar project file only (see the class).
+        /// </summary>
+        ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
+
+        /// <summary>
+        /// add split to autosar project file (see the class).
+        /// </summary>
+        void AddSplitToAutosarProjectFile(IAutosarProjectFile target);
+
+        /// <summary>
+        /// can add split to autosar project file (see the class).
+        /// </summary>
+        ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target);
+
+        /// <summary>
+        /// get autosar project file for new splittable (see the class).
+        /// </summary>
+        IAutosarProjectFile GetAutosarProjectFileForNewSplittable();
+
+        /// <summary>
+        /// Gets owner split carrier.
+        /// </summary>
+        ISplitCarrier OwnerSplitCarrier { get; }
+
+        /// <summary>
+        /// bare internal set autosar project file ref (see the class).
+        /// </summary>
+        void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target);
+
+        /// <summary>
+        /// bare internal remove autosar project file ref (see the class).
+        /// </summary>
+        void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target);
+
+        /// <summary>
+        /// bare internal get autosar project file refs (see the class).
+        /// </summary>
+        IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs();
+    }
+}

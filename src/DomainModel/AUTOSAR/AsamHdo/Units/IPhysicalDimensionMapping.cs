@@ -1,0 +1,22 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
+{
+    /// <summary>
+    /// Interface of <see cref="PhysicalDimensionMapping"/>.
+    /// </summary>
+    public interface IPhysicalDimensionMapping : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+
+    }
+}

@@ -1,0 +1,30 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="ApplicationRuleBasedValueSpecification"/>.
+    /// </summary>
+    public interface IApplicationRuleBasedValueSpecification : IAbstractRuleBasedValueSpecification, ISplitCarrier
+    {
+        /// <summary>
+        /// Gets Category.
+        /// </summary>
+        IPrimitiveDescriptor<string> Category { get; }
+
+        /// <summary>
+        /// Gets SwAxisConts.
+        /// </summary>
+        ICreateableListDescriptor<IRuleBasedAxisCont> SwAxisConts { get; }
+
+        /// <summary>
+        /// Gets SwValueCont.
+        /// </summary>
+        ICreateablePropertyDescriptor<IRuleBasedValueCont> SwValueCont { get; }
+    }
+}

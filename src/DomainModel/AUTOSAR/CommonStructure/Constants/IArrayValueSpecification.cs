@@ -1,0 +1,32 @@
+using System.Collections.Specialized;
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
+using System.Runtime.Serialization;
+using System.Text;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="ArrayValueSpecification"/>.
+    /// </summary>
+    public interface IArrayValueSpecification : ICompositeValueSpecification
+    {
+        /// <summary>
+        /// Gets Elements.
+        /// </summary>
+        ArrayValueSpecificationDescriptors.IElementsDescriptor Elements { get; }
+
+        /// <summary>
+        /// Gets IntendedPartialInitializationCount.
+        /// </summary>
+        IPrimitiveDescriptor<uint?> IntendedPartialInitializationCount { get; }
+
+        /// <summary>
+        /// See <see cref="IConstantSpecification.GetElementsProxy" />
+        /// </summary>
+        IConstantValueHelper GetElementsProxy(IValueSpecification item);
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="CompositeRuleBasedValueSpecification"/>.
+    /// </summary>
+    public interface ICompositeRuleBasedValueSpecification : IAbstractRuleBasedValueSpecification
+    {
+    }
+}

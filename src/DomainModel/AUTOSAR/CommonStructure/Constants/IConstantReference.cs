@@ -1,0 +1,18 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using System.CodeDom.Compiler;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="ConstantReference"/>.
+    /// </summary>
+    public interface IConstantReference : IValueSpecification
+    {
+        /// <summary>
+        /// Gets ConstantRef.
+        /// </summary>
+        IARPropertyDescriptor<IConstantSpecification> ConstantRef { get; }
+    }
+}

@@ -1,0 +1,34 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="ConstantSpecification"/>.
+    /// </summary>
+    public interface IConstantSpecification : IARElement
+    {
+        /// <summary>
+        /// Gets ValueSpec.
+        /// </summary>
+        ConstantSpecificationDescriptors.IValueSpecDescriptor ValueSpec { get; }
+
+        /// <summary>
+        /// Gets proxy object for <see cref="ValueSpec"/> property
+        /// </summary>
+        IConstantValueHelper GetValueSpecProxy();
+
+        /// <summary>
+        /// See <see cref="ConstantSpecification.IsCircularDefined"/>.
+        /// </summary>
+        bool IsCircularDefined();
+
+        /// <summary>
+        /// See <see cref="ConstantSpecification.GetCircularDefinedConstant"/>.
+        /// </summary>
+        IConstantReference GetCircularDefinedConstant();
+    }
+}

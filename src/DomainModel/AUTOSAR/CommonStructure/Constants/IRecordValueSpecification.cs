@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.Collections.Specialized;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Text;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="RecordValueSpecification"/>.
+    /// </summary>
+    public interface IRecordValueSpecification : ICompositeValueSpecification
+    {
+        /// <summary>
+        /// The descriptor managing the element's property Fields.
+        /// </summary>
+        RecordValueSpecificationDescriptors.IFieldsDescriptor Fields { get; }
+
+        /// <summary>
+        /// See <see cref="RecordValueSpecification.GetElementsProxy"/>.
+        /// </summary>
+        IConstantValueHelper GetElementsProxy(IValueSpecification item);
+    }
+}

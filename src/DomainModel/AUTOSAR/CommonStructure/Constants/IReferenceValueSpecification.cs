@@ -1,0 +1,18 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using System.Collections.Specialized;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="ReferenceValueSpecification"/>.
+    /// </summary>
+    public interface IReferenceValueSpecification : IValueSpecification
+    {
+        /// <summary>
+        /// The meaning for the tag 'referenceValueRef' was not given in the corresponding standard document.
+        /// </summary>
+        IARPropertyDescriptor<ReferenceValueSpecificationSubtypes.IReferenceValueRef> ReferenceValueRef { get; }
+    }
+}

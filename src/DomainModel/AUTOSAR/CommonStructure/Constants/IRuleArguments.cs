@@ -1,0 +1,51 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="RuleArguments"/>.
+    /// </summary>
+    public interface IRuleArguments : IARObject
+    {
+        /// <summary>
+        /// Gets MixedContent.
+        /// </summary>
+        IMixedContentDescriptor MixedContent { get; }
+
+        /// <summary>
+        /// Gets V.
+        /// </summary>
+        IPrimitiveListDescriptor<double> V { get; }
+
+        /// <summary>
+        /// Gets Vf.
+        /// </summary>
+        ICreateableListDescriptor<INumericalValueVariationPoint> Vf { get; }
+
+        /// <summary>
+        /// Gets Vt.
+        /// </summary>
+        IPrimitiveListDescriptor<string> Vt { get; }
+
+        /// <summary>
+        /// Gets Vtf.
+        /// </summary>
+        ICreateableListDescriptor<INumericalOrText> Vtf { get; }
+
+        /// <summary>
+        /// Gets VariationPoint.
+        /// </summary>
+        ICreateableListDescriptor<IVariationPoint> VariationPoint { get; }
+
+        /// <summary>
+        /// See <see cref="RuleArguments.GetAutosarProjectFile"/>.
+        /// </summary>
+        IAutosarProjectFile GetAutosarProjectFile();
+    }
+}

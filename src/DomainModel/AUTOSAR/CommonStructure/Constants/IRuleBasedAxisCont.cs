@@ -1,0 +1,36 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using System.CodeDom.Compiler;
+using System.IO;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="RuleBasedAxisCont"/>.
+    /// </summary>
+    public interface IRuleBasedAxisCont : IARObject
+    {
+        /// <summary>
+        /// Gets Category.
+        /// </summary>
+        IPrimitiveDescriptor<CalprmAxisCategoryEnum> Category { get; }
+
+        /// <summary>
+        /// Gets UnitRef.
+        /// </summary>
+        IARPropertyDescriptor<IUnit> UnitRef { get; }
+
+        /// <summary>
+        /// Gets SwArraysize.
+        /// </summary>
+        ICreateablePropertyDescriptor<IValueList> SwArraysize { get; }
+
+        /// <summary>
+        /// Gets SwAxisIndex.
+        /// </summary>
+        IPrimitiveDescriptor<uint?> SwAxisIndex { get; }
+    }
+}

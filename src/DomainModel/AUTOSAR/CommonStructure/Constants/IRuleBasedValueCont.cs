@@ -1,0 +1,26 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Collections.Specialized;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// The interface of <see cref="RuleBasedValueCont"/>.
+    /// </summary>
+    public interface IRuleBasedValueCont : IARObject
+    {
+        /// <summary>
+        /// Gets UnitRef.
+        /// </summary>
+        IARPropertyDescriptor<IUnit> UnitRef { get; }
+
+        /// <summary>
+        /// Gets SwArraysize.
+        /// </summary>
+        ICreateablePropertyDescriptor<IValueList> SwArraysize { get; }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
+{
+    /// <summary>
+    /// The interface of <see cref="Code"/>.
+    /// </summary>
+    public interface ICode : IIdentifiable
+    {
+        /// <summary>
+        /// The engineering objects containing the artifacts.
+        /// </summary>
+        ICreateableListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutosarEngineeringObject> ArtifactDescriptors { get; }
+
+        /// <summary>
+        /// Called during migration.
+        /// </summary>
+        void Store();
+
+        /// <summary>
+        /// Called during migration.
+        /// </summary>
+        void Restore(Func<string, string> autosarFileConverter, string migrationExportDirectory);
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Specialized;
+using System.IO;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
+{
+    /// <summary>
+    /// The interface of <see cref="DependencyOnArtifact"/>.
+    /// </summary>
+    public interface IDependencyOnArtifact : IIdentifiable
+    {
+        /// <summary>
+        /// Descriptor for Artifact
+        /// </summary>
+        ICreateablePropertyDescriptor<IAutosarEngineeringObject> ArtifactDescriptor { get; }
+
+        /// <summary>
+        /// Descriptor for Variation Point
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+
+        /// <summary>
+        /// Store the already read ADT within an sub migration SD.
+        /// </summary>
+        void Store();
+
+        /// <summary>
+        /// Restore the ADT from an sub migration SD.
+        /// </summary>
+        void Restore(Func<string, string> autosarFileConverter, string migrationExportDirectory);
+    }
+}

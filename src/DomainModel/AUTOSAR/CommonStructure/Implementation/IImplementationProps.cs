@@ -1,0 +1,29 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
+{
+    /// <summary>
+    /// The interface of <see cref="ImplementationProps"/>.
+    /// </summary>
+    public interface IImplementationProps : IReferrable
+    {
+        /// <summary>
+        /// Gets SymbolBlueprintValue.
+        /// </summary>
+        IPrimitiveDescriptor<String> SymbolBlueprintValue { get; }
+
+        /// <summary>
+        /// Gets SymbolNamePattern.
+        /// </summary>
+        IPrimitiveDescriptor<String> SymbolNamePattern { get; }
+
+        /// <summary>
+        /// Gets Symbol.
+        /// </summary>
+        IPrimitiveDescriptor<string> Symbol { get; }
+    }
+}

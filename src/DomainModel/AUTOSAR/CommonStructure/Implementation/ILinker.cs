@@ -1,0 +1,33 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
+{
+    /// <summary>
+    /// The interface of <see cref="Linker"/>.
+    /// </summary>
+    public interface ILinker : IIdentifiable
+    {
+        /// <summary>
+        /// Gets Name.
+        /// </summary>
+        IPrimitiveDescriptor<string> Name { get; }
+
+        /// <summary>
+        /// Gets Options.
+        /// </summary>
+        IPrimitiveDescriptor<string> Options { get; }
+
+        /// <summary>
+        /// Gets Vendor.
+        /// </summary>
+        IPrimitiveDescriptor<string> Vendor { get; }
+
+        /// <summary>
+        /// Gets Version.
+        /// </summary>
+        IPrimitiveDescriptor<string> Version { get; }
+    }
+}

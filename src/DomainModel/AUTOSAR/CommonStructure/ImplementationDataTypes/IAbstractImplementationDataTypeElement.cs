@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using System.CodeDom.Compiler;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes
+{
+    /// <summary>
+    /// The interface of <see cref="AbstractImplementationDataTypeElement"/>.
+    /// </summary>
+    public interface IAbstractImplementationDataTypeElement : IIdentifiable
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
+{
+    /// <summary>
+    /// The interface of <see cref="ExclusiveAreaNestingOrder"/>.
+    /// </summary>
+    public interface IExclusiveAreaNestingOrder : IIdentifiable, ISplitCarrier
+    {
+        /// <summary>
+        /// Gets the exclusive areas in the order they are entered (EXCLUSIVE-AREA-REFS).
+        /// </summary>
+        IARListDescriptor<IExclusiveArea> ExclusiveAreaRefs { get; }
+
+        /// <summary>
+        /// Gets the variation point (VARIATION-POINT).
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
+{
+    /// <summary>
+    /// The interface of <see cref="ExecutableEntityActivationReason"/>.
+    /// </summary>
+    public interface IExecutableEntityActivationReason : torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation.IImplementationProps
+    {
+    }
+}

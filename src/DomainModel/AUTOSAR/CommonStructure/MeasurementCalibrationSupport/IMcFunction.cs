@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport
+{
+    /// <summary>
+    /// The interface of <see cref="McFunction"/>.
+    /// </summary>
+    public interface IMcFunction : IARElement
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport
+{
+    /// <summary>
+    /// The interface of <see cref="McParameterElementGroup"/>.
+    /// </summary>
+    public interface IMcParameterElementGroup : IARObject
+    {
+        /// <summary>
+        /// Gets the short label of the group (SHORT-LABEL).
+        /// </summary>
+        IPrimitiveDescriptor<string> ShortLabel { get; }
+
+        /// <summary>
+        /// Gets the location of the group in RAM (RAM-LOCATION-REF).
+        /// </summary>
+        IARPropertyDescriptor<IVariableDataPrototype> RamLocationRef { get; }
+
+        /// <summary>
+        /// Gets the location of the group in ROM (ROM-LOCATION-REF).
+        /// </summary>
+        IARPropertyDescriptor<IParameterDataPrototype> RomLocationRef { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using System.CodeDom.Compiler;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport
+{
+    /// <summary>
+    /// The interface of <see cref="McSupportData"/>.
+    /// </summary>
+    public interface IMcSupportData : IARObject
+    {
+    }
+}

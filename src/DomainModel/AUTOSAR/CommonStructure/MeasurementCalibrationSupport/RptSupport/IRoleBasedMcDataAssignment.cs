@@ -1,0 +1,27 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport
+{
+    /// <summary>
+    /// The interface of <see cref="RoleBasedMcDataAssignment"/>.
+    /// </summary>
+    public interface IRoleBasedMcDataAssignment : IARObject, ISplitCarrier
+    {
+        /// <summary>
+        /// Gets the execution contexts of the assignment (EXECUTION-CONTEXT-REFS).
+        /// </summary>
+        IARListDescriptor<IRptExecutionContext> ExecutionContextRefs { get; }
+
+        /// <summary>
+        /// Gets the assigned data instances (MC-DATA-INSTANCE-REFS).
+        /// </summary>
+        IARListDescriptor<IMcDataInstance> McDataInstanceRefs { get; }
+
+        /// <summary>
+        /// Gets the role of the assignment (ROLE).
+        /// </summary>
+        IPrimitiveDescriptor<string> Role { get; }
+    }
+}

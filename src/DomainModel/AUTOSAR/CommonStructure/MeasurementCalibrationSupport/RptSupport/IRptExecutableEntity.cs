@@ -1,0 +1,38 @@
+using System.CodeDom.Compiler;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Runtime.CompilerServices;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport
+{
+    /// <summary>
+    /// The interface of <see cref="RptExecutableEntity"/>.
+    /// </summary>
+    public interface IRptExecutableEntity : IIdentifiable, ISplitCarrier
+    {
+        /// <summary>
+        /// Gets SymbolBlueprintValue.
+        /// </summary>
+        IPrimitiveDescriptor<string> SymbolBlueprintValue { get; }
+
+        /// <summary>
+        /// Gets SymbolNamePattern.
+        /// </summary>
+        IPrimitiveDescriptor<string> SymbolNamePattern { get; }
+
+        /// <summary>
+        /// Gets Symbol.
+        /// </summary>
+        IPrimitiveDescriptor<string> Symbol { get; }
+
+        /// <summary>
+        /// Gets VariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.CodeDom.Compiler;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport
+{
+    /// <summary>
+    /// The interface of <see cref="RptExecutableEntityEvent"/>.
+    /// </summary>
+    public interface IRptExecutableEntityEvent : IIdentifiable
+    {
+        /// <summary>
+        /// Indicates that this NamedAtpElement is variable within a VariantHandlingScope
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}

@@ -1,0 +1,12 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport
+{
+    /// <summary>
+    /// The interface of <see cref="RptExecutionContext"/>.
+    /// </summary>
+    public interface IRptExecutionContext : IIdentifiable, ISplitCarrier
+    {
+    }
+}

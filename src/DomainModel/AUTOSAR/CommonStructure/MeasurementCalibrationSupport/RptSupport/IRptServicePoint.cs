@@ -1,0 +1,36 @@
+using System.CodeDom.Compiler;
+using System.Collections.Specialized;
+using System.Globalization;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport
+{
+    /// <summary>
+    /// The interface of <see cref="RptServicePoint"/>.
+    /// </summary>
+    public interface IRptServicePoint : IIdentifiable
+    {
+        /// <summary>
+        /// Gets SymbolBlueprintValue.
+        /// </summary>
+        IPrimitiveDescriptor<string> SymbolBlueprintValue { get; }
+
+        /// <summary>
+        /// Gets SymbolNamePattern.
+        /// </summary>
+        IPrimitiveDescriptor<string> SymbolNamePattern { get; }
+
+        /// <summary>
+        /// Gets Symbol.
+        /// </summary>
+        IPrimitiveDescriptor<string> Symbol { get; }
+
+        /// <summary>
+        /// Gets VariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}

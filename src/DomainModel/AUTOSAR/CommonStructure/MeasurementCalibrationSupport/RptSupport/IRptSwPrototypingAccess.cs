@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport
+{
+    /// <summary>
+    /// The interface of <see cref="RptSwPrototypingAccess"/>.
+    /// </summary>
+    public interface IRptSwPrototypingAccess : IARObject
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using System.Globalization;
+using System.Runtime.Serialization;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Collections.Specialized;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
+{
+    /// <summary>
+    /// The interface of <see cref="ModeDeclaration"/>.
+    /// </summary>
+    public interface IModeDeclaration : IIdentifiable
+    {
+        /// <summary>
+        /// Gets Value.
+        /// </summary>
+        IPrimitiveDescriptor<uint?> Value { get; }
+
+        /// <summary>
+        /// Gets VariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}

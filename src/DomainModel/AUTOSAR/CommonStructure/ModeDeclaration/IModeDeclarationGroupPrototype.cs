@@ -1,0 +1,49 @@
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
+{
+    /// <summary>
+    /// The interface of <see cref="ModeDeclarationGroupPrototype"/>.
+    /// </summary>
+    public interface IModeDeclarationGroupPrototype : IIdentifiable, ISplitCarrier
+    {
+        /// <summary>
+        /// Gets SwCalibrationAccess.
+        /// </summary>
+        IPrimitiveDescriptor<SwCalibrationAccessEnum> SwCalibrationAccess { get; }
+
+        /// <summary>
+        /// Gets TypeTref.
+        /// </summary>
+        IARPropertyDescriptor<IModeDeclarationGroup> TypeTref { get; }
+
+        /// <summary>
+        /// Gets VariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+
+        /// <summary>
+        /// Sets the reference to the <see ref="IModeDeclarationGroup">Mode declaration group</see> that this mode declaration group prototype represents.
+        /// </summary>
+        ElementCheckResult TrySetTypeTref(IModeDeclarationGroup value);
+
+        /// <summary>
+        /// Gets the type of this prototype.
+        /// </summary>
+        IIdentifiable GetPrototypeType();
+
+        /// <summary>
+        /// Checks if this element is compatible with the specified other element.
+        /// </summary>
+        bool CheckIsCompatible(IModeDeclarationGroupPrototype receiver, IList<RawMessage> result, IModeDeclarationGroupPrototypeMapping mapping);
+    }
+}

@@ -1,0 +1,37 @@
+using System.CodeDom.Compiler;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Runtime.InteropServices;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// The interface of <see cref="ExecutionTime"/>.
+    /// </summary>
+    public interface IExecutionTime : IIdentifiable
+    {
+        /// <summary>
+        /// Descriptor for the &lt;EXCLUSIVE-AREA-REF&gt; element.
+        /// </summary>
+        IARPropertyDescriptor<IExclusiveArea> ExclusiveAreaRef { get; }
+
+        /// <summary>
+        /// Descriptor for the &lt;HARDWARE-CONFIGURATION&gt; element.
+        /// </summary>
+        ICreateablePropertyDescriptor<IHardwareConfiguration> HardwareConfiguration { get; }
+
+        /// <summary>
+        /// Descriptor for the &lt;SOFTWARE-CONTEXT&gt; element.
+        /// </summary>
+        ICreateablePropertyDescriptor<ISoftwareContext> SoftwareContext { get; }
+
+        /// <summary>
+        /// Descriptor for the &lt;VARIATION-POINT&gt; element.
+        /// </summary>
+        ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
+    }
+}

@@ -1,0 +1,29 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// The interface of <see cref="HeapUsage"/>.
+    /// </summary>
+    public interface IHeapUsage : IIdentifiable
+    {
+        /// <summary>
+        /// Gets HardwareConfiguration.
+        /// </summary>
+        ICreateablePropertyDescriptor<IHardwareConfiguration> HardwareConfiguration { get; }
+
+        /// <summary>
+        /// Gets SoftwareContext.
+        /// </summary>
+        ICreateablePropertyDescriptor<ISoftwareContext> SoftwareContext { get; }
+
+        /// <summary>
+        /// Gets VariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Globalization;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// The interface of <see cref="MeasuredStackUsage"/>.
+    /// </summary>
+    public interface IMeasuredStackUsage : IStackUsage
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Timing;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using System.Diagnostics.CodeAnalysis;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// The interface of <see cref="ResourceConsumption"/>.
+    /// </summary>
+    public interface IResourceConsumption : IIdentifiable
+    {
+    }
+}

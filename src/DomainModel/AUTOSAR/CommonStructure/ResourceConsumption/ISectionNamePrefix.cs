@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Collections.Specialized;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// The interface of <see cref="SectionNamePrefix"/>.
+    /// </summary>
+    public interface ISectionNamePrefix : torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation.IImplementationProps
+    {
+        /// <summary>
+        /// Gets VariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}

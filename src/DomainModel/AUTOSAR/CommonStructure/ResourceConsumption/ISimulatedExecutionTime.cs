@@ -1,0 +1,12 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// The interface of <see cref="SimulatedExecutionTime"/>.
+    /// </summary>
+    public interface ISimulatedExecutionTime : IExecutionTime
+    {
+    }
+}

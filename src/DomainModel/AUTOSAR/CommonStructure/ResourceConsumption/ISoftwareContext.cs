@@ -1,0 +1,19 @@
+using System.CodeDom.Compiler;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// The interface of <see cref="SoftwareContext"/>.
+    /// </summary>
+    public interface ISoftwareContext : IARObject
+    {
+        /// <summary>
+        /// Gets State.
+        /// </summary>
+        IPrimitiveDescriptor<string> State { get; }
+    }
+}

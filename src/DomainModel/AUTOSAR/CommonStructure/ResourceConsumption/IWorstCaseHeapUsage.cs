@@ -1,0 +1,15 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// The interface of <see cref="WorstCaseHeapUsage"/>.
+    /// </summary>
+    public interface IWorstCaseHeapUsage : IHeapUsage
+    {
+        /// <summary>
+        /// Gets the worst case memory consumption in bytes (MEMORY-CONSUMPTION).
+        /// </summary>
+        IPrimitiveDescriptor<uint?> MemoryConsumption { get; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="BswMgrNeeds"/>.
+    /// </summary>
+    public interface IBswMgrNeeds : IServiceNeeds
+    {
+    }
+}

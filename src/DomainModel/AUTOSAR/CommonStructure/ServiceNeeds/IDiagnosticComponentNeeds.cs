@@ -1,0 +1,13 @@
+using torneTec.ZalmeRa.DomainModel;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="DiagnosticComponentNeeds"/>.
+    /// </summary>
+    public interface IDiagnosticComponentNeeds : IDiagnosticCapabilityElement
+    {
+    }
+}

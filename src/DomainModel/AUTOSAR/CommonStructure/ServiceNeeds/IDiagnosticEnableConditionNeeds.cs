@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="DiagnosticEnableConditionNeeds"/>.
+    /// </summary>
+    public interface IDiagnosticEnableConditionNeeds : IDiagnosticCapabilityElement
+    {
+    }
+}

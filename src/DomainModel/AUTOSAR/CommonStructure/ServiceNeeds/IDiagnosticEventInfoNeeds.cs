@@ -1,0 +1,12 @@
+using System.Globalization;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="DiagnosticEventInfoNeeds"/>.
+    /// </summary>
+    public interface IDiagnosticEventInfoNeeds : IDiagnosticCapabilityElement
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.IO;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="DiagnosticEventNeeds"/>.
+    /// </summary>
+    public interface IDiagnosticEventNeeds : IDiagnosticCapabilityElement
+    {
+        /// <summary>
+        /// Gets the descriptor for instance variable DIAG-EVENT-DEBOUNCE-ALGORITHM.
+        /// </summary>
+        DiagnosticEventNeedsDescriptors.IDiagEventDebounceAlgorithmDescriptor DiagEventDebounceAlgorithm { get; }
+    }
+}

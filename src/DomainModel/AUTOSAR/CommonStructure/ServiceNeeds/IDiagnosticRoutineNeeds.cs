@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Xml.XPath;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="DiagnosticRoutineNeeds"/>.
+    /// </summary>
+    public interface IDiagnosticRoutineNeeds : IDiagnosticCapabilityElement
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="DoIpGidSynchronizationNeeds"/>.
+    /// </summary>
+    public interface IDoIpGidSynchronizationNeeds : IDoIpServiceNeeds
+    {
+    }
+}

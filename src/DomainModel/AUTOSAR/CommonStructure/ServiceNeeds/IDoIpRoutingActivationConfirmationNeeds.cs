@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Windows;
+using System.Runtime.Serialization;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="DoIpRoutingActivationConfirmationNeeds"/>.
+    /// </summary>
+    public interface IDoIpRoutingActivationConfirmationNeeds : IDoIpServiceNeeds
+    {
+    }
+}

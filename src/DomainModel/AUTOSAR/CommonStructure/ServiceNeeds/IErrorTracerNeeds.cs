@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Windows;
+using System.Windows.Controls;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="ErrorTracerNeeds"/>.
+    /// </summary>
+    public interface IErrorTracerNeeds : IServiceNeeds
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.Core;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="J1939RmOutgoingRequestServiceNeeds"/>.
+    /// </summary>
+    public interface IJ1939RmOutgoingRequestServiceNeeds : IServiceNeeds
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using System.CodeDom.Compiler;
+using System.Globalization;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="ObdMonitorServiceNeeds"/>.
+    /// </summary>
+    public interface IObdMonitorServiceNeeds : IDiagnosticCapabilityElement
+    {
+        /// <summary>
+        /// Gets ApplicationDataTypeRef.
+        /// </summary>
+        IARPropertyDescriptor<ObdMonitorServiceNeedsSubtypes.IApplicationDataTypeRef> ApplicationDataTypeRef { get; }
+    }
+}

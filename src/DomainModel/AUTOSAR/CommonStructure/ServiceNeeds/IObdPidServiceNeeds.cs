@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="ObdPidServiceNeeds"/>.
+    /// </summary>
+    public interface IObdPidServiceNeeds : IDiagnosticCapabilityElement
+    {
+    }
+}

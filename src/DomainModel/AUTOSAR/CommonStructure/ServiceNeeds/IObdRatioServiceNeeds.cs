@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="ObdRatioServiceNeeds"/>.
+    /// </summary>
+    public interface IObdRatioServiceNeeds : IDiagnosticCapabilityElement
+    {
+    }
+}

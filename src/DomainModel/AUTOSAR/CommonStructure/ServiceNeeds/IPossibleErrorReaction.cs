@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="PossibleErrorReaction"/>.
+    /// </summary>
+    public interface IPossibleErrorReaction : IIdentifiable
+    {
+    }
+}

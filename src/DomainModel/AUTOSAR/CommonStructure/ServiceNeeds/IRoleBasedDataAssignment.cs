@@ -1,0 +1,27 @@
+using System.Collections.Specialized;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.Core.Enumerations;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="RoleBasedDataAssignment"/>.
+    /// </summary>
+    public interface IRoleBasedDataAssignment : IARObject
+    {
+        /// <summary>
+        /// Property descriptor providing access to the primitive attribute Role, which is semantically equivalent to the role of class RoleBasedDataAssignment.
+        /// </summary>
+        IPrimitiveDescriptor<string> Role { get; }
+
+        /// <summary>
+        /// Property descriptor providing access to the aggregator property VariationPoint, which is semantically equivalent to the variationPoint of class RoleBasedDataAssignment.
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Runtime.CompilerServices;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="SymbolicNameProps"/>.
+    /// </summary>
+    public interface ISymbolicNameProps : torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation.IImplementationProps
+    {
+    }
+}

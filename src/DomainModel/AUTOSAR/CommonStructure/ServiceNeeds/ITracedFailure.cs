@@ -1,0 +1,19 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Runtime.CompilerServices;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="TracedFailure"/>.
+    /// </summary>
+    public interface ITracedFailure : IIdentifiable
+    {
+        /// <summary>
+        /// Gets VariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
+    }
+}

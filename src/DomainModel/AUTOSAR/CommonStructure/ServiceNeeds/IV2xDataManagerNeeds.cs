@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="V2xDataManagerNeeds"/>.
+    /// </summary>
+    public interface IV2xDataManagerNeeds : IServiceNeeds
+    {
+    }
+}

@@ -1,0 +1,30 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// Container class with the statically instantiated descriptor instances.
+    /// </summary>
+    public static partial class SupervisedEntityCheckpointNeedsRefConditionalStatic
+    {
+        /// <summary>
+        /// Gets the static instance for <see cref="SupervisedEntityCheckpointNeedsRefConditional.SupervisedEntityCheckpointNeedsRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic SupervisedEntityCheckpointNeedsRef;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="SupervisedEntityCheckpointNeedsRefConditional.VariationPoint"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="SupervisedEntityCheckpointNeedsRefConditional.AutosarProjectFileRefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="SupervisedEntityCheckpointNeedsRefConditional.MainSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+    }
+}

@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration
+{
+    /// <summary>
+    /// The interface of <see cref="Trigger"/>.
+    /// </summary>
+    public interface ITrigger : IIdentifiable, ISplitCarrier
+    {
+        /// <summary>
+        /// Gets SwImplPolicy.
+        /// </summary>
+        IPrimitiveDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwImplPolicyEnum> SwImplPolicy { get; }
+
+        /// <summary>
+        /// Gets VariationPoint.
+        /// </summary>
+        ICreateablePropertyDescriptor<GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
+    }
+}

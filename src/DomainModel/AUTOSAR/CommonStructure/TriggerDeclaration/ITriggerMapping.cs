@@ -1,0 +1,42 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration
+{
+    /// <summary>
+    /// The interface of <see cref="TriggerMapping"/>.
+    /// </summary>
+    public interface ITriggerMapping : IARObject
+    {
+        /// <summary>
+        /// Represents the AUTOSAR meta-model AtpComplexPropertyDescriptor 'FirstTriggerRef'. Returns the descriptor for this property, once it has been initialized.
+        /// </summary>
+        IARPropertyDescriptor<ITrigger> FirstTriggerRef { get; }
+
+        /// <summary>
+        /// Represents the AUTOSAR meta-model AtpComplexPropertyDescriptor 'SecondTriggerRef'. Returns the descriptor for this property, once it has been initialized.
+        /// </summary>
+        IARPropertyDescriptor<ITrigger> SecondTriggerRef { get; }
+
+        /// <summary>
+        /// This Method contains the User Code: GetFirstElement
+        /// </summary>
+        IIdentifiable GetFirstElement();
+
+        /// <summary>
+        /// This Method contains the User Code: GetSecondElement
+        /// </summary>
+        IIdentifiable GetSecondElement();
+
+        /// <summary>
+        /// This Method contains the User Code: CheckSubElementMultimap
+        /// </summary>
+        bool CheckSubElementMultimap(IList<RawMessage> report, ISwConnector connector, IAutosarDataPrototype dataPrototype, bool useFirst);
+    }
+}

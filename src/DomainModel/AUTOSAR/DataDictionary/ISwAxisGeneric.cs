@@ -1,0 +1,11 @@
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
+{
+    /// <summary>
+    /// Interface of <see cref="SwAxisGeneric"/>.
+    /// </summary>
+    public interface ISwAxisGeneric : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    {
+
+    }
+}

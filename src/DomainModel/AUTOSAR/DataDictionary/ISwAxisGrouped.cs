@@ -1,0 +1,24 @@
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
+{
+    /// <summary>
+    /// Interface of <see cref="SwAxisGrouped"/>: Represents an <b>&lt;SW-AXIS-GROUPED&gt;</b> element in the XML file XML tag definition:<c><code> &lt;xsd:element name="SW-AXIS-GROUPED" type="SW-AXIS-GROUPED"/&gt; &lt;xsd:complexType name="SW-AXIS-GROUPED" final="#all"&gt; &lt;xsd:all&gt; &lt;xsd:e
+    /// </summary>
+    public interface ISwAxisGrouped : torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.ISwCalprmAxisTypeProps
+    {
+        /// <summary>
+        /// Represents the <c>SW-AXIS-INDEX</c> element from the meta-model via the <see cref="SwAxisIndex"/> property.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<uint?> SwAxisIndex { get; }
+
+        /// <summary>
+        /// Represents the <c>AR-PARAMETER</c> element from the meta-model via the <see cref="ArParameter"/> property. Properties that are stored as a reference inside another property are marked with a (&lt;&#8211;&gt;) icon.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarParameterRef> ArParameter { get; }
+
+        /// <summary>
+        /// Represents the <c>MC-DATA-INSTANCE-REF</c> element from the meta-model via the <see cref="McDataInstanceRef"/> property. Properties that are stored as a reference inside another property are marked with a (&lt;&#8211;&gt;) icon.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.IMcDataInstance> McDataInstanceRef { get; }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml.Linq;
+using System.Xml.XPath;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
+{
+    /// <summary>
+    /// Interface of <see cref="SwAxisIndividual"/>.
+    /// </summary>
+    public interface ISwAxisIndividual : torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.ISwCalprmAxisTypeProps
+    {
+        /// <summary>
+        /// Property InputVariableTypeRef
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationPrimitiveDataType> InputVariableTypeRef { get; }
+
+        /// <summary>
+        /// Property SwVariableRefs
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<ISwVariableRefProxy> SwVariableRefs { get; }
+
+        /// <summary>
+        /// Property CompuMethodRef
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod> CompuMethodRef { get; }
+
+        /// <summary>
+        /// Property UnitRef
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units.IUnit> UnitRef { get; }
+
+        /// <summary>
+        /// Property SwMaxAxisPoints
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IIntegerValueVariationPoint> SwMaxAxisPoints { get; }
+
+        /// <summary>
+        /// Property SwMinAxisPoints
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IIntegerValueVariationPoint> SwMinAxisPoints { get; }
+
+        /// <summary>
+        /// Property DataConstrRef
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints.IDataConstr> DataConstrRef { get; }
+
+        /// <summary>
+        /// Property SwAxisGeneric
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<ISwAxisGeneric> SwAxisGeneric { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes
+{
+    /// <summary>
+    /// The interface of <see cref="SenderReceiverAnnotation"/>.
+    /// </summary>
+    public interface ISenderReceiverAnnotation : IGeneralAnnotation
+    {
+    }
+}

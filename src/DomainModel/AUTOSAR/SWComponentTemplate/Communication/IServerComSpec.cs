@@ -1,0 +1,17 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
+{
+    /// <summary>
+    /// The interface of <see cref="ServerComSpec"/>.
+    /// </summary>
+    public interface IServerComSpec : IPPortComSpec
+    {
+        /// <summary>
+        /// See <see cref="ServerComSpec.OperationRef"/>.
+        /// </summary>
+        IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IClientServerOperation> OperationRef { get; }
+    }
+}

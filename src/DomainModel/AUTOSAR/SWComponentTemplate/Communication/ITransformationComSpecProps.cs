@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
+{
+    /// <summary>
+    /// The interface of <see cref="TransformationComSpecProps"/>.
+    /// </summary>
+    public interface ITransformationComSpecProps
+    {
+    }
+}

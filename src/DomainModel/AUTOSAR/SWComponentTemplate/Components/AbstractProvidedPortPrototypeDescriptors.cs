@@ -1,0 +1,91 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+    /// <summary>
+    /// The interfaces of the special descriptors of <see cref="AbstractProvidedPortPrototype"/>.
+    /// </summary>
+    public static partial class AbstractProvidedPortPrototypeDescriptors
+    {
+        /// <summary>
+        /// The descriptor of <see cref="AbstractProvidedPortPrototype.ProvidedComSpecs"/>.
+        /// </summary>
+        public interface IProvidedComSpecsDescriptor : IListDescriptor<IPPortComSpec>
+        {
+            /// <summary>
+            /// Creates a new FieldSenderComSpec and adds it to the list.
+            /// </summary>
+            IFieldSenderComSpec AddNewFieldSenderComSpec(bool configure = false);
+
+            /// <summary>
+            /// Creates a new FieldSenderComSpec and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewFieldSenderComSpec(out IFieldSenderComSpec value, bool configure = false);
+
+            /// <summary>
+            /// Creates a new ModeSwitchSenderComSpec and adds it to the list.
+            /// </summary>
+            IModeSwitchSenderComSpec AddNewModeSwitchSenderComSpec(bool configure = false);
+
+            /// <summary>
+            /// Creates a new ModeSwitchSenderComSpec and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewModeSwitchSenderComSpec(out IModeSwitchSenderComSpec value, bool configure = false);
+
+            /// <summary>
+            /// Creates a new NonqueuedSenderComSpec and adds it to the list.
+            /// </summary>
+            INonqueuedSenderComSpec AddNewNonqueuedSenderComSpec(bool configure = false);
+
+            /// <summary>
+            /// Creates a new NonqueuedSenderComSpec and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewNonqueuedSenderComSpec(out INonqueuedSenderComSpec value, bool configure = false);
+
+            /// <summary>
+            /// Creates a new NvProvideComSpec and adds it to the list.
+            /// </summary>
+            INvProvideComSpec AddNewNvProvideComSpec(bool configure = false);
+
+            /// <summary>
+            /// Creates a new NvProvideComSpec and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewNvProvideComSpec(out INvProvideComSpec value, bool configure = false);
+
+            /// <summary>
+            /// Creates a new ParameterProvideComSpec and adds it to the list.
+            /// </summary>
+            IParameterProvideComSpec AddNewParameterProvideComSpec(bool configure = false);
+
+            /// <summary>
+            /// Creates a new ParameterProvideComSpec and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewParameterProvideComSpec(out IParameterProvideComSpec value, bool configure = false);
+
+            /// <summary>
+            /// Creates a new QueuedSenderComSpec and adds it to the list.
+            /// </summary>
+            IQueuedSenderComSpec AddNewQueuedSenderComSpec(bool configure = false);
+
+            /// <summary>
+            /// Creates a new QueuedSenderComSpec and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewQueuedSenderComSpec(out IQueuedSenderComSpec value, bool configure = false);
+
+            /// <summary>
+            /// Creates a new ServerComSpec and adds it to the list.
+            /// </summary>
+            IServerComSpec AddNewServerComSpec(bool configure = false);
+
+            /// <summary>
+            /// Creates a new ServerComSpec and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewServerComSpec(out IServerComSpec value, bool configure = false);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+    /// <summary>
+    /// The interface of <see cref="PPortPrototype"/>.
+    /// </summary>
+    public interface IPPortPrototype : IAbstractProvidedPortPrototype
+    {
+        /// <summary>
+        /// See <see cref="PPortPrototype.ProvidedInterfaceTref"/>.
+        /// </summary>
+        IARPropertyDescriptor<global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.PPortPrototypeSubtypes.IProvidedInterfaceTref> ProvidedInterfaceTref { get; }
+    }
+}

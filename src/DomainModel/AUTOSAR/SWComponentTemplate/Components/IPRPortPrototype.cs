@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+    /// <summary>
+    /// The interface of <see cref="PRPortPrototype"/>.
+    /// </summary>
+    public interface IPRPortPrototype : IAbstractProvidedPortPrototype, IAbstractRequiredPortPrototype
+    {
+    }
+}

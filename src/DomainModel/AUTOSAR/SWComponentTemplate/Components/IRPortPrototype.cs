@@ -1,0 +1,16 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+    /// <summary>
+    /// The interface of <see cref="RPortPrototype"/>.
+    /// </summary>
+    public interface IRPortPrototype : IAbstractRequiredPortPrototype
+    {
+        /// <summary>
+        /// See <see cref="RPortPrototype.RequiredInterfaceTref"/>.
+        /// </summary>
+        IARPropertyDescriptor<RPortPrototypeSubtypes.IRequiredInterfaceTref> RequiredInterfaceTref { get; }
+    }
+}

@@ -1,0 +1,12 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+using torneTec.ZalmeRa.DomainModel;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+    /// <summary>
+    /// The interface of <see cref="RTriggerInAtomicSwcInstanceRef"/>.
+    /// </summary>
+    public interface IRTriggerInAtomicSwcInstanceRef : ITriggerInAtomicSwcInstanceRef
+    {
+    }
+}

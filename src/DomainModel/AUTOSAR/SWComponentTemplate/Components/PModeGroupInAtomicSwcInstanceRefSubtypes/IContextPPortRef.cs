@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.PModeGroupInAtomicSwcInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of PModeGroupInAtomicSwcInstanceRef.ContextPPortRef.
+    /// </summary>
+    public interface IContextPPortRef
+    {
+    }
+}

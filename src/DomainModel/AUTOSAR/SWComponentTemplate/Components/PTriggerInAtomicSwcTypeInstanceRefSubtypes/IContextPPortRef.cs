@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.PTriggerInAtomicSwcTypeInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of PTriggerInAtomicSwcTypeInstanceRef.ContextPPortRef.
+    /// </summary>
+    public interface IContextPPortRef
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.RVariableInAtomicSwcInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of RVariableInAtomicSwcInstanceRef.ContextRPortRef.
+    /// </summary>
+    public interface IContextRPortRef
+    {
+    }
+}

@@ -1,0 +1,48 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
+{
+    /// <summary>
+    /// The interfaces of the special descriptors of <see cref="CompositionSwComponentType"/>.
+    /// </summary>
+    public static partial class CompositionSwComponentTypeDescriptors
+    {
+        /// <summary>
+        /// The descriptor of <see cref="CompositionSwComponentType.Connectors"/>.
+        /// </summary>
+        public interface IConnectorsDescriptor : IListDescriptor<ISwConnector>
+        {
+            /// <summary>
+            /// Creates a new AssemblySwConnector and adds it to the list.
+            /// </summary>
+            IAssemblySwConnector AddNewAssemblySwConnector(bool configure = false);
+
+            /// <summary>
+            /// Creates a new AssemblySwConnector and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewAssemblySwConnector(out IAssemblySwConnector value, bool configure = false);
+
+            /// <summary>
+            /// Creates a new DelegationSwConnector and adds it to the list.
+            /// </summary>
+            IDelegationSwConnector AddNewDelegationSwConnector(bool configure = false);
+
+            /// <summary>
+            /// Creates a new DelegationSwConnector and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewDelegationSwConnector(out IDelegationSwConnector value, bool configure = false);
+
+            /// <summary>
+            /// Creates a new PassThroughSwConnector and adds it to the list.
+            /// </summary>
+            IPassThroughSwConnector AddNewPassThroughSwConnector(bool configure = false);
+
+            /// <summary>
+            /// Creates a new PassThroughSwConnector and adds it to the list, if the check allows it.
+            /// </summary>
+            ElementCheckResult TryAddNewPassThroughSwConnector(out IPassThroughSwConnector value, bool configure = false);
+        }
+    }
+}

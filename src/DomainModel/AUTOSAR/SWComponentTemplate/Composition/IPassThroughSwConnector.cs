@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
+{
+    /// <summary>
+    /// The interface of <see cref="PassThroughSwConnector"/>.
+    /// </summary>
+    public interface IPassThroughSwConnector : ISwConnector
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
+{
+    /// <summary>
+    /// The interface of <see cref="PortInCompositionTypeInstanceRef"/>.
+    /// </summary>
+    public interface IPortInCompositionTypeInstanceRef : IARObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.InstanceEventInCompositionInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of InstanceEventInCompositionInstanceRef.DeleteNonSplitProperties.
+    /// </summary>
+    public interface IDeleteNonSplitProperties
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.PassThroughSwConnectorSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of PassThroughSwConnector.ProvidedOuterPortRef.
+    /// </summary>
+    public interface IProvidedOuterPortRef
+    {
+    }
+}

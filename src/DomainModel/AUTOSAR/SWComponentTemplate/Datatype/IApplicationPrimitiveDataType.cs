@@ -1,0 +1,20 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
+{
+    /// <summary>
+    /// The interface of <see cref="ApplicationPrimitiveDataType"/>.
+    /// </summary>
+    public interface IApplicationPrimitiveDataType : IApplicationDataType
+    {
+        /// <summary>
+        /// Gets the <see cref="IApplicationPrimitiveDataType.DataConstrRef"/> of this type.
+        /// </summary>
+        IDataConstr DataConstr { get; }
+
+        /// <summary>
+        /// Checks if a specified axis is grouped = shared.
+        /// </summary>
+        bool IsAxisShared(uint axisIndex);
+    }
+}

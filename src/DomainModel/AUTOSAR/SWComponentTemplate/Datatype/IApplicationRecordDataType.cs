@@ -1,0 +1,15 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
+{
+    /// <summary>
+    /// The interface of <see cref="ApplicationRecordDataType"/>.
+    /// </summary>
+    public interface IApplicationRecordDataType : IApplicationCompositeDataType
+    {
+        /// <summary>
+        /// See <see cref="ApplicationRecordDataType.Elements"/>.
+        /// </summary>
+        ICreateableListDescriptor<IApplicationRecordElement> Elements { get; }
+    }
+}

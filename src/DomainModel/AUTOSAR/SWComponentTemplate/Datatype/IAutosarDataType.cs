@@ -1,0 +1,38 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
+{
+    /// <summary>
+    /// The interface of <see cref="AutosarDataType"/>.
+    /// </summary>
+    public interface IAutosarDataType : IARElement
+    {
+        /// <summary>
+        /// Adds swDataDefProps content to the swDataDefProps helper
+        /// </summary>
+        void AddSwDataDefPropsToContainer(ISwDataDefPropsHelper value);
+
+        /// <summary>
+        /// Recursive function for creating the constant value structure
+        /// </summary>
+        void BuildConstantValueStructure(IValueSpecification iNumericalValueSpecification);
+
+        /// <summary>
+        /// Checks whether the category is inherited or overwritten by an invalid value
+        /// </summary>
+        ElementCheckResult CheckCategoryAndStructure();
+
+        /// <summary>
+        /// Checks whether the given value is compatible with this data type
+        /// </summary>
+        ElementCheckResult CheckConstantValueStructure(IValueSpecification value, out ElementCheckResult rangeTest, ISwDataDefPropsHelper props);
+
+        /// <summary>
+        /// Indicates whether this instance is an autosar data type which can be used as a datatype for a classic data element
+        /// </summary>
+        bool IsClassicDataType { get; }
+    }
+}

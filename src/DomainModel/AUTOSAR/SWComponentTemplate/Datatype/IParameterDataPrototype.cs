@@ -1,0 +1,25 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
+{
+    /// <summary>
+    /// The interface of <see cref="ParameterDataPrototype"/>.
+    /// </summary>
+    public interface IParameterDataPrototype : IAutosarDataPrototype
+    {
+        /// <summary>
+        /// See <see cref="ParameterDataPrototype.BelongsToAutosarProjectFile"/>.
+        /// </summary>
+        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
+
+        /// <summary>
+        /// Determines if the specified axis of the parameter is shared unique within the AUTOSAR model.
+        /// </summary>
+        bool IsAxisShared(uint axisIndex);
+
+        /// <summary>
+        /// Determines if this parameter defines a COM axis.
+        /// </summary>
+        bool IsComAxis();
+    }
+}

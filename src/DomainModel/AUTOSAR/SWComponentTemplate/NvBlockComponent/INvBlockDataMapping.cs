@@ -1,0 +1,31 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockComponent
+{
+    /// <summary>
+    /// The interface of <see cref="NvBlockDataMapping"/>.
+    /// </summary>
+    public interface INvBlockDataMapping : IARObject
+    {
+        /// <summary>
+        /// Specifies whether this entity is assigned to the indicated <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile" /> or not.
+        /// </summary>
+        bool BelongsToAutosarProjectFile(torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile file);
+
+        /// <summary>
+        /// Provides the information which data in the data elements of the NvBlock software component and in the memory-type SenderReceiverInterface of the NvBlock software component is protected by the referring NvBlockDataMapping.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> ReadNvData { get; }
+
+        /// <summary>
+        /// Provides the information which data in the data elements of the NvBlock software component and in the memory-type SenderReceiverInterface of the NvBlock software component is protected by the referring NvBlockDataMapping.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> WrittenNvData { get; }
+
+        /// <summary>
+        /// Provides the information which data in the data elements of the NvBlock software component and in the memory-type SenderReceiverInterface of the NvBlock software component is protected by the referring NvBlockDataMapping.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> WrittenReadNvData { get; }
+    }
+}

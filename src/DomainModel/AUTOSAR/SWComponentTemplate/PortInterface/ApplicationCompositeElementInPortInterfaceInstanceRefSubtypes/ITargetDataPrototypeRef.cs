@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.ApplicationCompositeElementInPortInterfaceInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of ApplicationCompositeElementInPortInterfaceInstanceRef.TargetDataPrototypeRef.
+    /// </summary>
+    public interface ITargetDataPrototypeRef
+    {
+    }
+}

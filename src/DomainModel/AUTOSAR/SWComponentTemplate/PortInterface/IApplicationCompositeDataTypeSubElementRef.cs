@@ -1,0 +1,15 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface of <see cref="ApplicationCompositeDataTypeSubElementRef"/>.
+    /// </summary>
+    public interface IApplicationCompositeDataTypeSubElementRef : ISubElementRef
+    {
+        /// <summary>
+        /// See <see cref="ApplicationCompositeDataTypeSubElementRef.ApplicationCompositeElementIref"/>.
+        /// </summary>
+        ICreateablePropertyDescriptor<IApplicationCompositeElementInPortInterfaceInstanceRef> ApplicationCompositeElementIref { get; }
+    }
+}

@@ -1,0 +1,17 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface of <see cref="ClientServerInterface"/>.
+    /// </summary>
+    public interface IClientServerInterface : IPortInterface
+    {
+        /// <summary>
+        /// Operations property.
+        /// </summary>
+        ICreateableListDescriptor<IClientServerOperation> Operations { get; }
+    }
+}

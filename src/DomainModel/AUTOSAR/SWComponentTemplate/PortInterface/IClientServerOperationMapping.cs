@@ -1,0 +1,26 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface of <see cref="ClientServerOperationMapping"/>.
+    /// </summary>
+    public interface IClientServerOperationMapping : IARObject
+    {
+        /// <summary>
+        /// See <see cref="ClientServerOperationMapping.ArgumentMappings"/>.
+        /// </summary>
+        ICreateableListDescriptor<IDataPrototypeMapping> ArgumentMappings { get; }
+
+        /// <summary>
+        /// See <see cref="ClientServerOperationMapping.FirstOperationRef"/>.
+        /// </summary>
+        IARPropertyDescriptor<IClientServerOperation> FirstOperationRef { get; }
+
+        /// <summary>
+        /// See <see cref="ClientServerOperationMapping.SecondOperationRef"/>.
+        /// </summary>
+        IARPropertyDescriptor<IClientServerOperation> SecondOperationRef { get; }
+    }
+}

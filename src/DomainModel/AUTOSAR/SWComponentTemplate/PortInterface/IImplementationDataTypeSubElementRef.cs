@@ -1,0 +1,19 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface of <see cref="ImplementationDataTypeSubElementRef"/>.
+    /// </summary>
+    public interface IImplementationDataTypeSubElementRef : ISubElementRef
+    {
+        /// <summary>
+        /// Gets the dynamic property descriptor for the ImplementationDataTypeElement property.
+        /// </summary>
+        ICreateablePropertyDescriptor<IArVariableInImplementationDataInstanceRef> ImplementationDataTypeElement { get; }
+    }
+}

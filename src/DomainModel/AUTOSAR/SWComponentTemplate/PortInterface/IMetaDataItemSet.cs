@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface of <see cref="MetaDataItemSet"/>.
+    /// </summary>
+    public interface IMetaDataItemSet : IARObject
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface of <see cref="PortInterface"/>.
+    /// </summary>
+    public interface IPortInterface : IARElement
+    {
+        /// <summary>
+        /// See <see cref="PortInterface.IsService"/>.
+        /// </summary>
+        ICreateablePropertyDescriptor<IBooleanValueVariationPoint> IsService { get; }
+
+        /// <summary>
+        /// r4.3.0, r20-11 Get aggregate whose name matches given name. Not aggregateable elements like ExclusiveAreas, Trigger etc. are found as well.
+        /// </summary>
+        IIdentifiable TryGetInterfaceElementByName(string name);
+    }
+}

@@ -1,0 +1,14 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface of <see cref="TextTableValuePair"/>.
+    /// </summary>
+    public interface ITextTableValuePair : IARObject
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface of <see cref="TriggerInterface"/>.
+    /// </summary>
+    public interface ITriggerInterface : IPortInterface
+    {
+        /// <summary>
+        /// Child list descriptor for triggers
+        /// </summary>
+        ICreateableListDescriptor<ITrigger> Triggers { get; }
+    }
+}

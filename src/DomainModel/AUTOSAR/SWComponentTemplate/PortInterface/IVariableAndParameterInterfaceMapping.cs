@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>
+    /// The interface of <see cref="VariableAndParameterInterfaceMapping"/>.
+    /// </summary>
+    public interface IVariableAndParameterInterfaceMapping : IPortInterfaceMapping
+    {
+    }
+}

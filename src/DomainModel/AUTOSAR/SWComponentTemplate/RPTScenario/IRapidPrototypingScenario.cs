@@ -1,0 +1,12 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
+{
+    /// <summary>
+    /// The interface of <see cref="RapidPrototypingScenario"/>.
+    /// </summary>
+    public interface IRapidPrototypingScenario : IARElement
+    {
+    }
+}

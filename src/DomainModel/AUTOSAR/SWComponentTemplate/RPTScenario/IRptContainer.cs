@@ -1,0 +1,16 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
+{
+    /// <summary>
+    /// The interface of <see cref="RptContainer"/>.
+    /// </summary>
+    public interface IRptContainer : IIdentifiable
+    {
+        /// <summary>
+        /// See <see cref="RptContainer.BelongsToAutosarProjectFile"/>.
+        /// </summary>
+        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
+    }
+}

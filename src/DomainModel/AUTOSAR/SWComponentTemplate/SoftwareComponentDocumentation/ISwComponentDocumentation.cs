@@ -1,0 +1,16 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation
+{
+    /// <summary>
+    /// The interface of <see cref="SwComponentDocumentation"/>.
+    /// </summary>
+    public interface ISwComponentDocumentation : IARObject
+    {
+        /// <summary>
+        /// Returns if the element or any of its splits is assigned to the given autosar project file.
+        /// </summary>
+        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
+    }
+}

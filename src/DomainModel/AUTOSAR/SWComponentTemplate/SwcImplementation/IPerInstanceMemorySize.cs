@@ -1,0 +1,16 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementation
+{
+    /// <summary>
+    /// The interface of <see cref="PerInstanceMemorySize"/>.
+    /// </summary>
+    public interface IPerInstanceMemorySize : IARObject
+    {
+        /// <summary>
+        /// See <see cref="PerInstanceMemorySize.BelongsToAutosarProjectFile"/>.
+        /// </summary>
+        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.AccessCount
+{
+    /// <summary>
+    /// The interface of <see cref="AccessCountSet"/>.
+    /// </summary>
+    public interface IAccessCountSet : IARObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ArParameterInImplementationDataInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of ArParameterInImplementationDataInstanceRef.ContextDataPrototypeRefs.
+    /// </summary>
+    public interface IContextDataPrototypeRefs
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// The interface of <see cref="PortDefinedArgumentValue"/>.
+    /// </summary>
+    public interface IPortDefinedArgumentValue : IARObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// The interface of <see cref="SharedAxisMapping"/>.
+    /// </summary>
+    public interface ISharedAxisMapping
+    {
+    }
+}

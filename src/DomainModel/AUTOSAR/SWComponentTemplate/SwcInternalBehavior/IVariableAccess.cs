@@ -1,0 +1,16 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.AccessCount;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// The interface of <see cref="VariableAccess"/>.
+    /// </summary>
+    public interface IVariableAccess : IAbstractAccessPoint
+    {
+        /// <summary>
+        /// Gets the 'accessedVariable' property.
+        /// </summary>
+        ICreateablePropertyDescriptor<IAutosarVariableRef> AccessedVariable { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of ParameterInAtomicSWCTypeInstanceRef.ContextDataPrototypeRef.
+    /// </summary>
+    public interface IContextDataPrototypeRef
+    {
+    }
+}

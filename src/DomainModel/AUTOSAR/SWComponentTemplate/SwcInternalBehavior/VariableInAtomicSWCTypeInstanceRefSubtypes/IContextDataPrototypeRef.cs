@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of VariableInAtomicSWCTypeInstanceRef.ContextDataPrototypeRef.
+    /// </summary>
+    public interface IContextDataPrototypeRef
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.WaitPointSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of WaitPoint.TriggerRef.
+    /// </summary>
+    public interface ITriggerRef
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate
+{
+    /// <summary>
+    /// Marks the elements that can be derived from a blueprint.
+    /// </summary>
+    public interface IAtpBlueprintable
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer
+{
+    /// <summary>
+    /// Interface of <see cref="EndToEndTransformationComSpecProps"/>.
+    /// </summary>
+    public interface IEndToEndTransformationComSpecProps : ITransformationComSpecProps
+    {
+        /// <summary>
+        /// Gets max no new or repeated data.
+        /// </summary>
+        IPrimitiveDescriptor<System.Nullable<uint>> MaxNoNewOrRepeatedData { get; }
+
+        /// <summary>
+        /// Gets sync counter init.
+        /// </summary>
+        IPrimitiveDescriptor<System.Nullable<uint>> SyncCounterInit { get; }
+    }
+}

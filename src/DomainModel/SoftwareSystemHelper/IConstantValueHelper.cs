@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.ArrayValueSpecificationDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.ConstantSpecificationDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.RecordValueSpecificationDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystems;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
+
+namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
+{
+    /// <summary>
+    /// Interface of <see cref="ConstantValueHelper"/>: Tool instrument for value specification ducks.
+    /// </summary>
+    public interface IConstantValueHelper
+    {
+        /// <summary>
+        /// The representational element.
+        /// </summary>
+        IValueSpecification ThisValue();
+
+        /// <summary>
+        /// Try to create a structure specific variant of this value specification based on the structure of a data type. The check in structure is enough, there is no need for providing additional parameters. The structure specific variants have the same content like ISwcValueSpec.
+        /// </summary>
+        ElementCheckResult TryCreateForDataType(IAutosarDataType dataType);
+
+        /// <summary>
+        /// Returns the short label of the duck content or null if the structure is not supported.
+        /// </summary>
+        string ShortLabel { get; }
+
+        /// <summary>
+        /// Sets or changes the short label or does nothing if the structure is not supported.
+        /// </summary>
+        ElementCheckResult TrySetShortLabel(string value);
+
+        /// <summary>
+        /// Returns helpers for the elements of an array value or the fields of a record value.
+        /// </summary>
+        IEnumerable<IConstantValueHelper> SubElements();
+
+        /// <summary>
+        /// Returns the pattern of this constant.
+        /// </summary>
+        ConstantValuePattern GetPattern();
+
+        /// <summary>
+        /// Try to create specific primitive content according to the demanded pattern.
+        /// </summary>
+        ElementCheckResult TryCreateForPattern(ConstantValuePattern pattern);
+
+        /// <summary>
+        /// Returns the resolved value spec reference.
+        /// </summary>
+        IConstantValueHelper ResolveReference();
+
+        /// <summary>
+        /// Gets the resulting internal scalar by applying a computational method.
+        /// </summary>
+        double? GetResultingInternalScalar(ICompuMethod compuMethod, bool treatAsPhysicalValue);
+    }
+}

@@ -1,0 +1,33 @@
+using System.Linq;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
+using torneTec.ZalmeRa.DomainModel.VariantBinding;
+
+namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
+{
+    /// <summary>
+    /// Interface of <see cref="FormulaProxy"/>: Base for the typed formula wrappers. Subclasses supply the current expression through Formula(), which returns null when the setting is absent.
+    /// </summary>
+    public interface IFormulaProxy
+    {
+        /// <summary>
+        /// Gets readable content.
+        /// </summary>
+        string ReadableContent { get; }
+
+        /// <summary>
+        /// check value (see the class).
+        /// </summary>
+        ElementCheckResult CheckValue();
+
+        /// <summary>
+        /// try set readable content (see the class).
+        /// </summary>
+        ElementCheckResult TrySetReadableContent(string value);
+    }
+}

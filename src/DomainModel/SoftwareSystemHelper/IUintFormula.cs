@@ -1,0 +1,20 @@
+using System;
+using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
+{
+    /// <summary>
+    /// Interface of <see cref="UintFormula"/>: Exposes an optional positive-integer variation point as an unsigned formula; the variation point is created only when content or a value is first written.
+    /// </summary>
+    public interface IUintFormula : IFormulaProxy
+    {
+        /// <summary>
+        /// Gets calculated value.
+        /// </summary>
+        uint? CalculatedValue { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.MeasurementCalibrationSupport
+{
+    /// <summary>
+    /// The interface of <see cref="McParameterElementGroup"/>.
+    /// </summary>
+    public interface IMcParameterElementGroup : IARObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumption
+{
+    /// <summary>
+    /// The interface of <see cref="SoftwareContext"/>.
+    /// </summary>
+    public interface ISoftwareContext : IARObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
+{
+    /// <summary>
+    /// The interface of <see cref="DiagEventDebounceAlgorithm"/>.
+    /// </summary>
+    public interface IDiagEventDebounceAlgorithm : IIdentifiable
+    {
+    }
+}

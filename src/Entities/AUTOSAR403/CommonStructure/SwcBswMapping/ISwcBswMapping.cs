@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.SwcBswMapping
+{
+    /// <summary>
+    /// The interface of <see cref="SwcBswMapping"/>.
+    /// </summary>
+    public interface ISwcBswMapping : IARElement
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
+{
+    /// <summary>
+    /// The interface of <see cref="SwAxisType"/>.
+    /// </summary>
+    public interface ISwAxisType : IARElement
+    {
+    }
+}

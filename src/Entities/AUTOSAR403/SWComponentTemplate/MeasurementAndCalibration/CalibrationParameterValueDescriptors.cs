@@ -1,0 +1,64 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
+using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.MeasurementAndCalibration
+{
+    /// <summary>
+    /// The descriptor interfaces of the CalibrationParameterValue properties that create values of several kinds.
+    /// </summary>
+    public static class CalibrationParameterValueDescriptors
+    {
+        /// <summary>The descriptor of the ApplInitValue property, with the kinds of value it can create.</summary>
+        public interface IApplInitValueDescriptor : IPropertyDescriptor<IValueSpecification>
+        {
+            IApplicationValueSpecification SetNewApplicationValueSpecification();
+            ElementCheckResult TrySetNewApplicationValueSpecification(out IApplicationValueSpecification value);
+            ElementCheckResult CheckSetNewApplicationValueSpecification();
+            IArrayValueSpecification SetNewArrayValueSpecification();
+            ElementCheckResult TrySetNewArrayValueSpecification(out IArrayValueSpecification value);
+            ElementCheckResult CheckSetNewArrayValueSpecification();
+            IConstantReference SetNewConstantReference();
+            ElementCheckResult TrySetNewConstantReference(out IConstantReference value);
+            ElementCheckResult CheckSetNewConstantReference();
+            INumericalValueSpecification SetNewNumericalValueSpecification();
+            ElementCheckResult TrySetNewNumericalValueSpecification(out INumericalValueSpecification value);
+            ElementCheckResult CheckSetNewNumericalValueSpecification();
+            IRecordValueSpecification SetNewRecordValueSpecification();
+            ElementCheckResult TrySetNewRecordValueSpecification(out IRecordValueSpecification value);
+            ElementCheckResult CheckSetNewRecordValueSpecification();
+            IReferenceValueSpecification SetNewReferenceValueSpecification();
+            ElementCheckResult TrySetNewReferenceValueSpecification(out IReferenceValueSpecification value);
+            ElementCheckResult CheckSetNewReferenceValueSpecification();
+            ITextValueSpecification SetNewTextValueSpecification();
+            ElementCheckResult TrySetNewTextValueSpecification(out ITextValueSpecification value);
+            ElementCheckResult CheckSetNewTextValueSpecification();
+        }
+
+        /// <summary>The descriptor of the ImplInitValue property, with the kinds of value it can create.</summary>
+        public interface IImplInitValueDescriptor : IPropertyDescriptor<IValueSpecification>
+        {
+            IApplicationValueSpecification SetNewApplicationValueSpecification();
+            ElementCheckResult TrySetNewApplicationValueSpecification(out IApplicationValueSpecification value);
+            ElementCheckResult CheckSetNewApplicationValueSpecification();
+            IArrayValueSpecification SetNewArrayValueSpecification();
+            ElementCheckResult TrySetNewArrayValueSpecification(out IArrayValueSpecification value);
+            ElementCheckResult CheckSetNewArrayValueSpecification();
+            IConstantReference SetNewConstantReference();
+            ElementCheckResult TrySetNewConstantReference(out IConstantReference value);
+            ElementCheckResult CheckSetNewConstantReference();
+            INumericalValueSpecification SetNewNumericalValueSpecification();
+            ElementCheckResult TrySetNewNumericalValueSpecification(out INumericalValueSpecification value);
+            ElementCheckResult CheckSetNewNumericalValueSpecification();
+            IRecordValueSpecification SetNewRecordValueSpecification();
+            ElementCheckResult TrySetNewRecordValueSpecification(out IRecordValueSpecification value);
+            ElementCheckResult CheckSetNewRecordValueSpecification();
+            IReferenceValueSpecification SetNewReferenceValueSpecification();
+            ElementCheckResult TrySetNewReferenceValueSpecification(out IReferenceValueSpecification value);
+            ElementCheckResult CheckSetNewReferenceValueSpecification();
+            ITextValueSpecification SetNewTextValueSpecification();
+            ElementCheckResult TrySetNewTextValueSpecification(out ITextValueSpecification value);
+            ElementCheckResult CheckSetNewTextValueSpecification();
+        }
+    }
+}

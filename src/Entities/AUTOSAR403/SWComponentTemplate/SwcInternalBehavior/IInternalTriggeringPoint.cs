@@ -1,0 +1,11 @@
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>
+    /// The interface through which other elements use an InternalTriggeringPoint.
+    /// </summary>
+    public interface IInternalTriggeringPoint : IIdentifiable
+    {
+    }
+}
