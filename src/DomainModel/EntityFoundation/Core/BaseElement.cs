@@ -205,12 +205,23 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
-        /// Gets the icon of this element in its current state: <see cref="DefaultWpfImageToActualImage"/>
-        /// applied to <see cref="DefaultWpfImage"/>.
+        /// Gets the icon of this element in its current state: the most derived class's
+        /// <c>DefaultWpfImageToActualImage</c> applied to <see cref="DefaultWpfImage"/>.
         /// </summary>
         public Image? ActualWpfImage
         {
-            get { return this.DefaultWpfImageToActualImage(this.DefaultWpfImage); }
+            get
+            {
+                for (var type = this.GetType(); type != null && type != typeof(BaseElement); type = type.BaseType)
+                {
+                    var method = type.GetMethod(nameof(this.DefaultWpfImageToActualImage), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                    if (method != null)
+                    {
+                        return (Image?)method.Invoke(this, new object?[] { this.DefaultWpfImage });
+                    }
+                }
+                return this.DefaultWpfImageToActualImage(this.DefaultWpfImage);
+            }
         }
 
         /// <summary>
@@ -753,10 +764,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
-        /// Turns the icon of the metaclass into the icon of this element (derived classes add overlays).
+        /// Turns the icon of the metaclass into the icon of this element. Not virtual: WPF types
+        /// in the virtual table would keep the element classes from loading where WPF is missing
+        /// (Mono); derived classes declare their own and <see cref="ActualWpfImage"/> finds it.
         /// </summary>
         /// <param name="defaultImage">The icon of the metaclass.</param>
-        protected virtual Image? DefaultWpfImageToActualImage(Image? defaultImage)
+        protected Image? DefaultWpfImageToActualImage(Image? defaultImage)
         {
             return defaultImage;
         }

@@ -1,7 +1,3 @@
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Collections.Specialized;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -1,8 +1,3 @@
-using System.Collections.Specialized;
-using System.Diagnostics.CodeAnalysis;
-using System.Globalization;
-using System.Runtime.Serialization;
-using System.Text;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;

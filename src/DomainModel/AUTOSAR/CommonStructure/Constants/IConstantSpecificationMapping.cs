@@ -1,6 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

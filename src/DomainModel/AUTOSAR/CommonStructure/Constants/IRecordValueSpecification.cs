@@ -1,8 +1,4 @@
-using System.CodeDom.Compiler;
-using System.Collections.Specialized;
 using System.Runtime.CompilerServices;
-using System.Runtime.Serialization;
-using System.Text;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants

@@ -1,7 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using System.Collections.Specialized;
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {

@@ -1,8 +1,6 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 

@@ -2,9 +2,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using System.CodeDom.Compiler;
-using System.IO;
-using System.Runtime.Serialization;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {

@@ -1,6 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 

@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Runtime.InteropServices;
-using System.Windows;
-using System.Windows.Threading;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
@@ -15,17 +11,13 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems;
-using System.CodeDom.Compiler;
-using System.Linq.Expressions;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
 using System.Collections;
-using System.Collections.Specialized;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign;
@@ -33,7 +25,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.ZalmeRa.DomainModel.Utility;
-using System.Diagnostics.CodeAnalysis;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes
 {

@@ -1,7 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
-using System.Collections.Specialized;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
 {

@@ -1,13 +1,8 @@
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using System;
-using System.IO;
-using System.Diagnostics.CodeAnalysis;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;

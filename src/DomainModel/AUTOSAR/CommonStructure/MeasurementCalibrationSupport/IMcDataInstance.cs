@@ -1,8 +1,4 @@
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Globalization;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -1,7 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using System.CodeDom.Compiler;
-using System.Collections.Specialized;
-using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport

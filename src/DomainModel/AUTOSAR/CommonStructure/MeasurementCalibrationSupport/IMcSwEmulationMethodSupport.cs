@@ -1,7 +1,3 @@
-using System.Collections.Specialized;
-using System.ComponentModel;
-using System.Runtime.Serialization;
-using System.CodeDom.Compiler;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -16,12 +12,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     public interface IMcSwEmulationMethodSupport : IARObject
     {
         /// <summary>
-        /// sysdesk code generation information: {{primitive with blueprint org.sysd.Property.WS_3_2_2, missingly required for SHORT-LABEL}} }
+        /// Gets Category.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
 
         /// <summary>
-        /// sysdesk code generation information: {{missingly required organizational primitive with blueprint attributes for text that describes what a given value stands for, e.g. it is used as row title in a group box.}} }
+        /// Gets Category.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }
 
@@ -31,7 +27,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         IPrimitiveDescriptor<string> Category { get; }
 
         /// <summary>
-        /// sysdesk code generation information: {{}} }
+        /// Gets Category.
         /// </summary>
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }

@@ -2,11 +2,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using System.Globalization;
-using System.Runtime.Serialization;
-using System.CodeDom.Compiler;
-using System.Diagnostics.CodeAnalysis;
-using System.Collections.Specialized;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
 {

@@ -1,12 +1,8 @@
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using System;
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Globalization;
 using System.Runtime.CompilerServices;
-using System.Runtime.Serialization;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
 {

@@ -1,5 +1,3 @@
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
 {
     /// <summary>

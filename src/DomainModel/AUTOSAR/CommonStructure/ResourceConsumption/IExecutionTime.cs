@@ -1,7 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Collections.Specialized;
-using System.Runtime.Serialization;
-using System.Runtime.InteropServices;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;

@@ -1,8 +1,5 @@
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using System.Dynamic;
-using System.ComponentModel.Design;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
 {

@@ -1,4 +1,3 @@
-using System.Globalization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;

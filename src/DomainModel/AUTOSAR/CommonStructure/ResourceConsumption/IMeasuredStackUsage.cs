@@ -1,7 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Globalization;
-using System.Runtime.Serialization;
-
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
 {
     /// <summary>

@@ -3,8 +3,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using System.Globalization;
-using System.Runtime.Serialization;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
 {

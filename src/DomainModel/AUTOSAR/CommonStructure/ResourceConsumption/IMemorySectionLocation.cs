@@ -1,5 +1,3 @@
-using System.Runtime.Serialization;
-using System.CodeDom.Compiler;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption

@@ -1,6 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
-using System.Collections.Specialized;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;

@@ -1,6 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
-
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 {
     /// <summary>

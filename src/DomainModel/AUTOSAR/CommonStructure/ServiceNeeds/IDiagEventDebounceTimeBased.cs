@@ -1,6 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 

@@ -1,6 +1,5 @@
 using torneTec.ZalmeRa.DomainModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using System.Runtime.Serialization;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 {

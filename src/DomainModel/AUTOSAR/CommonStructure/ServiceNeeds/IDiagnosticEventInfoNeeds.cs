@@ -1,6 +1,3 @@
-using System.Globalization;
-using System.Runtime.Serialization;
-
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 {
     /// <summary>

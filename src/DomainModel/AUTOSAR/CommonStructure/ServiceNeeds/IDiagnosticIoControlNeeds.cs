@@ -1,7 +1,4 @@
-using System.CodeDom.Compiler;
 using System.Runtime;
-using System.Runtime.Serialization;
-using System.Windows;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds

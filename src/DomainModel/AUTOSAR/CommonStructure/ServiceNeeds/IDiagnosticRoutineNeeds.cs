@@ -1,5 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
 using System.Xml.XPath;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds

@@ -1,5 +1,3 @@
-using System.Runtime.Serialization;
-
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 {
     /// <summary>

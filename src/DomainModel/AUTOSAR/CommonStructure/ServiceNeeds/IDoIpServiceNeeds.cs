@@ -1,8 +1,3 @@
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Windows;
-using System.Runtime.Serialization;
-
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 {
     /// <summary>

@@ -1,6 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
-using System.Windows;
 using System.Windows.Controls;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 

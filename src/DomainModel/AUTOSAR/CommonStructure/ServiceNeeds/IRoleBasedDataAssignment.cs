@@ -1,6 +1,3 @@
-using System.Collections.Specialized;
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Core.Enumerations;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

@@ -1,5 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds

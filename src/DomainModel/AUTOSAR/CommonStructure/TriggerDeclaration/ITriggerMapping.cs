@@ -1,6 +1,4 @@
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;

@@ -12,7 +12,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.TypeDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
     [ContextID(101, 700, 177)]

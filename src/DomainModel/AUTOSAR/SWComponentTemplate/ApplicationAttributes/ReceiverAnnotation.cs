@@ -11,9 +11,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.SystemMapping.DataMapping;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.AUTOSAR;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.DataStructures;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;

@@ -8,13 +8,10 @@ using torneTec.ZalmeRa.Core.ScriptingDispatcher;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.AutomationSupport;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.MetaModelToMScriptSupport;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.XmlHelper;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication

@@ -15,8 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImplementationDataTypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.DataTypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Ports;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

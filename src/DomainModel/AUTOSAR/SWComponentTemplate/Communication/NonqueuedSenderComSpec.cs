@@ -24,7 +24,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     using torneTec.ZalmeRa.DomainModel.Utility.CommonStructure.Constants;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Filter;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication.SenderComSpecSubtypes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.CopyProtocols;
     using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
     using torneTec.ZalmeRa.DomainModel.Exceptions;
 

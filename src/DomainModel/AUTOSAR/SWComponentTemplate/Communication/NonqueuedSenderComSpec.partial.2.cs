@@ -18,7 +18,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Filter;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication.SenderComSpecSubtypes;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.CopyProtocols;
 
     public partial class NonqueuedSenderComSpec : SenderComSpec, INonqueuedSenderComSpec
 	{

@@ -26,7 +26,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.CopyProtocols;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
     using torneTec.ZalmeRa.DomainModel.Utility.CommonStructure.Constants;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication.SenderComSpecSubtypes;

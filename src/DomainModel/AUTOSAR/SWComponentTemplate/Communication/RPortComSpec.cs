@@ -1,11 +1,7 @@
 #pragma warning disable
 
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ICanBeCleanedUpUtilities;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityStatic.StaticUtilities;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.RefManager;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlReaderUtilities;
 using torneTec.ZalmeRa.Core.CoreUtilities;
 using System.Collections.Generic;
 using System;

@@ -32,7 +32,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackages;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ModeDeclaration;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.AtomicStructure;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;

@@ -1,11 +1,7 @@
 #pragma warning disable
 
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ICanBeCleanedUpUtilities;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityStatic.StaticUtilities;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.RefManager;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.XmlReaderUtilities;
 using torneTec.ZalmeRa.Core.CoreUtilities;
 using System.Xml.Linq;
 using System.Xml;
@@ -17,9 +13,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Exceptions;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationUtilities;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Platform;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;

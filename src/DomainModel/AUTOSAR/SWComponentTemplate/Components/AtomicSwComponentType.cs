@@ -11,7 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Caching;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
@@ -35,7 +34,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
   using System.Collections.Generic;
   using System.Linq;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-  using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+  using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
   using torneTec.ZalmeRa.Core.Messages;
   using torneTec.ZalmeRa.DomainModel.Caches;
@@ -48,13 +47,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
   using System.Xml;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Diagnostics.AsamTestTools;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VariableData;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Tagging;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Diagnostics;
   using torneTec.ZalmeRa.DomainModel.Utilities;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Import;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.RuleEngines;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.TableSubtypes;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LineSubtypes.InlineGraphicsSubtypes;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Documentation.ProtectionSubtypes;

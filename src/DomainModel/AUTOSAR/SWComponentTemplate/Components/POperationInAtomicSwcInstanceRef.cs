@@ -8,7 +8,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Identifier;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Variation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Internallogicandcode;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;

@@ -37,17 +37,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.DataElementElements;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.EventElements;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ImplicitCommunicationBehavior;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementation;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementationMapping;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcServiceDependency;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Types;
 	using torneTec.ZalmeRa.DomainModel.Attributes;
 	using torneTec.ZalmeRa.DomainModel.Caches;
 	using torneTec.ZalmeRa.DomainModel.Diagrams;
@@ -55,7 +50,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.MetaModel;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 	using torneTec.ZalmeRa.DomainModel.Exceptions;
 	using torneTec.ZalmeRa.DomainModel.Ranges;

@@ -61,7 +61,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.PhysicalVariables;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ServiceInterfaceTemplate.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SoftwareSystems;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.StateManagementTypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemStructureTemplate.Xml.Application;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemStructureTemplate.Xml.Platform;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Units;
@@ -78,17 +77,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     #region Fields
 
     /// <summary>Initializer for the descriptor of <see cref="InnerGroupIrefs"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     [DataMember(EmitDefaultValue = false, IsRequired = false)]
     private CreateableListDescriptor<IInnerPortGroupInCompositionInstanceRef, InnerPortGroupInCompositionInstanceRef> innerGroupIrefsDescriptor;
 
     /// <summary>Initializer for the descriptor of <see cref="OuterPorts"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     [DataMember(EmitDefaultValue = false, IsRequired = false)]
     private CreateableListDescriptor<IPortPrototypeRefConditional, PortPrototypeRefConditional> outerPortsDescriptor;
 
     /// <summary>Initializer for the descriptor of <see cref="VariationPoint"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     [DataMember(EmitDefaultValue = false, IsRequired = false)]
     private CreateablePropertyDescriptor<IVariationPoint, VariationPoint> variationPointDescriptor;
 
@@ -97,22 +96,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     #region Defaults and ctors
 
     /// <summary>The constructor of this class.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     public PortGroup(BaseElement owner) : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner) { }
 
     /// <summary>Returns the default name of a Port Group: "PortGroup"</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     private static string DefaultName
     {
       get {return "PortGroup";}
     }
 
     /// <summary>A constructor with a name for this class.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     public PortGroup(string name, BaseElement owner) : base(name, owner) { }
 
     /// <summary>A Copy Constructor (which is expected to create a deep clone).</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     protected PortGroup(PortGroup source, IBaseElement newOwner, ICopyProtocol copyProtocol)
       : base(source, newOwner, copyProtocol) { }
 
@@ -121,7 +120,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     #region Properties
 
     /// <summary>A list of all stored children of type InnerPortGroupInCompositionInstanceRef.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     public ICreateableListDescriptor<IInnerPortGroupInCompositionInstanceRef> InnerGroupIrefs
     {
       get
@@ -140,14 +139,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     }
 
     /// <summary>The property descriptor for <see cref="InnerGroupIrefs"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     public static IListDescriptorStatic InnerGroupIrefsStatic
     {
       get { return PortGroupStatic.InnerGroupIrefs ?? (PortGroupStatic.InnerGroupIrefs = new ListDescriptorStatic("InnerGroupIrefs")); }
     }
 
     /// <summary>A list of all stored children of type PortPrototypeRefConditional.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     public ICreateableListDescriptor<IPortPrototypeRefConditional> OuterPorts
     {
       get
@@ -166,14 +165,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     }
 
     /// <summary>The property descriptor for <see cref="OuterPorts"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     public static IListDescriptorStatic OuterPortsStatic
     {
       get { return PortGroupStatic.OuterPorts ?? (PortGroupStatic.OuterPorts = new ListDescriptorStatic("OuterPorts")); }
     }
 
     /// <summary>The VariationPoint of this instance.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     public ICreateablePropertyDescriptor<IVariationPoint> VariationPoint
     {
       get
@@ -189,7 +188,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     }
 
     /// <summary>The property descriptor for <see cref="VariationPoint"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     public static IPropertyDescriptorStatic VariationPointStatic
     {
       get { return PortGroupStatic.VariationPoint ?? (PortGroupStatic.VariationPoint = new PropertyDescriptorStatic("VariationPoint")); }
@@ -219,7 +218,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     #region Overrides
 
     /// <summary>Creates a Copy of this instance. Needed by CreateUnmanagedCopy etc.</summary>
-    [CodeDom.Compiler.GeneratedCode ("AR", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("AR", "")]
     public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
     {
       return new PortGroup(this, newOwner, copyProtocol);
@@ -295,7 +294,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     }
 
     /// <summary>generates the according XML-based AUTOSAR project file</summary>
-    [CodeDom.Compiler.GeneratedCode ("ARXML", "")]
+    [System.CodeDom.Compiler.GeneratedCode ("ARXML", "")]
     public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
     {
       writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
@@ -366,27 +365,27 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     #region Fields
 
     /// <summary>Initializer for the descriptor of <see cref="AutosarProjectFileRefs"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
     private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
 
     /// <summary>Initializer for the descriptor of <see cref="ActiveSplitCarrierRef"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
     private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
 
     /// <summary>Initializer for the descriptor of <see cref="MainSplitCarrierRef"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
     private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
 
     /// <summary>Initializer for the descriptor of <see cref="ReadableSplitKey"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [field: TransientField]
     private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
 
     /// <summary>Initializer for the descriptor of <see cref="UniqueAutosarProjectFileAssignment"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [field: TransientField]
     private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
 
@@ -395,7 +394,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     #region Properties
 
     /// <summary>Stores reference targets of derivations of BaseElement/ISplittable.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs
     {
       get
@@ -410,42 +409,42 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     }
 
     /// <summary>Returns the descriptor statics object for <see cref="AutosarProjectFileRefs"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public static IListDescriptorStatic AutosarProjectFileRefsStatic
     {
       get { return PortGroupStatic.AutosarProjectFileRefs ?? (PortGroupStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs")); }
     }
 
     /// <summary>Returns the descriptor statics object for <see cref="ActiveSplitCarrierRef"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
     {
       get { return PortGroupStatic.ActiveSplitCarrierRef ?? (PortGroupStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic("ActiveSplitCarrierRef")); }
     }
 
     /// <summary>Returns the descriptor statics object for <see cref="MainSplitCarrierRef"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public static IPropertyDescriptorStatic MainSplitCarrierRefStatic
     {
       get { return PortGroupStatic.MainSplitCarrierRef ?? (PortGroupStatic.MainSplitCarrierRef = new PropertyDescriptorStatic("MainSplitCarrierRef")); }
     }
 
     /// <summary>Returns the descriptor statics object for <see cref="ReadableSplitKey"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic
     {
       get { return PortGroupStatic.ReadableSplitKey ?? (PortGroupStatic.ReadableSplitKey = new ReadOnlyPropertyDescriptorStatic("ReadableSplitKey")); }
     }
 
     /// <summary>Returns the descriptor statics object for <see cref="UniqueAutosarProjectFileAssignment"/>.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic
     {
       get { return CollectableElementStatic.UniqueAutosarProjectFileAssignment ?? (CollectableElementStatic.UniqueAutosarProjectFileAssignment = new ReadOnlyPropertyDescriptorStatic("UniqueAutosarProjectFileAssignment")); }
     }
 
     /// <summary>Describes which AUTOSAR project file contains this instance.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef
     {
       get
@@ -460,7 +459,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     }
 
     /// <summary>Gets whether this instance is assigned to a unique AUTOSAR project file.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment
     {
       get
@@ -481,7 +480,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Returns a newly created list with objects. Combines expected reference targets and existing reference targets step by step.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public override IEnumerable<IAutosarProjectFile> GetAutosarProjectFileRefs()
     {
       if (AutosarProjectFileRefs.Any() || !IsSplitable)
@@ -491,7 +490,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     }
 
     /// <summary>Gets whether this instance has a unique AUTOSAR project file assignment.</summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public bool HasUniqueAutosarProjectFile()
     {
       return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
@@ -500,7 +499,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Gets whether this instance belongs to the requested <see cref="IAutosarProjectFile"/>.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public bool BelongsToAutosarProjectFile(IAutosarProjectFile file)
     {
       return GetAutosarProjectFileRefs().Contains(file);
@@ -509,7 +508,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Moves this instance from the requested source file to the requested target file.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
     {
       Splittables.MoveToAutosarProjectFile( this, source, target);
@@ -519,7 +518,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// Checks the relocation from the requested source AUTOSAR project file to the requested target AUTOSAR 
     /// project file.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public ElementCheckResult CanMoveToAutosarProjectFile( IAutosarProjectFile source, IAutosarProjectFile target)
     {
       return Splittables.CanMoveToAutosarProjectFile(this, source, target);
@@ -528,7 +527,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Moves this instance to the requested target file cutting off all other splits.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
     {
       Splittables.MoveToThisAutosarProjectFileOnly( this, target);
@@ -537,7 +536,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Checks whether it is possible to move this instance to only the requested target.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public ElementCheckResult CanMoveToThisAutosarProjectFileOnly( IAutosarProjectFile target)
     {
       return Splittables.CanMoveToThisAutosarProjectFileOnly( this, target);
@@ -546,7 +545,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Adds a new split to the requested AUTOSAR project file.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
     {
       Splittables.AddSplitToAutosarProjectFile( this, target, null, new Guid());
@@ -555,7 +554,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Checks whether it is to possible to add a new split to the requested AUTOSAR project file.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public ElementCheckResult CanAddSplitToAutosarProjectFile( IAutosarProjectFile target)
     {
       return Splittables.CanAddSplitToAutosarProjectFile( this, target);
@@ -564,7 +563,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Determines in which file a new split of this instance should be created.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public IAutosarProjectFile GetAutosarProjectFileForNewSplittable()
     {
       return Splittables.GetAutosarProjectFileForNewSplittable(this);
@@ -573,7 +572,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Returns the owner of this instance as <see cref="ISplitCarrier"/>.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public ISplitCarrier OwnerSplitCarrier
     {
       get { return Owner as ISplitCarrier; }
@@ -582,7 +581,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Attaches the given <see cref="IAutosarProjectFile"/> to <code>this</code> with no additional checks.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target)
     {
       AutosarProjectFileRefs.Add(target);
@@ -591,7 +590,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Detach the given <see cref="IAutosarProjectFile"/> from <code>this</code> with no additional checks.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target)
     {
       AutosarProjectFileRefs.Remove(target);
@@ -600,7 +599,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Returns no dynamic <see cref="IEnumerable"/> for <see cref="IAutosarProjectFile"/>.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs()
     {
       return AutosarProjectFileRefs;
@@ -609,7 +608,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Initializes the AUTOSAR project file assignment of this instance if it is splitable.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     protected override void InitSplittableAutosarProjectFile(bool suppressEvent)
     {
       if (IsSplitable)
@@ -619,7 +618,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Called when deleting this instance.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     protected override void DeleteElement()
     {
       foreach (var i in this.GetAutosarProjectFileRefs())
@@ -634,7 +633,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// Called when this instance was copied deep and after everything has been initialized.
     /// Clears the AUTOSAR project file assignments of the copy.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)
     {
       base.InitializeAfterDeepCopy(copyProtocol);
@@ -644,7 +643,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Changes the owner of this instance correctly.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public override ElementCheckResult TrySetOwner(BaseElement value)
     {
       if (Owner != null && IsSplitable)
@@ -656,7 +655,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// Fires <see cref="ISplitCarrier.SplitAssignmentChanged"/> for all <see cref="AutosarProjectFileRefs"/>.
     /// </summary>
-    [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public override void InternalFireStructureChangedToAutosarProjectFiles()
     {
       if (IsSplitable)

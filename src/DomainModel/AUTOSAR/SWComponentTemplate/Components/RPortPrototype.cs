@@ -15,15 +15,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.Core;
     using torneTec.ZalmeRa.Core.TypeAndExtensions;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+    using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ReadProtocol;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.SplitCopy;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.CompareProtocol;
     using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
     using torneTec.ZalmeRa.DomainModel.SoftwareSystems;
     using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;

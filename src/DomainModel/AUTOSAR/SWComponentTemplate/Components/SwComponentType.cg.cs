@@ -40,7 +40,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
     using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
     using torneTec.ZalmeRa.DomainModel.Utility.SwDataDefProps;
-    using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+    using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
     
     [DataContract(IsReference = true)]
     [ContextID(101, 700, 219)]

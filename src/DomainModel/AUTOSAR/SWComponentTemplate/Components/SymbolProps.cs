@@ -19,13 +19,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.TypeConversion;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SecurityExtractTemplate;
     using System.Collections.Specialized;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Extensions;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
 
     /// <summary>

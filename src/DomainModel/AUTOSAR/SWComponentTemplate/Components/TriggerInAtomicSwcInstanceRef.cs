@@ -10,7 +10,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using System.Runtime.Serialization;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Extensions;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
 
     /// <summary>

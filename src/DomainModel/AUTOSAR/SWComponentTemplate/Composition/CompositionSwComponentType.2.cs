@@ -11,7 +11,7 @@ using torneTec.ZalmeRa.DomainModel.Diagrams;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
 using torneTec.ZalmeRa.DomainModel.Exceptions;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {

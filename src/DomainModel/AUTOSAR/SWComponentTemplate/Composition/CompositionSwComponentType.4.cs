@@ -17,21 +17,17 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Timing;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.EcucDescriptionTemplate.Values;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.Datatype;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBeheaviorGeneric;
 using torneTec.ZalmeRa.DomainModel.Diagram;
 using torneTec.ZalmeRa.DomainModel.Diagrams;
 using torneTec.ZalmeRa.DomainModel.DiagramTypes.Composition;
 using torneTec.ZalmeRa.DomainModel.DiagramTypes.ServiceConnection;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityInterfaces;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.Exceptions;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {

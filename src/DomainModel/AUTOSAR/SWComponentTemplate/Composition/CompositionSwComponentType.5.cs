@@ -4,11 +4,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     using System.Collections;
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Attributes;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationInterfaces;
     using torneTec.ZalmeRa.DomainModel.VariantHandling;
     
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -49,7 +49,7 @@ using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 using torneTec.ZalmeRa.DomainModel.VariantBinding;
 using torneTec.ZalmeRa.DomainModel.Platform.EcuParameterization;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {

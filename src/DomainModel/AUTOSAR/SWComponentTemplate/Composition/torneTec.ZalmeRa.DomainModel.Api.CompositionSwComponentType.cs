@@ -21,7 +21,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.TechnicalServices;
 
 	/// <summary>
 	/// Types of the software architecture (i.e. SWCs) which can contain other components

@@ -40,7 +40,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavi
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRef.DataPrototypeInClientServerInterfaceInstanceRefSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRef.DataPrototypeInSenderReceiverInterfaceInstanceRefSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.DataTypeMapping;
 using torneTec.ZalmeRa.DomainModel.Service.XmlUtilityService;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;

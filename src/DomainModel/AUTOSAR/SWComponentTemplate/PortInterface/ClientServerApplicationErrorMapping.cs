@@ -12,12 +12,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
    using torneTec.ZalmeRa.DomainModel.EntityFoundation;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-   using torneTec.ZalmeRa.DomainModel.EntityFoundation.PropertyTypes;
-   using torneTec.ZalmeRa.DomainModel.EntityFoundation.PropertyTypes.Collection;
-   using torneTec.ZalmeRa.DomainModel.EntityFoundation.ReferenceTypes;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Serialization;
    using torneTec.ZalmeRa.Core.ErrorHandling;
 
 	[DataContract(IsReference = true)]

@@ -27,7 +27,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Diverse;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
 
 #nullable disable
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface

@@ -59,7 +59,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 	using torneTec.ZalmeRa.Core;
 	using System.Collections;
 	using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.ReferrablesDictionarySubtypes;
 	using torneTec.ZalmeRa.DomainModel.Caches;
 	
 	[System.Runtime.Serialization.DataContractAttribute(IsReference=true)]

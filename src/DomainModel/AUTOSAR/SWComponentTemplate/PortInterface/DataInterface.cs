@@ -8,7 +8,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 	using torneTec.ZalmeRa.Core;
 	using System.Runtime.Serialization;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Castable;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Diverse;

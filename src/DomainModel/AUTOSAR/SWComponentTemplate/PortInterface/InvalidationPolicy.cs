@@ -13,11 +13,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
   using System.Xml.Linq;
 
   using global::torneTec.ZalmeRa.DomainModel.EntityFoundation;
-  using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Attributes;
   using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
   using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
   using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-  using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Exceptions;
   using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -44,25 +42,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.TemplateTerms.ReferenceBase;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.ModeDclnElementTemplate.AbstractModeDclnElement.Ports;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.RTETemplate.TemplateRapidPrototyping;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.AbstractSwComponent;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.AbstractSwComponent.Implementation;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.AbstractSwComponent.Implementation.Annotation;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.AbstractSwComponent.InternalBehavior.Communication;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.AbstractSwComponent.InternalBehavior.Data;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.AbstractSwComponent.Port;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.AbstractSwComponent.Port.BlueprintValues;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Events;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.InternalBehavior;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Plugin;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RunTimeAllocation;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemDocumentation.Documentation.ContextDocumentation;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemDocumentation.Documentation.ResourceDocumentation;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.ECUResourceTemplate;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.ECUResourceTemplate.ConfigurationRules;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.RootSoftwareComposition;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Constants;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.RTETemplate;
   
   [DataContract(IsReference = true)]

@@ -7,14 +7,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 	using System.Linq;
 	using System.Runtime.Serialization;
 	using torneTec.ZalmeRa.Core;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.AttributedOperations;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Enums;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.Handlers;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Attributes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;

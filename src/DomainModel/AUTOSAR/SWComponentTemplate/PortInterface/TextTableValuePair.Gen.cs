@@ -19,10 +19,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.ServiceNeeds;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplateClasses.BCMode;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.DataType;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.InternalBehavior;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.InternalBehavior.Timing;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Ports;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwcToImplMapping;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemConstraint;
@@ -33,10 +29,8 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.Timing;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Interfaces;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.ReferenceModel;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {

@@ -61,16 +61,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwConnectorSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ExecutableEntities;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ExecutableEntities.AccessPoint;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ExecutableEntities.CalPrmAxesTypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.ModeInterfaceReferences;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterfaceDependencies;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwComponents;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcBswMapping.SwcBswMappingSubtypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcBswMapping.SwcBswRunnableMappingSubtypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.DataTypeSubtypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.VariableAndParameterInterfaceMappingSubtypes;
 
     /// <summary>
     /// Mapping of two VariableAndParameterInterfaces.

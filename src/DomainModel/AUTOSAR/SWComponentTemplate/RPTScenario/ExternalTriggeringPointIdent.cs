@@ -5,10 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario {
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.GenericMetaModel;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Types;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Serialization;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData.VersionDepending;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BasicStructure;

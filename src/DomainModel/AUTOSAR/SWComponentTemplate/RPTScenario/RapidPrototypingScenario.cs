@@ -55,17 +55,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Vtt;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.AttributeIds;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Extensions;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ModeManagement.ReadWriteStrategy;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Splitting.DS;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Ui;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.Aggregation;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.Reader;
 
     [DataContract(IsReference = true)]
     [ContextIDAttribute(101, 700, 443)]

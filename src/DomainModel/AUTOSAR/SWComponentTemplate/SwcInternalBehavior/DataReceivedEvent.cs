@@ -43,12 +43,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Ports.SenderReceiverInterface;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Ports.SwcServiceDependency;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwComponentDocumentation.DocumentationContext;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.RteEventToOsTaskMapping.InstanceRefs;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Ports;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.CyclicSwComponentSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SmartTransducerInterface;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SmartTransducerInterface.StIBasics;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SmartTransducerInterface.StIElements;
@@ -67,8 +62,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ApplicationModeDeclaration;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.LinkTargetRewiring;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.OrderSupport;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;

@@ -77,7 +77,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifestDoc
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifestDocument.InManifestSubtypes.SwComponentExecutionManifestSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Persistency;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Persistency.ExtensionSubtypes.InSwClusterSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.Executable;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtractTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.NvmBlockComponent.NvmCompositionContractSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.NvmBlockComponent;
@@ -113,8 +112,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.CpSoftwareCluster.Per
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.CpSoftwareCluster.PortPrototypeRolesMapping;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.CpSoftwareCluster.PortPrototypeToMappingConstraint;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.CpSoftwareCluster.PortPrototypeToMappingConstraint.ApplicationSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.Classification;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.Classification.DataClassificationSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.CpSoftwareCluster.RTESoftwareCluster;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.RteExtension.EventHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.RteExtension.EventHandling.RteNeededEventBlueprintSubtypes;
@@ -124,25 +121,14 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.RteExtension.EventHandling.RteNeededO
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.RteExtension.EventHandling.RteNeededOsTaskListSubtypes.RteNeededOsTaskSubtypes.RteNeededOsEventSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Limits;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesToClusterMapping;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.Components;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.Execution;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.Interrupt;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.Ports;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.Ports.PortInterfaceMappingSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwComponentTemplate.XpandedEventHandlingSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwcToCpMapping;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SwcToCpMapping.SwcViewTaskGroupSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SensorActuator;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SoftwareComponent;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.AdminData;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.ElementChanges;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Implementation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.LogAndTrace;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Validation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior

@@ -4,7 +4,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using JetBrains.Annotations;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Attributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
@@ -11,7 +10,6 @@ using System.Xml.Linq;
 using System.Linq;
 using System.Collections.Generic;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityManagement;
 using System.Xml;
 using System.Collections.Specialized;
 

@@ -16,7 +16,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.Core;
     using torneTec.ZalmeRa.DomainModel.Utility.SwDataDefProps;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes.ConditionalMultiplicityChecking;
     using System.Linq;
     using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;

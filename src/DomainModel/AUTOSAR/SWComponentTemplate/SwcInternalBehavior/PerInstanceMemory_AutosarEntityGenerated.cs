@@ -17,7 +17,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.ValidationStatusChk;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using System.Collections.Specialized;
 using System.Linq;

@@ -23,7 +23,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-    using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml.Proxies;
 
     /// <summary>
     /// <para>Represent an RTE-internal event which is used as an event base for the implementation of RunnableEntities, dataReception- and read-events.</para><para>An RTEEvent can be of different event types like TimingEvents.</para>

@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Common;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using System;
 using System.Linq;

@@ -4,7 +4,6 @@ using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.UriManagement;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo;
@@ -19,7 +18,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Runtime;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {

@@ -15,7 +15,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Variants.VariationPointSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.RootPackage.PackageSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.SwcInternalBehaviorDescriptors;
+    using static torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.SwcInternalBehaviorDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

@@ -14,7 +14,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     [DataContract(IsReference = true), FoundationAttributes.ContextID(101, 700, 323)]
     public partial class SwcServiceDependency : GenericStructure.GeneralTemplateClasses.Identifiable, ISwcServiceDependency
     {
-        [CodeDom.Compiler.GeneratedCode("AR", "")]
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
         [DataContract]
         internal partial class ServiceNeedsDescriptor : torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.PropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IServiceNeeds,torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ServiceNeeds>, SwcServiceDependencyDescriptors.IServiceNeedsDescriptor
         {

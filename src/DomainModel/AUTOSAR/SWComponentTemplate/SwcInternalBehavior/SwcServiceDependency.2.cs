@@ -7,10 +7,7 @@ using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Core.Enumerations;
 
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.PropertyFactories;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityFactories;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Tracing;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
 using torneTec.ZalmeRa.DomainModel.Enumerations;

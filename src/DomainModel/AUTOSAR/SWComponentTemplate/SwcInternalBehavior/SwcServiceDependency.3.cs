@@ -67,7 +67,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 
  
 		/// <summary>Static descriptor object containing <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic"/> for all properties of the "<see cref="SwcServiceDependency" />".</summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic AssignedDatasStatic
 		{
 			get { return SwcServiceDependencyStatic.AssignedDatas ?? (SwcServiceDependencyStatic.AssignedDatas = new ListDescriptorStatic("AssignedDatas")); }
@@ -85,7 +85,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		/// <br />
 		/// PositiveInteger: maximum = * minimum = 0
 		/// </summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRoleBasedPortAssignment> AssignedPorts
 		{
 			get
@@ -104,7 +104,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		} 
 
 		/// <summary>Static descriptor object containing <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic"/> for all properties of the "<see cref="SwcServiceDependency" />".</summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic AssignedPortsStatic
 		{
 			get { return SwcServiceDependencyStatic.AssignedPorts ?? (SwcServiceDependencyStatic.AssignedPorts = new ListDescriptorStatic("AssignedPorts")); }
@@ -116,7 +116,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		/// <br />
 		/// Range: `0` ... `1`
 		/// </summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortGroup> RepresentedPortGroupRef
 		{
 			get
@@ -135,7 +135,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		} 
 
 		/// <summary>Static descriptor object containing <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic"/> for all properties of the "<see cref="SwcServiceDependency" />".</summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic RepresentedPortGroupRefStatic
 		{
 			get { return SwcServiceDependencyStatic.RepresentedPortGroupRef ?? (SwcServiceDependencyStatic.RepresentedPortGroupRef = new PropertyDescriptorStatic("RepresentedPortGroupRef")); }
@@ -145,7 +145,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		/// <br />
 		/// Range: `0` ... `1`
 		/// </summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public SwcServiceDependencyDescriptors.IServiceNeedsDescriptor ServiceNeeds
 		{
 			get
@@ -164,7 +164,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		} 
 
 		/// <summary>Static descriptor object containing <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic"/> for all properties of the "<see cref="SwcServiceDependency" />".</summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic ServiceNeedsStatic
 		{
 			get { return SwcServiceDependencyStatic.ServiceNeeds ?? (SwcServiceDependencyStatic.ServiceNeeds = new PropertyDescriptorStatic("ServiceNeeds")); }
@@ -174,7 +174,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		/// <br />
 		/// Range: `0` ... `1`
 		/// </summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint
 		{
 			get
@@ -193,7 +193,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		} 
 
 		/// <summary>Static descriptor object containing <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic"/> for all properties of the "<see cref="SwcServiceDependency" />".</summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic VariationPointStatic
 		{
 			get { return SwcServiceDependencyStatic.VariationPoint ?? (SwcServiceDependencyStatic.VariationPoint = new PropertyDescriptorStatic("VariationPoint")); }
@@ -211,7 +211,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		/// <br />
 		/// PositiveInteger: maximum = * minimum = 0
 		/// </summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRoleBasedDataTypeAssignment> AssignedDataTypes
 		{
 			get
@@ -230,7 +230,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		} 
 
 		/// <summary>Static descriptor object containing <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic"/> for all properties of the "<see cref="SwcServiceDependency" />".</summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptorStatic AssignedDataTypesStatic
 		{
 			get { return SwcServiceDependencyStatic.AssignedDataTypes ?? (SwcServiceDependencyStatic.AssignedDataTypes = new ListDescriptorStatic("AssignedDataTypes")); }
@@ -240,7 +240,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		/// <br />
 		/// Range: `0` ... `1`
 		/// </summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ServiceDiagnosticRelevanceEnum> DiagnosticRelevance
 		{
 			get
@@ -259,7 +259,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		} 
 
 		/// <summary>Static descriptor object containing <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic"/> for all properties of the "<see cref="SwcServiceDependency" />".</summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptorStatic DiagnosticRelevanceStatic
 		{
 			get { return SwcServiceDependencyStatic.DiagnosticRelevance ?? (SwcServiceDependencyStatic.DiagnosticRelevance = new PrimitiveDescriptorStatic("DiagnosticRelevance")); }
@@ -269,7 +269,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		/// <br />
 		/// Range: `0` ... `1`
 		/// </summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ISymbolicNameProps> SymbolicNameProps
 		{
 			get
@@ -288,7 +288,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		} 
 
 		/// <summary>Static descriptor object containing <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic"/> for all properties of the "<see cref="SwcServiceDependency" />".</summary>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic SymbolicNamePropsStatic
 		{
 			get { return SwcServiceDependencyStatic.SymbolicNameProps ?? (SwcServiceDependencyStatic.SymbolicNameProps = new PropertyDescriptorStatic("SymbolicNameProps")); }
@@ -335,7 +335,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 		/// <param name="newOwner">Owner of the new element.</param>
 		/// <param name="copyProtocol">Storage for additional copy information.</param>
 		/// <returns>New copy of this element that is cast as BaseElement.</returns>
-		[CodeDom.Compiler.GeneratedCode("AR", "")]
+		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 		public override BaseElement CreateElementForCopy(IBaseElement newOwner, EntityFoundation.Core.ICopyProtocol copyProtocol)
 		{
 			return new SwcServiceDependency(this, newOwner, copyProtocol);

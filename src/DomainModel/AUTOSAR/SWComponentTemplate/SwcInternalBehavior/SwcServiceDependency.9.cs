@@ -46,10 +46,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.Messaging;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.NodeTypes;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.NotificationMessages;
-  using torneTec.ZalmeRa.DomainModel.EntityFoundation.UndoRedoService;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
   using Core = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
   using AUTOSAR = torneTec.ZalmeRa.DomainModel.AUTOSAR;

@@ -369,6 +369,156 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDoIpRoutingActivationAuthenticationNeeds(out IDoIpRoutingActivationAuthenticationNeeds value, bool configure=false);
 
             /// <summary>
+            /// Creates a new DtcStatusChangeNotificationNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateDtcStatusChangeNotificationNeeds();
+
+            /// <summary>
+            /// Creates a new EcuStateMgrUserNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateEcuStateMgrUserNeeds();
+
+            /// <summary>
+            /// Creates a new ErrorTracerNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateErrorTracerNeeds();
+
+            /// <summary>
+            /// Creates a new FunctionInhibitionAvailabilityNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateFunctionInhibitionAvailabilityNeeds();
+
+            /// <summary>
+            /// Creates a new FunctionInhibitionNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateFunctionInhibitionNeeds();
+
+            /// <summary>
+            /// Creates a new FurtherActionByteNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateFurtherActionByteNeeds();
+
+            /// <summary>
+            /// Creates a new GlobalSupervisionNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateGlobalSupervisionNeeds();
+
+            /// <summary>
+            /// Creates a new HardwareTestNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateHardwareTestNeeds();
+
+            /// <summary>
+            /// Creates a new IdsMgrCustomTimestampNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateIdsMgrCustomTimestampNeeds();
+
+            /// <summary>
+            /// Creates a new IdsMgrNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateIdsMgrNeeds();
+
+            /// <summary>
+            /// Creates a new IndicatorStatusNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateIndicatorStatusNeeds();
+
+            /// <summary>
+            /// Creates a new J1939DcmDm19Support and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateJ1939DcmDm19Support();
+
+            /// <summary>
+            /// Creates a new J1939RmIncomingRequestServiceNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateJ1939RmIncomingRequestServiceNeeds();
+
+            /// <summary>
+            /// Creates a new J1939RmOutgoingRequestServiceNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateJ1939RmOutgoingRequestServiceNeeds();
+
+            /// <summary>
+            /// Creates a new NvBlockNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateNvBlockNeeds();
+
+            /// <summary>
+            /// Creates a new ObdControlServiceNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateObdControlServiceNeeds();
+
+            /// <summary>
+            /// Creates a new ObdInfoServiceNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateObdInfoServiceNeeds();
+
+            /// <summary>
+            /// Creates a new ObdMonitorServiceNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateObdMonitorServiceNeeds();
+
+            /// <summary>
+            /// Creates a new ObdPidServiceNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateObdPidServiceNeeds();
+
+            /// <summary>
+            /// Creates a new ObdRatioDenominatorNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateObdRatioDenominatorNeeds();
+
+            /// <summary>
+            /// Creates a new ObdRatioServiceNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateObdRatioServiceNeeds();
+
+            /// <summary>
+            /// Creates a new SecureOnBoardCommunicationNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateSecureOnBoardCommunicationNeeds();
+
+            /// <summary>
+            /// Creates a new SupervisedEntityCheckpointNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateSupervisedEntityCheckpointNeeds();
+
+            /// <summary>
+            /// Creates a new SupervisedEntityNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateSupervisedEntityNeeds();
+
+            /// <summary>
+            /// Creates a new SyncTimeBaseMgrUserNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateSyncTimeBaseMgrUserNeeds();
+
+            /// <summary>
+            /// Creates a new V2xDataManagerNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateV2xDataManagerNeeds();
+
+            /// <summary>
+            /// Creates a new V2xFacUserNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateV2xFacUserNeeds();
+
+            /// <summary>
+            /// Creates a new V2xMUserNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateV2xMUserNeeds();
+
+            /// <summary>
+            /// Creates a new VendorSpecificServiceNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateVendorSpecificServiceNeeds();
+
+            /// <summary>
+            /// Creates a new WarningIndicatorRequestedBitNeeds and sets it as the value; returns it untyped.
+            /// </summary>
+            object CreateWarningIndicatorRequestedBitNeeds();
+
+            /// <summary>
             /// Creates a new SecureOnBoardCommunicationNeeds and sets it as the value.
             /// </summary>
             ISecureOnBoardCommunicationNeeds SetNewSecureOnBoardCommunicationNeeds(bool configure = false);

@@ -34,7 +34,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// <summary>
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
-        [CodeDom.Compiler.GeneratedCode("AR", "")]
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
         public SynchronousServerCallPoint(Core.BaseElement owner)
             : this(torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
@@ -44,7 +44,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// <summary>
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
-        [CodeDom.Compiler.GeneratedCode("AR", "")]
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
         private static string DefaultName
         {
             get
@@ -56,21 +56,21 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// <summary>
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
-        [CodeDom.Compiler.GeneratedCode("AR", "")]
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
         public SynchronousServerCallPoint(string name, Core.BaseElement owner)
             : base(name, owner)
         {
             
         }
 
-        [CodeDom.Compiler.GeneratedCode("AR", "")]
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = 2147483644)]
         private torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveAreaNestingOrder> calledFromWithinExclusiveAreaRefDescriptor;
 
         /// <summary>
         ///     model: 4.0.3 | class Entity gets generated | continueBelowLocation: Constructors | continueAtLocation: 
         /// </summary>
-        [CodeDom.Compiler.GeneratedCode("AR", "")]
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
         protected SynchronousServerCallPoint(SynchronousServerCallPoint source, Core.IBaseElement newOwner, Core.ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
@@ -81,7 +81,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// <summary>
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
-        [CodeDom.Compiler.GeneratedCode("AR", "")]
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
         public torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IExclusiveAreaNestingOrder> CalledFromWithinExclusiveAreaRef
         {
             get 
@@ -99,7 +99,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         ///     Meta data properties of CalledFromWithinExclusiveAreaRef
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
-        [CodeDom.Compiler.GeneratedCode("AR", "")]
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
         public static torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic CalledFromWithinExclusiveAreaRefStatic
         {
             get 
@@ -120,7 +120,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// 
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
-        [CodeDom.Compiler.GeneratedCode("AR", "")]
+        [System.CodeDom.Compiler.GeneratedCode("AR", "")]
         public override torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.BaseElement CreateElementForCopy(torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IBaseElement newOwner, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ICopyProtocol copyProtocol)
         {
             return new SynchronousServerCallPoint(this, newOwner, copyProtocol);

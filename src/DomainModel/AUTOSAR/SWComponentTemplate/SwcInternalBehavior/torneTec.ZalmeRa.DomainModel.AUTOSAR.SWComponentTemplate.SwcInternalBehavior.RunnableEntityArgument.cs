@@ -11,12 +11,9 @@ using System.Xml.Linq;
 using System.Xml;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Conditions;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.CrossEntityAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Splits;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
     /// <summary>
     /// The descriptor interfaces of the NonqueuedReceiverComSpec properties that create values of several kinds.
     /// </summary>
-    public static class NonqueuedReceiverComSpecDescriptors
+    public class NonqueuedReceiverComSpecDescriptors
     {
         /// <summary>The descriptor of the InitValue property, with the kinds of value it can create.</summary>
         public interface IInitValueDescriptor : IPropertyDescriptor<IValueSpecification>

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
     /// <summary>
     /// The descriptor interfaces of the NvProvideComSpec properties that create values of several kinds.
     /// </summary>
-    public static class NvProvideComSpecDescriptors
+    public class NvProvideComSpecDescriptors
     {
         /// <summary>The descriptor of the RamBlockInitValue property, with the kinds of value it can create.</summary>
         public interface IRamBlockInitValueDescriptor : IPropertyDescriptor<IValueSpecification>

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
     /// <summary>
     /// The descriptor interfaces of the PortPrototype properties that create values of several kinds.
     /// </summary>
-    public static class PortPrototypeDescriptors
+    public class PortPrototypeDescriptors
     {
         /// <summary>The descriptor of the SenderReceiverAnnotations property, with the kinds of value it can create.</summary>
         public interface ISenderReceiverAnnotationsDescriptor : IListDescriptor<ISenderReceiverAnnotation>

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
     /// <summary>
     /// The descriptor interfaces of the RPortPrototype properties that create values of several kinds.
     /// </summary>
-    public static class RPortPrototypeDescriptors
+    public class RPortPrototypeDescriptors
     {
         /// <summary>The descriptor of the RequiredComSpecs property, with the kinds of value it can create.</summary>
         public interface IRequiredComSpecsDescriptor : IListDescriptor<IRPortComSpec>

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
     /// <summary>
     /// The descriptor interfaces of the ParameterDataPrototype properties that create values of several kinds.
     /// </summary>
-    public static class ParameterDataPrototypeDescriptors
+    public class ParameterDataPrototypeDescriptors
     {
         /// <summary>The descriptor of the InitValue property, with the kinds of value it can create.</summary>
         public interface IInitValueDescriptor : IPropertyDescriptor<IValueSpecification>

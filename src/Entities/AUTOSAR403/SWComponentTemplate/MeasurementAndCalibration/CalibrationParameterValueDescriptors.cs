@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.MeasurementAn
     /// <summary>
     /// The descriptor interfaces of the CalibrationParameterValue properties that create values of several kinds.
     /// </summary>
-    public static class CalibrationParameterValueDescriptors
+    public class CalibrationParameterValueDescriptors
     {
         /// <summary>The descriptor of the ApplInitValue property, with the kinds of value it can create.</summary>
         public interface IApplInitValueDescriptor : IPropertyDescriptor<IValueSpecification>

@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
     /// <summary>
     /// The descriptor interfaces of the PortInterfaceMappingSet properties that create values of several kinds.
     /// </summary>
-    public static class PortInterfaceMappingSetDescriptors
+    public class PortInterfaceMappingSetDescriptors
     {
         /// <summary>The descriptor of the PortInterfaceMappings property, with the kinds of value it can create.</summary>
         public interface IPortInterfaceMappingsDescriptor : IListDescriptor<IPortInterfaceMapping>

@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
     /// <summary>
     /// The descriptor interfaces of the SubElementMapping properties that create values of several kinds.
     /// </summary>
-    public static class SubElementMappingDescriptors
+    public class SubElementMappingDescriptors
     {
         /// <summary>The descriptor of the FirstElements property, with the kinds of value it can create.</summary>
         public interface IFirstElementsDescriptor : IListDescriptor<ISubElementRef>

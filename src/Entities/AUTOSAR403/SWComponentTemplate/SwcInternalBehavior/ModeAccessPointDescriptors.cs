@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The descriptor interfaces of the ModeAccessPoint properties that create values of several kinds.
     /// </summary>
-    public static class ModeAccessPointDescriptors
+    public class ModeAccessPointDescriptors
     {
         /// <summary>The descriptor of the ModeGroupIref property, with the kinds of value it can create.</summary>
         public interface IModeGroupIrefDescriptor : IPropertyDescriptor<IModeGroupInAtomicSwcInstanceRef>

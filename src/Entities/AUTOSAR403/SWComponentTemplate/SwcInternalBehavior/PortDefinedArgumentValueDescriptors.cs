@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The descriptor interfaces of the PortDefinedArgumentValue properties that create values of several kinds.
     /// </summary>
-    public static class PortDefinedArgumentValueDescriptors
+    public class PortDefinedArgumentValueDescriptors
     {
         /// <summary>The descriptor of the Value property, with the kinds of value it can create.</summary>
         public interface IValueDescriptor : IPropertyDescriptor<IValueSpecification>

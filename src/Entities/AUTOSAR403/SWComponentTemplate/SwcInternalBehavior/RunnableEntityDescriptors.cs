@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The descriptor interfaces of the RunnableEntity properties that create values of several kinds.
     /// </summary>
-    public static class RunnableEntityDescriptors
+    public class RunnableEntityDescriptors
     {
         /// <summary>The descriptor of the ServerCallPoints property, with the kinds of value it can create.</summary>
         public interface IServerCallPointsDescriptor : IListDescriptor<IServerCallPoint>

@@ -6,9 +6,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The descriptor interfaces of the SwcInternalBehavior properties that create values of several kinds.
     /// </summary>
-    public static class SwcInternalBehaviorDescriptors
+    public class SwcInternalBehaviorDescriptors
     {
-        /// <summary>The descriptor of the Events property, with the kinds of value it can create.</summary>
+        /// <summary>The descriptor of the Events property, with the kinds of event it can create.</summary>
         public interface IEventsDescriptor : IListDescriptor<IRTEEvent>
         {
             IAsynchronousServerCallReturnsEvent AddNewAsynchronousServerCallReturnsEvent();
@@ -36,6 +36,17 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
             ElementCheckResult TryAddNewInternalTriggerOccurredEvent(out IInternalTriggerOccurredEvent value);
             ElementCheckResult CheckAddNewInternalTriggerOccurredEvent();
             IModeSwitchedAckEvent AddNewModeSwitchedAckEvent();
+            ElementCheckResult TryAddNewModeSwitchedAckEvent(out IModeSwitchedAckEvent value);
+            ElementCheckResult CheckAddNewModeSwitchedAckEvent();
+            IOperationInvokedEvent AddNewOperationInvokedEvent();
+            ElementCheckResult TryAddNewOperationInvokedEvent(out IOperationInvokedEvent value);
+            ElementCheckResult CheckAddNewOperationInvokedEvent();
+            ISwcModeSwitchEvent AddNewSwcModeSwitchEvent();
+            ElementCheckResult TryAddNewSwcModeSwitchEvent(out ISwcModeSwitchEvent value);
+            ElementCheckResult CheckAddNewSwcModeSwitchEvent();
+            ITimingEvent AddNewTimingEvent();
+            ElementCheckResult TryAddNewTimingEvent(out ITimingEvent value);
+            ElementCheckResult CheckAddNewTimingEvent();
         }
     }
 }

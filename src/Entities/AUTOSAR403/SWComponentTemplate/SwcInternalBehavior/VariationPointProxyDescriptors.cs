@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The descriptor interfaces of the VariationPointProxy properties that create values of several kinds.
     /// </summary>
-    public static class VariationPointProxyDescriptors
+    public class VariationPointProxyDescriptors
     {
         /// <summary>The descriptor of the ValueAccess property, with the kinds of value it can create.</summary>
         public interface IValueAccessDescriptor : IPropertyDescriptor<IAttributeValueVariationPoint>

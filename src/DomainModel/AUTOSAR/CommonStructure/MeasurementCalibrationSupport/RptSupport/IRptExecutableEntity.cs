@@ -1,6 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Collections.Specialized;
-using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

@@ -1,7 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Collections.Specialized;
-using System.Globalization;
-using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

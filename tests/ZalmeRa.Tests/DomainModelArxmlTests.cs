@@ -1,0 +1,55 @@
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using Xunit;
+
+namespace torneTec.ZalmeRa.Tests
+{
+    public class DomainModelArxmlTests
+    {
+        private const string Document =
+            "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES>" +
+            "<AR-PACKAGE><SHORT-NAME>Demo</SHORT-NAME><LONG-NAME><L-4 L=\"EN\">Demo package</L-4></LONG-NAME>" +
+            "<AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Sub</SHORT-NAME></AR-PACKAGE></AR-PACKAGES></AR-PACKAGE>" +
+            "</AR-PACKAGES></AUTOSAR>";
+
+        private static AutosarProjectFile Read(string xml)
+        {
+            var file = new AutosarProjectFile("test.arxml", f => new Autosar(f));
+            file.Read(XDocument.Parse(xml), false);
+            return file;
+        }
+
+        private static string Write(AutosarProjectFile file)
+        {
+            var text = new StringBuilder();
+            using (var writer = XmlWriter.Create(text))
+            {
+                file.Write(writer);
+            }
+
+            return text.ToString();
+        }
+
+        [Fact]
+        public void ProjectFileReadsPackagesFindsThemByPathAndWritesThemBack()
+        {
+            AutosarProjectFile file = Read(Document);
+
+            var demo = ((IAutosar)file.Root).ArPackages.Single();
+            Assert.Equal("Demo", demo.ShortName.Value);
+            var sub = Assert.IsAssignableFrom<IARPackage>(file.FindElementByPath("/Demo/Sub"));
+            Assert.Same(demo.ArPackages.Single(), sub);
+            Assert.Null(file.FindElementByPath("/Demo/Missing"));
+
+            string written = Write(file);
+            Assert.Contains("Demo package", written);
+            Assert.Equal(written, Write(Read(written)));
+        }
+    }
+}
