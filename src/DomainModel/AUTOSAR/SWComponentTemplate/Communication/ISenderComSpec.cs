@@ -1,8 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication.SenderComSpecSubtypes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 {

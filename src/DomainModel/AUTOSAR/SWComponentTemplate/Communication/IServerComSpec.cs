@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication

@@ -2,7 +2,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.Da
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 {

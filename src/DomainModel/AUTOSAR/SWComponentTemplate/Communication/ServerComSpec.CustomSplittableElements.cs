@@ -19,7 +19,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems;
 using EntityObject = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.BaseElement;
-using EntityAttribute = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Attribute;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 {
     // ServerComSpec

@@ -18,7 +18,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.Po
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer;
 using EntityObject = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.BaseElement;
-using EntityAttribute = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Attribute;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 {

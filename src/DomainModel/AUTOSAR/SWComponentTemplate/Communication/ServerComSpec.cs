@@ -18,7 +18,6 @@ using torneTec.ZalmeRa.DomainModel.SoftwareSystems;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 using torneTec.ZalmeRa.DomainModel.Exceptions;
 using EntityObject = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.BaseElement;
-using EntityAttribute = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Attribute;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 {
     /// <summary>

@@ -1,19 +1,18 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>
-    /// The interfaces of the special descriptors of <see cref="AbstractProvidedPortPrototype"/>.
+    /// The interfaces of the special descriptors of <see cref="IAbstractProvidedPortPrototype"/>.
     /// </summary>
     public static partial class AbstractProvidedPortPrototypeDescriptors
     {
         /// <summary>
-        /// The descriptor of <see cref="AbstractProvidedPortPrototype.ProvidedComSpecs"/>.
+        /// The descriptor of <see cref="IAbstractProvidedPortPrototype.ProvidedComSpecs"/>.
         /// </summary>
         public interface IProvidedComSpecsDescriptor : IListDescriptor<IPPortComSpec>
         {

@@ -1,18 +1,17 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>
-    /// The interfaces of the special descriptors of <see cref="AbstractRequiredPortPrototype"/>.
+    /// The interfaces of the special descriptors of <see cref="IAbstractRequiredPortPrototype"/>.
     /// </summary>
     public static partial class AbstractRequiredPortPrototypeDescriptors
     {
         /// <summary>
-        /// The descriptor of <see cref="AbstractRequiredPortPrototype.RequiredComSpecs"/>.
+        /// The descriptor of <see cref="IAbstractRequiredPortPrototype.RequiredComSpecs"/>.
         /// </summary>
         public interface IRequiredComSpecsDescriptor : IListDescriptor<IRPortComSpec>
         {

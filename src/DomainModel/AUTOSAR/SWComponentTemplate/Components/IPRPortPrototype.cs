@@ -1,5 +1,3 @@
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
-
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>

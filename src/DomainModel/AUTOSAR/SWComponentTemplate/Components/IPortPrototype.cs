@@ -4,8 +4,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components

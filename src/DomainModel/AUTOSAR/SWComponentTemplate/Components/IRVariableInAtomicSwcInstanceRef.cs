@@ -1,6 +1,3 @@
-using torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using torneTec.ZalmeRa.DomainModel;
-
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>

@@ -17,9 +17,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockComponent;
 using EF = torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using AEC = torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using CD = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using SC = torneTec.ZalmeRa.DomainModel.SyncInterfaces;
 using ED = torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using ID = torneTec.ZalmeRa.Identification;
 using HelperMethods = torneTec.ZalmeRa.DomainModel.EntityFoundation.SharedElements.HelperMethods;
 using FA = torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 

@@ -8,7 +8,6 @@ using System.Runtime.Serialization.Json;
 using System.Collections.Concurrent;
 
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using dSTOOL = global::torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Diverse.StaticMethods;
 
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel;

@@ -37,8 +37,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.RootSwClusterDesignComponentPrototypeSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
-    using INTERFACES = torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.AutosarDocumentation;
-    using EXTENSIONS = torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.AutosarDocumentationExtensions;
     using BASE = torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.SwComponentType;
 
     ///<summary>

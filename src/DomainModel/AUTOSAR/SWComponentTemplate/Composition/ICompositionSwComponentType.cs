@@ -1,10 +1,8 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.Diagrams;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {

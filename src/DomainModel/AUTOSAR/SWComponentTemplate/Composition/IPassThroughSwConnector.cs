@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {
     /// <summary>

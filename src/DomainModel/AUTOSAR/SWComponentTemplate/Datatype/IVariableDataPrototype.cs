@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype

@@ -14,8 +14,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.MeasurementAn
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-    using Rs = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementRepresentationService;
-    using Rst = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementRepresentationStaticType;
     using xe = System.Xml.Linq.XElement;
 
     #region Interface

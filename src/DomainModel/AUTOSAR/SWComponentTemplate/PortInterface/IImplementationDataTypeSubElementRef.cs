@@ -1,7 +1,5 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface

@@ -1,6 +1,5 @@
 using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-using global::torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 

@@ -1,7 +1,5 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {

@@ -11,7 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementa
     using System.Runtime.CompilerServices;
     using System.Windows.Interop;
     
-    using DotNetFoundation;
     
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;

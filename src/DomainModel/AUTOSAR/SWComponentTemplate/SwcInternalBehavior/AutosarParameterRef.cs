@@ -16,9 +16,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-	using ILocalParameterRef = SwcInternalBehavior.AutosarParameterRefSubtypes.ILocalParameterRef;
-	using ITargetDataPrototypeRef = SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes.ITargetDataPrototypeRef;
-	using IPortPrototypeRef = SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes.IPortPrototypeRef;
+	using ILocalParameterRef = AutosarParameterRefSubtypes.ILocalParameterRef;
+	using ITargetDataPrototypeRef = ParameterInAtomicSWCTypeInstanceRefSubtypes.ITargetDataPrototypeRef;
+	using IPortPrototypeRef = ParameterInAtomicSWCTypeInstanceRefSubtypes.IPortPrototypeRef;
 
 	[DataContract(IsReference = true)]
 	[ContextID(DataModel.API_CDF21, DataModel.API_CDF50, DataModel.API_Release_5_0_0)]

@@ -1,8 +1,6 @@
 using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
-using global::torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using global::torneTec.ZalmeRa.DomainModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior

@@ -1,13 +1,7 @@
-using System;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementation;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {

@@ -23,16 +23,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.Utility.CompoundPrimitives.ConstantGeneration;
-using EntityDescriptorList;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using EntityFactoryDeclarations;
-using EntityFactoryDefinitions;
-using EntityInterfaceDeclarations;
-using EntityInterfaceDefinitions;
-using EntityProxyDeclarations;
-using EntityProxyDefinitions;
-using ModelFactory;
-using SerializerAR;
 using System.Runtime.Serialization;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior

@@ -18,7 +18,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.Primitive;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using V = torneTec.ZalmeRa.DomainModel.AUTOSAR.Primitive;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {

@@ -9,8 +9,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using Autosar = torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using POCOs = torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using EFDataTypes = torneTec.ZalmeRa.DomainModel.EntityFoundation.DataTypes;
-using XDataTypes = torneTec.ZalmeRa.DomainModel.AUTOSAR.DataTypes;
 
 using System.Linq;
 using System.Xml;

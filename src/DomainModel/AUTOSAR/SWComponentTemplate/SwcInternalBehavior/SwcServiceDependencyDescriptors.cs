@@ -1,15 +1,9 @@
 using System;
-using AUTOSAR = torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using Core = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using DomainModel = torneTec.ZalmeRa.DomainModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {

@@ -33,7 +33,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 	/// </summary>
 	[DataContract(IsReference = true)]
 	[ContextIDAttribute(101, 700, 284)]
-	public class VariableAccess : AbstractAccessPoint, IVariableAccess, AccessCountSubtypes.IAccessPointRef    	{
+	public class VariableAccess : AbstractAccessPoint, IVariableAccess, AccessCount.AccessCountSubtypes.IAccessPointRef    	{
 		[GeneratedCode("AR", "")]
 		/// <summary>
 		/// Descriptor of the property 'accessedVariable'.

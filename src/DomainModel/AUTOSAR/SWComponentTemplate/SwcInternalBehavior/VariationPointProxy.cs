@@ -14,26 +14,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 	
 	using AUTOSAR = torneTec.ZalmeRa.DomainModel.AUTOSAR;
 	using ECA = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ECA;
-	using CIL = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.CommonComponents.ComponentInterfaceLibrary;
-	using MCD = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Parameter;
 	using AE = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform;
 	using DIA = torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract;
-	using PIM = torneTec.ZalmeRa.DomainModel.AUTOSAR.ProcessInteractionMessage;
 	using USED = torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract.Dem;
-	using UAD = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Design;
 	using SWC = torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
-	using BSW = torneTec.ZalmeRa.DomainModel.AUTOSAR.BSWConfigurationTemplate;
 	using ICON = torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ICON;
 	using HDO = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo;
-	using GSD = torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.SemanticsDescription;
 	using ACD = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 	using SSL = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-	using CEH = torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ExecutableEntityHandling;
-	using DA = torneTec.ZalmeRa.DomainModel.ApplicationLevel;
-	using HA = torneTec.ZalmeRa.DomainModel.HardwareLevel;
-	using EDT = torneTec.ZalmeRa.DomainModel.EcuExtract.Topology.DataTransformation;
-	using DIG = torneTec.ZalmeRa.DomainModel.AUTOSAR.ApplicationBusMapping.DigitalInterface;
-	using OI = torneTec.ZalmeRa.DomainModel.AUTOSAR.ObjectInstantiationExtension;
 	using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
 	using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonSoftware.VariationPointProxy;
 	#endregion

@@ -1,9 +1,11 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
+
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.PassThroughSwConnectorSubtypes
 {
     /// <summary>
     /// Marks the classes that may stand as the target of PassThroughSwConnector.ProvidedOuterPortRef.
     /// </summary>
-    public interface IProvidedOuterPortRef
+    public interface IProvidedOuterPortRef : IPortPrototype
     {
     }
 }

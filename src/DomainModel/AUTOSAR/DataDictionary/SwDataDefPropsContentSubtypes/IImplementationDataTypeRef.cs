@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsContentSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of IMPLEMENTATION-DATA-TYPE-REF of a SwDataDefPropsContent.
+    /// </summary>
+    public interface IImplementationDataTypeRef
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
+{
+    /// <summary>
+    /// Container class with the statically instantiated descriptor instances.
+    /// </summary>
+    public static partial class SwGenericAxisParamTypeStatic
+    {
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="SwGenericAxisParamType.DataConstrRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic DataConstrRef;
+    }
+}

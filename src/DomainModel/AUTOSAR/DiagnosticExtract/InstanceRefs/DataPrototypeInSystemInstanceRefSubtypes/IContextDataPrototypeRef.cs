@@ -1,0 +1,9 @@
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs.DataPrototypeInSystemInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the classes that may stand as the target of CONTEXT-DATA-PROTOTYPE-REF of a DataPrototypeInSystemInstanceRef.
+    /// </summary>
+    public interface IContextDataPrototypeRef
+    {
+    }
+}
