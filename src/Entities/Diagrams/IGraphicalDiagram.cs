@@ -1,4 +1,5 @@
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.Diagrams
 {
@@ -7,5 +8,7 @@ namespace torneTec.ZalmeRa.Entities.Diagrams
     /// </summary>
     public interface IGraphicalDiagram : IBaseElement
     {
+        /// <summary>The name of the diagram.</summary>
+        IPrimitiveDescriptor<string> Name { get; }
     }
 }

@@ -2,7 +2,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.FormulaLanguage;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.ModeDeclarations;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;

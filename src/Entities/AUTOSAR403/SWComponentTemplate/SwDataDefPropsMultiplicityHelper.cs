@@ -1,6 +1,5 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.LabelsCidsMsksBase;
 
 namespace torneTec.ZalmeRa.Entities.Autosar403.SWComponentTemplate
 {

@@ -7,18 +7,8 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper.CompuMethods
     using Telerik.OpenAccess.SPI.dataobjects;
     using torneTec.ZalmeRa.Entities.AUTOSAR403;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.BaseStructure;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure.IdentifiableElements;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.PrimitiveTypes;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SystemStructure.SoftwareComposition;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SystemStructure.SoftwareComposition.SwComponentProperties;
-    using torneTec.ZalmeRa.Entities.SoftwareSystemHelper.Dependencies;
-    using torneTec.ZalmeRa.Entities.SoftwareSystemHelper.Units;
-    using torneTec.ZalmeRa.Entities.SoftwareSystemHelper.SystemConstants;
-    using torneTec.ZalmeRa.Entities.SoftwareSystemHelper.DataDictionary;
-    using torneTec.ZalmeRa.Entities.SoftwareSystemHelper.SoftwareComponents;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;

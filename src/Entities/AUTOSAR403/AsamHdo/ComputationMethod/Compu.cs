@@ -7,7 +7,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod.Implementation;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT;
 using System.Collections;

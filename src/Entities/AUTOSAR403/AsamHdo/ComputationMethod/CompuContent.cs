@@ -11,9 +11,7 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Constants;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.Documentation.TerminologyAndLanguage;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
 {

@@ -2,7 +2,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Constraints;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod.Impl;
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
 
 namespace torneTec.ZalmeRa.Entities.Autosar403.AsamHdo.ComputationMethod

@@ -268,7 +268,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Constraints
                 // database; a new one is created only when none is set.
                 if ((content == null))
                 {
-                    content = LowerLimit.SetNew();
+                    content = (ARObject)LowerLimit.SetNew();
                 }
                 content.ReadFromXml(reader);
                 // Moves past the end of LOWER-LIMIT so the next check sees the following sibling.
@@ -288,7 +288,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Constraints
                 content = ((ARObject)(UpperLimit.Value));
                 if ((content == null))
                 {
-                    content = UpperLimit.SetNew();
+                    content = (ARObject)UpperLimit.SetNew();
                 }
                 content.ReadFromXml(reader);
                 torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);

@@ -58,6 +58,16 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
 
                 return this.CheckAddNewGeneric(null);
             }
+
+            public CommonStructure.Constants.IConstantSpecification AddNewConstantSpecification()
+            {
+                return (CommonStructure.Constants.IConstantSpecification)this.AddNew("CONSTANT-SPECIFICATION");
+            }
+
+            public SWComponentTemplate.Datatype.IApplicationPrimitiveDataType AddNewApplicationPrimitiveDataType()
+            {
+                return (SWComponentTemplate.Datatype.IApplicationPrimitiveDataType)this.AddNew("APPLICATION-PRIMITIVE-DATA-TYPE");
+            }
         }
     }
 }

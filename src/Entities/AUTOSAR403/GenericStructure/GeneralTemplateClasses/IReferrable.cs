@@ -10,5 +10,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
     {
         /// <summary>The SHORT-NAME: an identifier, unique among the siblings.</summary>
         IPrimitiveDescriptor<string> ShortName { get; }
+
+        /// <summary>The nearest package that contains the element; null if none does.</summary>
+        IARPackage OwningPackage { get; }
     }
 }

@@ -88,6 +88,23 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
         /// <summary>Set while an ARXML read meets the element; the elements that it did not meet are deleted.</summary>
         public bool TouchedByXmlRead { get; set; }
 
+        /// <summary>The nearest package among the owners of this element; null if none is.</summary>
+        public IARPackage OwningPackage
+        {
+            get
+            {
+                for (IBaseElement owner = this.Owner; owner != null; owner = owner.Owner)
+                {
+                    if (owner is IARPackage package)
+                    {
+                        return package;
+                    }
+                }
+
+                return null;
+            }
+        }
+
         /// <summary>Orders by short name (ordinal).</summary>
         public int CompareTo(IReferrable other)
         {

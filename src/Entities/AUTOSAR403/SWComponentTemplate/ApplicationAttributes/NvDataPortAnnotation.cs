@@ -1,7 +1,6 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAttributes
 {
     using System;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.Internal;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
  
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;

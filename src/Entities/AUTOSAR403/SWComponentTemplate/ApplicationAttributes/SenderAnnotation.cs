@@ -2,9 +2,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAt
 	using System;
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-	using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwAddrMethod;
-	using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcToSwcSignalConnections;
-	using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.VirtualFunctionBus;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

@@ -109,6 +109,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
         #region OpenAccess Fields
 
         private ObjectReference parameterRef;
+        private static readonly int OpenAccessEnhancedInheritedFieldCount;
+        private static readonly int OpenAccessEnhancedSlotCount;
 
         #endregion
         #region Properties

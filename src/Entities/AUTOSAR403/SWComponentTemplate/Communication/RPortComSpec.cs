@@ -2,11 +2,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
 {
     using System;
     using System.ComponentModel;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.AttributeSupport;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InitValues;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Support;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VerificationCriterions;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

@@ -10,16 +10,9 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.BaseStructure.BaseStructureUsageViews;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.BaseStructure.References;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.BaseStructure.VariantHandling;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.SoftwareComponentTemplateCommonStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.TriggerDeclaration;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.CPSConnectorAndTopLevelComposition;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralStructure.MultilanguageElements;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Properties;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
 {

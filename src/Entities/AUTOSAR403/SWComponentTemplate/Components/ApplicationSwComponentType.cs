@@ -1,6 +1,5 @@
 using System;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Behavior;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;

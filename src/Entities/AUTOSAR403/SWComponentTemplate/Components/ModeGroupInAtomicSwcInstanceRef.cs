@@ -6,31 +6,8 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Interface;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Behavior;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Implementation;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Constants.Constants;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.DataDefProperties;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.DataDictionaryDataDefs;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.DataDictionaryMapping;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.DataDictionaryPredefinedVariants;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.GenericElements;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.ImplementationDataDefProperties;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwBaseTypes;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Datatype.NetworkRepresentation;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Datatype.NetworkRepresentationProperties;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.SefStructure;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GraphicalRepresentation;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GraphicalRepresentationChart;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GraphicalRepresentationCommon;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GraphicalRepresentationCompositionView;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GraphicalRepresentationInterfaceView;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GraphicalRepresentationSwcInternalBehavior;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GraphicalRepresentationSystemConstraints;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GraphicalRepresentationSystemDescription;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Spl;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
 {

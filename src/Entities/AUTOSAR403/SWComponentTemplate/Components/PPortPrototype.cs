@@ -6,11 +6,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
     using System.Xml;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.RT;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.PortInterface;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObjectSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components.PPortPrototypeDescriptors;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;

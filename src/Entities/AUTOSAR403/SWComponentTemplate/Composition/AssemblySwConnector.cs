@@ -83,6 +83,15 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
 
         #endregion // Constructors
 
+        /// <summary>
+        /// Reports no fault for the connection, like <see cref="DelegationSwConnector.CheckConnection"/>:
+        /// this version compares no port prototype declarations.
+        /// </summary>
+        public override ElementCheckResult CheckConnection()
+        {
+            return default(ElementCheckResult);
+        }
+
         #region Public Properties
 
         [UncheckedGetter]

@@ -21,30 +21,15 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
   using torneTec.ZalmeRa.Entities.AUTOSAR403;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.SdgContentsSubtypes;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Identification;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDataTypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationMapping.ConstantSubtypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationMapping.DataPrototypeGroup;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.MetaData;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Qualifiers;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Qualifiers.NamedValueSetSubtypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Variants.SimpleVariantSubtypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUConfigValues;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure.CompositionSubtypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure.PatternStructureSubtypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure.SoftwareCompositionSubtypes;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.Metamodel.LinguisticPatternExposure;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SystemStructureSubtypes;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
   using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.Graphics.LayoutSubtypes;
-  using torneTec.ZalmeRa.Entities.AUTOSAR403.Requirements.TraceableTextSubtypes;
   
   
 #pragma warning disable 1591

@@ -13,6 +13,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
         /// <summary>The diagrams of the composition; the first is the default diagram.</summary>
         ICreateableListDescriptor<IGraphicalCompositionDiagram> CompositionDiagrams { get; }
 
+        /// <summary>The default diagram: the first of <see cref="CompositionDiagrams"/>.</summary>
+        IPrimitiveDescriptor<IGraphicalCompositionDiagram> DefaultDiagram { get; }
+
         /// <summary>Fails if the given composition contains this composition, directly or deeper down.</summary>
         ElementCheckResult CheckCircularDefinition(ICompositionSwComponentType value);
     }

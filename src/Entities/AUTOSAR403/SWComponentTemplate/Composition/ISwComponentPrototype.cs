@@ -1,4 +1,5 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
 {
@@ -7,5 +8,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
     /// </summary>
     public interface ISwComponentPrototype : IIdentifiable
     {
+        /// <summary>The component type of this prototype.</summary>
+        IORPropertyDescriptor<SwComponentPrototypeSubtypes.ITypeTref> TypeTref { get; }
     }
 }

@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using System.Xml;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.ArXml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SwcInternalBehavior.IncludesAndExcludes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;

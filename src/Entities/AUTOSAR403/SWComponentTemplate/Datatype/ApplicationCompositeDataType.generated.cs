@@ -15,15 +15,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
   using global::Telerik.OpenAccess.RT;
   using global::Telerik.OpenAccess.Metadata;
   using global::Telerik.OpenAccess.Metadata.Fluent;
-  using global::torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.AliasNameAssignmentInternals;
-  using global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwDataDefPropsVariantSubtypes.SwDataDefPropsConditionalInternals;
-  using global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwDataDefPropsVariantSubtypes.SwDataDefPropsVariantInternals;
-  using global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwPointerTargetPropsVariantSubtypes.SwPointerTargetPropsVariantInternals;
-  using global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.SwTextPropsVariantSubtypes.SwTextPropsVariantInternals;
-  using global::torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.UnitAndValueTablesSubtypes.SwValueBlockInternals;
-  using global::torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IdentifiableSubtypes.FibexElementInternals;
-  using global::torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling.EvaluatedVariantSetInternals;
-  using global::torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype.SwDataDefPropsInternals;
   using global::torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
   using Core = global::torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 

@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary.DataDefProperties;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;

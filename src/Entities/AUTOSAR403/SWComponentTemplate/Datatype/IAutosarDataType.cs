@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
     /// <summary>
     /// The interface through which other elements use an AutosarDataType.
     /// </summary>
-    public interface IAutosarDataType : IARElement
+    public interface IAutosarDataType : IARElement, AutosarDataPrototypeSubtypes.ITypeTref
     {
         /// <summary>Whether, and how far, a constant can be created for the type.</summary>
         CanCreateConstantKind CheckCanCreateConstant();
@@ -21,5 +21,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 
         /// <summary>Builds, in the given value, the structure that a constant of the type needs.</summary>
         void BuildConstantValueStructure(IValueSpecification iNumericalValueSpecification);
+
+        /// <summary>The SW-DATA-DEF-PROPS content of the type; null if none.</summary>
+        DataDictionary.ISwDataDefPropsConditional GetSwDataDefProps();
     }
 }

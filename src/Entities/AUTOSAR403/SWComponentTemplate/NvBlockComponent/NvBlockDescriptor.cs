@@ -445,7 +445,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.NvBlockCompon
 			{
 				// An existing value is reused and read again in place, so its identity is kept. A
 				// new value is created only when none exists.
-				torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject localObject = (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)NvBlockNeeds.Value ?? NvBlockNeeds.SetNew();
+				torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject localObject = (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)NvBlockNeeds.Value ?? (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)NvBlockNeeds.SetNew();
 				localObject.ReadFromXml(reader);
 				torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 			}
@@ -457,7 +457,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.NvBlockCompon
 			// This follows the same pattern as NV-BLOCK-NEEDS.
 			if (reader.IsStartElement("RAM-BLOCK", reader.NamespaceURI))
 			{
-				torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject localObject = (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)RamBlock.Value ?? RamBlock.SetNew();
+				torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject localObject = (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)RamBlock.Value ?? (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)RamBlock.SetNew();
 				localObject.ReadFromXml(reader);
 				torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 			}
@@ -469,7 +469,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.NvBlockCompon
 			// This follows the same pattern as NV-BLOCK-NEEDS.
 			if (reader.IsStartElement("ROM-BLOCK", reader.NamespaceURI))
 			{
-				torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject localObject = (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)RomBlock.Value ?? RomBlock.SetNew();
+				torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject localObject = (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)RomBlock.Value ?? (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)RomBlock.SetNew();
 				localObject.ReadFromXml(reader);
 				torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 			}
@@ -481,7 +481,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.NvBlockCompon
 			// This follows the same pattern as NV-BLOCK-NEEDS.
 			if (reader.IsStartElement("VARIATION-POINT", reader.NamespaceURI))
 			{
-				torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject localObject = (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)VariationPoint.Value ?? VariationPoint.SetNew();
+				torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject localObject = (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)VariationPoint.Value ?? (torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)VariationPoint.SetNew();
 				localObject.ReadFromXml(reader);
 				torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 			}

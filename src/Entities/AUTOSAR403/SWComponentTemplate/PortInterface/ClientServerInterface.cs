@@ -1,9 +1,6 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.DataExchangePointTemplate;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.GraphCheck;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Main;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 

@@ -267,7 +267,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcImplementa
                     // to parse still leaves an entry in the list.
                     while (reader.NodeType != System.Xml.XmlNodeType.EndElement)
                     {
-                        IARObject perInstanceMemorySizes = this.PerInstanceMemorySizes.AddNew();
+                        Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.IARObject perInstanceMemorySizes = this.PerInstanceMemorySizes.AddNew();
                         ((Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)perInstanceMemorySizes).ReadFromXml(reader);
                         // Advances past the child just read so the next pass sees either the next
                         // child or the wrapper's end tag.

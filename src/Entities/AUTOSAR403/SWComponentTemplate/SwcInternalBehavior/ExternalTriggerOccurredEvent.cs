@@ -10,11 +10,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
 
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SoftwareSystems;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SoftwareSystems.AbstractSystemElement;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ElectricalControlUnitInformation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

@@ -7,8 +7,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.TriggerAndEvents;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.GeneralPortInterface;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
 using Telerik.OpenAccess;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

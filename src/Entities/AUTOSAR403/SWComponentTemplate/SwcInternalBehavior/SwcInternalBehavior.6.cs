@@ -4,19 +4,14 @@ using System.Xml.Serialization;
 
 using Telerik.OpenAccess;
 
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SWComponents;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using SwcInternalBehaviorDescriptors = torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior.SwcInternalBehaviorDescriptors;
 
-using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.PortInterface;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Constraints;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ArObjectAttributes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Services.SwcInternalBehavior;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {

@@ -12,7 +12,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 
     using torneTec.ZalmeRa.Entities.AUTOSAR403;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.ApplicationStructure.SwComponentTemplate;
 
     using Telerik.OpenAccess;
 

@@ -10,7 +10,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcImplementation;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.VariantHandling;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

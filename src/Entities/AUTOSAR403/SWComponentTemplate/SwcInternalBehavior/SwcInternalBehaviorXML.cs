@@ -1,23 +1,13 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {
     using System.Xml;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.AutosarData4;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.CommonHardwareCommunication;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.EcuConstruction;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.GenericHardwareCommunication;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.SignalBasedCommunication;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.SwSystem;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.VariableFunction;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.DiagnosticExtracts;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.Memory;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SystemTemplate.ServiceInstanceCollection;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;

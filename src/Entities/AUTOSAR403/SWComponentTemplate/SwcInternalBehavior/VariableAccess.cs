@@ -1,9 +1,7 @@
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
 {
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.Graphics;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling.Attributes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

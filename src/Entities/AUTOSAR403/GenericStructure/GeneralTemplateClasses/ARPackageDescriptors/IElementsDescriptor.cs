@@ -17,5 +17,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
 
         /// <summary>Success if an element of the class registered for <paramref name="elementTag"/> may be added.</summary>
         ElementCheckResult CheckAddNew(string elementTag);
+
+        /// <summary>Creates and appends a new CONSTANT-SPECIFICATION; throws if a check refuses it.</summary>
+        CommonStructure.Constants.IConstantSpecification AddNewConstantSpecification();
+
+        /// <summary>Creates and appends a new APPLICATION-PRIMITIVE-DATA-TYPE; throws if a check refuses it.</summary>
+        SWComponentTemplate.Datatype.IApplicationPrimitiveDataType AddNewApplicationPrimitiveDataType();
     }
 }
