@@ -320,7 +320,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR {
                   // oldIndex receives its current position.
                   ARObject elem = dict.TryGetByKey(AccessCountSet.ParseSplitKey(this, cur), out oldIndex);
                   if (elem == null) {
-                    elem = this.AccessCountSets.AddNew();
+                    elem = (ARObject)this.AccessCountSets.AddNew();
                     // A newly added child is registered in the dictionary, so a duplicate key
                     // later in the same XML finds it. The duplicate then updates that same element
                     // instead of creating a second one.
@@ -518,7 +518,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR {
                 foreach (XElement cur in container.Elements(container.Name.Namespace + "MEMORY-SECTION")) {
                   ARObject elem = dict.TryGetByKey(MemorySection.ParseSplitKey(this, cur), out oldIndex);
                   if (elem == null) {
-                    elem = this.MemorySections.AddNew();
+                    elem = (ARObject)this.MemorySections.AddNew();
                     ((IIdentifiable)elem).Uuid.Set(null);
                     dict.AddSplittable((ISplitCarrier)elem);
                   }
@@ -544,7 +544,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR {
                 foreach (XElement cur in container.Elements(container.Name.Namespace + "MEMORY-USAGE")) {
                   ARObject elem = dict.TryGetByKey(MemoryUsage.ParseSplitKey(this, cur), out oldIndex);
                   if (elem == null) {
-                    elem = this.MemoryUsages.AddNew();
+                    elem = (ARObject)this.MemoryUsages.AddNew();
                     ((IIdentifiable)elem).Uuid.Set(null);
                     dict.AddSplittable((ISplitCarrier)elem);
                   }
@@ -573,7 +573,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR {
                 foreach (XElement cur in container.Elements(container.Name.Namespace + "SECTION-NAME-PREFIX")) {
                   ARObject elem = dict.TryGetByKey(SectionNamePrefix.ParseSplitKey(this, cur), out oldIndex);
                   if (elem == null) {
-                    elem = this.SectionNamePrefixs.AddNew();
+                    elem = (ARObject)this.SectionNamePrefixs.AddNew();
                     dict.AddSplittable((ISplitCarrier)elem);
                   }
                   elem.TouchedByXmlRead = true;
@@ -876,7 +876,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR {
               get {
                 this.mainSplitCarrierRefDescriptor = this.mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!this.mainSplitCarrierRefDescriptor.IsInitialized) {
-                  this.mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, checkMethodWithStatus: CheckSetMainSplitCarrierRef);
+                  this.mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, checkSet: CheckSetMainSplitCarrierRef);
                 }
                 return this.mainSplitCarrierRefDescriptor;
               }

@@ -11,6 +11,7 @@ using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Core.Enumerations;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.ZalmeRa.DomainModel.Diagram;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

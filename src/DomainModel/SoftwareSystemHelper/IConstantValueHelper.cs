@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CppImplementationDataType;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
@@ -10,6 +11,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.ArrayValueS
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.ConstantSpecificationDescriptors;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.RecordValueSpecificationDescriptors;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsContentDescriptors;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
@@ -17,7 +19,9 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.Exceptions;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
@@ -40,6 +44,11 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
         ElementCheckResult TryCreateForDataType(IAutosarDataType dataType);
 
         /// <summary>
+        /// Try to create a structure specific variant of this value specification based on the structure of an implementation data type. The check in structure is enough, there is no need for providing additional parameters. The structure specific variants have the same content like ISwcValueSpec.
+        /// </summary>
+        ElementCheckResult TryCreateForImplDataType(IImplementationDataTypeContent dataType);
+
+        /// <summary>
         /// Returns the short label of the duck content or null if the structure is not supported.
         /// </summary>
         string ShortLabel { get; }
@@ -53,6 +62,11 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
         /// Returns helpers for the elements of an array value or the fields of a record value.
         /// </summary>
         IEnumerable<IConstantValueHelper> SubElements();
+
+        /// <summary>
+        /// Access to the application specification. Checks if the structure matches the requirements which are an approximation of the ASAM MCD-2 MC ASAP2 specification.
+        /// </summary>
+        IValueContHelper SwValueCont { get; }
 
         /// <summary>
         /// Returns the pattern of this constant.

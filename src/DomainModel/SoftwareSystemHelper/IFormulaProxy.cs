@@ -16,17 +16,17 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
     public interface IFormulaProxy
     {
         /// <summary>
-        /// Gets readable content.
+        /// Gets the readable content.
         /// </summary>
         string ReadableContent { get; }
 
         /// <summary>
-        /// check value (see the class).
+        /// Does what <c>FormulaProxy.CheckValue</c> does: check value.
         /// </summary>
         ElementCheckResult CheckValue();
 
         /// <summary>
-        /// try set readable content (see the class).
+        /// Does what <c>FormulaProxy.TrySetReadableContent</c> does: try set readable content.
         /// </summary>
         ElementCheckResult TrySetReadableContent(string value);
     }

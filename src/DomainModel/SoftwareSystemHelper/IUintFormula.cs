@@ -13,7 +13,7 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
     public interface IUintFormula : IFormulaProxy
     {
         /// <summary>
-        /// Gets calculated value.
+        /// Gets the calculated value.
         /// </summary>
         uint? CalculatedValue { get; set; }
     }

@@ -20,12 +20,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData
     public interface IValueGroup : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets label.
+        /// Gets the label.
         /// </summary>
         ICreateablePropertyDescriptor<IMultilanguageLongName> Label { get; }
 
         /// <summary>
-        /// Gets sw values.
+        /// Gets the sw values.
         /// </summary>
         ICreateablePropertyDescriptor<ISwValues> SwValues { get; }
     }

@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 {

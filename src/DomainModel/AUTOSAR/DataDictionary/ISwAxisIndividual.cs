@@ -5,6 +5,8 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 using System.Xml.XPath;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 {

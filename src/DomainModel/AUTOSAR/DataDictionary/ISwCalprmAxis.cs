@@ -29,6 +29,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         IPrimitiveDescriptor<CalprmAxisCategoryEnum> Category { get; }
 
         /// <summary>
+        /// Gets the sw axis grouped.
+        /// </summary>
+        SwCalprmAxisDescriptors.ISwAxisGroupedDescriptor SwAxisGrouped { get; }
+
+        /// <summary>
         /// Read-write access by ECU-application. Restricts the accessibility of the CALPRM via the default !CalAcc macro. It is optional only for downward compatibility reasons. For new models the compliance is mandatory.
         /// </summary>
         IPrimitiveDescriptor<SwCalibrationAccessEnum> SwCalibrationAccess { get; }

@@ -22,7 +22,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwDataDefProps : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// get or create default (see the class).
+        /// Does what <c>SwDataDefProps.GetOrCreateDefault</c> does: get or create default.
         /// </summary>
         ISwDataDefPropsConditional GetOrCreateDefault();
 

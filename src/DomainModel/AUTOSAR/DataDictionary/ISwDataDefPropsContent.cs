@@ -38,6 +38,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// </summary>
     public interface ISwDataDefPropsContent : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
+        /// <summary>
+        /// Descriptor for property 'InvalidValue' from GUID 'a6034f05-211d-41fa-822e-e1ef6e5bf87a'
+        /// </summary>
+        SwDataDefPropsContentDescriptors.IInvalidValueDescriptor InvalidValue { get; }
 
         /// <summary>
         /// Descriptor for attribute 'SwIsVirtual' from GUID 'bbd5d230-1761-4fe9-a13e-dc0bac4736dd'
@@ -70,87 +74,87 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         IARPropertyDescriptor<IApplicationPrimitiveDataType> ValueAxisDataTypeRef { get; }
 
         /// <summary>
-        /// Gets active split carrier ref.
+        /// Gets the active split carrier ref.
         /// </summary>
         IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef { get; }
 
         /// <summary>
-        /// Gets main split carrier ref.
+        /// Gets the main split carrier ref.
         /// </summary>
         IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef { get; }
 
         /// <summary>
-        /// Gets readable split key.
+        /// Gets the readable split key.
         /// </summary>
         IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
 
         /// <summary>
-        /// Gets unique autosar project file assignment.
+        /// Gets the unique autosar project file assignment.
         /// </summary>
         IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
 
         /// <summary>
-        /// has unique autosar project file (see the class).
+        /// Does what <c>SwDataDefPropsContent.HasUniqueAutosarProjectFile</c> does: has unique autosar project file.
         /// </summary>
         bool HasUniqueAutosarProjectFile();
 
         /// <summary>
-        /// belongs to autosar project file (see the class).
+        /// Does what <c>SwDataDefPropsContent.BelongsToAutosarProjectFile</c> does: belongs to autosar project file.
         /// </summary>
         bool BelongsToAutosarProjectFile( IAutosarProjectFile file );
 
         /// <summary>
-        /// move to autosar project file (see the class).
+        /// Does what <c>SwDataDefPropsContent.MoveToAutosarProjectFile</c> does: move to autosar project file.
         /// </summary>
         void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
 
         /// <summary>
-        /// can move to autosar project file (see the class).
+        /// Does what <c>SwDataDefPropsContent.CanMoveToAutosarProjectFile</c> does: can move to autosar project file.
         /// </summary>
         ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
 
         /// <summary>
-        /// move to this autosar project file only (see the class).
+        /// Does what <c>SwDataDefPropsContent.MoveToThisAutosarProjectFileOnly</c> does: move to this autosar project file only.
         /// </summary>
         void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
 
         /// <summary>
-        /// can move to this autosar project file only (see the class).
+        /// Does what <c>SwDataDefPropsContent.CanMoveToThisAutosarProjectFileOnly</c> does: can move to this autosar project file only.
         /// </summary>
         ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
 
         /// <summary>
-        /// add split to autosar project file (see the class).
+        /// Does what <c>SwDataDefPropsContent.AddSplitToAutosarProjectFile</c> does: add split to autosar project file.
         /// </summary>
         void AddSplitToAutosarProjectFile(IAutosarProjectFile target);
 
         /// <summary>
-        /// can add split to autosar project file (see the class).
+        /// Does what <c>SwDataDefPropsContent.CanAddSplitToAutosarProjectFile</c> does: can add split to autosar project file.
         /// </summary>
         ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target);
 
         /// <summary>
-        /// get autosar project file for new splittable (see the class).
+        /// Does what <c>SwDataDefPropsContent.GetAutosarProjectFileForNewSplittable</c> does: get autosar project file for new splittable.
         /// </summary>
         IAutosarProjectFile GetAutosarProjectFileForNewSplittable();
 
         /// <summary>
-        /// Gets owner split carrier.
+        /// Gets the owner split carrier.
         /// </summary>
         ISplitCarrier OwnerSplitCarrier { get; }
 
         /// <summary>
-        /// bare internal set autosar project file ref (see the class).
+        /// Does what <c>SwDataDefPropsContent.BareInternalSetAutosarProjectFileRef</c> does: bare internal set autosar project file ref.
         /// </summary>
         void BareInternalSetAutosarProjectFileRef( IAutosarProjectFile target );
 
         /// <summary>
-        /// bare internal remove autosar project file ref (see the class).
+        /// Does what <c>SwDataDefPropsContent.BareInternalRemoveAutosarProjectFileRef</c> does: bare internal remove autosar project file ref.
         /// </summary>
         void BareInternalRemoveAutosarProjectFileRef( IAutosarProjectFile target );
 
         /// <summary>
-        /// bare internal get autosar project file refs (see the class).
+        /// Does what <c>SwDataDefPropsContent.BareInternalGetAutosarProjectFileRefs</c> does: bare internal get autosar project file refs.
         /// </summary>
         IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs();
 
@@ -183,6 +187,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Tries to assign a new value to 'UnitRef'.
         /// </summary>
         ElementCheckResult TrySetUnitRef(torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units.IUnit value);
+
+        /// <summary>
+        /// Property: IEntityDescriptor - 'SwInterpolationMethodNamePattern' .Net Type: String, Multiplicity: 0...1, InterfaceType: SwVarExpressionString.
+        /// </summary>
+        IPrimitiveDescriptor<string> SwInterpolationMethodNamePattern { get; }
+
+        /// <summary>
+        /// (only in DisplayVariantRealization) Property: IEntityDescriptor - 'DisplayPresentation' .Net Type: DisplayPresentationEnum, Multiplicity: 0...1, InterfaceType: SwVariantRealization.
+        /// </summary>
+        IPrimitiveDescriptor<DisplayPresentationEnum> DisplayPresentation { get; }
 
         /// <summary>
         /// (only in ValueBlockSize) Property: IEntityDescriptor - 'StepSize' .Net Type: Real, Multiplicity: 0...1, InterfaceType: SwValueBlockSize.
@@ -235,67 +249,72 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         ElementCheckResult TrySetBaseTypeRef(ISwBaseType value);
 
         /// <summary>
-        /// Gets sw bit representation.
+        /// Gets the sw bit representation.
         /// </summary>
         EntityDescriptors.ICreateablePropertyDescriptor<ISwBitRepresentation> SwBitRepresentation { get; }
 
         /// <summary>
-        /// Gets sw calibration access.
+        /// Gets the sw calibration access.
         /// </summary>
         EntityDescriptors.IPrimitiveDescriptor<SwCalibrationAccessEnum> SwCalibrationAccess { get; }
 
         /// <summary>
-        /// Gets sw value block size.
+        /// Gets the sw value block size.
         /// </summary>
         EntityDescriptors.ICreateablePropertyDescriptor<GenericStructure.VariantHandling.INumericalValueVariationPoint> SwValueBlockSize { get; }
 
         /// <summary>
-        /// Gets sw calprm axis set.
+        /// Gets the sw calprm axis set.
         /// </summary>
         EntityDescriptors.ICreateablePropertyDescriptor<ISwCalprmAxisSet> SwCalprmAxisSet { get; }
 
         /// <summary>
-        /// Gets sw text props.
+        /// Gets the sw text props.
         /// </summary>
         EntityDescriptors.ICreateablePropertyDescriptor<ISwTextProps> SwTextProps { get; }
 
         /// <summary>
-        /// Gets sw comparison variables.
+        /// Gets the sw comparison variables.
         /// </summary>
         EntityDescriptors.ICreateableListDescriptor<ISwVariableRefProxy> SwComparisonVariables { get; }
 
         /// <summary>
-        /// Gets compu method ref.
+        /// Gets the compu method ref.
         /// </summary>
         EntityDescriptors.IARPropertyDescriptor<AsamHdo.ComputationMethod.ICompuMethod> CompuMethodRef { get; }
 
         /// <summary>
-        /// Gets data constr ref.
+        /// Gets the data constr ref.
         /// </summary>
         EntityDescriptors.IARPropertyDescriptor<AsamHdo.Constraints.IDataConstr> DataConstrRef { get; }
 
         /// <summary>
-        /// Gets display format.
+        /// Gets the display format.
         /// </summary>
         EntityDescriptors.IPrimitiveDescriptor<string> DisplayFormat { get; }
 
         /// <summary>
-        /// Gets sw host variable.
+        /// Gets the implementation data type ref.
+        /// </summary>
+        EntityDescriptors.IARPropertyDescriptor<SwDataDefPropsContentSubtypes.IImplementationDataTypeRef> ImplementationDataTypeRef { get; }
+
+        /// <summary>
+        /// Gets the sw host variable.
         /// </summary>
         EntityDescriptors.ICreateablePropertyDescriptor<ISwVariableRefProxy> SwHostVariable { get; }
 
         /// <summary>
-        /// Gets sw impl policy.
+        /// Gets the sw impl policy.
         /// </summary>
         EntityDescriptors.IPrimitiveDescriptor<SwImplPolicyEnum> SwImplPolicy { get; }
 
         /// <summary>
-        /// Gets additional native type qualifier.
+        /// Gets the additional native type qualifier.
         /// </summary>
         EntityDescriptors.IPrimitiveDescriptor<string> AdditionalNativeTypeQualifier { get; }
 
         /// <summary>
-        /// Gets sw intended resolution.
+        /// Gets the sw intended resolution.
         /// </summary>
         EntityDescriptors.IPrimitiveDescriptor<double?> SwIntendedResolution { get; }
     }

@@ -21,12 +21,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwGenericAxisParam : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets sw generic axis param type ref.
+        /// Gets the sw generic axis param type ref.
         /// </summary>
         IARPropertyDescriptor<ISwGenericAxisParamType> SwGenericAxisParamTypeRef { get; }
 
         /// <summary>
-        /// Gets vf.
+        /// Gets the vf.
         /// </summary>
         ICreateableListDescriptor<INumericalValueVariationPoint> Vf { get; }
     }

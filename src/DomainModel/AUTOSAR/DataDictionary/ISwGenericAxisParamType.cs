@@ -20,7 +20,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwGenericAxisParamType : IIdentifiable
     {
         /// <summary>
-        /// Gets data constr ref.
+        /// Gets the data constr ref.
         /// </summary>
         IARPropertyDescriptor<IDataConstr> DataConstrRef { get; }
     }

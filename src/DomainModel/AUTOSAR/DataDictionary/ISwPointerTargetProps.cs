@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -344,6 +345,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         void AddSwDataDefPropsToContainer(torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps.ISwDataDefPropsHelper value);
 
         /// <summary>
+        /// Convention for generating target category name used for the <see cref="TargetCategory"/>.(Multiplicity: 0..1)
+        /// </summary>
+        IPrimitiveDescriptor<string> TargetCategoryNamePattern { get; }
+
+        /// <summary>
         /// Category of the pointer target.
         /// </summary>
         IPrimitiveDescriptor<string> TargetCategory { get; }
@@ -352,6 +358,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// CAUTION: ADDITIONAL ELEMENT (VALIDATION) NEEDED! If Multiplicity applies, cast the desired type to handle the variant, e.g. 'as ISwXyzConditional'.
         /// </summary>
         ICreateablePropertyDescriptor<ISwDataDefProps> SwDataDefProps { get; }
+
+        /// <summary>
+        /// Reference to a function pointer signature that is used for all targets of the pointer. This attribute shall be present for variables of type &apos;FUNCTION-REFERENCE&apos;, it shall not be used in all other
+        /// </summary>
+        IARPropertyDescriptor<IBswModuleEntry> FunctionPointerSignatureRef { get; }
 
         /// <summary>
         /// Structure-related member of AUTOSAR project files where the element is stored in. This property is a helper property to watch the AUTOSAR project files the element belongs to regarding splitability. If the element is a split, the AUTOSAR project file is calculated, otherwise this collection has mult

@@ -18,27 +18,27 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwRecordLayoutGroup : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// is iterator (see the class).
+        /// Does what <c>SwRecordLayoutGroup.IsIterator</c> does: is iterator.
         /// </summary>
         bool IsIterator();
 
         /// <summary>
-        /// iterates all elements (see the class).
+        /// Does what <c>SwRecordLayoutGroup.IteratesAllElements</c> does: iterates all elements.
         /// </summary>
         bool IteratesAllElements();
 
         /// <summary>
-        /// get self and ancestors (see the class).
+        /// Does what <c>SwRecordLayoutGroup.GetSelfAndAncestors</c> does: get self and ancestors.
         /// </summary>
         IEnumerable<ISwRecordLayoutGroup> GetSelfAndAncestors();
 
         /// <summary>
-        /// get all vs (see the class).
+        /// Does what <c>SwRecordLayoutGroup.GetAllVs</c> does: get all vs.
         /// </summary>
         IEnumerable<ISwRecordLayoutV> GetAllVs();
 
         /// <summary>
-        /// get inherited category (see the class).
+        /// Does what <c>SwRecordLayoutGroup.GetInheritedCategory</c> does: get inherited category.
         /// </summary>
         string GetInheritedCategory();
 
@@ -53,7 +53,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         IPrimitiveDescriptor<string> ShortLabelNamePattern { get; }
 
         /// <summary>
-        /// Gets short label.
+        /// The BLUEPRINT-VALUE attribute will be taken for all elements of sw-record-layout-component.
+        /// </summary>
+        IPrimitiveDescriptor<string> SwRecordLayoutComponentBlueprintValue { get; }
+
+        /// <summary>
+        /// The NAME-PATTERN attribute will be taken for all elements of sw-record-layout-component.
+        /// </summary>
+        IPrimitiveDescriptor<string> SwRecordLayoutComponentNamePattern { get; }
+
+        /// <summary>
+        /// Gets the short label.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }
 
@@ -81,6 +91,26 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Iterator kind, u8 or u16, in the context of a axis (myMaxAxes) within a SwRecordLayout.
         /// </summary>
         IARPropertyDescriptor<ISwGenericAxisParamType> SwGenericAxisParamTypeRef { get; }
+
+        /// <summary>
+        /// defines the start of the iteration .
+        /// </summary>
+        IPrimitiveDescriptor<int?> SwRecordLayoutGroupFrom { get; }
+
+        /// <summary>
+        /// defines the end of the iteration .
+        /// </summary>
+        IPrimitiveDescriptor<int?> SwRecordLayoutGroupTo { get; }
+
+        /// <summary>
+        /// Iterator step.
+        /// </summary>
+        IPrimitiveDescriptor<int?> SwRecordLayoutGroupStep { get; }
+
+        /// <summary>
+        /// This reference to a SwRecordLayoutComponentType can be used for a special application, where a array axis (max-axis) is sampled on different baudrates This is no standard method, but these reference can be used in user specific scripts. If this sw-record-layout-component property is set by the user,
+        /// </summary>
+        IPrimitiveDescriptor<string> SwRecordLayoutComponent { get; }
 
         /// <summary>
         /// The content of a SwRecordLayoutGroup. This may be a numerical axis (swRAxis) a group of info axes (distAxes), a min/max axis (myMaxAxes) or a nested SwRecordLayoutGroup.

@@ -20,22 +20,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwRecordLayoutGroupContent : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets mixed content.
+        /// Gets the mixed content.
         /// </summary>
         IMixedContentDescriptor MixedContent { get; }
 
         /// <summary>
-        /// Gets sw record layout ref.
+        /// Gets the sw record layout ref.
         /// </summary>
         IARListDescriptor<ISwRecordLayout> SwRecordLayoutRef { get; }
 
         /// <summary>
-        /// Gets sw record layout v.
+        /// Gets the sw record layout v.
         /// </summary>
         ICreateableListDescriptor<ISwRecordLayoutV> SwRecordLayoutV { get; }
 
         /// <summary>
-        /// Gets sw record layout group.
+        /// Gets the sw record layout group.
         /// </summary>
         ICreateableListDescriptor<ISwRecordLayoutGroup> SwRecordLayoutGroup { get; }
     }

@@ -22,43 +22,53 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwRecordLayoutV : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets short label blueprint value.
+        /// Gets the short label blueprint value.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
 
         /// <summary>
-        /// Gets short label name pattern.
+        /// Gets the short label name pattern.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabelNamePattern { get; }
 
         /// <summary>
-        /// Gets short label.
+        /// Gets the short label.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }
 
         /// <summary>
-        /// Gets desc.
+        /// Gets the desc.
         /// </summary>
         ICreateablePropertyDescriptor<IMultiLanguageOverviewParagraph> Desc { get; }
 
         /// <summary>
-        /// Gets base type ref.
+        /// Gets the base type ref.
         /// </summary>
         IARPropertyDescriptor<ISwBaseType> BaseTypeRef { get; }
 
         /// <summary>
-        /// Gets sw record layout v axis.
+        /// Gets the sw record layout v axis.
         /// </summary>
         IPrimitiveDescriptor<uint?> SwRecordLayoutVAxis { get; }
 
         /// <summary>
-        /// Gets sw record layout v prop.
+        /// Gets the sw record layout v prop.
         /// </summary>
         IPrimitiveDescriptor<string> SwRecordLayoutVProp { get; }
 
         /// <summary>
-        /// Gets sw generic axis param type ref.
+        /// Gets the sw record layout v index.
+        /// </summary>
+        IPrimitiveDescriptor<string> SwRecordLayoutVIndex { get; }
+
+        /// <summary>
+        /// Gets the sw generic axis param type ref.
         /// </summary>
         IARPropertyDescriptor<ISwGenericAxisParamType> SwGenericAxisParamTypeRef { get; }
+
+        /// <summary>
+        /// Gets the sw record layout v fix value.
+        /// </summary>
+        IPrimitiveDescriptor<int?> SwRecordLayoutVFixValue { get; }
     }
 }

@@ -29,332 +29,332 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwServiceArg : IIdentifiable
     {
         /// <summary>
-        /// get sw data def props (see the class).
+        /// Does what <c>SwServiceArg.GetSwDataDefProps</c> does: get sw data def props.
         /// </summary>
         ISwDataDefPropsConditional GetSwDataDefProps();
 
         /// <summary>
-        /// create or get sw data def props (see the class).
+        /// Does what <c>SwServiceArg.CreateOrGetSwDataDefProps</c> does: create or get sw data def props.
         /// </summary>
         ISwDataDefPropsConditional CreateOrGetSwDataDefProps();
 
         /// <summary>
-        /// check all multiplicities (see the class).
+        /// Does what <c>SwServiceArg.CheckAllMultiplicities</c> does: check all multiplicities.
         /// </summary>
         IEnumerable<RawMessage> CheckAllMultiplicities();
 
         /// <summary>
-        /// check additional native type qualifier multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckAdditionalNativeTypeQualifierMultiplicity</c> does: check additional native type qualifier multiplicity.
         /// </summary>
         bool CheckAdditionalNativeTypeQualifierMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check annotation multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckAnnotationMultiplicity</c> does: check annotation multiplicity.
         /// </summary>
         bool CheckAnnotationMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check base type multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckBaseTypeMultiplicity</c> does: check base type multiplicity.
         /// </summary>
         bool CheckBaseTypeMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check compu method multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckCompuMethodMultiplicity</c> does: check compu method multiplicity.
         /// </summary>
         bool CheckCompuMethodMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check data constr multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckDataConstrMultiplicity</c> does: check data constr multiplicity.
         /// </summary>
         bool CheckDataConstrMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check display format multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckDisplayFormatMultiplicity</c> does: check display format multiplicity.
         /// </summary>
         bool CheckDisplayFormatMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check implementation data type multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckImplementationDataTypeMultiplicity</c> does: check implementation data type multiplicity.
         /// </summary>
         bool CheckImplementationDataTypeMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check invalid value multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckInvalidValueMultiplicity</c> does: check invalid value multiplicity.
         /// </summary>
         bool CheckInvalidValueMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check step size multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckStepSizeMultiplicity</c> does: check step size multiplicity.
         /// </summary>
         bool CheckStepSizeMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw addr method multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwAddrMethodMultiplicity</c> does: check sw addr method multiplicity.
         /// </summary>
         bool CheckSwAddrMethodMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw alignment multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwAlignmentMultiplicity</c> does: check sw alignment multiplicity.
         /// </summary>
         bool CheckSwAlignmentMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw bit representation multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwBitRepresentationMultiplicity</c> does: check sw bit representation multiplicity.
         /// </summary>
         bool CheckSwBitRepresentationMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw calibration access multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwCalibrationAccessMultiplicity</c> does: check sw calibration access multiplicity.
         /// </summary>
         bool CheckSwCalibrationAccessMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw calprm axis set multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwCalprmAxisSetMultiplicity</c> does: check sw calprm axis set multiplicity.
         /// </summary>
         bool CheckSwCalprmAxisSetMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw comparison variable multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwComparisonVariableMultiplicity</c> does: check sw comparison variable multiplicity.
         /// </summary>
         bool CheckSwComparisonVariableMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw data dependency multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwDataDependencyMultiplicity</c> does: check sw data dependency multiplicity.
         /// </summary>
         bool CheckSwDataDependencyMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw host variable multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwHostVariableMultiplicity</c> does: check sw host variable multiplicity.
         /// </summary>
         bool CheckSwHostVariableMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw impl policy multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwImplPolicyMultiplicity</c> does: check sw impl policy multiplicity.
         /// </summary>
         bool CheckSwImplPolicyMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw intended resolution multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwIntendedResolutionMultiplicity</c> does: check sw intended resolution multiplicity.
         /// </summary>
         bool CheckSwIntendedResolutionMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw interpolation method multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwInterpolationMethodMultiplicity</c> does: check sw interpolation method multiplicity.
         /// </summary>
         bool CheckSwInterpolationMethodMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw is virtual multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwIsVirtualMultiplicity</c> does: check sw is virtual multiplicity.
         /// </summary>
         bool CheckSwIsVirtualMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw pointer target props multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwPointerTargetPropsMultiplicity</c> does: check sw pointer target props multiplicity.
         /// </summary>
         bool CheckSwPointerTargetPropsMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw pointer target props_ sw data def props multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwPointerTargetProps_SwDataDefPropsMultiplicity</c> does: check sw pointer target props_ sw data def props multiplicity.
         /// </summary>
         bool CheckSwPointerTargetProps_SwDataDefPropsMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw pointer target props_ function pointer signature multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwPointerTargetProps_FunctionPointerSignatureMultiplicity</c> does: check sw pointer target props_ function pointer signature multiplicity.
         /// </summary>
         bool CheckSwPointerTargetProps_FunctionPointerSignatureMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw record layout multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwRecordLayoutMultiplicity</c> does: check sw record layout multiplicity.
         /// </summary>
         bool CheckSwRecordLayoutMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw refresh timing multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwRefreshTimingMultiplicity</c> does: check sw refresh timing multiplicity.
         /// </summary>
         bool CheckSwRefreshTimingMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw text props multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwTextPropsMultiplicity</c> does: check sw text props multiplicity.
         /// </summary>
         bool CheckSwTextPropsMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check sw value block size multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckSwValueBlockSizeMultiplicity</c> does: check sw value block size multiplicity.
         /// </summary>
         bool CheckSwValueBlockSizeMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check unit multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckUnitMultiplicity</c> does: check unit multiplicity.
         /// </summary>
         bool CheckUnitMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// check value axis data type multiplicity (see the class).
+        /// Does what <c>SwServiceArg.CheckValueAxisDataTypeMultiplicity</c> does: check value axis data type multiplicity.
         /// </summary>
         bool CheckValueAxisDataTypeMultiplicity(out RawMessage message);
 
         /// <summary>
-        /// Gets additional native type qualifier multiplicity.
+        /// Gets the additional native type qualifier multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity AdditionalNativeTypeQualifierMultiplicity { get; }
 
         /// <summary>
-        /// Gets annotation multiplicity.
+        /// Gets the annotation multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity AnnotationMultiplicity { get; }
 
         /// <summary>
-        /// Gets base type multiplicity.
+        /// Gets the base type multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity BaseTypeMultiplicity { get; }
 
         /// <summary>
-        /// Gets compu method multiplicity.
+        /// Gets the compu method multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity CompuMethodMultiplicity { get; }
 
         /// <summary>
-        /// Gets data constr multiplicity.
+        /// Gets the data constr multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity DataConstrMultiplicity { get; }
 
         /// <summary>
-        /// Gets display format multiplicity.
+        /// Gets the display format multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity DisplayFormatMultiplicity { get; }
 
         /// <summary>
-        /// Gets implementation data type multiplicity.
+        /// Gets the implementation data type multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity ImplementationDataTypeMultiplicity { get; }
 
         /// <summary>
-        /// Gets invalid value multiplicity.
+        /// Gets the invalid value multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity InvalidValueMultiplicity { get; }
 
         /// <summary>
-        /// Gets step size multiplicity.
+        /// Gets the step size multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity StepSizeMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw addr method multiplicity.
+        /// Gets the sw addr method multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwAddrMethodMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw alignment multiplicity.
+        /// Gets the sw alignment multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwAlignmentMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw bit representation multiplicity.
+        /// Gets the sw bit representation multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwBitRepresentationMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw calibration access multiplicity.
+        /// Gets the sw calibration access multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwCalibrationAccessMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw calprm axis set multiplicity.
+        /// Gets the sw calprm axis set multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwCalprmAxisSetMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw comparison variable multiplicity.
+        /// Gets the sw comparison variable multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwComparisonVariableMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw data dependency multiplicity.
+        /// Gets the sw data dependency multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwDataDependencyMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw host variable multiplicity.
+        /// Gets the sw host variable multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwHostVariableMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw impl policy multiplicity.
+        /// Gets the sw impl policy multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwImplPolicyMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw intended resolution multiplicity.
+        /// Gets the sw intended resolution multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwIntendedResolutionMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw interpolation method multiplicity.
+        /// Gets the sw interpolation method multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwInterpolationMethodMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw is virtual multiplicity.
+        /// Gets the sw is virtual multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwIsVirtualMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw pointer target props_ function pointer signature multiplicity.
+        /// Gets the sw pointer target props_ function pointer signature multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwPointerTargetProps_FunctionPointerSignatureMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw pointer target props_ sw data def props multiplicity.
+        /// Gets the sw pointer target props_ sw data def props multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwPointerTargetProps_SwDataDefPropsMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw pointer target props multiplicity.
+        /// Gets the sw pointer target props multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwPointerTargetPropsMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw record layout multiplicity.
+        /// Gets the sw record layout multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwRecordLayoutMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw refresh timing multiplicity.
+        /// Gets the sw refresh timing multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwRefreshTimingMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw text props multiplicity.
+        /// Gets the sw text props multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwTextPropsMultiplicity { get; }
 
         /// <summary>
-        /// Gets sw value block size multiplicity.
+        /// Gets the sw value block size multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity SwValueBlockSizeMultiplicity { get; }
 
         /// <summary>
-        /// Gets unit multiplicity.
+        /// Gets the unit multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity UnitMultiplicity { get; }
 
         /// <summary>
-        /// Gets value axis data type multiplicity.
+        /// Gets the value axis data type multiplicity.
         /// </summary>
         SwDataDefPropsMultiplicity ValueAxisDataTypeMultiplicity { get; }
 
         /// <summary>
-        /// check is compatible argument (see the class).
+        /// Does what <c>SwServiceArg.CheckIsCompatibleArgument</c> does: check is compatible argument.
         /// </summary>
         bool CheckIsCompatibleArgument(ISwServiceArg clientArgument, IList<RawMessage> result);
 
         /// <summary>
-        /// check is compatible (see the class).
+        /// Does what <c>SwServiceArg.CheckIsCompatible</c> does: check is compatible.
         /// </summary>
         bool CheckIsCompatible(ISwServiceArg receiver, IList<RawMessage> result, bool allowDegradation);
 
         /// <summary>
-        /// add sw data def props to container (see the class).
+        /// Does what <c>SwServiceArg.AddSwDataDefPropsToContainer</c> does: add sw data def props to container.
         /// </summary>
         void AddSwDataDefPropsToContainer(SoftwareSystemHelper.SwDataDefProps.ISwDataDefPropsHelper value);
 

@@ -25,18 +25,28 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwTextProps : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets sw max text size proxy.
+        /// Gets the sw max text size proxy.
         /// </summary>
         SystemHelper.IIntFormula SwMaxTextSizeProxy { get; }
 
         /// <summary>
-        /// Gets sw max text size.
+        /// Gets the array size semantics.
+        /// </summary>
+        IPrimitiveDescriptor<ArraySizeSemanticsEnum> ArraySizeSemantics { get; }
+
+        /// <summary>
+        /// Gets the sw max text size.
         /// </summary>
         ICreateablePropertyDescriptor<IIntegerValueVariationPoint> SwMaxTextSize { get; }
 
         /// <summary>
-        /// Gets base type ref.
+        /// Gets the base type ref.
         /// </summary>
         IARPropertyDescriptor<ISwBaseType> BaseTypeRef { get; }
+
+        /// <summary>
+        /// Gets the sw fill character.
+        /// </summary>
+        IPrimitiveDescriptor<int?> SwFillCharacter { get; }
     }
 }

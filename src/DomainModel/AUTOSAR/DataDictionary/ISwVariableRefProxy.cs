@@ -11,6 +11,8 @@ using FAtt = torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using SD = torneTec.ZalmeRa.DomainModel;
 using Xml = torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 {
@@ -20,7 +22,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwVariableRefProxy : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets mc data instance var ref.
+        /// Gets the mc data instance var ref.
         /// </summary>
         CD::IARPropertyDescriptor<SD::AUTOSAR.CommonStructure.MeasurementCalibrationSupport.IMcDataInstance> McDataInstanceVarRef { get; }
     }

@@ -1,4 +1,6 @@
 using System.Linq;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 {
@@ -8,17 +10,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface IValueList : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets mixed content.
+        /// Gets the mixed content.
         /// </summary>
         global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IMixedContentDescriptor MixedContent { get; }
 
         /// <summary>
-        /// Gets vf.
+        /// Gets the vf.
         /// </summary>
         global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.INumericalValueVariationPoint> Vf { get; }
 
         /// <summary>
-        /// Gets v.
+        /// Gets the v.
         /// </summary>
         global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveListDescriptor<double> V { get; }
     }

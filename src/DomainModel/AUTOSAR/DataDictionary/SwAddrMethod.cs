@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.MetaModel;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

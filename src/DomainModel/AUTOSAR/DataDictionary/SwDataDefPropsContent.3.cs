@@ -4,27 +4,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     using System.CodeDom.Compiler;
 
     using torneTec.ZalmeRa.Core;
-    using torneTec.ZalmeRa.Core.UtilityClasses;
-    using torneTec.ZalmeRa.Core.CommonUtilities.MessageReceivers;
 
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Events;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.UtilityClasses;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.VisitorPattern;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Indexing;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.CopyProcess;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.XmlSerialization;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.CodeTemplateGenerator;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.CodeTemplateGenerator.Utilities;
 
     using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
     using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
-    using torneTec.ZalmeRa.DomainModel.InterfaceLayer.ReferenceSearch;
 
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.Base;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.Base.Xml;
 
 ////////////////////////////////////////////////////////////////
 //##CodeGenRegion(Id="UsingStatements",Subst='0',Skip='2',MarkGenerated='2')

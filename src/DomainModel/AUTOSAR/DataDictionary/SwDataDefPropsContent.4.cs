@@ -5,12 +5,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
     using System.Linq;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AsamHdoCommon;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Computation;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Computation.CompuMethodConstTypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Computation.Types;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.DataObjectProperties;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.DataObjects;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.DerivedData;
@@ -18,12 +12,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.UpdateAndMultilanguageSupport;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Collections;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Observe;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Utilities;
 
     /// <summary>
     /// Class representing element 'SwDataDefPropsContent' from GUID '0cf1a383-9033-4505-bb17-96e76f3fa311'

@@ -9,18 +9,16 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AtpStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ExternalAuthoringResourceStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackage;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrable;
+using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackage;
+using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
+using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrable;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Documentation;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Referrable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.UploadableDesignElement;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.MetaLevelTemplate;
+using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Referrable;
+using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.UploadableDesignElement;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.XmlPersistence;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 {

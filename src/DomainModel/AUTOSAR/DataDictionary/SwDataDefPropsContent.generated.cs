@@ -14,7 +14,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.Da
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.DataDefProperties.SwDataDefPropsContentSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary

@@ -11,9 +11,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Ar;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.Ar;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;

@@ -19,7 +19,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// </summary>
         /// <param name="value">The value.</param>
         /// <param name="pattern">The regular expression.</param>
-        public static ElementCheckResult StringConfirmsPattern(string? value, string pattern)
+        public static ElementCheckResult StringConfirmsPattern(this string? value, string pattern)
         {
             if (value == null)
             {
@@ -46,7 +46,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// </summary>
         /// <param name="value">The value.</param>
         /// <param name="limit">The maximum length.</param>
-        public static ElementCheckResult IsStringShorterThanSpecificLimit(string? value, int limit)
+        public static ElementCheckResult IsStringShorterThanSpecificLimit(this string? value, int limit)
         {
             if (value == null || value.Length <= limit)
             {

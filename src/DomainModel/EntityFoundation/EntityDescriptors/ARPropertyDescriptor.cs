@@ -127,6 +127,17 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <inheritdoc/>
+        public void Set(string? path)
+        {
+            if (path == null)
+            {
+                this.Set(default(T));
+                return;
+            }
+            this.Set(path, null, null, null, null);
+        }
+
+        /// <inheritdoc/>
         public void Set(string? document, string path, uint? line, string? xPath)
         {
             this.Set(path, document, null, line, xPath);

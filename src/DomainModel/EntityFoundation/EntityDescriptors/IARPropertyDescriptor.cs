@@ -74,6 +74,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         void Set(string path, string? document, string? objectType, uint? line, string? xPath);
 
         /// <summary>
+        /// Refers to the target with the given AUTOSAR path, or removes the reference if it is null.
+        /// </summary>
+        /// <param name="path">AUTOSAR path of the target.</param>
+        void Set(string? path);
+
+        /// <summary>
         /// Refers to the target with the given AUTOSAR path, read without its DEST.
         /// </summary>
         /// <param name="document">The BASE of the reference, or null.</param>

@@ -3,8 +3,8 @@ using System;
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes
 {
     /// <summary>
-    /// The context of a metaclass in the product's message and help catalog: the tool, the
-    /// protocol (message type) and the id of the element.
+    /// The context of a metaclass in the product's message and help catalog: the metamodel version,
+    /// the AUTOSAR version and the object type of the element, e.g. (101, 700, 212).
     /// </summary>
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, Inherited = false)]
     public sealed class ContextIDAttribute : Attribute
@@ -12,23 +12,23 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes
         /// <summary>
         /// Creates the context id.
         /// </summary>
-        /// <param name="tool">The tool (message location).</param>
-        /// <param name="protocol">The protocol (message type).</param>
-        /// <param name="id">The id of the element.</param>
-        public ContextIDAttribute(long tool, long protocol, long id)
+        /// <param name="metaModelVersionID">The metamodel version.</param>
+        /// <param name="autosarVersionID">The AUTOSAR version.</param>
+        /// <param name="objectTypeID">The object type of the element.</param>
+        public ContextIDAttribute(long metaModelVersionID, long autosarVersionID, long objectTypeID)
         {
-            this.Tool = tool;
-            this.Protocol = protocol;
-            this.Id = id;
+            this.MetaModelVersionId = metaModelVersionID;
+            this.AutosarVersionId = autosarVersionID;
+            this.ObjectTypeId = objectTypeID;
         }
 
-        /// <summary>Gets the tool.</summary>
-        public long Tool { get; }
+        /// <summary>Gets the metamodel version.</summary>
+        public long MetaModelVersionId { get; }
 
-        /// <summary>Gets the protocol.</summary>
-        public long Protocol { get; }
+        /// <summary>Gets the AUTOSAR version.</summary>
+        public long AutosarVersionId { get; }
 
-        /// <summary>Gets the id of the element.</summary>
-        public long Id { get; }
+        /// <summary>Gets the object type of the element.</summary>
+        public long ObjectTypeId { get; }
     }
 }

@@ -12,42 +12,42 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
     public interface IConversionBase
     {
         /// <summary>
-        /// kind (see the class).
+        /// Does what <c>ConversionBase.Kind</c> does: kind.
         /// </summary>
         ConversionKind Kind();
 
         /// <summary>
-        /// try set new (see the class).
+        /// Does what <c>ConversionBase.TrySetNew</c> does: try set new.
         /// </summary>
         ElementCheckResult TrySetNew();
 
         /// <summary>
-        /// check structure (see the class).
+        /// Does what <c>ConversionBase.CheckStructure</c> does: check structure.
         /// </summary>
         ElementCheckResult CheckStructure();
 
         /// <summary>
-        /// check limits (see the class).
+        /// Does what <c>ConversionBase.CheckLimits</c> does: check limits.
         /// </summary>
         ElementCheckResult CheckLimits();
 
         /// <summary>
-        /// check can be computed (see the class).
+        /// Does what <c>ConversionBase.CheckCanBeComputed</c> does: check can be computed.
         /// </summary>
         RawMessage CheckCanBeComputed(ICompuMethod owner);
 
         /// <summary>
-        /// check is compatible (see the class).
+        /// Does what <c>ConversionBase.CheckIsCompatible</c> does: check is compatible.
         /// </summary>
         bool CheckIsCompatible(ICompuMethod left, ICompuMethod right, IConversionBase receiver, IList<RawMessage> result, bool allowDegradation);
 
         /// <summary>
-        /// try clear (see the class).
+        /// Does what <c>ConversionBase.TryClear</c> does: try clear.
         /// </summary>
         ElementCheckResult TryClear();
 
         /// <summary>
-        /// is empty (see the class).
+        /// Does what <c>ConversionBase.IsEmpty</c> does: is empty.
         /// </summary>
         bool IsEmpty();
     }

@@ -15,7 +15,7 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
     public interface IConversionWithDefaultValue : IConversionBase
     {
         /// <summary>
-        /// Gets compu default value.
+        /// Gets the compu default value.
         /// </summary>
         string CompuDefaultValue { get; }
     }

@@ -11,7 +11,7 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
     public interface IMultiScaleConversion : IConversionWithDefaultValue
     {
         /// <summary>
-        /// add new scale (see the class).
+        /// Does what <c>MultiScaleConversion.AddNewScale</c> does: add new scale.
         /// </summary>
         ICompuScale AddNewScale();
     }

@@ -1,7 +1,6 @@
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.DataExchangeDescription;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralProgrammingLanguageClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CppImplementationDataType;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
@@ -7,11 +8,15 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsContentSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Annotation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
 
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps
 {
@@ -20,6 +25,10 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps
     /// </summary>
     public interface ISwDataDefPropsHelper
     {
+        /// <summary>
+        /// Add Values from an aggregation id. Let internal working like fallowing example demonstrate Variable a is part of IIdt i1 Variable b is part of IIdt i2 i1 referenced ITypeReference i3 i2 referenced ITypeReference i3 i3 referenced IIdt i4 i4 referenced IIdt self a and b results to: i1:0 i2:0 i3:a;b;0 
+        /// </summary>
+        void AddValues(ICppImplementationDataType idt);
 
         /// <summary>
         /// Add Values from an aggregation id. Let internal working like fallowing example demonstrate Variable a is part of IIdt i1 Variable b is part of IIdt i2 i1 referenced ITypeReference i3 i2 referenced ITypeReference i3 i3 referenced IIdt i4 i4 referenced IIdt self a and b results to: i1:0 i2:0 i3:a;b;0 
@@ -32,137 +41,137 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps
         List<IAnnotation> Annotations { get; }
 
         /// <summary>
-        /// Gets additional native type qualifier.
+        /// Gets the additional native type qualifier.
         /// </summary>
         string AdditionalNativeTypeQualifier { get; set; }
 
         /// <summary>
-        /// Gets sw addr method ref.
+        /// Gets the sw addr method ref.
         /// </summary>
         ISwAddrMethod SwAddrMethodRef { get; set; }
 
         /// <summary>
-        /// Gets sw alignment.
+        /// Gets the sw alignment.
         /// </summary>
         uint? SwAlignment { get; set; }
 
         /// <summary>
-        /// Gets sw bit representation.
+        /// Gets the sw bit representation.
         /// </summary>
         ISwBitRepresentation SwBitRepresentation { get; set; }
 
         /// <summary>
-        /// Gets sw calibration access.
+        /// Gets the sw calibration access.
         /// </summary>
         SwCalibrationAccessEnum SwCalibrationAccess { get; set; }
 
         /// <summary>
-        /// Gets sw calprm axis set.
+        /// Gets the sw calprm axis set.
         /// </summary>
         ISwCalprmAxisSet SwCalprmAxisSet { get; set; }
 
         /// <summary>
-        /// Gets sw host variable.
+        /// Gets the sw host variable.
         /// </summary>
         ISwVariableRefProxy SwHostVariable { get; set; }
 
         /// <summary>
-        /// Gets sw impl policy.
+        /// Gets the sw impl policy.
         /// </summary>
         SwImplPolicyEnum SwImplPolicy { get; set; }
 
         /// <summary>
-        /// Gets sw intended resolution.
+        /// Gets the sw intended resolution.
         /// </summary>
         double? SwIntendedResolution { get; set; }
 
         /// <summary>
-        /// Gets sw interpolation method.
+        /// Gets the sw interpolation method.
         /// </summary>
         string SwInterpolationMethod { get; set; }
 
         /// <summary>
-        /// Gets sw is virtual.
+        /// Gets the sw is virtual.
         /// </summary>
         bool? SwIsVirtual { get; set; }
 
         /// <summary>
-        /// Gets sw pointer target props.
+        /// Gets the sw pointer target props.
         /// </summary>
         ISwPointerTargetProps SwPointerTargetProps { get; set; }
 
         /// <summary>
-        /// Gets sw record layout ref.
+        /// Gets the sw record layout ref.
         /// </summary>
         ISwRecordLayout SwRecordLayoutRef { get; set; }
 
         /// <summary>
-        /// Gets sw refresh timing.
+        /// Gets the sw refresh timing.
         /// </summary>
         IMultidimensionalTime SwRefreshTiming { get; set; }
 
         /// <summary>
-        /// Gets sw text props.
+        /// Gets the sw text props.
         /// </summary>
         ISwTextProps SwTextProps { get; set; }
 
         /// <summary>
-        /// Gets sw value block size.
+        /// Gets the sw value block size.
         /// </summary>
         INumericalValueVariationPoint SwValueBlockSize { get; set; }
 
         /// <summary>
-        /// Gets sw value block size proxy.
+        /// Gets the sw value block size proxy.
         /// </summary>
         IDoubleFormula SwValueBlockSizeProxy { get; set; }
 
         /// <summary>
-        /// Gets unit ref.
+        /// Gets the unit ref.
         /// </summary>
         IUnit UnitRef { get; set; }
 
         /// <summary>
-        /// Gets value axis data type ref.
+        /// Gets the value axis data type ref.
         /// </summary>
         IApplicationPrimitiveDataType ValueAxisDataTypeRef { get; set; }
 
         /// <summary>
-        /// Gets base type ref.
+        /// Gets the base type ref.
         /// </summary>
         ISwBaseType BaseTypeRef { get; set; }
 
         /// <summary>
-        /// Gets compu method ref.
+        /// Gets the compu method ref.
         /// </summary>
         ICompuMethod CompuMethodRef { get; set; }
 
         /// <summary>
-        /// Gets data constr ref.
+        /// Gets the data constr ref.
         /// </summary>
         IDataConstr DataConstrRef { get; set; }
 
         /// <summary>
-        /// Gets display format.
+        /// Gets the display format.
         /// </summary>
         string DisplayFormat { get; set; }
 
         /// <summary>
-        /// Gets implementation data type ref.
+        /// Gets the implementation data type ref.
         /// </summary>
         IImplementationDataType ImplementationDataTypeRef { get; set; }
 
         /// <summary>
-        /// Gets invalid value.
+        /// Gets the invalid value.
         /// </summary>
         IValueSpecification InvalidValue { get; set; }
 
         /// <summary>
-        /// Gets sw comparison variables.
+        /// Gets the sw comparison variables.
         /// </summary>
         IList<ISwVariableRefProxy> SwComparisonVariables { get; }
 
         /// <summary>
-        /// Gets step size.
+        /// Gets the step size.
         /// </summary>
         double? StepSize { get; set; }
     }

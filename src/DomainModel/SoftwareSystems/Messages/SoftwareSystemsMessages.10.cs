@@ -1,7 +1,7 @@
 using System;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Core.Enumerations;
-using torneTec.ZalmeRa.Core.MessageHelper;
+using static torneTec.ZalmeRa.Core.MessageHelper;
 
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 

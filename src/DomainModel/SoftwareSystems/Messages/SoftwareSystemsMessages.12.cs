@@ -1,6 +1,6 @@
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Core.Enumerations;
-using torneTec.ZalmeRa.Core.MessageHelper;
+using static torneTec.ZalmeRa.Core.MessageHelper;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;

@@ -1,7 +1,6 @@
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Core.Enumerations;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Resources;
 using System;
 
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages

@@ -1,9 +1,6 @@
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.Core.Enumerations;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityElements;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityElements.Contracts;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityElements.Support;
 
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages
 {

@@ -1,5 +1,5 @@
 using torneTec.ZalmeRa.Core.Enumerations;
-using torneTec.ZalmeRa.Core.MessageHelper;
+using static torneTec.ZalmeRa.Core.MessageHelper;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages

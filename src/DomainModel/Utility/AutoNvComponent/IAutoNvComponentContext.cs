@@ -18,6 +18,8 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
 
 namespace torneTec.ZalmeRa.DomainModel.Utility.AutoNvComponent
 {
@@ -27,7 +29,7 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.AutoNvComponent
     public interface IAutoNvComponentContext
     {
         /// <summary>
-        /// dispose (see the class).
+        /// Does what <c>AutoNvComponentContext.Dispose</c> does: dispose.
         /// </summary>
         void Dispose();
     }

@@ -5,10 +5,12 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
@@ -28,82 +30,82 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifes
     public interface IMemoryUsage : IIdentifiable
     {
         /// <summary>
-        /// Gets autosar project file refs.
+        /// Gets the autosar project file refs.
         /// </summary>
         IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs { get; }
 
         /// <summary>
-        /// Gets main split carrier ref.
+        /// Gets the main split carrier ref.
         /// </summary>
         IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef { get; }
 
         /// <summary>
-        /// Gets unique autosar project file assignment.
+        /// Gets the unique autosar project file assignment.
         /// </summary>
         IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
 
         /// <summary>
-        /// has unique autosar project file (see the class).
+        /// Does what <c>MemoryUsage.HasUniqueAutosarProjectFile</c> does: has unique autosar project file.
         /// </summary>
         bool HasUniqueAutosarProjectFile();
 
         /// <summary>
-        /// belongs to autosar project file (see the class).
+        /// Does what <c>MemoryUsage.BelongsToAutosarProjectFile</c> does: belongs to autosar project file.
         /// </summary>
         bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
 
         /// <summary>
-        /// move to autosar project file (see the class).
+        /// Does what <c>MemoryUsage.MoveToAutosarProjectFile</c> does: move to autosar project file.
         /// </summary>
         void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
 
         /// <summary>
-        /// can move to autosar project file (see the class).
+        /// Does what <c>MemoryUsage.CanMoveToAutosarProjectFile</c> does: can move to autosar project file.
         /// </summary>
         ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
 
         /// <summary>
-        /// move to this autosar project file only (see the class).
+        /// Does what <c>MemoryUsage.MoveToThisAutosarProjectFileOnly</c> does: move to this autosar project file only.
         /// </summary>
         void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
 
         /// <summary>
-        /// can move to this autosar project file only (see the class).
+        /// Does what <c>MemoryUsage.CanMoveToThisAutosarProjectFileOnly</c> does: can move to this autosar project file only.
         /// </summary>
         ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
 
         /// <summary>
-        /// add split to autosar project file (see the class).
+        /// Does what <c>MemoryUsage.AddSplitToAutosarProjectFile</c> does: add split to autosar project file.
         /// </summary>
         void AddSplitToAutosarProjectFile(IAutosarProjectFile target);
 
         /// <summary>
-        /// can add split to autosar project file (see the class).
+        /// Does what <c>MemoryUsage.CanAddSplitToAutosarProjectFile</c> does: can add split to autosar project file.
         /// </summary>
         ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target);
 
         /// <summary>
-        /// get autosar project file for new splittable (see the class).
+        /// Does what <c>MemoryUsage.GetAutosarProjectFileForNewSplittable</c> does: get autosar project file for new splittable.
         /// </summary>
         IAutosarProjectFile GetAutosarProjectFileForNewSplittable();
 
         /// <summary>
-        /// Gets owner split carrier.
+        /// Gets the owner split carrier.
         /// </summary>
         ISplitCarrier OwnerSplitCarrier { get; }
 
         /// <summary>
-        /// bare internal set autosar project file ref (see the class).
+        /// Does what <c>MemoryUsage.BareInternalSetAutosarProjectFileRef</c> does: bare internal set autosar project file ref.
         /// </summary>
         void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target);
 
         /// <summary>
-        /// bare internal remove autosar project file ref (see the class).
+        /// Does what <c>MemoryUsage.BareInternalRemoveAutosarProjectFileRef</c> does: bare internal remove autosar project file ref.
         /// </summary>
         void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target);
 
         /// <summary>
-        /// bare internal get autosar project file refs (see the class).
+        /// Does what <c>MemoryUsage.BareInternalGetAutosarProjectFileRefs</c> does: bare internal get autosar project file refs.
         /// </summary>
         IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs();
     }

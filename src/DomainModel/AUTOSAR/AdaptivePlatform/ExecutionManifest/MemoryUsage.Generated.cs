@@ -21,7 +21,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.RefDataAccess;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifest

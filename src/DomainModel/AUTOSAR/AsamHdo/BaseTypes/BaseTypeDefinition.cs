@@ -3,7 +3,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Transformation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Core;
 using System.CodeDom.Compiler;

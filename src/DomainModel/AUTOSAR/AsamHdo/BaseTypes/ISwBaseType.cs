@@ -41,7 +41,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes
         double? GetBaseTypeMaxValue();
 
         /// <summary>
-        /// get size in bytes (see the class).
+        /// Does what <c>SwBaseType.GetSizeInBytes</c> does: get size in bytes.
         /// </summary>
         uint GetSizeInBytes();
     }

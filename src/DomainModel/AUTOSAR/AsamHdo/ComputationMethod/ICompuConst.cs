@@ -21,22 +21,27 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
     public interface ICompuConst : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets vf proxy.
+        /// Gets the vf proxy.
         /// </summary>
         IDoubleFormula VfProxy { get; }
 
         /// <summary>
-        /// Gets vf.
+        /// Gets the vt blueprint value.
+        /// </summary>
+        IPrimitiveDescriptor<string> VtBlueprintValue { get; }
+
+        /// <summary>
+        /// Gets the vf.
         /// </summary>
         ICreateablePropertyDescriptor<INumericalValueVariationPoint> Vf { get; }
 
         /// <summary>
-        /// Gets v.
+        /// Gets the v.
         /// </summary>
         IPrimitiveDescriptor<double?> V { get; }
 
         /// <summary>
-        /// Gets vt.
+        /// Gets the vt.
         /// </summary>
         IPrimitiveDescriptor<string> Vt { get; }
     }

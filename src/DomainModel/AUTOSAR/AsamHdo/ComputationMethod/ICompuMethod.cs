@@ -7,11 +7,15 @@ using System.Xml;
 using System.Xml.Linq;
 using ConversionKind = torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods.ConversionKind;
 using RawMessage = torneTec.ZalmeRa.Core.RawMessage;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
@@ -21,6 +25,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.Eval
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.BlueprintMappingSubtypes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
@@ -37,7 +42,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
     public interface ICompuMethod : IARElement
     {
         /// <summary>
-        /// Gets compu internal to phys proxy.
+        /// Gets the compu internal to phys proxy.
         /// </summary>
         IConversionBase CompuInternalToPhysProxy { get; }
 
@@ -62,17 +67,27 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         bool CheckIsCompatible(ICompuMethod receiver, IList<RawMessage> result, bool allowDegradation, bool allowConversion = false);
 
         /// <summary>
-        /// Gets display format.
+        /// Gets the display format.
         /// </summary>
         IPrimitiveDescriptor<string> DisplayFormat { get; }
 
         /// <summary>
-        /// Gets unit ref.
+        /// Gets the unit ref.
         /// </summary>
         IARPropertyDescriptor<IUnit> UnitRef { get; }
 
         /// <summary>
-        /// Gets blueprint policys.
+        /// Gets the compu internal to phys.
+        /// </summary>
+        ICreateablePropertyDescriptor<ICompu> CompuInternalToPhys { get; }
+
+        /// <summary>
+        /// Gets the compu phys to internal.
+        /// </summary>
+        ICreateablePropertyDescriptor<ICompu> CompuPhysToInternal { get; }
+
+        /// <summary>
+        /// Gets the blueprint policys.
         /// </summary>
         IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }

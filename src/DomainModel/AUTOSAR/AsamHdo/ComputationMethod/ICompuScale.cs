@@ -78,6 +78,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         IPrimitiveDescriptor<string> SymbolNamePattern { get; }
 
         /// <summary>
+        /// Gets the &apos;A-2-L-DISPLAY-TEXT&apos; optional string element.
+        /// </summary>
+        IPrimitiveDescriptor<string> A2LDisplayText { get; }
+
+        /// <summary>
         /// Gets the &apos;SHORT-LABEL&apos; optional string element.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }
@@ -153,67 +158,67 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
 
         /// <summary>
-        /// has unique autosar project file (see the class).
+        /// Does what <c>CompuScale.HasUniqueAutosarProjectFile</c> does: has unique autosar project file.
         /// </summary>
         bool HasUniqueAutosarProjectFile();
 
         /// <summary>
-        /// belongs to autosar project file (see the class).
+        /// Does what <c>CompuScale.BelongsToAutosarProjectFile</c> does: belongs to autosar project file.
         /// </summary>
         bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
 
         /// <summary>
-        /// move to autosar project file (see the class).
+        /// Does what <c>CompuScale.MoveToAutosarProjectFile</c> does: move to autosar project file.
         /// </summary>
         void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
 
         /// <summary>
-        /// can move to autosar project file (see the class).
+        /// Does what <c>CompuScale.CanMoveToAutosarProjectFile</c> does: can move to autosar project file.
         /// </summary>
         ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
 
         /// <summary>
-        /// move to this autosar project file only (see the class).
+        /// Does what <c>CompuScale.MoveToThisAutosarProjectFileOnly</c> does: move to this autosar project file only.
         /// </summary>
         void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
 
         /// <summary>
-        /// can move to this autosar project file only (see the class).
+        /// Does what <c>CompuScale.CanMoveToThisAutosarProjectFileOnly</c> does: can move to this autosar project file only.
         /// </summary>
         ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
 
         /// <summary>
-        /// add split to autosar project file (see the class).
+        /// Does what <c>CompuScale.AddSplitToAutosarProjectFile</c> does: add split to autosar project file.
         /// </summary>
         void AddSplitToAutosarProjectFile(IAutosarProjectFile target);
 
         /// <summary>
-        /// can add split to autosar project file (see the class).
+        /// Does what <c>CompuScale.CanAddSplitToAutosarProjectFile</c> does: can add split to autosar project file.
         /// </summary>
         ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target);
 
         /// <summary>
-        /// get autosar project file for new splittable (see the class).
+        /// Does what <c>CompuScale.GetAutosarProjectFileForNewSplittable</c> does: get autosar project file for new splittable.
         /// </summary>
         IAutosarProjectFile GetAutosarProjectFileForNewSplittable();
 
         /// <summary>
-        /// Gets owner split carrier.
+        /// Gets the owner split carrier.
         /// </summary>
         ISplitCarrier OwnerSplitCarrier { get; }
 
         /// <summary>
-        /// bare internal set autosar project file ref (see the class).
+        /// Does what <c>CompuScale.BareInternalSetAutosarProjectFileRef</c> does: bare internal set autosar project file ref.
         /// </summary>
         void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target);
 
         /// <summary>
-        /// bare internal remove autosar project file ref (see the class).
+        /// Does what <c>CompuScale.BareInternalRemoveAutosarProjectFileRef</c> does: bare internal remove autosar project file ref.
         /// </summary>
         void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target);
 
         /// <summary>
-        /// bare internal get autosar project file refs (see the class).
+        /// Does what <c>CompuScale.BareInternalGetAutosarProjectFileRefs</c> does: bare internal get autosar project file refs.
         /// </summary>
         IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs();
     }

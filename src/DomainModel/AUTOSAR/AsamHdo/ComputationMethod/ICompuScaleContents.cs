@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;

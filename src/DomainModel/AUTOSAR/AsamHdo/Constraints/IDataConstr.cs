@@ -10,6 +10,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
@@ -65,6 +66,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
         /// Compares this constraint to an other and returns true if the data constraints are compatible. The value can be used as sender-receiver-property and sends into result one or more messages explaining the incompatibility.
         /// </summary>
         bool CheckIsCompatible(IDataConstr receiver, IList<RawMessage> result, ICompuMethod scaling, bool receiverNeedsRounding, bool bidirectional);
+
+        /// <summary>
+        /// Property to access element(s) contained in DataConstrRules.
+        /// </summary>
+        ICreateableListDescriptor<IDataConstrRule> DataConstrRules { get; }
 
         /// <summary>
         /// Property to access element(s) contained in BlueprintPolicys.

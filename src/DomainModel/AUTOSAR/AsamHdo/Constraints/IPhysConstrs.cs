@@ -37,37 +37,37 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
         string ReadableString();
 
         /// <summary>
-        /// Gets lower limit.
+        /// Gets the lower limit.
         /// </summary>
         ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.ILimitValueVariationPoint> LowerLimit { get; }
 
         /// <summary>
-        /// Gets upper limit.
+        /// Gets the upper limit.
         /// </summary>
         ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.ILimitValueVariationPoint> UpperLimit { get; }
 
         /// <summary>
-        /// Gets scale constrs.
+        /// Gets the scale constrs.
         /// </summary>
         ICreateableListDescriptor<IScaleConstr> ScaleConstrs { get; }
 
         /// <summary>
-        /// Gets max gradient.
+        /// Gets the max gradient.
         /// </summary>
         IPrimitiveDescriptor<double?> MaxGradient { get; }
 
         /// <summary>
-        /// Gets max diff.
+        /// Gets the max diff.
         /// </summary>
         IPrimitiveDescriptor<double?> MaxDiff { get; }
 
         /// <summary>
-        /// Gets monotony.
+        /// Gets the monotony.
         /// </summary>
         IPrimitiveDescriptor<MonotonyEnum> Monotony { get; }
 
         /// <summary>
-        /// Gets unit ref.
+        /// Gets the unit ref.
         /// </summary>
         IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units.IUnit> UnitRef { get; }
     }

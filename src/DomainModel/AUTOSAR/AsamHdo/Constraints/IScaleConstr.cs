@@ -22,32 +22,37 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
     public interface IScaleConstr : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets short label blueprint value.
+        /// Gets the short label blueprint value.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
 
         /// <summary>
-        /// Gets short label name pattern.
+        /// Gets the short label name pattern.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabelNamePattern { get; }
 
         /// <summary>
-        /// Gets short label.
+        /// Gets the validity.
+        /// </summary>
+        IPrimitiveDescriptor<ScaleConstrValidityEnum> Validity { get; }
+
+        /// <summary>
+        /// Gets the short label.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }
 
         /// <summary>
-        /// Gets desc.
+        /// Gets the desc.
         /// </summary>
         ICreateablePropertyDescriptor<IMultiLanguageOverviewParagraph> Desc { get; }
 
         /// <summary>
-        /// Gets lower limit.
+        /// Gets the lower limit.
         /// </summary>
         ICreateablePropertyDescriptor<ILimitValueVariationPoint> LowerLimit { get; }
 
         /// <summary>
-        /// Gets upper limit.
+        /// Gets the upper limit.
         /// </summary>
         ICreateablePropertyDescriptor<ILimitValueVariationPoint> UpperLimit { get; }
     }

@@ -4,10 +4,14 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
@@ -27,32 +31,32 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
     public interface IPhysicalDimension : IARElement
     {
         /// <summary>
-        /// Gets mass exp.
+        /// Gets the mass exp.
         /// </summary>
         IPrimitiveDescriptor<double?> MassExp { get; }
 
         /// <summary>
-        /// Gets time exp.
+        /// Gets the time exp.
         /// </summary>
         IPrimitiveDescriptor<double?> TimeExp { get; }
 
         /// <summary>
-        /// Gets current exp.
+        /// Gets the current exp.
         /// </summary>
         IPrimitiveDescriptor<double?> CurrentExp { get; }
 
         /// <summary>
-        /// Gets temperature exp.
+        /// Gets the temperature exp.
         /// </summary>
         IPrimitiveDescriptor<double?> TemperatureExp { get; }
 
         /// <summary>
-        /// Gets molar amount exp.
+        /// Gets the molar amount exp.
         /// </summary>
         IPrimitiveDescriptor<double?> MolarAmountExp { get; }
 
         /// <summary>
-        /// Gets luminous intensity exp.
+        /// Gets the luminous intensity exp.
         /// </summary>
         IPrimitiveDescriptor<double?> LuminousIntensityExp { get; }
     }

@@ -5,6 +5,8 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
@@ -20,6 +22,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
     /// </summary>
     public interface IPhysicalDimensionMappingSet : IARElement
     {
-
+        /// <summary>
+        /// Returns a list descriptor of aggregated of category . Aggregation Kind= aggregated Stereotype= atpSplitable Upper Multiplicity= * Default XML Element= PHYSICAL-DIMENSION-MAPPING Disable split attribute= False
+        /// </summary>
+        ICreateableListDescriptor<IPhysicalDimensionMapping> PhysicalDimensionMappings { get; }
     }
 }

@@ -34,5 +34,25 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
         /// Checks the compatibility between this and the unit passed as parameter. In detail it will be checked if the properties FactorSiToUnit, OffsetSiToUnit and PhysicalDimensionRef are identical. If <paramref name="allowConversion"/> is true then it will be checked if the corrsponding FactorSiToUnit, Offs
         /// </summary>
         bool CheckIsCompatible(IUnit rightUnit, IList<RawMessage> result, bool allowConversion = false);
+
+        /// <summary>
+        /// Gets the display name.
+        /// </summary>
+        ICreateablePropertyDescriptor<ISingleLanguageUnitNames> DisplayName { get; }
+
+        /// <summary>
+        /// Gets the factor si to unit.
+        /// </summary>
+        IPrimitiveDescriptor<double?> FactorSiToUnit { get; }
+
+        /// <summary>
+        /// Gets the offset si to unit.
+        /// </summary>
+        IPrimitiveDescriptor<double?> OffsetSiToUnit { get; }
+
+        /// <summary>
+        /// Gets the physical dimension ref.
+        /// </summary>
+        IARPropertyDescriptor<IPhysicalDimension> PhysicalDimensionRef { get; }
     }
 }

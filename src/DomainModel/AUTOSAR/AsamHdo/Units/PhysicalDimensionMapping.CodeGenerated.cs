@@ -11,7 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Sessions;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
     [DataContract(IsReference = true)]

@@ -15,9 +15,6 @@ using torneTec.ZalmeRa.Core;
 
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Reflection;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityCollections;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.DataTypes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;

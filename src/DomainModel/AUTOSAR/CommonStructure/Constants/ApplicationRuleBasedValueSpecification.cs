@@ -7,7 +7,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AutosarBases;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;

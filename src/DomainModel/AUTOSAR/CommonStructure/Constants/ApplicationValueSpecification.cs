@@ -24,7 +24,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
-using static torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {

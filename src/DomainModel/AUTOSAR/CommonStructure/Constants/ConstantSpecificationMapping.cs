@@ -16,32 +16,8 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.Referrable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.Describable.Annotatable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.AutosarPackageable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.Describable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.RoleBasedDataAssignment.RoleElements;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.Describable.MultiLanguageOverviewParagraph;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.Describable.Annotatable.Auditable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.AdaptiveAutosarPackageable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.AdaptiveAutosarPackageable.AdaptiveAbstractPlatform;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.AdaptiveAutosarPackageable.AdaptiveApplicationDesign;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.AdaptiveAutosarPackageable.AdaptivePlatformDesign;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.Variant;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.GenericFramework;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.DocumentEntity;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.AdaptiveAutosarPackageable.AdaptiveProcess;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.AdaptiveAutosarPackageable.ServiceInterface;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.Describable.Annotatable.SpecElement;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.Describable.MethodBase;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Traceable;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Features.AdminData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.System;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpStructure.EcuInstanceExtract;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.Describable.Annotatable.Communception;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Features.Common.Data.Common;
+using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
+using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrable;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {

@@ -1,13 +1,14 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {
     /// <summary>
     /// The interface of <see cref="ArrayValueSpecification"/>.
     /// </summary>
-    public interface IArrayValueSpecification : ICompositeValueSpecification
+    public interface IArrayValueSpecification : ICompositeValueSpecification, ISplitCarrier
     {
         /// <summary>
         /// Gets Elements.

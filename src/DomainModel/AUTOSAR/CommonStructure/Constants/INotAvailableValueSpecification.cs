@@ -1,3 +1,4 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
@@ -5,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     /// <summary>
     /// The interface of <see cref="NotAvailableValueSpecification"/>.
     /// </summary>
-    public interface INotAvailableValueSpecification : IValueSpecification
+    public interface INotAvailableValueSpecification : IValueSpecification, ISplitCarrier
     {
         /// <summary>
         /// Gets the bit pattern that stands in for the value (DEFAULT-PATTERN).

@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     /// <summary>
     /// The interface of <see cref="NumericalValueSpecification"/>.
     /// </summary>
-    public interface INumericalValueSpecification : IValueSpecification
+    public interface INumericalValueSpecification : IValueSpecification, ISplitCarrier
     {
         /// <summary>
         /// Gets Value.

@@ -1,12 +1,13 @@
 using System.Runtime.CompilerServices;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {
     /// <summary>
     /// The interface of <see cref="RecordValueSpecification"/>.
     /// </summary>
-    public interface IRecordValueSpecification : ICompositeValueSpecification
+    public interface IRecordValueSpecification : ICompositeValueSpecification, ISplitCarrier
     {
         /// <summary>
         /// The descriptor managing the element's property Fields.

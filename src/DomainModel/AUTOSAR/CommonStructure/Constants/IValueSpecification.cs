@@ -71,5 +71,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         /// This returns the internal scalar value.
         /// </summary>
         double? GetResultingInternalScalar(ICompuMethod compuMethod, bool treatValueAsPhysical);
+
+        /// <summary>
+        /// Gets whether the value refers, through constant references, back to a constant that contains it.
+        /// </summary>
+        bool IsCircularDefined();
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Globalization;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
@@ -7,6 +8,9 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {
@@ -19,6 +23,18 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<ulong?> defaultPatternDescriptor;
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
+        private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
+        private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
+
+        [TransientField]
+        private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+
+        [TransientField]
+        private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
 
         /// <summary>
         /// Initializes a new instance owned by <paramref name="owner"/>.
@@ -55,6 +71,220 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         /// </summary>
         public static IPrimitiveDescriptorStatic DefaultPatternStatic =>
             NotAvailableValueSpecificationStatic.DefaultPattern ?? (NotAvailableValueSpecificationStatic.DefaultPattern = new PrimitiveDescriptorStatic("DefaultPattern"));
+
+        /// <summary>
+        /// Gets the static descriptor of <see cref="AutosarProjectFileRefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefsStatic =>
+            NotAvailableValueSpecificationStatic.AutosarProjectFileRefs ?? (NotAvailableValueSpecificationStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs"));
+
+        /// <summary>
+        /// Gets the static descriptor of <see cref="MainSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRefStatic =>
+            NotAvailableValueSpecificationStatic.MainSplitCarrierRef ?? (NotAvailableValueSpecificationStatic.MainSplitCarrierRef = new PropertyDescriptorStatic("MainSplitCarrierRef"));
+
+        /// <summary>
+        /// Gets the static descriptor of <see cref="ReadableSplitKey"/>.
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic =>
+            NotAvailableValueSpecificationStatic.ReadableSplitKey ?? (NotAvailableValueSpecificationStatic.ReadableSplitKey = new ReadOnlyPropertyDescriptorStatic("ReadableSplitKey"));
+
+        /// <summary>
+        /// Gets the static descriptor of <see cref="UniqueAutosarProjectFileAssignment"/>.
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic =>
+            NotAvailableValueSpecificationStatic.UniqueAutosarProjectFileAssignment
+            ?? (NotAvailableValueSpecificationStatic.UniqueAutosarProjectFileAssignment = new ReadOnlyPropertyDescriptorStatic("UniqueAutosarProjectFileAssignment"));
+
+        /// <summary>
+        /// Gets the project files that hold a split of the value.
+        /// </summary>
+        public IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs =>
+            (autosarProjectFileRefsDescriptor ?? (autosarProjectFileRefsDescriptor = new ORListDescriptor<IAutosarProjectFile>()))
+                .IfNotInitialized(d => d.Initialize(this, AutosarProjectFileRefsStatic, true));
+
+        /// <summary>
+        /// Gets the project file that holds the non-split content of the value.
+        /// </summary>
+        public IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef =>
+            (mainSplitCarrierRefDescriptor ?? (mainSplitCarrierRefDescriptor = new ORPropertyDescriptor<IAutosarProjectFile>()))
+                .IfNotInitialized(d => d.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef));
+
+        /// <summary>
+        /// Gets the split key for display.
+        /// </summary>
+        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey =>
+            (readableSplitKeyDescriptor ?? (readableSplitKeyDescriptor = new ReadOnlyPropertyDescriptor<string>()))
+                .IfNotInitialized(d => d.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors));
+
+        /// <summary>
+        /// Gets whether the value belongs to exactly one project file.
+        /// </summary>
+        public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment =>
+            (uniqueAutosarProjectFileAssignmentDescriptor ?? (uniqueAutosarProjectFileAssignmentDescriptor = new ReadOnlyPropertyDescriptor<bool>()))
+                .IfNotInitialized(d => d.Initialize(this, UniqueAutosarProjectFileAssignmentStatic, HasUniqueAutosarProjectFile, false));
+
+        /// <inheritdoc/>
+        public ISplitCarrier OwnerSplitCarrier => Owner as ISplitCarrier;
+
+        /// <summary>
+        /// A value is splitable when its owner, a composite value or a constant, is splitable.
+        /// </summary>
+        public override bool IsSplitable =>
+            Owner != null && (Owner is IArrayValueSpecification || Owner is IRecordValueSpecification || Owner is IConstantSpecification) && Owner.IsSplitable;
+
+        /// <summary>
+        /// Reads the split key, the short label of the variation point, from the XML element of a value.
+        /// </summary>
+        public static string ParseSplitKey(ARObject owner, XElement node)
+        {
+            return node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
+        }
+
+        /// <inheritdoc/>
+        public override string SplitKey()
+        {
+            return VariationPoint.Value?.ShortLabel.Value;
+        }
+
+        /// <inheritdoc/>
+        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            splitKeyList.Add(VariationPoint);
+        }
+
+        /// <inheritdoc/>
+        public override IEnumerable<IAutosarProjectFile> GetAutosarProjectFileRefs()
+        {
+            if (AutosarProjectFileRefs.Any() || !IsSplitable)
+            {
+                return AutosarProjectFileRefs;
+            }
+            return base.GetAutosarProjectFileRefs();
+        }
+
+        /// <inheritdoc/>
+        public bool HasUniqueAutosarProjectFile()
+        {
+            return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
+        }
+
+        /// <inheritdoc/>
+        public bool BelongsToAutosarProjectFile(IAutosarProjectFile file)
+        {
+            return GetAutosarProjectFileRefs().Contains(file);
+        }
+
+        /// <inheritdoc/>
+        public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
+        {
+            Splittables.MoveToAutosarProjectFile(this, source, target);
+        }
+
+        /// <inheritdoc/>
+        public ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
+        {
+            return Splittables.CanMoveToAutosarProjectFile(this, source, target);
+        }
+
+        /// <inheritdoc/>
+        public void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
+        {
+            Splittables.MoveToThisAutosarProjectFileOnly(this, target);
+        }
+
+        /// <inheritdoc/>
+        public ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
+        {
+            return Splittables.CanMoveToThisAutosarProjectFileOnly(this, target);
+        }
+
+        /// <inheritdoc/>
+        public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
+        {
+            Splittables.AddSplitToAutosarProjectFile(this, target);
+        }
+
+        /// <inheritdoc/>
+        public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target)
+        {
+            return Splittables.CanAddSplitToAutosarProjectFile(this, target);
+        }
+
+        /// <inheritdoc/>
+        public IAutosarProjectFile GetAutosarProjectFileForNewSplittable()
+        {
+            return Splittables.GetAutosarProjectFileForNewSplittable(this);
+        }
+
+        /// <inheritdoc/>
+        public void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target)
+        {
+            AutosarProjectFileRefs.Add(target);
+        }
+
+        /// <inheritdoc/>
+        public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target)
+        {
+            AutosarProjectFileRefs.Remove(target);
+        }
+
+        /// <inheritdoc/>
+        public IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs()
+        {
+            return AutosarProjectFileRefs;
+        }
+
+        /// <inheritdoc/>
+        public override void InternalFireStructureChangedToAutosarProjectFiles()
+        {
+            if (IsSplitable)
+            {
+                FireStructureChangedToAutosarProjectFiles();
+            }
+            else
+            {
+                base.InternalFireStructureChangedToAutosarProjectFiles();
+            }
+        }
+
+        /// <inheritdoc/>
+        public override ElementCheckResult TrySetOwner(BaseElement value)
+        {
+            if (Owner != null && IsSplitable)
+            {
+                StoreForMove();
+            }
+            return base.TrySetOwner(value);
+        }
+
+        /// <inheritdoc/>
+        protected override void InitSplittableAutosarProjectFile(bool suppressEvent)
+        {
+            if (IsSplitable)
+            {
+                InitSplitAutosarProjectFile(suppressEvent);
+            }
+            base.InitSplittableAutosarProjectFile(suppressEvent);
+        }
+
+        /// <inheritdoc/>
+        protected override void DeleteElement()
+        {
+            foreach (var autosarProjectFile in GetAutosarProjectFileRefs().ToList())
+            {
+                autosarProjectFile.InternalFireSplitAssignmentChanged(System.Collections.Specialized.NotifyCollectionChangedAction.Remove, this);
+            }
+            base.DeleteElement();
+        }
+
+        /// <inheritdoc/>
+        protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)
+        {
+            base.InitializeAfterDeepCopy(copyProtocol);
+            AutosarProjectFileRefs.Clear();
+        }
 
         /// <summary>
         /// This provides the value as simple one-line text: the short label, as there is no value to show.

@@ -423,6 +423,24 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants {
     }
 
 		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
+    {
+      Splittables.AddSplitToAutosarProjectFile(this, target);
+    }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target)
+    {
+      return Splittables.CanAddSplitToAutosarProjectFile(this, target);
+    }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+    public IAutosarProjectFile GetAutosarProjectFileForNewSplittable()
+    {
+      return Splittables.GetAutosarProjectFileForNewSplittable(this);
+    }
+
+		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public ISplitCarrier OwnerSplitCarrier
     {
       get { return Owner as ISplitCarrier; }

@@ -22,32 +22,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Collections;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.Collections;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUResource;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.ConditionalSubtypes;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ObjectActionPackages;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.PredefinedVariant;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.MetaData;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.PublicationAndDiscovery;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.PublicationAndDiscovery.ConditionalSubtypes;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.PublicationAndDiscovery.ServiceBasedDiscovery;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.PublicationAndDiscovery.ServiceBasedDiscovery.ConditionalSubtypes;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.PublicationAndDiscovery.SomeIp;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.V1._0._0.Implementation;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.V1._2._0.Implementation;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.V1._3._0.Implementation;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.V1._4._0.Implementation;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.V1._5._0.Implementation;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.V25_11.Implementation;
   #endregion
 
   #region Class Compiler

@@ -26,7 +26,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using AUTOSAR;
-    using EntityFoundationHelper;
     using EntityFoundation;
     using EntityFoundation.Core;
     using EntityFoundation.EntityDescriptors;

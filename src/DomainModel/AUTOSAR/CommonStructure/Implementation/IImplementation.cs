@@ -23,5 +23,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
         /// Returns the vendor identifier of torneTec GmbH as a string.
         /// </summary>
         string GetTorneTecVendorIdentifier();
+
+        /// <summary>
+        /// Returns the B-Class element containing the detailed description of how this implementation will behave at runtime.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IInternalBehavior GetInternalBehavior();
     }
 }

@@ -24,7 +24,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     /// <summary>
     /// The interface of <see cref="ImplementationDataType"/>.
     /// </summary>
-    public interface IImplementationDataType : IAbstractImplementationDataType, ISplitCarrier
+    public interface IImplementationDataType : IAbstractImplementationDataType, ISplitCarrier, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent
     {
         /// <summary>
         /// In case of complex data type this role aggregates the elements

@@ -31,7 +31,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     /// <summary>
     /// The interface of <see cref="ImplementationDataTypeElement"/>.
     /// </summary>
-    public interface IImplementationDataTypeElement : IAbstractImplementationDataTypeElement, ISplitCarrier
+    public interface IImplementationDataTypeElement : IAbstractImplementationDataTypeElement, ISplitCarrier, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent
     {
         /// <summary>
         /// Gets SwPointerTargetPropsMultiplicity.
@@ -592,5 +592,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         /// See <see cref="ImplementationDataTypeElement.CheckValueAxisDataTypeMultiplicity"/>.
         /// </summary>
         bool CheckValueAxisDataTypeMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Gets the implementation data type that holds this element, at any depth.
+        /// </summary>
+        IImplementationDataType GetOwnerImplementationDataType();
+
+        /// <summary>
+        /// Sets the array size of the element.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetArraySize(string value);
     }
 }

@@ -27,16 +27,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
    /// <para>AUTOSAR-LongName: Implementation Data Type</para>
    /// <para>AUTOSAR-ShortNames: IMPLEMENTATION-DATA-TYPE</para>
    /// </remarks>
-   [ContextIDAttribute(101, 700, 131)]
-   [DataContract(IsReference = true)]
    public partial class ImplementationDataType : AbstractImplementationDataType, IImplementationDataType, IClassicAutosarDataType
    {
 
-      private IPrimitiveDescriptor<string> typeEmitterDescriptor;
-      private ICreateablePropertyDescriptor<ISymbolProps> symbolPropsDescriptor;
-      private ICreateableListDescriptor<IImplementationDataTypeElement> subElementsDescriptor;
-      private IPrimitiveDescriptor<Nullable<bool>> isStructWithOptionalElementDescriptor;
-      private IPrimitiveDescriptor<string> dynamicArraySizeProfileDescriptor;
 
       /// <summary>
       /// This attribute is used to specify a profile for the behavior of dynamic arrays handled by the RTE. More precisely, it specifies the
@@ -265,7 +258,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
          }
       }
 
-      private BlueprintPolicysDescriptor blueprintPolicysDescriptor;
 
       /// <summary>
       /// Retrieves all splittable elements nested inside this splittable.

@@ -36,12 +36,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityEnumerables;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using global::System.Runtime.Serialization;
     using global::System.Xml.Linq;
     using global::torneTec.ZalmeRa.DomainModel.AdaptiveHelper.CommonStructure.ImplementationDataType;
-    using global::torneTec.ZalmeRa.DomainModel.Helper;
     using global::torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
     public partial class ImplementationDataType :
             AbstractImplementationDataType,

@@ -6,17 +6,12 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-using torneTec.ZalmeRa.DomainModel.DeveloperUI.DevUiMetaModel.PresentationNodeRelationships;
-using torneTec.ZalmeRa.DomainModel.DeveloperUI.DevUiMetaModel.PresentationNodeShapes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.DeveloperConceptsDefinition.TypeDefinition;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.ModelComparison;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Other.MultiLanguage;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
 using System.Collections.Generic;
 using System.ComponentModel;

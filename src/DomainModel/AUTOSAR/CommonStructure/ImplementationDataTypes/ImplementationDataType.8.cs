@@ -17,8 +17,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.Po
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes.BaseTypeEnums;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.AutosarDataTypeSubtypes;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 using ISwPointerTargetProps = torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.ISwPointerTargetProps;
 
@@ -27,11 +25,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     /// <summary>
     /// Definition (implementation) of complex data that can be hierarchically constructed from implementation data types within stereotype &lt;&lt;ApplicationDataType&gt;&gt; for "consumption" by SW-C.
     /// </summary>
-[ContextIDAttribute ((Int32)101, (Int32)700, (Int32)131)]
-    [DataContract(IsReference = true)]
     public partial class ImplementationDataType : AbstractImplementationDataType, IImplementationDataType
     {
-        public ICreateableListDescriptor<IImplementationDataTypeElement> SubElements { get { return this.SubElementsInternal; }  }
 
         /// <summary>
         /// Decides whether data of type this_ can be passed to receiver. When result is null, the

@@ -11,7 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     using DomainModel.Utility;
     using DomainModel.Utility.CommonStructure.Constants;
     using DomainModel.Utility.SwDataDefProps;
-    using DomainModel.Utility.Visitor;
     using DomainModel.Exceptions;
     using DomainModel.VariantBinding;
     using EntityFoundation.Core;
@@ -21,7 +20,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     using System.Collections.Generic;
     using System.Linq;
     using System.Runtime.Serialization;
-    using AdaptiveHelper.CommonStructure.ImplementationDataType;
     using AsamHdo.BaseTypes;
     using AsamHdo.ComputationMethod;
     using AsamHdo.Constraints;
@@ -39,7 +37,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     using AdaptivePlatform.ApplicationDesign.PortInterface.Persistency;
     using AdaptivePlatform.ApplicationDesign.PortInterface;
     using GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
-    using AdaptivePlatform.ApplicationDesign.PortInterface.RequestDataModelElement;
     using AUTOSAR.GenericStructure.AbstractStructure;
     using StandardizationTemplate;
     using AsamHdo.AdminData;
@@ -107,7 +104,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         /// <summary>
         /// Gets the "SUB-ELEMENTS" ListDescriptor, see property descriptor <see cref="IImplementationDataType.SubElements"/>.
         /// </summary>
-        public ICreateableListDescriptor<IImplementationDataTypeElement> SubElements { get; }
 
         protected override void Configure()
         {

@@ -3,7 +3,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.RootAccess;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport;
@@ -27,10 +26,7 @@ using System.Collections.Generic;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using ComponentAdapter = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ComponentAdapter;
 using System.Windows;
-using Alias = torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.Alias;
-using LanguageSupport = torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LanguageSupport;
 using System.Linq;
 
 #pragma warning disable 1591

@@ -16,7 +16,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Interfaces;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate;
@@ -25,12 +24,8 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
-using torneTec.ZalmeRa.DomainModel.Modification;
-using torneTec.ZalmeRa.DomainModel.Model;
-using torneTec.ZalmeRa.DomainModel.PlatformAbstraction.Configuration;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
 using torneTec.ZalmeRa.DomainModel.Utility.SwDataDefProps;
-using StampInfo = torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultidimensionalTimeSeriesSubtypes.StampInfo;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes
 {
@@ -42,7 +37,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     using System.Collections.Generic;
 
 
-    using torneTec.ZalmeRa.DomainModel.AsamHdo.ContainerRef;
 
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
 
@@ -61,13 +55,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
 
 
 
-    using torneTec.ZalmeRa.DomainModel.Modification;
 
-    using torneTec.ZalmeRa.DomainModel.Modification.AutosarDomainModelAccessorInterface;
 
     using torneTec.ZalmeRa.DomainModel.Utility;
 
-    using torneTec.ZalmeRa.DomainModel.PlatformAbstraction.Configuration;
 
     using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
 

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Windows;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

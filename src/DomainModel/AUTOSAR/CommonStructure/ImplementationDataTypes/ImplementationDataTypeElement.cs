@@ -10,7 +10,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
-using torneTec.ZalmeRa.DomainModel.Varex;
 using DM2 = torneTec.ZalmeRa.DomainModel;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes

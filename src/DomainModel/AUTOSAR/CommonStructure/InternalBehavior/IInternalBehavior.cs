@@ -1,3 +1,4 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using System.Collections.Generic;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -12,7 +13,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
     /// <summary>
     /// The interface of <see cref="InternalBehavior"/>.
     /// </summary>
-    public interface IInternalBehavior : IIdentifiable
+    public interface IInternalBehavior : IIdentifiable, ISplitCarrier
     {
         /// <summary>
         /// Gets ConstantValueMappingRefs.

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;

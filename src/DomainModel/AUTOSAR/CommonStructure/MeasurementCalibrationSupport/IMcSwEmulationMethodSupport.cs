@@ -3,13 +3,14 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport
 {
     /// <summary>
     /// The interface of <see cref="McSwEmulationMethodSupport"/>.
     /// </summary>
-    public interface IMcSwEmulationMethodSupport : IARObject
+    public interface IMcSwEmulationMethodSupport : IARObject, ISplitCarrier
     {
         /// <summary>
         /// Gets Category.

@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport
 {
     /// <summary>
@@ -5,5 +7,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     /// </summary>
     public static partial class McDataAccessDetailsStatic
     {
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="McDataAccessDetails.RteEventIrefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic RteEventIrefs;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="McDataAccessDetails.VariableAccessIrefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic VariableAccessIrefs;
     }
 }

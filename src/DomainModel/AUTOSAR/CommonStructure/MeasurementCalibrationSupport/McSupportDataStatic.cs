@@ -31,5 +31,29 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// Gets the static instance for <see cref="McSupportData.RptSupportData"/>.
         /// </summary>
         public static IPropertyDescriptorStatic RptSupportData;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="McSupportData.ActiveSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="McSupportData.AutosarProjectFileRefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="McSupportData.MainSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="McSupportData.ReadableSplitKey"/>.
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
     }
 }

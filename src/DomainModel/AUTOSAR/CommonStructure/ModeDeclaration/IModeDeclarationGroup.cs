@@ -9,7 +9,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
     /// <summary>
     /// The interface of <see cref="ModeDeclarationGroup"/>.
     /// </summary>
-    public interface IModeDeclarationGroup
+    public interface IModeDeclarationGroup : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement
     {
         /// <summary>
         /// Gets InitialModeRef.

@@ -1,8 +1,6 @@
 #region Usings
 
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process.InstanceRefs;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifest.InstanceRefs;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
@@ -12,12 +10,11 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Referrable;
+using static torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Referrable;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.ModeManagementTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;

@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
 {
     /// <summary>
@@ -5,5 +7,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
     /// </summary>
     public static partial class ModeDeclarationGroupPrototypeMappingStatic
     {
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="ModeDeclarationGroupPrototypeMapping.FirstModeGroupRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic FirstModeGroupRef;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="ModeDeclarationGroupPrototypeMapping.ModeDeclarationMappingSetRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic ModeDeclarationMappingSetRef;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="ModeDeclarationGroupPrototypeMapping.SecondModeGroupRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic SecondModeGroupRef;
     }
 }

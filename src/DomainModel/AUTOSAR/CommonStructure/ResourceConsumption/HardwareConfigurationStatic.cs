@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
 {
     /// <summary>
@@ -5,5 +7,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     /// </summary>
     public static partial class HardwareConfigurationStatic
     {
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="HardwareConfiguration.AdditionalInformation"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic AdditionalInformation;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="HardwareConfiguration.ProcessorMode"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic ProcessorMode;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="HardwareConfiguration.ProcessorSpeed"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic ProcessorSpeed;
     }
 }

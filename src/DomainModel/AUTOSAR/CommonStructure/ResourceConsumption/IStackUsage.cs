@@ -5,13 +5,14 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
 {
     /// <summary>
     /// The interface of <see cref="StackUsage"/>.
     /// </summary>
-    public interface IStackUsage : IIdentifiable
+    public interface IStackUsage : IIdentifiable, ISplitCarrier
     {
         /// <summary>
         /// This is used if this <see cref="StackUsage"/> uses a <see cref="HardwareConfiguration"/> that contains additional information.

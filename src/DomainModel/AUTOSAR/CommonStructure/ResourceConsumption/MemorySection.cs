@@ -2,7 +2,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
 {
   using torneTec;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData.AdminDatas;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption.MemorySectionSubtypes;
@@ -24,7 +23,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-  using torneTec.ZalmeRa.DomainModel.FoundationTypes;
   using System;
   using System.Collections.Generic;
   using System.Globalization;

@@ -10,7 +10,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     using System.Xml.Linq;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-    using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Collections;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;

@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption
 {
     /// <summary>
@@ -5,5 +7,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     /// </summary>
     public static partial class RoughEstimateOfExecutionTimeStatic
     {
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="RoughEstimateOfExecutionTime.AdditionalInformation"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic AdditionalInformation;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="RoughEstimateOfExecutionTime.EstimatedExecutionTime"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic EstimatedExecutionTime;
     }
 }

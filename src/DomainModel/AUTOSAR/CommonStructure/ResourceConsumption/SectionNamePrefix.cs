@@ -235,7 +235,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
             {
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, checkSetValueRefFunc: CheckSetMainSplitCarrierRef);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, checkSet: CheckSetMainSplitCarrierRef);
                 return mainSplitCarrierRefDescriptor;
             }
         }

@@ -18,16 +18,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AdaptionSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AnnotationSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapDetail;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
@@ -39,15 +36,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucParameterValueSubtypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcuInstanceReference;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationPrimitives;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationPrimitives.ModuleInstantiationTree;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ProcessDesign;
 	using DeploymentDesign = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign.DeploymentDesign;
 	using MachineDesign = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign;
     

@@ -8,16 +8,12 @@ using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.CommonStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Formal;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Collection;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation.Code;
+using static torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation.Code;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.MarkerWordSet;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -26,9 +22,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
-using MultiLanguageText = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes.MultiLanguageText;
-using Collection = torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Collection.Collection;
-using EnumEx = Microsoft.Toolbox.EnumExtensions.EnumEx;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 {

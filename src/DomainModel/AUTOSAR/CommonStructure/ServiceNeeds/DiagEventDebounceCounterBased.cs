@@ -279,7 +279,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
                 {
                     this.CounterDecrementStepSize.SetNew(false);
                 }
-                ((GenericStructure.GeneralTemplateClasses.ARObject)(IReadFromXml)this.CounterDecrementStepSize.Value).ReadFromXml(subNode, ref atElement, protocol);
+                ((GenericStructure.GeneralTemplateClasses.ARObject)(IBaseElement)this.CounterDecrementStepSize.Value).ReadFromXml(subNode, ref atElement, protocol);
             }
             else if (clearNonSplits && this.CounterDecrementStepSize.Value != null)
             {
@@ -291,7 +291,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
                 {
                     this.CounterFailedThreshold.SetNew(false);
                 }
-                ((GenericStructure.GeneralTemplateClasses.ARObject)(IReadFromXml)this.CounterFailedThreshold.Value).ReadFromXml(subNode, ref atElement, protocol);
+                ((GenericStructure.GeneralTemplateClasses.ARObject)(IBaseElement)this.CounterFailedThreshold.Value).ReadFromXml(subNode, ref atElement, protocol);
             }
             else if (clearNonSplits && this.CounterFailedThreshold.Value != null)
             {
@@ -303,7 +303,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
                 {
                     this.CounterIncrementStepSize.SetNew(false);
                 }
-                ((GenericStructure.GeneralTemplateClasses.ARObject)(IReadFromXml)this.CounterIncrementStepSize.Value).ReadFromXml(subNode, ref atElement, protocol);
+                ((GenericStructure.GeneralTemplateClasses.ARObject)(IBaseElement)this.CounterIncrementStepSize.Value).ReadFromXml(subNode, ref atElement, protocol);
             }
             else if (clearNonSplits && this.CounterIncrementStepSize.Value != null)
             {
@@ -315,7 +315,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
                 {
                     this.CounterJumpDown.SetNew(false);
                 }
-                ((GenericStructure.GeneralTemplateClasses.ARObject)(IReadFromXml)this.CounterJumpDown.Value).ReadFromXml(subNode, ref atElement, protocol);
+                ((GenericStructure.GeneralTemplateClasses.ARObject)(IBaseElement)this.CounterJumpDown.Value).ReadFromXml(subNode, ref atElement, protocol);
             }
             else if (clearNonSplits && this.CounterJumpDown.Value != null)
             {
@@ -327,7 +327,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
                 {
                     this.CounterJumpDownValue.SetNew(false);
                 }
-                ((GenericStructure.GeneralTemplateClasses.ARObject)(IReadFromXml)this.CounterJumpDownValue.Value).ReadFromXml(subNode, ref atElement, protocol);
+                ((GenericStructure.GeneralTemplateClasses.ARObject)(IBaseElement)this.CounterJumpDownValue.Value).ReadFromXml(subNode, ref atElement, protocol);
             }
             else if (clearNonSplits && this.CounterJumpDownValue.Value != null)
             {
@@ -339,7 +339,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
                 {
                     this.CounterJumpUp.SetNew(false);
                 }
-                ((GenericStructure.GeneralTemplateClasses.ARObject)(IReadFromXml)this.CounterJumpUp.Value).ReadFromXml(subNode, ref atElement, protocol);
+                ((GenericStructure.GeneralTemplateClasses.ARObject)(IBaseElement)this.CounterJumpUp.Value).ReadFromXml(subNode, ref atElement, protocol);
             }
             else if (clearNonSplits && this.CounterJumpUp.Value != null)
             {
@@ -351,7 +351,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
                 {
                     this.CounterJumpUpValue.SetNew(false);
                 }
-                ((GenericStructure.GeneralTemplateClasses.ARObject)(IReadFromXml)this.CounterJumpUpValue.Value).ReadFromXml(subNode, ref atElement, protocol);
+                ((GenericStructure.GeneralTemplateClasses.ARObject)(IBaseElement)this.CounterJumpUpValue.Value).ReadFromXml(subNode, ref atElement, protocol);
             }
             else if (clearNonSplits && this.CounterJumpUpValue.Value != null)
             {
@@ -363,7 +363,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
                 {
                     this.CounterPassedThreshold.SetNew(false);
                 }
-                ((GenericStructure.GeneralTemplateClasses.ARObject)(IReadFromXml)this.CounterPassedThreshold.Value).ReadFromXml(subNode, ref atElement, protocol);
+                ((GenericStructure.GeneralTemplateClasses.ARObject)(IBaseElement)this.CounterPassedThreshold.Value).ReadFromXml(subNode, ref atElement, protocol);
             }
             else if (clearNonSplits && this.CounterPassedThreshold.Value != null)
             {

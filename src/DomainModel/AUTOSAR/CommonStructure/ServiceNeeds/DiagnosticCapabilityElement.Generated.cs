@@ -14,7 +14,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucParameterValue.EcucContainerValueSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
@@ -124,7 +123,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
                 diagRequirementDescriptor ??= new PrimitiveDescriptor<string>();
                 if (!diagRequirementDescriptor.IsInitialized)
                 {
-                    diagRequirementDescriptor.Initialize(this, DiagRequirementStatic, true, false, (value) => value.StringConfirmsPattern(@"([0-9a-zA-Z_\-]+)?"), null);
+                    diagRequirementDescriptor.Initialize(this, DiagRequirementStatic, true, false, (value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"([0-9a-zA-Z_\-]+)?"));
                 }
                 return diagRequirementDescriptor;
             }

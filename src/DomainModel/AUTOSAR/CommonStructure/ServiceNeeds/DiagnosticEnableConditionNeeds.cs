@@ -7,7 +7,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AclObjectSet;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 {
     /// <summary>
@@ -5,5 +7,28 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     /// </summary>
     public static partial class DiagnosticValueNeedsStatic
     {
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="DiagnosticValueNeeds.DataLength"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic DataLength;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="DiagnosticValueNeeds.DiagnosticValueAccess"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic DiagnosticValueAccess;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="DiagnosticValueNeeds.FixedLength"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic FixedLength;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="DiagnosticValueNeeds.ProcessingStyle"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic ProcessingStyle;
     }
 }

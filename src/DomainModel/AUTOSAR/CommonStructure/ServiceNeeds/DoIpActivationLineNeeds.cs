@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 //-- special code header protected area: any special usings, other preparations can be hand coded inside this protected block
 //-- special code header protected end
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Autosar.ActivelyProvidedServices.RuntimeRelations.DiagnosticOverIp;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Autosar.ActivelyProvidedServices.RuntimeRelations.SomeipTp;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation.CodeSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
@@ -17,10 +15,9 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-using torneTec.ZalmeRa.DomainModel.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using ReferrableRefConditionalSubtypes = torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.ReferrableRefConditionalSubtypes;
+using ReferrableRefConditionalSubtypes = torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
 
 
 

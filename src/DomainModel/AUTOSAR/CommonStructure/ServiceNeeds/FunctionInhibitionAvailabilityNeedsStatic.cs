@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 {
     /// <summary>
@@ -5,5 +7,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     /// </summary>
     public static partial class FunctionInhibitionAvailabilityNeedsStatic
     {
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="FunctionInhibitionAvailabilityNeeds.ControlledFidRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic ControlledFidRef;
     }
 }

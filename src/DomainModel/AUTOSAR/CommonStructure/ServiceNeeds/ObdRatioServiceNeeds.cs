@@ -12,7 +12,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     using System.Xml.Linq;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.EcucDescriptionTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;

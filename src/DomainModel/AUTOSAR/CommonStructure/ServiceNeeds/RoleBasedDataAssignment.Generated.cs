@@ -24,7 +24,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.AutosarVariableRefSubtypes;
     
     /// <summary>
     /// Class RoleBasedDataAssignment (semantically identical to IRoleBasedDataAssignment).
@@ -38,7 +37,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
         /// </summary>
         /// <param name="defaultImage">The default image.</param>
         /// <returns>the actual image</returns>
-        protected override System.Windows.Controls.Image DefaultWpfImageToActualImage(System.Windows.Controls.Image defaultImage)
+        protected new System.Windows.Controls.Image DefaultWpfImageToActualImage(System.Windows.Controls.Image defaultImage)
         {
             using (UserTransactionManager.CreateTransaction("ConvertImage(DomainModelSoftwareSystems)", Resources.ConvertImageTransaction, default(UserTransactionType), true, false))
             {

@@ -8,18 +8,12 @@ using System.Xml.XPath;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AdaptiveFramework;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.DomainModelInterfaces;
 using System.Xml; 
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.ModeManagement;
-using torneTec.ZalmeRa.DomainModel.AdaptivePlatform.Services;
-using torneTec.ZalmeRa.DomainModel.AdaptivePlatform.ApplicationArchitecture;
-using torneTec.ZalmeRa.DomainModel.AdaptivePlatform.General;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 {
 	[DataContract(IsReference = true), ContextID(101, 700, 459)]

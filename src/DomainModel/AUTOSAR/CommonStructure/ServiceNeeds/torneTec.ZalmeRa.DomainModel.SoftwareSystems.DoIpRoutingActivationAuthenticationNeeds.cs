@@ -4,11 +4,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseStructure.Identification;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtractTemplate.NvMorSwSupervision;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;

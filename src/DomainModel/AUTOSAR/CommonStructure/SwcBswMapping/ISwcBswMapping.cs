@@ -1,4 +1,5 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
 {
@@ -8,5 +9,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
     /// </summary>
     public interface ISwcBswMapping : IARElement
     {
+        /// <summary>
+        /// Gets the reference to the internal behavior of the software component that the mapping maps (SWC-BEHAVIOR-REF).
+        /// </summary>
+        IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ISwcInternalBehavior> SwcBehaviorRef { get; }
     }
 }

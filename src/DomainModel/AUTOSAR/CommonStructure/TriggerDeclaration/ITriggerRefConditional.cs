@@ -1,12 +1,13 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration
 {
     /// <summary>
     /// The interface of <see cref="TriggerRefConditional"/>.
     /// </summary>
-    public interface ITriggerRefConditional : IARObject
+    public interface ITriggerRefConditional : IARObject, ISplitCarrier
     {
         /// <summary>
         /// Gets TriggerRef.

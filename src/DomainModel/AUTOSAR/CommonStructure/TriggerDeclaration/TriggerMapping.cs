@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BaseElements;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
@@ -15,10 +14,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.InterfaceElementMappings;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.PortInterfacePrototypeMapping;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.PortInterfaces;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.PortPrototypes;
 
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration

@@ -10,8 +10,6 @@ using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Instances;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.TestTemplate.CommonBaseStructure;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

@@ -25,6 +25,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<DateTime?> tDescriptor;
 
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private PrimitiveDescriptor<string> uuidDescriptor;
+
         /// <summary>
         /// Initializes a new instance owned by <paramref name="owner"/>.
         /// </summary>
@@ -38,6 +41,28 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         protected ARObject(ARObject source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol)
         {
         }
+
+        /// <summary>
+        /// Gets the universally unique identifier of the element (attribute UUID of an Identifiable, which reads and writes it).
+        /// </summary>
+        public IPrimitiveDescriptor<string> Uuid
+        {
+            get
+            {
+                uuidDescriptor = uuidDescriptor ?? new PrimitiveDescriptor<string>();
+                if (!uuidDescriptor.IsInitialized)
+                {
+                    uuidDescriptor.Initialize(this, UuidStatic, true, false, null);
+                }
+                return uuidDescriptor;
+            }
+        }
+
+        /// <summary>
+        /// Gets the static descriptor of <see cref="Uuid"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic UuidStatic =>
+            ARObjectStatic.Uuid ?? (ARObjectStatic.Uuid = new PrimitiveDescriptorStatic("Uuid"));
 
         /// <summary>
         /// Gets the checksum of the element (attribute S).

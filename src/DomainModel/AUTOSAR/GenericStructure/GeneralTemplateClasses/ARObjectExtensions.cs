@@ -1,10 +1,11 @@
 using System.Collections.Generic;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
     /// <summary>
-    /// The form <c>((ARObject)this).FillSplitKeyList(list)</c> that the ARXML writers use.
+    /// The forms <c>((ARObject)this).FillSplitKeyList(list)</c> and <c>arObject.BelongsToAutosarProjectFile(file)</c> that the ARXML writers use.
     /// </summary>
     public static class ARObjectExtensions
     {
@@ -16,6 +17,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         public static void FillSplitKeyList(this ARObject element, HashSet<IBaseDescriptor> splitKeyList)
         {
             element.InternalFillSplitKeyList(splitKeyList);
+        }
+
+        /// <summary>
+        /// Tests whether the project file holds the element (or a split of it), as <see cref="ARObject.BelongsToAutosarProjectFile"/>.
+        /// </summary>
+        /// <param name="element">The element.</param>
+        /// <param name="file">The project file.</param>
+        public static bool BelongsToAutosarProjectFile(this IARObject element, IAutosarProjectFile file)
+        {
+            return ((ARObject)element).BelongsToAutosarProjectFile(file);
         }
     }
 }

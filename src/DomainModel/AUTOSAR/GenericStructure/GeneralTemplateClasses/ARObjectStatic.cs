@@ -16,5 +16,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         /// Gets the static instance for <see cref="ARObject.T"/>.
         /// </summary>
         public static IPrimitiveDescriptorStatic T;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="ARObject.Uuid"/>.
+        /// </summary>
+        public static IPrimitiveDescriptorStatic Uuid;
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
@@ -106,6 +107,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         /// </summary>
         public static IPrimitiveListDescriptorStatic RevisionLabelsStatic =>
             EngineeringObjectStatic.RevisionLabels ?? (EngineeringObjectStatic.RevisionLabels = new PrimitiveListDescriptorStatic("RevisionLabels"));
+
+        /// <inheritdoc/>
+        public string? GetRevisionLabel()
+        {
+            return RevisionLabels.FirstOrDefault();
+        }
 
         /// <summary>
         /// Gets the domain of the artifact (DOMAIN).

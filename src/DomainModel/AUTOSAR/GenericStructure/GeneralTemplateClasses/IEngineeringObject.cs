@@ -23,6 +23,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         IPrimitiveListDescriptor<string> RevisionLabels { get; }
 
         /// <summary>
+        /// Gets the first revision label of the artifact, or null if it has none.
+        /// </summary>
+        string? GetRevisionLabel();
+
+        /// <summary>
         /// Gets the domain of the artifact (DOMAIN).
         /// </summary>
         IPrimitiveDescriptor<string> Domain { get; }

@@ -10,32 +10,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
     /// <summary>
     /// A referrable element with identity (UUID), description, category, administrative data, introduction and annotations.
     /// </summary>
-    public interface IIdentifiable : IMultilanguageReferrable, IHasAdminData, IAmANamespace, IEntityInRootAutosar
+    public interface IIdentifiable : IMultilanguageReferrable, IDescribable, IAmANamespace, IEntityInRootAutosar
     {
         /// <summary>
         /// Gets the universally unique identifier of the element (attribute UUID).
         /// </summary>
         IPrimitiveDescriptor<string> Uuid { get; }
-
-        /// <summary>
-        /// Gets the description of the element (DESC).
-        /// </summary>
-        ICreateablePropertyDescriptor<IMultiLanguageOverviewParagraph> Desc { get; }
-
-        /// <summary>
-        /// Gets the category of the element (CATEGORY).
-        /// </summary>
-        IPrimitiveDescriptor<string> Category { get; }
-
-        /// <summary>
-        /// Gets the introduction of the element (INTRODUCTION).
-        /// </summary>
-        ICreateablePropertyDescriptor<IDocumentationBlock> Introduction { get; }
-
-        /// <summary>
-        /// Gets the annotations of the element (ANNOTATIONS).
-        /// </summary>
-        ICreateableListDescriptor<IAnnotation> Annotations { get; }
 
         /// <summary>
         /// Sets the category, if it is valid for the element.

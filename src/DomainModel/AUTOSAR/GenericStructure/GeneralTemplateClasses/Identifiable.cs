@@ -25,9 +25,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
     public abstract class Identifiable : MultilanguageReferrable, IIdentifiable
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
-        private PrimitiveDescriptor<string> uuidDescriptor;
-
-        [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private CreateablePropertyDescriptor<IMultiLanguageOverviewParagraph, MultiLanguageOverviewParagraph> descDescriptor;
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
@@ -55,28 +52,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         protected Identifiable(Identifiable source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol)
         {
         }
-
-        /// <summary>
-        /// Gets the universally unique identifier of the element (attribute UUID).
-        /// </summary>
-        public IPrimitiveDescriptor<string> Uuid
-        {
-            get
-            {
-                uuidDescriptor = uuidDescriptor ?? new PrimitiveDescriptor<string>();
-                if (!uuidDescriptor.IsInitialized)
-                {
-                    uuidDescriptor.Initialize(this, UuidStatic, true, false, null);
-                }
-                return uuidDescriptor;
-            }
-        }
-
-        /// <summary>
-        /// Gets the static descriptor of <see cref="Uuid"/>.
-        /// </summary>
-        public static IPrimitiveDescriptorStatic UuidStatic =>
-            IdentifiableStatic.Uuid ?? (IdentifiableStatic.Uuid = new PrimitiveDescriptorStatic("Uuid"));
 
         /// <summary>
         /// Gets the description of the element (DESC).
@@ -247,9 +222,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
-            var ns = node.Name.Namespace;
             XAttribute uuid;
-            XElement child;
             if ((uuid = node.Attribute("UUID")) != null)
             {
                 Uuid.Set(uuid.Value);
@@ -258,50 +231,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             {
                 Uuid.Set(null);
             }
-            if ((child = node.Element(ns + "DESC")) != null)
-            {
-                (Desc.Value ?? Desc.SetNew(false)).ReadFromXml(child, ref atElement, protocol);
-            }
-            else if (clearNonSplits && Desc.Value != null)
-            {
-                Desc.Clear();
-            }
-            if ((child = node.Element(ns + "CATEGORY")) != null)
-            {
-                Category.Set(child.Value.Trim());
-            }
-            else if (clearNonSplits && Category.Value != null)
-            {
-                Category.Set(null);
-            }
-            if ((child = node.Element(ns + "ADMIN-DATA")) != null)
-            {
-                (AdminData.Value ?? AdminData.SetNew(false)).ReadFromXml(child, ref atElement, protocol);
-            }
-            else if (clearNonSplits && AdminData.Value != null)
-            {
-                AdminData.Clear();
-            }
-            if ((child = node.Element(ns + "INTRODUCTION")) != null)
-            {
-                (Introduction.Value ?? Introduction.SetNew(false)).ReadFromXml(child, ref atElement, protocol);
-            }
-            else if (clearNonSplits && Introduction.Value != null)
-            {
-                Introduction.Clear();
-            }
-            if ((child = node.Element(ns + "ANNOTATIONS")) != null)
-            {
-                Annotations.Clear();
-                foreach (var annotation in child.Elements(ns + "ANNOTATION"))
-                {
-                    Annotations.AddNew(false).ReadFromXml(annotation, ref atElement, protocol);
-                }
-            }
-            else if (clearNonSplits && Annotations.Count > 0)
-            {
-                Annotations.Clear();
-            }
+            DescribableContent.ReadFromXml(this, node, ref atElement, protocol, clearNonSplits);
         }
 
         /// <summary>
@@ -310,39 +240,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList = null)
         {
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
-            if (Desc.Value != null && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(Desc))))
-            {
-                writer.WriteStartElement("DESC");
-                Desc.Value.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
-                writer.WriteEndElement();
-            }
-            if (!string.IsNullOrEmpty(Category.Value) && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(Category))))
-            {
-                writer.WriteElementString("CATEGORY", Category.Value);
-            }
-            if (AdminData.Value != null && (!IsSplitable || autosarProjectFile == null || AdminData.Value.BelongsToAutosarProjectFile(autosarProjectFile)))
-            {
-                writer.WriteStartElement("ADMIN-DATA");
-                AdminData.Value.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
-                writer.WriteEndElement();
-            }
-            if (Introduction.Value != null && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(Introduction))))
-            {
-                writer.WriteStartElement("INTRODUCTION");
-                Introduction.Value.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
-                writer.WriteEndElement();
-            }
-            if (Annotations.Count > 0 && writeNonSplits)
-            {
-                writer.WriteStartElement("ANNOTATIONS");
-                foreach (var annotation in Annotations)
-                {
-                    writer.WriteStartElement("ANNOTATION");
-                    annotation.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
-                    writer.WriteEndElement();
-                }
-                writer.WriteEndElement();
-            }
+            DescribableContent.WriteToXml(this, writer, autosarProjectFile, writeNonSplits, splitKeyList);
         }
 
         /// <summary>
@@ -364,9 +262,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             {
                 return true;
             }
-            var ns = node.Name.Namespace;
             return (!splitKeyList.Contains("UUID") && node.Attribute("UUID") != null)
-                || new[] { "DESC", "CATEGORY", "INTRODUCTION", "ANNOTATIONS" }.Any(tag => !splitKeyList.Contains(tag) && node.Element(ns + tag) != null);
+                || DescribableContent.HasNonSplits(node, splitKeyList);
         }
 
         /// <inheritdoc/>
@@ -374,32 +271,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         {
             return base.HasNonSplits(splitKeyList)
                 || (!splitKeyList.Contains(Uuid) && Uuid.Value != null)
-                || (!splitKeyList.Contains(Desc) && Desc.Value != null)
-                || (!splitKeyList.Contains(Category) && Category.Value != null)
-                || (!splitKeyList.Contains(Introduction) && Introduction.Value != null)
-                || (!splitKeyList.Contains(Annotations) && Annotations.Count > 0);
+                || DescribableContent.HasNonSplits(this, splitKeyList);
         }
 
         /// <inheritdoc/>
         protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
         {
             base.InternalDeleteNonSplitProperties(splitKeyList);
-            if (!splitKeyList.Contains(Desc))
-            {
-                Desc.Clear();
-            }
-            if (!splitKeyList.Contains(Category))
-            {
-                Category.Set(null);
-            }
-            if (!splitKeyList.Contains(Introduction))
-            {
-                Introduction.Clear();
-            }
-            if (!splitKeyList.Contains(Annotations))
-            {
-                Annotations.Clear();
-            }
+            DescribableContent.DeleteNonSplitProperties(this, splitKeyList);
         }
     }
 }

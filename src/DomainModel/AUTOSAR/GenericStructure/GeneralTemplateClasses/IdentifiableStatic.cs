@@ -8,11 +8,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
     public static partial class IdentifiableStatic
     {
         /// <summary>
-        /// Gets the static instance for <see cref="Identifiable.Uuid"/>.
-        /// </summary>
-        public static IPrimitiveDescriptorStatic Uuid;
-
-        /// <summary>
         /// Gets the static instance for <see cref="Identifiable.Desc"/>.
         /// </summary>
         public static IPropertyDescriptorStatic Desc;

@@ -7,9 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 	using System.Runtime.Serialization;
 	using System.Xml;
 	using System.Xml.Linq;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.XSD.CommonStructure.DataTypes;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.SystemMapping.DataMapping;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

@@ -14,8 +14,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 	using System.Runtime.Serialization;
 
 	using torneTec.ZalmeRa.Core;
-	using torneTec.ZalmeRa.Core.DomainModel.Attributes;
-	using torneTec.ZalmeRa.Core.Typing;
 	using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
@@ -25,9 +23,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.ZalmeRa.Core.DomainModel.DataTables;
-	using torneTec.ZalmeRa.Core.Application.Local;
-	using torneTec.ZalmeRa.Core.DomainModel;
 	#endregion
 
 	/// <summary>
@@ -75,8 +70,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 				if (!triggerRefDescriptor.IsInitialized)
 				{
 					triggerRefDescriptor.Initialize(this, TriggerRefStatic, true, false, false, false,
-										userCheck: null,
-										referenceCheck: null);
+										null,
+										null);
 				}
 				return triggerRefDescriptor;
 			}

@@ -15,10 +15,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.ApplicationCompositeElementInPortInterfaceInstanceRefHelper;
     using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
     using torneTec.ZalmeRa.DomainModel.Utility.Divers;
-    using torneTec.ZalmeRa.DomainModel.Utility.Metadata;
     using torneTec.ZalmeRa.DomainModel.Utility.SwDataDefProps;
     using System;
     using System.Collections.Generic;

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// <summary>
     /// The interface of <see cref="ModeSwitchSenderComSpec"/>.
     /// </summary>
-    public interface IModeSwitchSenderComSpec : IPPortComSpec
+    public interface IModeSwitchSenderComSpec : IPPortComSpec, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// See <see cref="ModeSwitchSenderComSpec.ModeGroupRef"/>.

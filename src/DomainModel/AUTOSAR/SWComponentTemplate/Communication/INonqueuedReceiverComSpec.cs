@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// <summary>
     /// The interface of <see cref="NonqueuedReceiverComSpec"/>.
     /// </summary>
-    public interface INonqueuedReceiverComSpec : IReceiverComSpec
+    public interface INonqueuedReceiverComSpec : IReceiverComSpec, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Gets a helper for handling the value specification of this attribute.

@@ -5,5 +5,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// </summary>
     public interface IPPortComSpec : IPortComSpec
     {
+        /// <summary>
+        /// See <see cref="PPortComSpec.BelongsToAutosarProjectFile"/>.
+        /// </summary>
+        bool BelongsToAutosarProjectFile(torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile file);
     }
 }

@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// <summary>
     /// The interface of <see cref="ParameterProvideComSpec"/>.
     /// </summary>
-    public interface IParameterProvideComSpec : IPPortComSpec
+    public interface IParameterProvideComSpec : IPPortComSpec, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Gets the value(s) of the ParameterRef property

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// <summary>
     /// The interface of <see cref="ParameterRequireComSpec"/>.
     /// </summary>
-    public interface IParameterRequireComSpec : IRPortComSpec
+    public interface IParameterRequireComSpec : IRPortComSpec, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Gets the <c>InitValue</c> property.

@@ -10,7 +10,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// <summary>
     /// The interface of <see cref="ReceiverComSpec"/>.
     /// </summary>
-    public interface IReceiverComSpec : IRPortComSpec
+    public interface IReceiverComSpec : IRPortComSpec, torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.IHasSwDataDefProps
     {
         /// <summary>
         /// See <see cref="ReceiverComSpec.CompositeNetworkRepresentations"/>.

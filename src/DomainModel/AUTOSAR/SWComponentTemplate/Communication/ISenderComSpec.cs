@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// <summary>
     /// The interface of <see cref="SenderComSpec"/>.
     /// </summary>
-    public interface ISenderComSpec : IPPortComSpec
+    public interface ISenderComSpec : IPPortComSpec, torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.IHasSwDataDefProps
     {
         /// <summary>
         /// See <see cref="SenderComSpec.CompositeNetworkRepresentations"/>.

@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// <summary>
     /// The interface of <see cref="ServerComSpec"/>.
     /// </summary>
-    public interface IServerComSpec : IPPortComSpec
+    public interface IServerComSpec : IPPortComSpec, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// See <see cref="ServerComSpec.OperationRef"/>.

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Xml;
 using torneTec.ZalmeRa.Core;
 using System.Runtime.Serialization;
-using torneTec.ZalmeRa.Core.ScriptingDispatcher;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -75,7 +74,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				
 				if (!timeoutDescriptor.IsInitialized)
 				{
-					timeoutDescriptor.Initialize(this, TimeoutStatic, isReadOnly: true);
+					timeoutDescriptor.Initialize(this, TimeoutStatic, writable: false);
 				}
 				
 				return timeoutDescriptor;

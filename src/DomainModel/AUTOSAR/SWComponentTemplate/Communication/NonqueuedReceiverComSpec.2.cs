@@ -8,7 +8,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.ECUExtract;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 {

@@ -4,17 +4,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     using System.Collections.Generic;
     using System.Linq;
     using System.Xml;
-    using torneTec.ZalmeRa.Core.BasicFramework;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstances;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.DataDefinitionProperties;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Filter;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TemplatePort;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ImplementationDataTypes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

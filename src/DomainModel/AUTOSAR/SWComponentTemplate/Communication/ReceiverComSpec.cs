@@ -12,10 +12,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     using System.Xml.Linq;
     
     using torneTec.ZalmeRa.Core;
-    using torneTec.ZalmeRa.CoreInterface;
     using torneTec.ZalmeRa.Entities;
-    using torneTec.ZalmeRa.ErrorManagement;
-    using torneTec.ZalmeRa.RuleApi;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
@@ -29,15 +26,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Annotation;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackages;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.ModeDeclaration;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.System;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer;
-    using torneTec.ZalmeRa.DomainModel.Base.Entities;
     using torneTec.ZalmeRa.DomainModel.Exceptions;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
@@ -50,14 +43,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     using torneTec.ZalmeRa.DomainModel.Utility.Divers;
     using torneTec.ZalmeRa.DomainModel.Utility.SwDataDefProps;
     using torneTec.ZalmeRa.DomainModel.VariantBinding;
-    using torneTec.ZalmeRa.DomainModel.VariantBinding.BindDescriptions;
-    using torneTec.ZalmeRa.DomainModel.VirtualFunctionBus.CASM;
-    using torneTec.ZalmeRa.DomainModel.VirtualFunctionBus.DA;
-    using torneTec.ZalmeRa.DomainModel.VirtualFunctionBus.DVF;
-    using torneTec.ZalmeRa.DomainModel.VirtualFunctionBus.FIBEX;
-    using torneTec.ZalmeRa.DomainModel.VirtualFunctionBus.VccBase;
-    using torneTec.ZalmeRa.DomainModel.VirtualFunctionBus.VccBase.App.Package;
-    using torneTec.ZalmeRa.DomainModel.VirtualFunctionBus.src.torneTec.ZalmeRa.DomainModel.VirtualFunctionBus.DVF;
     
     [ContextIDAttribute(101, 700, 160)]
     [DataContractAttribute(IsReference=true)]

@@ -2,14 +2,11 @@
 
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Core.CoreUtilities;
 using System.Xml.Linq;
 using System.Xml;
 using System.Collections.Generic;
 using System;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BSWModuleDescription;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Ecuc;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
@@ -145,7 +142,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 		/// writing myself to an ARXML file
 		/// </summary>
 		[GeneratedCode("ARXML", "")]
-		public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+		public override void WriteToXml(XmlWriter writer, EntityFoundation.IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
 		{
 			base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
 			if (DataUpdatePeriod.Value.HasValue && writeNonSplits)

@@ -817,7 +817,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         /// <param name="source"><see cref="IPortComSpec"/> to copy from.</param>
         internal void CopyCommonPropertiesFrom(ISenderComSpec source)
         {
-            EntityFoundation.Core.ICloneProtocol cloneProtocol = null;
+            Entities.EntityFoundation.Core.ICloneProtocol cloneProtocol = null;
             foreach (var item in source.CompositeNetworkRepresentations)
             {
                 this.CompositeNetworkRepresentations.AddCopy(item, ref cloneProtocol);

@@ -36,7 +36,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
   using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ICloneProtocol;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
-  using torneTec.ZalmeRa.Core.Messages;
   using torneTec.ZalmeRa.DomainModel.Caches;
   using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
@@ -47,15 +46,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
   using System.Xml;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VariableData;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Tagging;
-  using torneTec.ZalmeRa.DomainModel.Utilities;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.TableSubtypes;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.LineSubtypes.InlineGraphicsSubtypes;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Documentation.ProtectionSubtypes;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Constraints.InternalConstraintsSubtypes;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Constraints.PhysicalConstraintsSubtypes;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.DataConstrs;
 
   /// <summary> Inheritance from SwComponentType and roles from IAtomicSwComponentType. </summary>
   [DataContract(IsReference = true)]

@@ -7,5 +7,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// </summary>
     public interface IModeGroupInAtomicSwcInstanceRef : IARObject
     {
+        /// <summary>
+        /// See <see cref="ModeGroupInAtomicSwcInstanceRef.GetTargetModeGroup"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclarationGroupPrototype GetTargetModeGroup();
+
+        /// <summary>
+        /// See <see cref="ModeGroupInAtomicSwcInstanceRef.GetContextPort"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype GetContextPort();
     }
 }

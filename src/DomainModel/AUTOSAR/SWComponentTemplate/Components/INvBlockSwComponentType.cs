@@ -5,5 +5,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// </summary>
     public interface INvBlockSwComponentType : IAtomicSwComponentType
     {
+        /// <summary>
+        /// See <see cref="NvBlockSwComponentType.TryGetIdtForModeDeclarationGroup"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType TryGetIdtForModeDeclarationGroup(torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclarationGroup mdg);
     }
 }

@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// The interface of <see cref="PPortPrototype"/>.
     /// </summary>
-    public interface IPPortPrototype : IAbstractProvidedPortPrototype
+    public interface IPPortPrototype : IAbstractProvidedPortPrototype, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier, PModeGroupInAtomicSwcInstanceRefSubtypes.IContextPPortRef, POperationInAtomicSwcInstanceRefSubtypes.IContextPPortRef, PTriggerInAtomicSwcTypeInstanceRefSubtypes.IContextPPortRef, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.PPortInCompositionInstanceRefSubtypes.ITargetPPortRef
     {
         /// <summary>
         /// See <see cref="PPortPrototype.ProvidedInterfaceTref"/>.

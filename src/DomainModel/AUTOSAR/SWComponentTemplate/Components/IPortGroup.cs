@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// The interface of <see cref="PortGroup"/>.
     /// </summary>
-    public interface IPortGroup : IIdentifiable
+    public interface IPortGroup : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Gets whether this instance belongs to the requested <see cref="IAutosarProjectFile"/>.

@@ -11,7 +11,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// The interface of <see cref="PortPrototype"/>.
     /// </summary>
-    public interface IPortPrototype : IIdentifiable, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes.IPortPrototypeRef
+    public interface IPortPrototype : IIdentifiable, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes.IPortPrototypeRef, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
         /// See <see cref="PortPrototype.BelongsToAutosarProjectFile"/>.
@@ -62,5 +62,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         /// See <see cref="PortPrototype.GetSenderComSpec"/>.
         /// </summary>
         ISenderComSpec GetSenderComSpec(IVariableDataPrototype interfaceElement);
+
+        /// <summary>
+        /// See <see cref="PortPrototype.TrySetInterface"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetInterface(torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IPortInterface value, bool suppressUserConfirmation = false);
     }
 }

@@ -34,5 +34,30 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         /// See <see cref="SwComponentType.TryGetIdtForDataPrototype"/>.
         /// </summary>
         IImplementationDataType TryGetIdtForDataPrototype(IAutosarDataPrototype variable);
+
+        /// <summary>
+        /// See <see cref="SwComponentType.GetResultingSwDataDefProps"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps.ISwDataDefPropsHelper GetResultingSwDataDefProps(torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IDataPrototype variable);
+
+        /// <summary>
+        /// See <see cref="SwComponentType.GatherUsedAdts"/>.
+        /// </summary>
+        void GatherUsedAdts(System.Collections.Generic.HashSet<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationDataType> set, torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.IInternalBehavior ib = null);
+
+        /// <summary>
+        /// See <see cref="SwComponentType.CheckAddNewRPort"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckAddNewRPort();
+
+        /// <summary>
+        /// See <see cref="SwComponentType.CheckAddNewPRPort"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckAddNewPRPort();
+
+        /// <summary>
+        /// See <see cref="SwComponentType.CheckAddNewPPort"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckAddNewPPort();
     }
 }

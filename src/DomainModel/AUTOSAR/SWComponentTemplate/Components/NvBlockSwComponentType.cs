@@ -11,14 +11,12 @@ using System.Collections.Specialized;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 
-using torneTec.Runtime.InteropServices;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockComponent;
 
 using EF = torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using AEC = torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using CD = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using ED = torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using HelperMethods = torneTec.ZalmeRa.DomainModel.EntityFoundation.SharedElements.HelperMethods;
 using FA = torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
 using global::System.CodeDom.Compiler;

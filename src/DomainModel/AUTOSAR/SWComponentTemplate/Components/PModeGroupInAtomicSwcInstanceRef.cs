@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Linq;
 
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Variation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;

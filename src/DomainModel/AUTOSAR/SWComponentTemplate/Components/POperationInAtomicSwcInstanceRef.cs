@@ -4,8 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Identifier;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Variation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;

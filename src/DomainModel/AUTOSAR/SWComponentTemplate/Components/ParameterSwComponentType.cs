@@ -33,7 +33,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.ImplicitCommunicationBehavior;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
@@ -43,7 +42,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementation;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-	using torneTec.ZalmeRa.DomainModel.Attributes;
 	using torneTec.ZalmeRa.DomainModel.Caches;
 	using torneTec.ZalmeRa.DomainModel.Diagrams;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -52,10 +50,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 	using torneTec.ZalmeRa.DomainModel.Exceptions;
-	using torneTec.ZalmeRa.DomainModel.Ranges;
 	using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 	using torneTec.ZalmeRa.DomainModel.Utility;
-	using torneTec.ZalmeRa.DomainModel.Utility.Units;
 	
 	using torneTec.ZalmeRa.DomainModel.Utility.CompoundPrimitives.ConstantGeneration;
 	/// <description>

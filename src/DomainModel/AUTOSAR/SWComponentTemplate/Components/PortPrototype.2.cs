@@ -5,7 +5,6 @@ using System.Text;
 using System.Xml.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatformHelper.AdaptiveSwcModelHelper;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.EcuResourceTemplate.SystemConstValueSetTypesSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
@@ -22,7 +21,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavi
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
 using TriggerDeclaration = torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration;
 using torneTec.ZalmeRa.DomainModel.Caches;
-using ConversionInfo = torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.ConversionInfo;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {

@@ -24,7 +24,6 @@ using System.Linq;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process.InstanceRefs;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstanceMapping;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Persistency;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;

@@ -194,7 +194,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
                 mainSplitCarrierRefDescriptor ??= new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, setCheckMethodOnSetValue: CheckSetMainSplitCarrierRef);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, checkSet: CheckSetMainSplitCarrierRef);
                 }
 
                 return mainSplitCarrierRefDescriptor;

@@ -1,6 +1,5 @@
 using torneTec.ZalmeRa.DomainModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BSWModuleTemplate.BSWComponent;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

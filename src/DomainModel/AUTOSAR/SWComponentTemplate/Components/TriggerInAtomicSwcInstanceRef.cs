@@ -1,16 +1,13 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     using System.CodeDom.Compiler;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.ARXMLDomWriter;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.XmlStringTable;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using System.Runtime.Serialization;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
 
     /// <summary>
     /// This subrole of a trigger stands for its name in the context of its atomic SWC instance.

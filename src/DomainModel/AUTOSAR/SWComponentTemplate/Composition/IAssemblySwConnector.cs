@@ -3,7 +3,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     /// <summary>
     /// The interface of <see cref="AssemblySwConnector"/>.
     /// </summary>
-    public interface IAssemblySwConnector : ISwConnector
+    public interface IAssemblySwConnector : ISwConnector, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
+        /// <summary>
+        /// See <see cref="AssemblySwConnector.CheckThisBasicProperties"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckThisBasicProperties();
     }
 }

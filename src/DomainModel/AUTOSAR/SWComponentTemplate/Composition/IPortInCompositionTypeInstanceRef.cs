@@ -8,5 +8,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     /// </summary>
     public interface IPortInCompositionTypeInstanceRef : IARObject
     {
+        /// <summary>
+        /// See <see cref="PortInCompositionTypeInstanceRef.GetPortPrototype"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype GetPortPrototype();
+
+        /// <summary>
+        /// See <see cref="PortInCompositionTypeInstanceRef.GetComponentPrototype"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype GetComponentPrototype();
     }
 }

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     /// <summary>
     /// The interface of <see cref="SwConnector"/>.
     /// </summary>
-    public interface ISwConnector : IIdentifiable
+    public interface ISwConnector : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Returns whether the element belongs to the given autosar project file.

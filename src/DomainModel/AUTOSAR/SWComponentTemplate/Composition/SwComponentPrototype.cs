@@ -19,7 +19,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process.InstanceRefs;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.DataMapping;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
@@ -35,10 +34,8 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.SWmapping;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Components;
 using torneTec.ZalmeRa.DomainModel.Properties;
 using System.Windows.Controls;
 
@@ -299,7 +296,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
         /// <returns>
         /// Full overlayed image for this metaclass based on the actual context.
         /// </returns>
-        protected override Image DefaultWpfImageToActualImage(Image defaultImage)
+        protected new Image DefaultWpfImageToActualImage(Image defaultImage)
         {
             using (UserTransactionManager.CreateTransaction("ConvertImage(DomainModelSoftwareSystems)",
                 Resources.ConvertImageTransaction, UserTransactionType.UndoRedoNotPossible, true, false))

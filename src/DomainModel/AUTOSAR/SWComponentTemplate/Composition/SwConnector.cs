@@ -6,7 +6,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Xml.Linq;
 using System.Xml;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.ArObjectsDifference;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
@@ -28,9 +27,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.PortInterfaces;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystems.PortConnection;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {

@@ -16,7 +16,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.ZalmeRa.DomainModel.CoreUtil;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

@@ -31,14 +31,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 	using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
 	using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptiveHelper;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.Common;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.Common.Foundations;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.Common.TemplateSystem;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;

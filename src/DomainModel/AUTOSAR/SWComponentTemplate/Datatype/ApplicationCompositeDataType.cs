@@ -27,9 +27,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
   using Core = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
   using EF = torneTec.ZalmeRa.DomainModel.EntityFoundation;
   using Foundation = torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-  using Linq = torneTec.ZalmeRa.DomainModel.EntityFoundation.Linq;
-  using Localization = torneTec.ZalmeRa.DomainModel.EntityFoundation.Localization;
-  using Utilities = torneTec.ZalmeRa.DomainModel.EntityFoundation.Utilities;
 
   /// <summary>Abstract class ApplicationCompositeDataType. This class is abstract. Objects of this class cannot be instantiated.</summary>
   [Foundation.ContextIDAttribute(101, 700, 126)]

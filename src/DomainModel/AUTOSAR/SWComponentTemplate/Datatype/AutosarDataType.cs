@@ -15,7 +15,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.Exceptions;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystems.NameManagerSubtypes;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
@@ -26,22 +25,15 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.Utility.Collections;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ComputationMethodSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsContentSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.AutosarDataTypeSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.BaseStructure.AdaptiveCommon.ApplicationSwComponentType;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BaseStructure.Common.ConstantSpecification;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BaseStructure.Common.DataType;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BaseStructure.StructureElements.PortInterface;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Annotation;
 using torneTec.ZalmeRa.DomainModel.Utility.SwDataDefProps;
 using torneTec.ZalmeRa.DomainModel.Utility.Divers;
 using torneTec.ZalmeRa.DomainModel.Utility.CommonStructure.Constants;
-using torneTec.ZalmeRa.DomainModel.Utility.ContextExtensions;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 {

@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
     /// <summary>
     /// The interface of <see cref="ApplicationArrayDataType"/>.
     /// </summary>
-    public interface IApplicationArrayDataType : IApplicationCompositeDataType
+    public interface IApplicationArrayDataType : IApplicationCompositeDataType, torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.IHasSwDataDefProps, ApplicationCompositeElementDataPrototypeSubtypes.ITypeTref, AutosarDataPrototypeSubtypes.ITypeTref
     {
         /// <summary>
         /// See <see cref="ApplicationArrayDataType.Element"/>.

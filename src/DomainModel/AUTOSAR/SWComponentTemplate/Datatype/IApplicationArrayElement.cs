@@ -18,5 +18,40 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// See <see cref="ApplicationArrayElement.MaxNumberOfElements"/>.
         /// </summary>
         ICreateablePropertyDescriptor<IPositiveIntegerValueVariationPoint> MaxNumberOfElements { get; }
+
+        /// <summary>
+        /// See <see cref="ApplicationArrayElement.GetSwDataDefProps"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.ISwDataDefPropsConditional GetSwDataDefProps();
+
+        /// <summary>
+        /// See <see cref="ApplicationArrayElement.ArraySizeHandling"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.ArraySizeHandlingEnum> ArraySizeHandling { get; }
+
+        /// <summary>
+        /// See <see cref="ApplicationArrayElement.SetTypeTref"/>.
+        /// </summary>
+        void SetTypeTref(torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.ApplicationCompositeElementDataPrototypeSubtypes.ITypeTref value);
+
+        /// <summary>
+        /// See <see cref="ApplicationArrayElement.MaxNumberOfElementsProxy"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.IUintFormula MaxNumberOfElementsProxy { get; }
+
+        /// <summary>
+        /// See <see cref="ApplicationArrayElement.GetCompuMethodRef"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod GetCompuMethodRef();
+
+        /// <summary>
+        /// See <see cref="ApplicationArrayElement.DataConstr"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints.IDataConstr DataConstr { get; }
+
+        /// <summary>
+        /// See <see cref="ApplicationArrayElement.GetCompuInhertiance"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.PropertyInheritanceInfo GetCompuInhertiance();
     }
 }

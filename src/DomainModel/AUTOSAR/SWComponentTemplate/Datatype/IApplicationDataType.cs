@@ -12,5 +12,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// Implementation for <see cref="IApplicationDataType.CheckIsCompatible(IApplicationDataType , IList{RawMessage} , Boolean, Boolean)"/>
         /// </summary>
         bool CheckIsCompatible(IApplicationDataType receiver, IList<RawMessage> result, bool allowDegradation, bool allowConversion = false);
+
+        /// <summary>
+        /// See <see cref="ApplicationDataType.CheckCanCreateConstant"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CanCreateConstantKind CheckCanCreateConstant();
     }
 }

@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
     /// <summary>
     /// The interface of <see cref="AutosarDataType"/>.
     /// </summary>
-    public interface IAutosarDataType : IARElement
+    public interface IAutosarDataType : IARElement, torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.IHasSwDataDefProps, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IAutosarDataTypeCommonBase
     {
         /// <summary>
         /// Adds swDataDefProps content to the swDataDefProps helper

@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
     /// <summary>
     /// The interface of <see cref="ParameterDataPrototype"/>.
     /// </summary>
-    public interface IParameterDataPrototype : IAutosarDataPrototype
+    public interface IParameterDataPrototype : IAutosarDataPrototype, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// See <see cref="ParameterDataPrototype.BelongsToAutosarProjectFile"/>.
@@ -21,5 +21,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// Determines if this parameter defines a COM axis.
         /// </summary>
         bool IsComAxis();
+
+        /// <summary>
+        /// See <see cref="ParameterDataPrototype.InitValue"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.ParameterDataPrototypeDescriptors.IInitValueDescriptor InitValue { get; }
+
+        /// <summary>
+        /// See <see cref="ParameterDataPrototype.GetInitValueProxy"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.IConstantValueHelper GetInitValueProxy();
     }
 }

@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.MeasurementAn
     /// <summary>
     /// The interface of <see cref="CalibrationParameterValue"/>.
     /// </summary>
-    public interface ICalibrationParameterValue : IARObject
+    public interface ICalibrationParameterValue : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
     }
 }

@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
     /// <summary>
     /// The interface of <see cref="ModeSwitchEventTriggeredActivity"/>.
     /// </summary>
-    public interface IModeSwitchEventTriggeredActivity : IARObject
+    public interface IModeSwitchEventTriggeredActivity : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
         /// Checks if the object belongs to an AutosarProjectFile

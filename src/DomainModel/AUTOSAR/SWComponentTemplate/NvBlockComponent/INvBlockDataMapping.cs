@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
     /// <summary>
     /// The interface of <see cref="NvBlockDataMapping"/>.
     /// </summary>
-    public interface INvBlockDataMapping : IARObject
+    public interface INvBlockDataMapping : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Specifies whether this entity is assigned to the indicated <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile" /> or not.
@@ -26,5 +26,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
         /// Provides the information which data in the data elements of the NvBlock software component and in the memory-type SenderReceiverInterface of the NvBlock software component is protected by the referring NvBlockDataMapping.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> WrittenReadNvData { get; }
+
+        /// <summary>
+        /// See <see cref="NvBlockDataMapping.NvRamBlockElement"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> NvRamBlockElement { get; }
     }
 }

@@ -14,7 +14,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-   using torneTec.ZalmeRa.Core.ErrorHandling;
 
 	[DataContract(IsReference = true)]
 	[ContextIDAttribute(101, 700, 407)]

@@ -7,11 +7,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// The interface of <see cref="ArgumentDataPrototype"/>.
     /// </summary>
-    public interface IArgumentDataPrototype : IAutosarDataPrototype
+    public interface IArgumentDataPrototype : IAutosarDataPrototype, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Getter for the AUTOSAR property Direction.<br /> Direction of the argument (i.e. in, out or inout).
         /// </summary>
         IPrimitiveDescriptor<ArgumentDirectionEnum> Direction { get; }
+
+        /// <summary>
+        /// See <see cref="ArgumentDataPrototype.CheckIsCompatibleArgument"/>.
+        /// </summary>
+        bool CheckIsCompatibleArgument(torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IArgumentDataPrototype clientArgument, System.Collections.Generic.IList<torneTec.ZalmeRa.Core.RawMessage> result, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IClientServerOperationMapping operationMapping, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType portOwner, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType rightPortOwner);
     }
 }

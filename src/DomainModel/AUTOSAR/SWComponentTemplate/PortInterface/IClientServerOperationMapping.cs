@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// The interface of <see cref="ClientServerOperationMapping"/>.
     /// </summary>
-    public interface IClientServerOperationMapping : IARObject
+    public interface IClientServerOperationMapping : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.PortInterfaces.IInterfaceElementMappingBase
     {
         /// <summary>
         /// See <see cref="ClientServerOperationMapping.ArgumentMappings"/>.

@@ -10,7 +10,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// The interface of <see cref="DataPrototypeMapping"/>.
     /// </summary>
-    public interface IDataPrototypeMapping : IARObject
+    public interface IDataPrototypeMapping : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.PortInterfaces.IInterfaceElementMappingBase
     {
         /// <summary>
         /// <para xml:lang="en">Check whether an <see cref="IAutosarProjectFile"/> is referenced by this <see cref="ICollectableElement"/></para>

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// The interface of <see cref="ImplementationDataTypeSubElementRef"/>.
     /// </summary>
-    public interface IImplementationDataTypeSubElementRef : ISubElementRef
+    public interface IImplementationDataTypeSubElementRef : ISubElementRef, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Gets the dynamic property descriptor for the ImplementationDataTypeElement property.

@@ -7,5 +7,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// </summary>
     public interface IModeDeclarationMapping : IIdentifiable
     {
+        /// <summary>
+        /// See <see cref="ModeDeclarationMapping.SecondModeRef"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclaration> SecondModeRef { get; }
+
+        /// <summary>
+        /// See <see cref="ModeDeclarationMapping.FirstModeRefs"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration.IModeDeclaration> FirstModeRefs { get; }
     }
 }

@@ -18,5 +18,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         /// r4.3.0, r20-11 Get aggregate whose name matches given name. Not aggregateable elements like ExclusiveAreas, Trigger etc. are found as well.
         /// </summary>
         IIdentifiable TryGetInterfaceElementByName(string name);
+
+        /// <summary>
+        /// See <see cref="PortInterface.IsClassic"/>.
+        /// </summary>
+        bool IsClassic();
+
+        /// <summary>
+        /// See <see cref="PortInterface.GetInterfaceElements"/>.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable> GetInterfaceElements();
     }
 }

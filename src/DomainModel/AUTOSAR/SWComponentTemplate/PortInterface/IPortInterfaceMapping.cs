@@ -9,7 +9,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// The interface of <see cref="PortInterfaceMapping"/>.
     /// </summary>
-    public interface IPortInterfaceMapping : IIdentifiable
+    public interface IPortInterfaceMapping : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Checks whether the AUTOSAR project file is container as value.

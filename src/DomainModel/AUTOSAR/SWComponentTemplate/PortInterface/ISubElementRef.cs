@@ -5,7 +5,21 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// The interface of <see cref="SubElementRef"/>.
     /// </summary>
-    public interface ISubElementRef : IARObject
+    public interface ISubElementRef : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
+        /// <summary>
+        /// See <see cref="SubElementRef.GetTargetDataType"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IAutosarDataTypeCommonBase GetTargetDataType();
+
+        /// <summary>
+        /// See <see cref="SubElementRef.GetCompositePath"/>.
+        /// </summary>
+        string GetCompositePath();
+
+        /// <summary>
+        /// See <see cref="SubElementRef.CheckConsistency"/>.
+        /// </summary>
+        torneTec.ZalmeRa.Core.RawMessage CheckConsistency(torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataPrototype prototype);
     }
 }

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// The interface of <see cref="VariableAndParameterInterfaceMapping"/>.
     /// </summary>
-    public interface IVariableAndParameterInterfaceMapping : IPortInterfaceMapping
+    public interface IVariableAndParameterInterfaceMapping : IPortInterfaceMapping, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwConnectorSubtypes.IMappingRef
     {
     }
 }

@@ -19,37 +19,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
   using global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptiveApplicationSwComponentStructure.AdaptiveSwComponents;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptiveApplicationSwComponentStructure.DiagnosticTypes;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptiveApplicationSwComponentStructure.EventHandling;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptiveApplicationSwComponentStructure.EventHandling.Implementation;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptiveApplicationSwComponentStructure.Ports;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleDescriptionTemplate.BlueprintValues;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleDescriptionTemplate.Events;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleDescriptionTemplate.Ports;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleTemplate.BswModuleStructure.BasicSWImplementation.BasicSWImplementationPort;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CalPrmElementTemplate.AbstractCalPrmElement;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CalPrmElementTemplate.AbstractCalPrmElement.Data;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CalPrmElementTemplate.AbstractCalPrmElement.Mapping;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CalPrmElementTemplate.AbstractCalPrmElement.Port;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CalPrmElementTemplate.AbstractCalPrmElement.Port.BlueprintValues;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CalPrmElementTemplate.AbstractCalPrmElement.RootElement;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TraceableTable;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VariantHandling.VariableData;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUConfiguration.EcucServiceDescription;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.Packages;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.TemplateTerms.ReferenceBase;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.ModeDclnElementTemplate.AbstractModeDclnElement.Ports;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.RTETemplate.TemplateRapidPrototyping;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
   using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemDocumentation.Documentation.ContextDocumentation;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemDocumentation.Documentation.ResourceDocumentation;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.ECUResourceTemplate;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.ECUResourceTemplate.ConfigurationRules;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.RootSoftwareComposition;
-  using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.RTETemplate;
   
   [DataContract(IsReference = true)]
   [ContextIDAttribute(101, 700, 174)]

@@ -8,10 +8,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 
-using torneTec.ZalmeRa.DomainModel.Dataspaces;
-using torneTec.ZalmeRa.DomainModel.Dataspaces.Data.Attachment;
-using torneTec.ZalmeRa.DomainModel.Dataspaces.Runtime;
-using torneTec.ZalmeRa.DomainModel.Dataspaces.Runtime.Tool;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
@@ -23,7 +19,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 #pragma warning disable 1591
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {
-	[FoundationAttributes.ContextIDAttribute(101,0x2BC,0xCF)]
+	[EntityFoundation.FoundationAttributes.ContextIDAttribute(101,0x2BC,0xCF)]
 	[DataContract(IsReference=true)]
 	public class TextTableMapping : ARObject, ITextTableMapping
 	{

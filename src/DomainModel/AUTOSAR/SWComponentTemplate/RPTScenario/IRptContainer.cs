@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
     /// <summary>
     /// The interface of <see cref="RptContainer"/>.
     /// </summary>
-    public interface IRptContainer : IIdentifiable
+    public interface IRptContainer : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// See <see cref="RptContainer.BelongsToAutosarProjectFile"/>.

@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
     /// <summary>
     /// The interface of <see cref="RptHook"/>.
     /// </summary>
-    public interface IRptHook : IARObject
+    public interface IRptHook : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
     }
 }

@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareCompo
     /// <summary>
     /// The interface of <see cref="SwComponentDocumentation"/>.
     /// </summary>
-    public interface ISwComponentDocumentation : IARObject
+    public interface ISwComponentDocumentation : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Returns if the element or any of its splits is assigned to the given autosar project file.

@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementa
     /// <summary>
     /// The interface of <see cref="PerInstanceMemorySize"/>.
     /// </summary>
-    public interface IPerInstanceMemorySize : IARObject
+    public interface IPerInstanceMemorySize : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
         /// See <see cref="PerInstanceMemorySize.BelongsToAutosarProjectFile"/>.

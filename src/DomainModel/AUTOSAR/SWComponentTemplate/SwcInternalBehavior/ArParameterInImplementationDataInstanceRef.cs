@@ -14,7 +14,6 @@ using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralDefinitions;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 

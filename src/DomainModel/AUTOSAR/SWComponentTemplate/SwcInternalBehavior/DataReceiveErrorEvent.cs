@@ -178,7 +178,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         [GeneratedCode("ARXML", "")]
         public override void WriteToXml(
             XmlWriter writer,
-            IAutosarProjectFile autosarProjectFile,
+            EntityFoundation.IAutosarProjectFile autosarProjectFile,
             bool writeNonSplits,
             HashSet<IBaseDescriptor> splitKeyList)
         {

@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="AsynchronousServerCallPoint"/>.
     /// </summary>
-    public interface IAsynchronousServerCallPoint : IServerCallPoint
+    public interface IAsynchronousServerCallPoint : IServerCallPoint, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
     }
 }

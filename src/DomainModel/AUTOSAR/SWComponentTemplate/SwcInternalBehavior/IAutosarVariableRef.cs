@@ -23,5 +23,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// See <see cref="AutosarVariableRef.LocalVariableRef"/>.
         /// </summary>
         IARPropertyDescriptor<IVariableDataPrototype> LocalVariableRef { get; }
+
+        /// <summary>
+        /// See <see cref="AutosarVariableRef.GetVariable"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable GetVariable();
+
+        /// <summary>
+        /// See <see cref="AutosarVariableRef.CountVariableReferences"/>.
+        /// </summary>
+        int CountVariableReferences();
     }
 }

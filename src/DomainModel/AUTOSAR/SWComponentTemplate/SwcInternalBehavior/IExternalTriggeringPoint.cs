@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="ExternalTriggeringPoint"/>.
     /// </summary>
-    public interface IExternalTriggeringPoint : IARObject
+    public interface IExternalTriggeringPoint : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// See <see cref="ExternalTriggeringPoint.TriggerIref"/>.

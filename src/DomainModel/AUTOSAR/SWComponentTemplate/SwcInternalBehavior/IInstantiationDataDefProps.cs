@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="InstantiationDataDefProps"/>.
     /// </summary>
-    public interface IInstantiationDataDefProps : IARObject
+    public interface IInstantiationDataDefProps : IARObject, torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.IHasSwDataDefProps, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// See <see cref="InstantiationDataDefProps.BelongsToAutosarProjectFile"/>.

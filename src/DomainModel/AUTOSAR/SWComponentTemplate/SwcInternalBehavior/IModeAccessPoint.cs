@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="ModeAccessPoint"/>.
     /// </summary>
-    public interface IModeAccessPoint : IARObject
+    public interface IModeAccessPoint : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// See <see cref="ModeAccessPoint.ModeGroupIref"/>.

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="ModeSwitchPoint"/>.
     /// </summary>
-    public interface IModeSwitchPoint : IAbstractAccessPoint
+    public interface IModeSwitchPoint : IAbstractAccessPoint, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// See <see cref="ModeSwitchPoint.ModeGroupIref"/>.

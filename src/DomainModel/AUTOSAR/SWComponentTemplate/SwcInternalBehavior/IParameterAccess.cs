@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="ParameterAccess"/>.
     /// </summary>
-    public interface IParameterAccess : IAbstractAccessPoint
+    public interface IParameterAccess : IAbstractAccessPoint, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
         /// AccessedParameter (<em>AUTOSAR 4</em>).<br/> Reference to the accessed parameter, either as instance reference or as local parameter.

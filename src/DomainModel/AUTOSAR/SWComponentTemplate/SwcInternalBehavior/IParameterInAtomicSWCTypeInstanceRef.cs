@@ -7,5 +7,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// </summary>
     public interface IParameterInAtomicSWCTypeInstanceRef : IARObject
     {
+        /// <summary>
+        /// See <see cref="ParameterInAtomicSWCTypeInstanceRef.TargetDataPrototypeRef"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes.ITargetDataPrototypeRef> TargetDataPrototypeRef { get; }
+
+        /// <summary>
+        /// See <see cref="ParameterInAtomicSWCTypeInstanceRef.PortPrototypeRef"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes.IPortPrototypeRef> PortPrototypeRef { get; }
+
+        /// <summary>
+        /// See <see cref="ParameterInAtomicSWCTypeInstanceRef.RootParameterDataPrototypeRef"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes.IRootParameterDataPrototypeRef> RootParameterDataPrototypeRef { get; }
     }
 }

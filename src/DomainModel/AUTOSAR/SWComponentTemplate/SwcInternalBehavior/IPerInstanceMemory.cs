@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="PerInstanceMemory"/>.
     /// </summary>
-    public interface IPerInstanceMemory : IIdentifiable
+    public interface IPerInstanceMemory : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
     }
 }

@@ -7,5 +7,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// </summary>
     public interface IPortDefinedArgumentValue : IARObject
     {
+        /// <summary>
+        /// See <see cref="PortDefinedArgumentValue.Value"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.PortDefinedArgumentValueDescriptors.IValueDescriptor Value { get; }
+
+        /// <summary>
+        /// See <see cref="PortDefinedArgumentValue.ValueTypeTref"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType> ValueTypeTref { get; }
     }
 }

@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="RoleBasedDataTypeAssignment"/>.
     /// </summary>
-    public interface IRoleBasedDataTypeAssignment : IARObject
+    public interface IRoleBasedDataTypeAssignment : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
         /// Checks if the object belongs to an AutosarProjectFile

@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="RoleBasedPortAssignment"/>.
     /// </summary>
-    public interface IRoleBasedPortAssignment : IARObject
+    public interface IRoleBasedPortAssignment : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
         /// Checks if the object belongs to an AutosarProjectFile

@@ -113,5 +113,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// See <see cref="RunnableEntity.WrittenLocalVariables"/>.
         /// </summary>
         ICreateableListDescriptor<IVariableAccess> WrittenLocalVariables { get; }
+
+        /// <summary>
+        /// See <see cref="RunnableEntity.GetDefaultRunnableSymbol"/>.
+        /// </summary>
+        string GetDefaultRunnableSymbol();
     }
 }

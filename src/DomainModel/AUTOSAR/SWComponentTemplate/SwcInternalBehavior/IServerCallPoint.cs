@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="ServerCallPoint"/>.
     /// </summary>
-    public interface IServerCallPoint : IAbstractAccessPoint
+    public interface IServerCallPoint : IAbstractAccessPoint, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Gets a descriptor for the <see cref="OperationIref"/> property.

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="SwcExclusiveAreaPolicy"/>.
     /// </summary>
-    public interface ISwcExclusiveAreaPolicy : IARObject
+    public interface ISwcExclusiveAreaPolicy : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
         /// Gets whether the RTE API of the exclusive area is common to the component or one for each executable entity (API-PRINCIPLE).

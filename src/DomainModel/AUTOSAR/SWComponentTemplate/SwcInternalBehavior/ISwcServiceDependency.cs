@@ -5,7 +5,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="SwcServiceDependency"/>.
     /// </summary>
-    public interface ISwcServiceDependency : IIdentifiable
+    public interface ISwcServiceDependency : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
+        /// <summary>
+        /// See <see cref="SwcServiceDependency.AssignedDataTypes"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRoleBasedDataTypeAssignment> AssignedDataTypes { get; }
     }
 }

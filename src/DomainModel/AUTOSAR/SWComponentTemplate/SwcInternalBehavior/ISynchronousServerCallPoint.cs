@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="SynchronousServerCallPoint"/>.
     /// </summary>
-    public interface ISynchronousServerCallPoint : IServerCallPoint
+    public interface ISynchronousServerCallPoint : IServerCallPoint, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
     }
 }

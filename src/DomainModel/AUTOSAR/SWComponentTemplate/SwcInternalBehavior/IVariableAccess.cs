@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="VariableAccess"/>.
     /// </summary>
-    public interface IVariableAccess : IAbstractAccessPoint
+    public interface IVariableAccess : IAbstractAccessPoint, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Gets the 'accessedVariable' property.

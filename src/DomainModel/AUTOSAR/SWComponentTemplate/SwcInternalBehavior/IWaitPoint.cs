@@ -7,5 +7,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// </summary>
     public interface IWaitPoint : IIdentifiable
     {
+        /// <summary>
+        /// See <see cref="WaitPoint.TriggerRef"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.WaitPointSubtypes.ITriggerRef> TriggerRef { get; }
     }
 }

@@ -333,6 +333,33 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             return Splittables.CanMoveToThisAutosarProjectFileOnly(this, target);
         }
 
+        ///<summary>
+        /// Adds a split of this element to the given IAutosarProjectFile.
+        ///</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
+        {
+            Splittables.AddSplitToAutosarProjectFile(this, target);
+        }
+
+        ///<summary>
+        /// Returns an ElementCheckResult whether a split of this element can be added to the given IAutosarProjectFile.
+        ///</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target)
+        {
+            return Splittables.CanAddSplitToAutosarProjectFile(this, target);
+        }
+
+        ///<summary>
+        /// Returns the IAutosarProjectFile that a new splittable child of this element is assigned to.
+        ///</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IAutosarProjectFile GetAutosarProjectFileForNewSplittable()
+        {
+            return Splittables.GetAutosarProjectFileForNewSplittable(this);
+        }
+
         #endregion 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public ISplitCarrier OwnerSplitCarrier => Owner as ISplitCarrier;

@@ -1,11 +1,7 @@
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Machine;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.Platform;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Annotation;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.SwDocumentation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;

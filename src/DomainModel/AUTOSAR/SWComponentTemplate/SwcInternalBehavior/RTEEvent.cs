@@ -15,7 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
     using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
     using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ClassGroupSubtypes;
     using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
     using global::torneTec.ZalmeRa.DomainModel.EntityFoundation;

@@ -13,8 +13,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption.ExecutionTimeSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption.MemorySectionSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption.StackUsageSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.EOCExecutableEntityRefSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.ExecutionTimeConstraintSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;

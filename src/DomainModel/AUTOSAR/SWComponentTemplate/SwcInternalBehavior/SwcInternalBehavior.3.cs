@@ -5,7 +5,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure;

@@ -5,15 +5,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     using System.Collections.Generic;
     using System.Collections.Specialized;
     using System.Diagnostics.CodeAnalysis;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior.InternalBehaviorDescriptors;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.Variants.VariationPointSubtypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.RootPackage.PackageSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
     using static torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.SwcInternalBehaviorDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;

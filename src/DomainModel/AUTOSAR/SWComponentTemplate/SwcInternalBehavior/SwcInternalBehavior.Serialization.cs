@@ -4,15 +4,11 @@ using System.Linq;
 using System.Xml;
 
 using torneTec.ZalmeRa.DomainModel.Utility.CompoundPrimitives.ConstantGeneration;
-using torneTec.ZalmeRa.DomainModel.Utility.CompoundPrimitives.ValueChanged;
 
-using torneTec.ZalmeRa.DomainModel.EnumerationBase;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.UnitConstraints;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.UnitConstraints.AnnotationHandling;
 
 #pragma warning disable 0108
 

@@ -10,8 +10,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
-using torneTec.ZalmeRa.DomainModel.Enumerations;
-using torneTec.ZalmeRa.DomainModel.InterfaceLayer.ExceptionHandling;
 using torneTec.ZalmeRa.DomainModel.Properties;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 using torneTec.ZalmeRa.DomainModel.VariantBinding;
@@ -396,7 +394,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
       }
     }
 
-    protected override System.Windows.Controls.Image DefaultWpfImageToActualImage(System.Windows.Controls.Image defaultImage)
+    protected new System.Windows.Controls.Image DefaultWpfImageToActualImage(System.Windows.Controls.Image defaultImage)
     {
       using (UserTransactionManager.CreateTransaction("ConvertImage(DomainModelSoftwareSystems)", Resources.ConvertImageTransaction, default(UserTransactionType), true, false))
       {

@@ -22,7 +22,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// model: 4.3.1 | class Entity gets generated | continueBelowLocation: SynchronousServerCallPoint | continueAtLocation: 
     /// model: 4.4.0 | class Entity gets generated | continueBelowLocation: SynchronousServerCallPoint | continueAtLocation: 
     /// </summary>
-    [DataContract(IsReference = true), FoundationAttributes.ContextID(101, 700, 295)]
+    [DataContract(IsReference = true), EntityFoundation.FoundationAttributes.ContextID(101, 700, 295)]
     public class SynchronousServerCallPoint : ServerCallPoint, ISynchronousServerCallPoint
     {
         protected override void Configure()
@@ -35,7 +35,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public SynchronousServerCallPoint(Core.BaseElement owner)
+        public SynchronousServerCallPoint(BaseElement owner)
             : this(torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
             
@@ -57,7 +57,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         ///     model: 4.0.3 | class Entity gets generated
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public SynchronousServerCallPoint(string name, Core.BaseElement owner)
+        public SynchronousServerCallPoint(string name, BaseElement owner)
             : base(name, owner)
         {
             
@@ -71,7 +71,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         ///     model: 4.0.3 | class Entity gets generated | continueBelowLocation: Constructors | continueAtLocation: 
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        protected SynchronousServerCallPoint(SynchronousServerCallPoint source, Core.IBaseElement newOwner, Core.ICopyProtocol copyProtocol)
+        protected SynchronousServerCallPoint(SynchronousServerCallPoint source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
             

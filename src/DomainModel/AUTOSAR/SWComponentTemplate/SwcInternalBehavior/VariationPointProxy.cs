@@ -13,12 +13,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 	using System.Collections.Specialized;
 	
 	using AUTOSAR = torneTec.ZalmeRa.DomainModel.AUTOSAR;
-	using ECA = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ECA;
 	using AE = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform;
 	using DIA = torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract;
 	using USED = torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract.Dem;
 	using SWC = torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
-	using ICON = torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ICON;
 	using HDO = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo;
 	using ACD = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 	using SSL = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;

@@ -136,7 +136,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 				symbolDescriptor = symbolDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!symbolDescriptor.IsInitialized)
 				{
-					symbolDescriptor.Initialize(this, SymbolStatic, checkValue: (value) => value.StringConfirmsPattern("([a-zA-Z_][a-zA-Z0-9_]*)?"));
+					symbolDescriptor.Initialize(this, SymbolStatic, checkSet: (value) => value.StringConfirmsPattern("([a-zA-Z_][a-zA-Z0-9_]*)?"));
 				}
 				return symbolDescriptor;
 			}

@@ -1,12 +1,9 @@
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseStructure.Units;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.DataConstraint;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
-using torneTec.ZalmeRa.DomainModel.Utility.ModelUtils;
 using System.Collections.Generic;
 
 #nullable enable

@@ -1,19 +1,12 @@
 using Autosar = torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseStructure.Units;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.DataConstraint;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-using torneTec.ZalmeRa.DomainModel.AridEngine.Kernel;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.Helpers;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemCategory;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps.Enums;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemCategory.SwMcDataDefinition;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 

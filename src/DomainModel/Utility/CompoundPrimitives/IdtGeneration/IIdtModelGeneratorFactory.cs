@@ -2,7 +2,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.Utility.ModelUtils;
 
 #nullable enable
 namespace torneTec.ZalmeRa.DomainModel.Utility.CompoundPrimitives.IdtGeneration

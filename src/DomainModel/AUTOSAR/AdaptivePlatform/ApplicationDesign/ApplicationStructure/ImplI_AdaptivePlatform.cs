@@ -11,10 +11,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityFoundationExceptions;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.AbstractStructure;
 
     /// <summary>
     /// Abstract base for port prototype property sets; it adds no state of its own, so subclasses
@@ -55,9 +53,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityFoundationExceptions;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.VariationPoint;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
     /// <summary>

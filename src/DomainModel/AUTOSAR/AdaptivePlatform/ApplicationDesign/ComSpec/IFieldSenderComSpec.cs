@@ -6,6 +6,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
+using Descriptors = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec.FieldSenderComSpecDescriptors;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
@@ -17,6 +18,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+using torneTec.ZalmeRa.DomainModel.Exceptions;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 
@@ -43,52 +45,52 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
         IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
 
         /// <summary>
-        /// move to autosar project file (see the class).
+        /// Does what <c>FieldSenderComSpec.MoveToAutosarProjectFile</c> does: move to autosar project file.
         /// </summary>
         void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
 
         /// <summary>
-        /// can move to autosar project file (see the class).
+        /// Does what <c>FieldSenderComSpec.CanMoveToAutosarProjectFile</c> does: can move to autosar project file.
         /// </summary>
         ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
 
         /// <summary>
-        /// move to this autosar project file only (see the class).
+        /// Does what <c>FieldSenderComSpec.MoveToThisAutosarProjectFileOnly</c> does: move to this autosar project file only.
         /// </summary>
         void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
 
         /// <summary>
-        /// can move to this autosar project file only (see the class).
+        /// Does what <c>FieldSenderComSpec.CanMoveToThisAutosarProjectFileOnly</c> does: can move to this autosar project file only.
         /// </summary>
         ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
 
         /// <summary>
-        /// add split to autosar project file (see the class).
+        /// Does what <c>FieldSenderComSpec.AddSplitToAutosarProjectFile</c> does: add split to autosar project file.
         /// </summary>
         void AddSplitToAutosarProjectFile(IAutosarProjectFile target);
 
         /// <summary>
-        /// can add split to autosar project file (see the class).
+        /// Does what <c>FieldSenderComSpec.CanAddSplitToAutosarProjectFile</c> does: can add split to autosar project file.
         /// </summary>
         ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target);
 
         /// <summary>
-        /// get autosar project file for new splittable (see the class).
+        /// Does what <c>FieldSenderComSpec.GetAutosarProjectFileForNewSplittable</c> does: get autosar project file for new splittable.
         /// </summary>
         IAutosarProjectFile GetAutosarProjectFileForNewSplittable();
 
         /// <summary>
-        /// bare internal set autosar project file ref (see the class).
+        /// Does what <c>FieldSenderComSpec.BareInternalSetAutosarProjectFileRef</c> does: bare internal set autosar project file ref.
         /// </summary>
         void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target);
 
         /// <summary>
-        /// bare internal remove autosar project file ref (see the class).
+        /// Does what <c>FieldSenderComSpec.BareInternalRemoveAutosarProjectFileRef</c> does: bare internal remove autosar project file ref.
         /// </summary>
         void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target);
 
         /// <summary>
-        /// bare internal get autosar project file refs (see the class).
+        /// Does what <c>FieldSenderComSpec.BareInternalGetAutosarProjectFileRefs</c> does: bare internal get autosar project file refs.
         /// </summary>
         IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs();
     }

@@ -12,10 +12,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.ValueConverters;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityManagement;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation;

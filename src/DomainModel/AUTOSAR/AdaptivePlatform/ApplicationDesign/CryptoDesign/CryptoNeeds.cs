@@ -5,7 +5,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataTypes.IncludedDataTypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -10,6 +10,10 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
@@ -17,6 +21,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Annotation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -44,7 +49,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     public interface ICryptoCertificateInterface : ICryptoInterface
     {
         /// <summary>
-        /// Gets blueprint policys.
+        /// Gets the is private.
+        /// </summary>
+        IPrimitiveDescriptor<bool?> IsPrivate { get; }
+
+        /// <summary>
+        /// Gets the write access.
+        /// </summary>
+        IPrimitiveDescriptor<bool?> WriteAccess { get; }
+
+        /// <summary>
+        /// Gets the blueprint policys.
         /// </summary>
         IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }

@@ -4,9 +4,11 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign
 {

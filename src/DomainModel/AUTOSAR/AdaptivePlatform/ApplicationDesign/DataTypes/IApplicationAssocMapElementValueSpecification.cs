@@ -21,5 +21,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface IApplicationAssocMapElementValueSpecification : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
+        /// <summary>
+        /// This reference identifies the element that defines the ValueSpecification belonging to the key of the map.
+        /// </summary>
+        ApplicationAssocMapElementValueSpecificationDescriptors.IKeyDescriptor Key { get; }
+
+        /// <summary>
+        /// This reference identifies the element (ValueSpecification) that defines the value belonging to each key of the map.
+        /// </summary>
+        ApplicationAssocMapElementValueSpecificationDescriptors.IValueDescriptor Value { get; }
     }
 }

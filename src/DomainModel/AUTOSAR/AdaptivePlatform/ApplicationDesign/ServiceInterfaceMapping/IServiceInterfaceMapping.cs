@@ -8,6 +8,7 @@ using System.Xml;
 using System.Xml.Linq;
 using AtpBlueprintDescriptors = torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors;
 using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
@@ -20,6 +21,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
+using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.PortInterfaces;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ServiceInterfaceMapping
 {
@@ -28,6 +30,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface IServiceInterfaceMapping : IPortInterfaceMapping
     {
+        /// <summary>
+        /// Model element for reference collection SOURCE-SERVICE-INTERFACE-REFS. [lower=1, upper=*]
+        /// </summary>
+        IARListDescriptor<IServiceInterface> SourceServiceInterfaceRefs { get; }
+
         /// <summary>
         /// [lower=0, upper=255]
         /// </summary>

@@ -7,7 +7,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     using torneTec.ZalmeRa.Core;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTemplates.AutosarTopLevelStructure;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.Referen
     /// <summary>
     /// Marks the classes that may stand as the target of the referenceValueRef of a ReferenceValueSpecification.
     /// </summary>
-    public interface IReferenceValueRef
+    public interface IReferenceValueRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IReferrable
     {
     }
 }

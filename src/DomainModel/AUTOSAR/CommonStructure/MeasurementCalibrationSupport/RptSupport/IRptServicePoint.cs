@@ -1,13 +1,14 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport
 {
     /// <summary>
     /// The interface of <see cref="RptServicePoint"/>.
     /// </summary>
-    public interface IRptServicePoint : IIdentifiable
+    public interface IRptServicePoint : IIdentifiable, ISplitCarrier
     {
         /// <summary>
         /// Gets SymbolBlueprintValue.

@@ -18,6 +18,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// <summary>
         /// ARXML value NONE.
         /// </summary>
-        none
+        none,
+
+        /// <summary>
+        /// ARXML value PROTECTED.
+        /// </summary>
+        @protected
     }
 }

@@ -46,7 +46,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// </summary>
         /// <param name="owner">The owner of the created 'RptSupportData'.</param>
         [GeneratedCode("AR", "")]
-        public RptSupportData(Core.BaseElement owner)
+        public RptSupportData(BaseElement owner)
             : base(owner)
         {
         }
@@ -58,7 +58,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// <param name="copyProtocol">The copy protocol.</param>
         /// <param name="newOwner">The owner of the copied element.</param>
         [GeneratedCode("AR", "")]
-        protected RptSupportData(RptSupportData source, Core.IBaseElement newOwner, ICopyProtocol copyProtocol)
+        protected RptSupportData(RptSupportData source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
         }
@@ -158,13 +158,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// Gets all contained, non-null splittables.
         /// </summary>
         /// <returns>All contained, non-null splittables.</returns>
-        public override IEnumerable<Core.ISplittable> GetSplittables()
+        public override IEnumerable<ISplittable> GetSplittables()
         {
             if (!IsSplitable)
             {
                 yield break;
             }
-            foreach (Core.ISplittable splittable in base.GetSplittables())
+            foreach (ISplittable splittable in base.GetSplittables())
             {
                 yield return splittable;
             }
@@ -185,7 +185,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// <param name="copyProtocol">The copy protocol.</param>
         /// <returns>The created element.</returns>
         [GeneratedCode("AR", "")]
-        public override Core.BaseElement CreateElementForCopy(Core.IBaseElement newOwner, ICopyProtocol copyProtocol)
+        public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
             return new RptSupportData(this, newOwner, copyProtocol);
         }

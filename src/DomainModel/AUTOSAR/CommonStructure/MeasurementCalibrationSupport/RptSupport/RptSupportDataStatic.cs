@@ -1,3 +1,5 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.RptSupport
 {
     /// <summary>
@@ -5,5 +7,46 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     /// </summary>
     public static partial class RptSupportDataStatic
     {
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="RptSupportData.ActiveSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="RptSupportData.AutosarProjectFileRefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="RptSupportData.ExecutionContexts"/>.
+        /// </summary>
+        public static IListDescriptorStatic ExecutionContexts;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="RptSupportData.MainSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="RptSupportData.ReadableSplitKey"/>.
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="RptSupportData.RptComponents"/>.
+        /// </summary>
+        public static IListDescriptorStatic RptComponents;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="RptSupportData.RptServicePoints"/>.
+        /// </summary>
+        public static IListDescriptorStatic RptServicePoints;
     }
 }

@@ -10,25 +10,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticT
 	using System.Runtime.Serialization;
 
 	using torneTec.ZalmeRa.Core;
-	using torneTec.ZalmeRa.Core.DomainModel.Attributes;
-	using torneTec.ZalmeRa.Core.Typing;
 	using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.CollectionDescriptors;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Helper;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.AutosarPackage;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.AttributeValueVariationPoints;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.AutosarPackage.Checks;
-	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Caption;
-	using torneTec.ZalmeRa.Core.DomainModel.DataTables;
 	using torneTec.ZalmeRa.Core.Application.Local;
-	using torneTec.ZalmeRa.Core.DomainModel;
 	#endregion
 
 	/// <summary>

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.PM
     /// <summary>
     /// Marks the classes that may stand as the target of PModeGroupInAtomicSwcInstanceRef.ContextPPortRef.
     /// </summary>
-    public interface IContextPPortRef
+    public interface IContextPPortRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IAbstractProvidedPortPrototype
     {
     }
 }

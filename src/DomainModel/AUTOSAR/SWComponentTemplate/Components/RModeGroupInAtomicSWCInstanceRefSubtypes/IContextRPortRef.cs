@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.RM
     /// <summary>
     /// Marks the classes that may stand as the target of RModeGroupInAtomicSWCInstanceRef.ContextRPortRef.
     /// </summary>
-    public interface IContextRPortRef
+    public interface IContextRPortRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IAbstractRequiredPortPrototype
     {
     }
 }

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.RT
     /// <summary>
     /// Marks the classes that may stand as the target of RTriggerInAtomicSwcInstanceRef.ContextRPortRef.
     /// </summary>
-    public interface IContextRPortRef
+    public interface IContextRPortRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IAbstractRequiredPortPrototype
     {
     }
 }

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.RV
     /// <summary>
     /// Marks the classes that may stand as the target of RVariableInAtomicSwcInstanceRef.ContextRPortRef.
     /// </summary>
-    public interface IContextRPortRef
+    public interface IContextRPortRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IAbstractRequiredPortPrototype
     {
     }
 }

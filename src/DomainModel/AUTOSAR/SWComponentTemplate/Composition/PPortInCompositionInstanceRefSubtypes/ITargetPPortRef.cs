@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.P
     /// <summary>
     /// Marks the classes that may stand as the target of PPortInCompositionInstanceRef.TargetPPortRef.
     /// </summary>
-    public interface ITargetPPortRef
+    public interface ITargetPPortRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IAbstractProvidedPortPrototype
     {
     }
 }

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.S
     /// <summary>
     /// Marks the classes that may stand as the target of SwConnector.MappingRef.
     /// </summary>
-    public interface IMappingRef
+    public interface IMappingRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IPortInterfaceMapping
     {
     }
 }

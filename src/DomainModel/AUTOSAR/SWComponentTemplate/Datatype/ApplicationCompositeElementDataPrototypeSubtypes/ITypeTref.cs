@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.Appl
     /// <summary>
     /// Marks the classes that may stand as the target of ApplicationCompositeElementDataPrototype.TypeTref.
     /// </summary>
-    public interface ITypeTref
+    public interface ITypeTref : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationDataType
     {
     }
 }

@@ -5,7 +5,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="AccessCount"/>.
     /// </summary>
-    public interface IAccessCount : IARObject
+    public interface IAccessCount : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
+        /// <summary>
+        /// See <see cref="AccessCount.BelongsToAutosarProjectFile"/>.
+        /// </summary>
+        bool BelongsToAutosarProjectFile(torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile file);
     }
 }

@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="AccessCountSet"/>.
     /// </summary>
-    public interface IAccessCountSet : IARObject
+    public interface IAccessCountSet : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
     }
 }

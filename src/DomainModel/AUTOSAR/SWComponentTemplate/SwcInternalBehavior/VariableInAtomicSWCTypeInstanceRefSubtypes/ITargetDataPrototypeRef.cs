@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// Marks the classes that may stand as the target of VariableInAtomicSWCTypeInstanceRef.TargetDataPrototypeRef.
     /// </summary>
-    public interface ITargetDataPrototypeRef
+    public interface ITargetDataPrototypeRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable
     {
     }
 }

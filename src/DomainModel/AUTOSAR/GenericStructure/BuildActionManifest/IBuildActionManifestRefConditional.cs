@@ -1,0 +1,23 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest
+{
+    /// <summary>
+    /// The interface of <see cref="BuildActionManifestRefConditional"/>.
+    /// </summary>
+    public interface IBuildActionManifestRefConditional : IARObject, ISplitCarrier
+    {
+        /// <summary>
+        /// Gets the build action manifest (BUILD-ACTION-MANIFEST-REF).
+        /// </summary>
+        IARPropertyDescriptor<IPackageableElement> BuildActionManifestRef { get; }
+
+        /// <summary>
+        /// Gets the variation point (VARIATION-POINT).
+        /// </summary>
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
+    }
+}
