@@ -125,6 +125,12 @@ namespace Telerik.OpenAccess.RT
                 }
             }
 
+            // A persistent class that did not register itself has no managed fields of its own: those of its base follow.
+            if (type.BaseType != null && typeof(PersistenceCapable).IsAssignableFrom(type.BaseType))
+            {
+                return new Registration(null, new RegistryFieldInfo[0], type.BaseType);
+            }
+
             throw new ArgumentException(type.FullName + " is not a registered persistent class.", nameof(type));
         }
 
