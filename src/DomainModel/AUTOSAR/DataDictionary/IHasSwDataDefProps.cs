@@ -28,6 +28,151 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         string GetCategory();
 
         /// <summary>
+        /// Checks how often AdditionalNativeTypeQualifier occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckAdditionalNativeTypeQualifierMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often Annotation occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckAnnotationMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often BaseType occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckBaseTypeMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often CompuMethod occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckCompuMethodMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often DataConstr occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckDataConstrMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often DisplayFormat occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckDisplayFormatMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often ImplementationDataType occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckImplementationDataTypeMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often InvalidValue occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckInvalidValueMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwAddrMethod occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwAddrMethodMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwAlignment occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwAlignmentMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwBitRepresentation occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwBitRepresentationMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwCalibrationAccess occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwCalibrationAccessMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwCalprmAxisSet occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwCalprmAxisSetMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwComparisonVariable occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwComparisonVariableMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwDataDependency occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwDataDependencyMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwHostVariable occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwHostVariableMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwImplPolicy occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwImplPolicyMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwIntendedResolution occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwIntendedResolutionMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwInterpolationMethod occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwInterpolationMethodMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwIsVirtual occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwIsVirtualMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwPointerTargetProps occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwPointerTargetPropsMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwPointerTargetProps_SwDataDefProps occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwPointerTargetProps_SwDataDefPropsMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwPointerTargetProps_FunctionPointerSignature occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwPointerTargetProps_FunctionPointerSignatureMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwRecordLayout occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwRecordLayoutMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwRefreshTiming occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwRefreshTimingMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwTextProps occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwTextPropsMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often SwValueBlockSize occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckSwValueBlockSizeMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often Unit occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckUnitMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
+        /// Checks how often ValueAxisDataType occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckValueAxisDataTypeMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
         /// Gets how often AdditionalNativeTypeQualifier may occur in the sw data def props.
         /// </summary>
         SwDataDefPropsMultiplicity AdditionalNativeTypeQualifierMultiplicity { get; }

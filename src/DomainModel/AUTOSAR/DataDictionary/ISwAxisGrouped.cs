@@ -9,6 +9,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwAxisGrouped : torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.ISwCalprmAxisTypeProps
     {
         /// <summary>
+        /// Gets the shared axis type (SHARED-AXIS-TYPE-REF).
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationPrimitiveDataType> SharedAxisTypeRef { get; }
+
+        /// <summary>
         /// Represents the <c>SW-AXIS-INDEX</c> element from the meta-model via the <see cref="SwAxisIndex"/> property.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<uint?> SwAxisIndex { get; }

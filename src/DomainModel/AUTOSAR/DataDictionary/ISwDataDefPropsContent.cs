@@ -36,7 +36,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// <summary>
     /// Interface of <see cref="SwDataDefPropsContent"/>: Class representing element 'SwDataDefPropsContent' from GUID '0cf1a383-9033-4505-bb17-96e76f3fa311'
     /// </summary>
-    public interface ISwDataDefPropsContent : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    public interface ISwDataDefPropsContent : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, ISplitCarrier
     {
         /// <summary>
         /// Descriptor for property 'InvalidValue' from GUID 'a6034f05-211d-41fa-822e-e1ef6e5bf87a'
@@ -79,11 +79,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef { get; }
 
         /// <summary>
-        /// Gets the main split carrier ref.
-        /// </summary>
-        IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef { get; }
-
-        /// <summary>
         /// Gets the readable split key.
         /// </summary>
         IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
@@ -92,71 +87,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Gets the unique autosar project file assignment.
         /// </summary>
         IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.HasUniqueAutosarProjectFile</c> does: has unique autosar project file.
-        /// </summary>
-        bool HasUniqueAutosarProjectFile();
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.BelongsToAutosarProjectFile</c> does: belongs to autosar project file.
-        /// </summary>
-        bool BelongsToAutosarProjectFile( IAutosarProjectFile file );
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.MoveToAutosarProjectFile</c> does: move to autosar project file.
-        /// </summary>
-        void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.CanMoveToAutosarProjectFile</c> does: can move to autosar project file.
-        /// </summary>
-        ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.MoveToThisAutosarProjectFileOnly</c> does: move to this autosar project file only.
-        /// </summary>
-        void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.CanMoveToThisAutosarProjectFileOnly</c> does: can move to this autosar project file only.
-        /// </summary>
-        ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.AddSplitToAutosarProjectFile</c> does: add split to autosar project file.
-        /// </summary>
-        void AddSplitToAutosarProjectFile(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.CanAddSplitToAutosarProjectFile</c> does: can add split to autosar project file.
-        /// </summary>
-        ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.GetAutosarProjectFileForNewSplittable</c> does: get autosar project file for new splittable.
-        /// </summary>
-        IAutosarProjectFile GetAutosarProjectFileForNewSplittable();
-
-        /// <summary>
-        /// Gets the owner split carrier.
-        /// </summary>
-        ISplitCarrier OwnerSplitCarrier { get; }
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.BareInternalSetAutosarProjectFileRef</c> does: bare internal set autosar project file ref.
-        /// </summary>
-        void BareInternalSetAutosarProjectFileRef( IAutosarProjectFile target );
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.BareInternalRemoveAutosarProjectFileRef</c> does: bare internal remove autosar project file ref.
-        /// </summary>
-        void BareInternalRemoveAutosarProjectFileRef( IAutosarProjectFile target );
-
-        /// <summary>
-        /// Does what <c>SwDataDefPropsContent.BareInternalGetAutosarProjectFileRefs</c> does: bare internal get autosar project file refs.
-        /// </summary>
-        IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs();
 
         /// <summary>
         /// Returns a constant value helper for the invalid value
@@ -196,7 +126,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// <summary>
         /// (only in DisplayVariantRealization) Property: IEntityDescriptor - 'DisplayPresentation' .Net Type: DisplayPresentationEnum, Multiplicity: 0...1, InterfaceType: SwVariantRealization.
         /// </summary>
-        IPrimitiveDescriptor<DisplayPresentationEnum> DisplayPresentation { get; }
+        IPrimitiveDescriptor<DataDefProperties.DisplayPresentationEnum> DisplayPresentation { get; }
 
         /// <summary>
         /// (only in ValueBlockSize) Property: IEntityDescriptor - 'StepSize' .Net Type: Real, Multiplicity: 0...1, InterfaceType: SwValueBlockSize.
@@ -317,5 +247,55 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Gets the sw intended resolution.
         /// </summary>
         EntityDescriptors.IPrimitiveDescriptor<double?> SwIntendedResolution { get; }
+
+        /// <summary>
+        /// Gets the sw interpolation method.
+        /// </summary>
+        EntityDescriptors.IPrimitiveDescriptor<string> SwInterpolationMethod { get; }
+
+        /// <summary>
+        /// Gets the sw data dependency.
+        /// </summary>
+        EntityDescriptors.ICreateablePropertyDescriptor<ISwDataDependency> SwDataDependency { get; }
+
+        /// <summary>
+        /// The formula proxy of SwValueBlockSize.
+        /// </summary>
+        IDoubleFormula SwValueBlockSizeProxy { get; }
+
+        /// <summary>
+        /// Checks the current 'DataConstrRef' against the owner's multiplicity.
+        /// </summary>
+        ElementCheckResult CheckDataConstrRef();
+
+        /// <summary>
+        /// Tries to assign a new value to 'DataConstrRef'.
+        /// </summary>
+        ElementCheckResult TrySetDataConstrRef(IDataConstr value);
+
+        /// <summary>
+        /// Checks the current 'ImplementationDataTypeRef' against the owner's multiplicity.
+        /// </summary>
+        ElementCheckResult CheckImplementationDataTypeRef();
+
+        /// <summary>
+        /// Tries to assign a new value to 'ImplementationDataTypeRef'.
+        /// </summary>
+        ElementCheckResult TrySetImplementationDataTypeRef(torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType value);
+
+        /// <summary>
+        /// Tries to assign a new value to 'SwImplPolicy'.
+        /// </summary>
+        ElementCheckResult TrySetSwImplPolicy(SwImplPolicyEnum value);
+
+        /// <summary>
+        /// Checks the current 'SwTextProps' against the owner's multiplicity.
+        /// </summary>
+        ElementCheckResult CheckSwTextProps();
+
+        /// <summary>
+        /// Checks the current 'SwValueBlockSize' against the owner's multiplicity.
+        /// </summary>
+        ElementCheckResult CheckSwValueBlockSize();
     }
 }

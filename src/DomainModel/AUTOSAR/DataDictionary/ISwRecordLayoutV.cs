@@ -22,6 +22,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwRecordLayoutV : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
+        /// Gets the record layout groups that contain this element, innermost first.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<ISwRecordLayoutGroup> GetAncestorGroups();
+
+        /// <summary>
         /// Gets the short label blueprint value.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }

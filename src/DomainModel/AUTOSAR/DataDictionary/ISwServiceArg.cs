@@ -26,7 +26,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// <summary>
     /// Interface of <see cref="SwServiceArg"/>: Element <c>SW-SERVICE-ARG</c> of complex type <c>SW-SERVICE-ARG</c>.
     /// </summary>
-    public interface ISwServiceArg : IIdentifiable
+    public interface ISwServiceArg : IIdentifiable, IHasSwDataDefProps, ISplitCarrier
     {
         /// <summary>
         /// Does what <c>SwServiceArg.GetSwDataDefProps</c> does: get sw data def props.

@@ -22,6 +22,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwVariableRefProxy : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
+        /// Gets the autosar variable (AUTOSAR-VARIABLE).
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> AutosarVariable { get; }
+
+        /// <summary>
         /// Gets the mc data instance var ref.
         /// </summary>
         CD::IARPropertyDescriptor<SD::AUTOSAR.CommonStructure.MeasurementCalibrationSupport.IMcDataInstance> McDataInstanceVarRef { get; }

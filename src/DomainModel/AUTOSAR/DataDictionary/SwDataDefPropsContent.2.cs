@@ -422,6 +422,109 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 			checkResult = CheckCseCodeFactor();
 			return checkResult;
 		}
+
+		public ElementCheckResult CheckDataConstrRef()
+		{
+			if ((DataConstrRef.Value != null) && (((IHasSwDataDefProps)Owner.Owner).DataConstrMultiplicity.Max == 0u))
+			{
+				return new ElementCheckResult(() => SoftwareSystemsMessages.SwDataDefPropNotAllowedMessage(), () => new DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException());
+			}
+		
+			return ElementCheckResult.Empty;
+		}
+		
+		public ElementCheckResult TrySetDataConstrRef(torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints.IDataConstr value)
+		{
+			ElementCheckResult checkResult = DataConstrRef.CheckSet(value);
+			if (!checkResult)
+			{
+				return checkResult;
+			}
+			
+			if ((value != null) && (((IHasSwDataDefProps)Owner.Owner).DataConstrMultiplicity.Max == 0u))
+			{
+				return new ElementCheckResult(() => SoftwareSystemsMessages.SwDataDefPropNotAllowedMessage(), () => new DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException());
+			}
+		
+			// no exception - set the value
+			DataConstrRef.Set(value);
+			return ElementCheckResult.Empty;
+		}
+		
+		public ElementCheckResult CheckImplementationDataTypeRef()
+		{
+			if ((ImplementationDataTypeRef.Value != null) && (((IHasSwDataDefProps)Owner.Owner).ImplementationDataTypeMultiplicity.Max == 0u))
+			{
+				return new ElementCheckResult(() => SoftwareSystemsMessages.SwDataDefPropNotAllowedMessage(), () => new DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException());
+			}
+		
+			return ElementCheckResult.Empty;
+		}
+		
+		public ElementCheckResult TrySetImplementationDataTypeRef(torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType value)
+		{
+			ElementCheckResult checkResult = ImplementationDataTypeRef.CheckSet(value as SwDataDefPropsContentSubtypes.IImplementationDataTypeRef);
+			if (!checkResult)
+			{
+				return checkResult;
+			}
+			
+			if ((value != null) && (((IHasSwDataDefProps)Owner.Owner).ImplementationDataTypeMultiplicity.Max == 0u))
+			{
+				return new ElementCheckResult(() => SoftwareSystemsMessages.SwDataDefPropNotAllowedMessage(), () => new DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException());
+			}
+		
+			// no exception - set the value
+			ImplementationDataTypeRef.Set(value as SwDataDefPropsContentSubtypes.IImplementationDataTypeRef);
+			return ElementCheckResult.Empty;
+		}
+		
+		public ElementCheckResult TrySetSwImplPolicy(SwImplPolicyEnum value)
+		{
+			ElementCheckResult checkResult = SwImplPolicy.CheckSet(value);
+			if (!checkResult)
+			{
+				return checkResult;
+			}
+			
+			if ((value != SwImplPolicyEnum.None) && (((IHasSwDataDefProps)Owner.Owner).SwImplPolicyMultiplicity.Max == 0u))
+			{
+				return new ElementCheckResult(() => SoftwareSystemsMessages.SwDataDefPropNotAllowedMessage(), () => new DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException());
+			}
+		
+			// no exception - set the value
+			SwImplPolicy.Set(value);
+			return ElementCheckResult.Empty;
+		}
+		
+		public ElementCheckResult CheckSwTextProps()
+		{
+			if ((SwTextProps.Value != null) && (((IHasSwDataDefProps)Owner.Owner).SwTextPropsMultiplicity.Max == 0u))
+			{
+				return new ElementCheckResult(() => SoftwareSystemsMessages.SwDataDefPropNotAllowedMessage(), () => new DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException());
+			}
+		
+			return ElementCheckResult.Empty;
+		}
+		
+		public ElementCheckResult CheckSwValueBlockSize()
+		{
+			if ((SwValueBlockSize.Value != null) && (((IHasSwDataDefProps)Owner.Owner).SwValueBlockSizeMultiplicity.Max == 0u))
+			{
+				return new ElementCheckResult(() => SoftwareSystemsMessages.SwDataDefPropNotAllowedMessage(), () => new DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException());
+			}
+		
+			return ElementCheckResult.Empty;
+		}
+		
+		/// <summary>
+		/// The formula proxy of SwValueBlockSize, created on first use.
+		/// </summary>
+		public IDoubleFormula SwValueBlockSizeProxy
+		{
+			get { return swValueBlockSizeProxy ?? (swValueBlockSizeProxy = new global::torneTec.ZalmeRa.DomainModel.Utility.Divers.DoubleFormula(SwValueBlockSize)); }
+		}
+
 		#endregion
 	}
 }

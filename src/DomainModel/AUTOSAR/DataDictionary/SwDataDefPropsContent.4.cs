@@ -7,10 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     using System.Linq;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.DerivedData;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Engineering;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.UpdateAndMultilanguageSupport;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
@@ -150,6 +147,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 }
                 return swInterpolationMethodDescriptor;
             }
+        }
+
+        /// <summary>
+        /// Checks a new SwInterpolationMethod: an identifier (pattern, shorter than 128 characters).
+        /// </summary>
+        private static ElementCheckResult SwInterpolationMethodCheck(string value)
+        {
+            return value.StringConfirmsPattern("([a-zA-Z]([a-zA-Z0-9]|_[a-zA-Z0-9])*_?)?") & value.IsStringShorterThanSpecificLimit(128);
         }
 
         /// <summary>

@@ -9,8 +9,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
-    [DataContract(IsReference = true)]
-    [ContextID(101, 700, 104)]
     public abstract partial class SwDataDefPropsContent : ARObject, ISwDataDefPropsContent
     {
         /// <summary>

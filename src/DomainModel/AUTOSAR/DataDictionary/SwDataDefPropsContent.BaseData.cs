@@ -10,8 +10,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 {
-    [DataContract(IsReference = true)]
-    [ContextID(101, 700, 104)]
     public abstract partial class SwDataDefPropsContent : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject, ISwDataDefPropsContent
     {
 

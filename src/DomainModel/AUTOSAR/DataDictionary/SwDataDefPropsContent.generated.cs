@@ -1,7 +1,6 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.DataDefProperties;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using UtilityPack = torneTec.ZalmeRa.DomainModel.AUTOSAR.UtilityPack;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using System.Linq;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;

@@ -10,8 +10,6 @@ using EntityDescriptors = torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDe
 /// </summary>
 /// 
 
-[System.Runtime.Serialization.DataContract(IsReference = true)]
-[torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 0x2bc, 0x68)]
 public abstract partial class SwDataDefPropsContent : AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject, ISwDataDefPropsContent
 {
    /// <summary>

@@ -26,6 +26,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// <summary>A constant reached through a constant pointer.</summary>
         constPointer,
 
+        /// <summary>Taken from the data type: the policy that data prototypes and service arguments start with.</summary>
+        DATA_TYPE,
+
         /// <summary>Same as <see cref="CONST"/>.</summary>
         Const = CONST,
 

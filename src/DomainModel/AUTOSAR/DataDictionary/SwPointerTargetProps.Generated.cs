@@ -10,7 +10,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     using System.Xml.Linq;
     using torneTec.ZalmeRa.Core;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SupportClasses;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -1046,7 +1045,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Category of the pointer target.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public IPrimitiveDescriptor<string> TargetCategory { get { targetCategoryDescriptor = targetCategoryDescriptor ?? new PrimitiveDescriptor<string>(); if (!targetCategoryDescriptor.IsInitialized) { targetCategoryDescriptor.Initialize(this, TargetCategoryStatic, checkValueDelegate: delegate(string value) { return global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([a-zA-Z][a-zA-Z0-9_]*)?") && global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128); }, blueprintMode: true); } return targetCategoryDescriptor; } }
+        public IPrimitiveDescriptor<string> TargetCategory { get { targetCategoryDescriptor = targetCategoryDescriptor ?? new PrimitiveDescriptor<string>(); if (!targetCategoryDescriptor.IsInitialized) { targetCategoryDescriptor.Initialize(this, TargetCategoryStatic, checkSet: delegate(string value) { return global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([a-zA-Z][a-zA-Z0-9_]*)?") && global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128); }, blueprintMode: true); } return targetCategoryDescriptor; } }
         /// <summary>
         /// Static descriptor for <see cref="TargetCategory"/>.
         /// </summary>
@@ -1421,7 +1420,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 {
                     // The split key is computed on demand and raises change notifications through
                     // the given descriptor delegate. It is transient and not serialized.
-                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, valueDelegate: InternalReadableSplitKey, notificationDescriptorsDelegate: InternalReadableSplitKeyNotificationDescriptors); 
+                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, getter: InternalReadableSplitKey, notificationDescriptorsGetter: InternalReadableSplitKeyNotificationDescriptors); 
                 } 
                 return readableSplitKeyDescriptor; 
             }

@@ -10,9 +10,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     using Core = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
     using CD = torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using FAtt = torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-    using MN = torneTec.ZalmeRa.DomainModel.EntityFoundation.MetaNaming;
-    using Ser = torneTec.ZalmeRa.DomainModel.EntityFoundation.Serialization;
-    using Val = torneTec.ZalmeRa.DomainModel.EntityFoundation.Validation;
     using Xml = torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
     using System.Xml;

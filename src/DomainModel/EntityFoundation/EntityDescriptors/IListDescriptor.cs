@@ -53,6 +53,13 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         bool Remove(T item);
 
         /// <summary>
+        /// Removes the child if the checks allow it.
+        /// </summary>
+        /// <param name="item">The child.</param>
+        /// <returns>The result of the checks.</returns>
+        ElementCheckResult TryRemove(T item);
+
+        /// <summary>
         /// Moves the child to the given index.
         /// </summary>
         /// <param name="item">The child.</param>

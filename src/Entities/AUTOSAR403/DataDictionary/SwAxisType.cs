@@ -183,7 +183,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
                     int newPosition = 0;
                     for (
                     ; (identifiableHeader != null)
-                    ; (identifiableHeader = XmlReaderHelper.ReadIdentifiableHeader(reader)))
+                    ; identifiableHeader = XmlReaderHelper.ReadIdentifiableHeader(reader))
                     {
                         int position;
                         // Entries are matched by short name so an existing object is updated

@@ -5,7 +5,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.LogicalExecutionModel;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using System.ComponentModel;
 using Telerik.OpenAccess;

@@ -4,14 +4,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
     using System.Linq.Expressions;
     using System.Xml.Serialization;
     using Telerik.OpenAccess;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Abstract;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDataTypes;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDataTypes.Semantics;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SWCModel;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SWCModel.Blueprints;
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;

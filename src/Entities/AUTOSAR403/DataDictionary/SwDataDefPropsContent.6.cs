@@ -8,8 +8,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 	using global::Telerik.OpenAccess.Metadata.Fluent;
 	using global::torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 
-	[Persistent]
-	[ContextID(101, 700, 104)]
 	public abstract partial class SwDataDefPropsContent : global::torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject, ISwDataDefPropsContent
 	{
 		/// <summary>

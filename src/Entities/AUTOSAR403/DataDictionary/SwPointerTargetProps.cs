@@ -792,7 +792,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
                 var swDataDefPropsReadable = this.SwDataDefProps.Value as ARObject;
                 if (swDataDefPropsReadable == null)
                 {
-                    swDataDefPropsReadable = this.SwDataDefProps.SetNew();
+                    swDataDefPropsReadable = (ARObject)this.SwDataDefProps.SetNew();
                 }
 
                 swDataDefPropsReadable.ReadFromXml(reader);

@@ -3,7 +3,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.BaseTypes;
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel;
 	using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-	using torneTec.ZalmeRa.Entities.AUTOSAR403.SwDataDefProps.SwDataDefPropsConditional;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 	using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

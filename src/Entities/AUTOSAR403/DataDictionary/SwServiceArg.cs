@@ -1124,7 +1124,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
                 // The cast to ARObject exposes the reader-based ReadFromXml overload used below.
                 currentElement = (ARObject)this.SwArraysize.Value;
                 if (currentElement == null)
-                    currentElement = this.SwArraysize.SetNew();
+                    currentElement = (ARObject)this.SwArraysize.SetNew();
                 // Unlike SW-DATA-DEF-PROPS, the ValueList reader expects to start on the first
                 // child, so the reader steps inside the wrapper first. For an empty element it
                 // stays on the wrapper.
@@ -1147,7 +1147,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
             {
                 currentElement = (ARObject)this.SwDataDefProps.Value;
                 if (currentElement == null)
-                    currentElement = this.SwDataDefProps.SetNew();
+                    currentElement = (ARObject)this.SwDataDefProps.SetNew();
                 // Reads the content of the SW-DATA-DEF-PROPS element into the reused or newly
                 // created instance.
                 currentElement.ReadFromXml(reader);

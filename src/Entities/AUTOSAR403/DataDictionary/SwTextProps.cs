@@ -9,7 +9,6 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClass
 
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.ProcessStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.BaseTypes;
@@ -292,7 +291,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
                 ARObject arObject = (ARObject)SwMaxTextSize.Value;
                 if (arObject == null)
                 {
-                    arObject = SwMaxTextSize.SetNew();
+                    arObject = (ARObject)SwMaxTextSize.SetNew();
                 }
                 arObject.ReadFromXml(reader);
                 // Moves the reader past the end of SW-MAX-TEXT-SIZE so the next IsStartElement

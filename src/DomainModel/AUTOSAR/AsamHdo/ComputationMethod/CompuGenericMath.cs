@@ -99,7 +99,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
 				{
 					levelDescriptor.Initialize(this, LevelStatic, true, false,
 					 value => 
-						value.ConfirmsPattern("([a-zA-Z]([a-zA-Z0-9]|_[a-zA-Z0-9])*_?)?") &
+						value.StringConfirmsPattern("([a-zA-Z]([a-zA-Z0-9]|_[a-zA-Z0-9])*_?)?") &
 						value.IsStringShorterThanSpecificLimit(128));
 				}
 				return levelDescriptor;

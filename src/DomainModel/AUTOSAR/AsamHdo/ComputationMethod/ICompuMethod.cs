@@ -42,6 +42,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
     public interface ICompuMethod : IARElement
     {
         /// <summary>
+        /// Gets the conversion of the physical to the internal direction.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods.IConversionBase CompuPhysToInternalProxy { get; }
+
+        /// <summary>
+        /// Checks the current category.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckCategory();
+
+        /// <summary>
         /// Gets the compu internal to phys proxy.
         /// </summary>
         IConversionBase CompuInternalToPhysProxy { get; }

@@ -18,6 +18,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
     /// </summary>
     public interface ICompuRationalCoeffs : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
+        /// <summary>
+        /// Gets the numerator coefficients (COMPU-NUMERATOR).
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<ICompuNominatorDenominator> CompuNumerator { get; }
+
+        /// <summary>
+        /// Gets the denominator coefficients (COMPU-DENOMINATOR).
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<ICompuNominatorDenominator> CompuDenominator { get; }
+
 
     }
 }

@@ -20,8 +20,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
     /// <summary>
     /// Interface of <see cref="CompuScale"/>.
     /// </summary>
-    public interface ICompuScale : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+    public interface ICompuScale : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
+        /// <summary>
+        /// Gets the constant value of the scale (COMPU-CONST V), or null.
+        /// </summary>
+        double? GetConstValue();
+
         /// <summary>
         /// Gets the upper limit of compu scale as proxy. (implement ICompuScale).
         /// </summary>

@@ -38,6 +38,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
     public interface IDataConstr : IARElement
     {
         /// <summary>
+        /// Checks that the constraint is complete and that its limit formulas can be evaluated.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckThisCompletenessAndFormulas();
+
+        /// <summary>
         /// Returns a message if element should better be cleaned up.<br/>
         /// </summary>
         RawMessage GetCleanUpReason();

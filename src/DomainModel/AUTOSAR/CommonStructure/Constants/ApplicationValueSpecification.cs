@@ -1,4 +1,5 @@
 using torneTec.ZalmeRa.Core;
+using torneTec.ZalmeRa.Core.ParseOverflow;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
@@ -83,7 +84,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     {
       if (((IPropertyDescriptor<ISwValues>) ((IPropertyDescriptor<ISwValueCont>) this.SwValueCont).Value?.SwValuesPhys)?.Value == null)
         return string.Empty;
-      string str = string.Join<string>(',', ((IEnumerable<object>) ((IPropertyDescriptor<ISwValues>) ((IPropertyDescriptor<ISwValueCont>) this.SwValueCont).Value.SwValuesPhys).Value.MixedContent.Content).SelectMany<object, string>(new Func<object, IEnumerable<string>>(this.GetMixedContentValue)));
+      string str = string.Join<string>(",", ((IEnumerable<object>) ((IPropertyDescriptor<ISwValues>) ((IPropertyDescriptor<ISwValueCont>) this.SwValueCont).Value.SwValuesPhys).Value.MixedContent.Content).SelectMany<object, string>(new Func<object, IEnumerable<string>>(this.GetMixedContentValue)));
       if (((IPropertyDescriptor<IValueList>) ((IPropertyDescriptor<ISwValueCont>) this.SwValueCont).Value.SwArraysize).Value != null)
         str = "{" + str + "}";
       return str;
@@ -583,7 +584,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
     {
-      Splittables.AddSplitToAutosarProjectFile((ISplitCarrier) this, target, (ISplittable) null, default(Guid));
+      Splittables.AddSplitToAutosarProjectFile((ISplitCarrier) this, target, null, default(Guid));
     }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

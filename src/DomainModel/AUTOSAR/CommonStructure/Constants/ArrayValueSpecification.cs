@@ -1236,7 +1236,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0.0.0")]
     public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
     {
-      Splittables.AddSplitToAutosarProjectFile(this, target, (ISplittable)null, default(Guid));
+      Splittables.AddSplitToAutosarProjectFile(this, target, null, default(Guid));
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator","1.0.0.0")]

@@ -19,7 +19,7 @@ using System.Xml.Linq;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 {
     [DataContract(IsReference = true)]
-    [ContextID(ProjectContextIds.ZALMERA, ModelIds.AUTOSAR_4x, AutosarVersion = AutosarVersions.AUTOSAR_4_2_2)]
+    [ContextID(101, 700, 148)]
     public class ConstantReference : ValueSpecification, IConstantReference
     {
         protected override void Configure()

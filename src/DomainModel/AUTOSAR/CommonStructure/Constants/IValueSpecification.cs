@@ -68,9 +68,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         void FillWithValue(string value);
 
         /// <summary>
-        /// This returns the internal scalar value.
+        /// This returns the internal scalar value; without <paramref name="treatValueAsPhysical"/> the stored value is taken as it is.
         /// </summary>
-        double? GetResultingInternalScalar(ICompuMethod compuMethod, bool treatValueAsPhysical);
+        double? GetResultingInternalScalar(ICompuMethod compuMethod, bool treatValueAsPhysical = false);
 
         /// <summary>
         /// Gets whether the value refers, through constant references, back to a constant that contains it.

@@ -26,7 +26,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 
 	[DataContract(IsReference = true)]
 
-	[ContextIDAttribute(ContextIdentifiers.NumericalValueSpecification, 700, 150)]
+	[ContextIDAttribute(101, 700, 150)]
 	public class NumericalValueSpecification : ValueSpecification, INumericalValueSpecification
 	{
 		[GeneratedCode("AR", "")]

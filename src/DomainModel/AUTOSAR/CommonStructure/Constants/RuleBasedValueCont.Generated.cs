@@ -73,13 +73,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 				if (!unitRefDescriptor.IsInitialized)
 				{
 							unitRefDescriptor.Initialize(
-							@this: this,
-							descriptor: UnitRefStatic,
-							forceSplit: true,
-							isConvertible: false,
-							isInternal: false,
-							addHandler: null,
-							removeHandler: null
+							this,
+							UnitRefStatic,
+							true,
+							false,
+							false
 						);
 				}
 				return unitRefDescriptor; }}
@@ -94,13 +92,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 				if (!swArraysizeDescriptor.IsInitialized)
 				{
 							swArraysizeDescriptor.Initialize(
-							@this: this,
-							descriptor: SwArraysizeStatic,
-							creator: () => new ValueList(this),
-							forceSplit: true,
-							isConvertible: false,
-							addHandler: null,
-							removeHandler: null
+							this,
+							SwArraysizeStatic,
+							() => new ValueList(this),
+							true,
+							false,
+							null,
+							null
 						);
 				}
 				return swArraysizeDescriptor; }}
@@ -115,13 +113,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 				if (!ruleBasedValuesDescriptor.IsInitialized)
 				{
 							ruleBasedValuesDescriptor.Initialize(
-							@this: this,
-							descriptor: RuleBasedValuesStatic,
-							creator: () => new RuleBasedValueSpecification(this),
-							forceSplit: true,
-							isConvertible: false,
-							addHandler: null,
-							removeHandler: null
+							this,
+							RuleBasedValuesStatic,
+							() => new RuleBasedValueSpecification(this),
+							true,
+							false,
+							null,
+							null
 						);
 				}
 				return ruleBasedValuesDescriptor; }}
@@ -277,12 +275,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 					if (!autosarProjectFileRefsDescriptor.IsInitialized)
 					{
 						autosarProjectFileRefsDescriptor.Initialize(
-							@this: this,
-							descriptor: AutosarProjectFileRefsStatic,
-							forceSplit: true,
-							addHandler: null,
-							removeHandler: null,
-							transformer: null
+							this,
+							AutosarProjectFileRefsStatic,
+							true,
+							null,
+							null,
+							null
 						);
 					}
 					return autosarProjectFileRefsDescriptor;
@@ -307,12 +305,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 					if (!activeSplitCarrierRefDescriptor.IsInitialized)
 					{
 						activeSplitCarrierRefDescriptor.Initialize(
-							@this: this,
-							descriptor: ActiveSplitCarrierRefStatic,
-							forceSplit: false,
-							isInternal: false,
-							addHandler: null,
-							removeHandler: CheckSetActiveSplitCarrierRef
+							this,
+							ActiveSplitCarrierRefStatic,
+							false,
+							false,
+							null,
+							CheckSetActiveSplitCarrierRef
 						);
 					}
 					return activeSplitCarrierRefDescriptor;
@@ -337,12 +335,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 					if (!mainSplitCarrierRefDescriptor.IsInitialized)
 					{
 						mainSplitCarrierRefDescriptor.Initialize(
-							@this: this
-							, descriptor: MainSplitCarrierRefStatic
-							, forceSplit: false
-							, isInternal: false
-							, addHandler: null
-							, removeHandler: CheckSetMainSplitCarrierRef
+							this
+							, MainSplitCarrierRefStatic
+							, false
+							, false
+							, null
+							, CheckSetMainSplitCarrierRef
 						);
 					}
 					return mainSplitCarrierRefDescriptor;
@@ -368,11 +366,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 					{
 						readableSplitKeyDescriptor.Initialize
 						(
-							@this: this
-							, descriptor: ReadableSplitKeyStatic
-							, getterHandler: InternalReadableSplitKey
-							, notificationOnlyAccessedIfRegistered: false
-							, notificationTargetHandler: InternalReadableSplitKeyNotificationDescriptors
+							this
+							, ReadableSplitKeyStatic
+							, InternalReadableSplitKey
+							, false
+							, InternalReadableSplitKeyNotificationDescriptors
 						);
 					}
 					return readableSplitKeyDescriptor;
@@ -398,9 +396,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 					{
 						uniqueAutosarProjectFileAssignmentDescriptor.Initialize
 						(
-							@this: this
-							, descriptor: CollectableElement.UniqueAutosarProjectFileAssignmentStatic
-							, getterHandler: () => HasUniqueAutosarProjectFile()
+							this
+							, CollectableElement.UniqueAutosarProjectFileAssignmentStatic
+							, () => HasUniqueAutosarProjectFile()
 						);
 					}
 					return uniqueAutosarProjectFileAssignmentDescriptor;

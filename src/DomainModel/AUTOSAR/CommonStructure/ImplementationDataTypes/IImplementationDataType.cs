@@ -24,12 +24,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     /// <summary>
     /// The interface of <see cref="ImplementationDataType"/>.
     /// </summary>
-    public interface IImplementationDataType : IAbstractImplementationDataType, ISplitCarrier, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent
+    public interface IImplementationDataType : IAbstractImplementationDataType, ISplitCarrier, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent, SWComponentTemplate.Datatype.DataTypeMapSubtypes.IImplementationDataTypeRef, SWComponentTemplate.Datatype.AutosarDataPrototypeSubtypes.ITypeTref, DataDictionary.SwDataDefPropsContentSubtypes.IImplementationDataTypeRef
     {
         /// <summary>
         /// In case of complex data type this role aggregates the elements
         /// </summary>
         ICreateableListDescriptor<IImplementationDataTypeElement> SubElements { get; }
+
+        /// <summary>
+        /// See <see cref="ImplementationDataType.GetResultingInternalInvalidValue"/>.
+        /// </summary>
+        double? GetResultingInternalInvalidValue();
+
+        /// <summary>
+        /// See <see cref="ImplementationDataType.GetDataConstr"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints.IDataConstr GetDataConstr();
 
         /// <summary>
         /// This attribute is used to specify a profile for the behavior of dynamic arrays handled by the RTE. More precisely, it specifies the behavior related to the runtime variable which stores the effective number of elements of a dynamic array..

@@ -119,7 +119,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
             this.subElementsDescriptor = this.subElementsDescriptor ?? new CreateableListDescriptor<IImplementationDataTypeElement, ImplementationDataTypeElement>();
             if (!this.subElementsDescriptor.IsInitialized)
             {
-               this.subElementsDescriptor.Initialize(this, ImplementationDataType.SubElementsStatic, () => new ImplementationDataTypeElement(this.CreateNewDefaultName("SubElement"), this), true, 0, 255, true);
+               this.subElementsDescriptor.Initialize(this, ImplementationDataType.SubElementsStatic, () => new ImplementationDataTypeElement(ElementNameHelper.CreateNewDefaultName(this, "SubElement"), this), true, 0, 255, true);
             }
             return this.subElementsDescriptor;
          }
@@ -159,7 +159,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
             this.symbolPropsDescriptor = this.symbolPropsDescriptor ?? new CreateablePropertyDescriptor<ISymbolProps, SymbolProps>();
             if (!this.symbolPropsDescriptor.IsInitialized)
             {
-               this.symbolPropsDescriptor.Initialize(this, ImplementationDataType.SymbolPropsStatic, () => new SymbolProps(this.CreateNewDefaultName("SymbolProps"), this), true, false);
+               this.symbolPropsDescriptor.Initialize(this, ImplementationDataType.SymbolPropsStatic, () => new SymbolProps(ElementNameHelper.CreateNewDefaultName(this, "SymbolProps"), this), true, false);
             }
             return this.symbolPropsDescriptor;
          }

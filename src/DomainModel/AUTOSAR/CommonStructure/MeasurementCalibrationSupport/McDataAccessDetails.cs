@@ -57,9 +57,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         }
         if (!this.rteEventIrefsDescriptor.IsInitialized) {
             rteEventIrefsDescriptor.Initialize(this, McDataAccessDetails.RteEventIrefsStatic,
-             () => new RteEventInEcuInstanceRef(this), singleOccurrence: true, 
-             minimumOccurrence: (byte) 0, maximumOccurrence: (byte) 255,
-              isMixedContent: false, mixedContentDescriptorCreator: null, checkCreation: null, checkAdd: null, checkInsert: null);
+             () => new RteEventInEcuInstanceRef(this), true, 
+             (byte) 0, (byte) 255,
+              false, null, null, null, null);
         }
         return this.rteEventIrefsDescriptor;
          }
@@ -80,9 +80,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         }
         if (!this.variableAccessIrefsDescriptor.IsInitialized) {
             variableAccessIrefsDescriptor.Initialize(this, McDataAccessDetails.VariableAccessIrefsStatic,
-             () => new VariableAccessInEcuInstanceRef(this), singleOccurrence: true, 
-             minimumOccurrence: (byte) 0, maximumOccurrence: (byte) 255,
-              isMixedContent: false, mixedContentDescriptorCreator: null, checkCreation: null, checkAdd: null, checkInsert: null);
+             () => new VariableAccessInEcuInstanceRef(this), true, 
+             (byte) 0, (byte) 255,
+              false, null, null, null, null);
         }
         return this.variableAccessIrefsDescriptor;
          }
@@ -122,7 +122,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         childCount = clearNonSplits ? 0 : this.RteEventIrefs.Count;
         foreach (XElement listItemNode in listNode.Elements(listNode.Name.Namespace + "RTE-EVENT-IREF")) {
             if (this.RteEventIrefs.Count == childCount) { // add/split/merge
-                this.RteEventIrefs.AddNew(checkCreation: false).ReadFromXml(listItemNode, ref atElement, protocol);
+                this.RteEventIrefs.AddNew(false).ReadFromXml(listItemNode, ref atElement, protocol);
             } else { // merge, replace
                 this.RteEventIrefs.ElementAt(childCount).ReadFromXml(listItemNode, ref atElement, protocol);
             }
@@ -136,7 +136,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         childCount = clearNonSplits ? 0 : this.VariableAccessIrefs.Count;
         foreach (XElement listItemNode in listNode.Elements(listNode.Name.Namespace + "VARIABLE-ACCESS-IREF")) {
             if (this.VariableAccessIrefs.Count == childCount) { // add/split/merge
-                this.VariableAccessIrefs.AddNew(checkCreation: false).ReadFromXml(listItemNode, ref atElement, protocol);
+                this.VariableAccessIrefs.AddNew(false).ReadFromXml(listItemNode, ref atElement, protocol);
             } else { // merge, replace
                 this.VariableAccessIrefs.ElementAt(childCount).ReadFromXml(listItemNode, ref atElement, protocol);
             }

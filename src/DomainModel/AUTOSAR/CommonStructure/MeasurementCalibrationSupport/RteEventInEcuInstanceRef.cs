@@ -60,7 +60,7 @@ using System.Linq;
               contextRootCompositionRefDescriptor = contextRootCompositionRefDescriptor ?? new ARPropertyDescriptor<IRootSwCompositionPrototype>();
               if ( !contextRootCompositionRefDescriptor.IsInitialized)
               {
-                 contextRootCompositionRefDescriptor.Initialize(this, ContextRootCompositionRefStatic,isChangeWatcherForwarded: true);
+                 contextRootCompositionRefDescriptor.Initialize(this, ContextRootCompositionRefStatic);
               }
               return contextRootCompositionRefDescriptor;
            }
@@ -87,7 +87,7 @@ using System.Linq;
               contextAtomicComponentRefDescriptor = contextAtomicComponentRefDescriptor ?? new ARPropertyDescriptor<ISwComponentPrototype>();
               if ( !contextAtomicComponentRefDescriptor.IsInitialized)
               {
-                 contextAtomicComponentRefDescriptor.Initialize(this, ContextAtomicComponentRefStatic,isChangeWatcherForwarded: true);
+                 contextAtomicComponentRefDescriptor.Initialize(this, ContextAtomicComponentRefStatic);
               }
               return contextAtomicComponentRefDescriptor;
            }
@@ -114,7 +114,7 @@ using System.Linq;
               targetRteEventRefDescriptor = targetRteEventRefDescriptor ?? new ARPropertyDescriptor<RteEventInEcuInstanceRefSubtypes.ITargetRteEventRef>();
               if ( !targetRteEventRefDescriptor.IsInitialized)
               {
-                 targetRteEventRefDescriptor.Initialize(this, TargetRteEventRefStatic,isChangeWatcherForwarded: true);
+                 targetRteEventRefDescriptor.Initialize(this, TargetRteEventRefStatic);
               }
               return targetRteEventRefDescriptor;
            }

@@ -11,7 +11,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
     /// <summary>
     /// The interface of <see cref="ModeDeclarationGroupPrototypeMapping"/>.
     /// </summary>
-    public interface IModeDeclarationGroupPrototypeMapping : IARObject
+    public interface IModeDeclarationGroupPrototypeMapping : IARObject, SoftwareSystemHelper.PortInterfaces.IInterfaceElementMappingBase
     {
         /// <summary>
         /// Gets ModeDeclarationMappingSetRef.

@@ -12,7 +12,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
    using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-   using torneTec.ZalmeRa.DomainModel.CustomPrimitives;
    using System.Xml.Linq;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
    using System.Xml;
@@ -86,7 +85,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
          {
             additionalInformationDescriptor = additionalInformationDescriptor ?? new PrimitiveDescriptor<string>();
             if (!this.additionalInformationDescriptor.IsInitialized)
-               this.additionalInformationDescriptor.Initialize(this, AdditionalInformationStatic, splitable: true);
+               this.additionalInformationDescriptor.Initialize(this, AdditionalInformationStatic);
             return additionalInformationDescriptor;
          }
       }
@@ -122,7 +121,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
          {
             processorModeDescriptor = processorModeDescriptor ?? new PrimitiveDescriptor<string>();
             if (!this.processorModeDescriptor.IsInitialized)
-               this.processorModeDescriptor.Initialize(this, ProcessorModeStatic, splitable: true);
+               this.processorModeDescriptor.Initialize(this, ProcessorModeStatic);
             return processorModeDescriptor;
          }
       }
@@ -158,7 +157,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
          {
             processorSpeedDescriptor = processorSpeedDescriptor ?? new PrimitiveDescriptor<string>();
             if (!this.processorSpeedDescriptor.IsInitialized)
-               this.processorSpeedDescriptor.Initialize(this, ProcessorSpeedStatic, splitable: true);
+               this.processorSpeedDescriptor.Initialize(this, ProcessorSpeedStatic);
             return processorSpeedDescriptor;
          }
       }

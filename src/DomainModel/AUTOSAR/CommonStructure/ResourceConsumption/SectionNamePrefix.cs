@@ -75,7 +75,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
             {
                 variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>();
                 if (!variationPointDescriptor.IsInitialized)
-                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), isInitializedAfterDeepCopy: true);
+                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this));
                 return variationPointDescriptor;
             }
         }

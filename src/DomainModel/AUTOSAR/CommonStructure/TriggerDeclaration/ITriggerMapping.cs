@@ -10,7 +10,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaratio
     /// <summary>
     /// The interface of <see cref="TriggerMapping"/>.
     /// </summary>
-    public interface ITriggerMapping : IARObject
+    public interface ITriggerMapping : IARObject, SoftwareSystemHelper.PortInterfaces.IInterfaceElementMappingBase
     {
         /// <summary>
         /// Represents the AUTOSAR meta-model AtpComplexPropertyDescriptor 'FirstTriggerRef'. Returns the descriptor for this property, once it has been initialized.

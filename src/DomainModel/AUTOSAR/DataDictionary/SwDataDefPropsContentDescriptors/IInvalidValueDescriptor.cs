@@ -11,6 +11,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsCont
     public interface IInvalidValueDescriptor : IPropertyDescriptor<IValueSpecification>
     {
         /// <summary>
+        /// Sets a copy of <paramref name="source"/> as the value and returns the copy.
+        /// </summary>
+        IValueSpecification SetCopy(IValueSpecification source, bool finishCopy = false);
+
+        /// <summary>
         /// Creates a new ApplicationAssocMapValueSpecification and sets it as the value, if the check allows it.
         /// </summary>
         ElementCheckResult TrySetNewApplicationAssocMapValueSpecification(out IApplicationAssocMapValueSpecification value, bool configure = false);

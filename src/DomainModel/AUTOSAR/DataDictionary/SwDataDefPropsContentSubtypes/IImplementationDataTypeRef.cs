@@ -5,5 +5,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsCont
     /// </summary>
     public interface IImplementationDataTypeRef
     {
+        /// <summary>
+        /// Adds the sw data def props of the referenced type to the container.
+        /// </summary>
+        void AddSwDataDefPropsToContainer(torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps.ISwDataDefPropsHelper value);
     }
 }

@@ -86,7 +86,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 				if (!computedDescriptor.IsInitialized)
 				{
 					computedDescriptor.Initialize(this, ComputedStatic, true, false,
-										userCheck: null);
+										null);
 				}
 				return computedDescriptor;
 			}
@@ -120,8 +120,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 				if (!dataElementRefDescriptor.IsInitialized)
 				{
 					dataElementRefDescriptor.Initialize(this, DataElementRefStatic, true, false, false, false,
-										userCheck: null,
-										referenceCheck: null);
+										null,
+										null);
 				}
 				return dataElementRefDescriptor;
 			}
@@ -156,7 +156,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 				if (!limitKindDescriptor.IsInitialized)
 				{
 					limitKindDescriptor.Initialize(this, LimitKindStatic, true, false,
-										userCheck: null);
+										null);
 				}
 				return limitKindDescriptor;
 			}
@@ -190,7 +190,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 				if (!processingKindDescriptor.IsInitialized)
 				{
 					processingKindDescriptor.Initialize(this, ProcessingKindStatic, true, false,
-										userCheck: null);
+										null);
 				}
 				return processingKindDescriptor;
 			}

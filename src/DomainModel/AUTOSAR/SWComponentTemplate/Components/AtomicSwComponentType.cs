@@ -464,7 +464,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         foreach (System.Xml.Linq.XElement item in node1.Elements(node1.Name.Namespace + "SWC-INTERNAL-BEHAVIOR"))
         {
           int pos2;
-          ARObject byKey = (ARObject) childDictionary.TryGetByKey(AUTOSAR.SWComponentTemplate.SwcInternalBehavior.SwcInternalBehavior.ParseSplitKey((IBaseElement) this, item), out pos2);
+          ARObject byKey = (ARObject) childDictionary.TryGetByKey(AUTOSAR.SWComponentTemplate.SwcInternalBehavior.SwcInternalBehavior.ParseSplitKey(this, item), out pos2);
           if (byKey == null)
           {
             byKey = (ARObject) this.InternalBehaviors.AddNew(false);

@@ -38,9 +38,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     {
         #region Methods
 
-        internal abstract ElementCheckResult CheckSetInterface(Type type, IPortInterface iface);
 
-        private protected abstract IPortInterface GetInterfaceInternal();
 
         /// <summary>
         /// Returns null when the server call point has no operation instance reference.
@@ -173,23 +171,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         {
             // The Type direction kind compares the interfaces without a provider or receiver role.
             return CheckIsCompatibleImpl(port, result, CompatibilityTestDirectionKind.Type, mapping);
-        }
-
-        /// <summary>
-        /// The first part names this port's kind and the second the other port's: p for provided, r
-        /// for required, pr for provided-required.
-        /// </summary>
-        private enum PortDirectionCombination
-        {
-            p2p,
-            p2r,
-            p2pr,
-            r2p,
-            r2r,
-            r2pr,
-            pr2p,
-            pr2r,
-            pr2pr
         }
 
         /// <summary>

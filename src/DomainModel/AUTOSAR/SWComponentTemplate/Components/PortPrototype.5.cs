@@ -38,8 +38,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     ///PPortPrototype (Provided port)
     ///RPortPrototype (Required port)
     /// </summary>
-    [DataContract(IsReference = true)]
-    [ContextID(101, 700, 119)]
     public abstract partial class PortPrototype : Identifiable, ISupportsDependencyDeletion, IPortPrototype
     {
         /// <summary>

@@ -34,8 +34,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// AUTOSAR element that represents a port instance of a ComponentType.
     /// Note: This element is abstract and not instantiated directly. Instead instances can be created from derived classes.
     /// </summary>
-    [DataContract(IsReference = true)]
-    [ContextID(101, 700, 119)]
     public abstract partial class PortPrototype : Identifiable, ISupportsDependencyDeletion, IEntityId, IObjectReferedObserver, IMultilanguageReferrable, IPortPrototype, IAbstractPrototype
     {
         /// <summary>

@@ -1965,7 +1965,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
             if ((swDataDefPropsNode = node.Element(node.Name.Namespace + "SW-DATA-DEF-PROPS")) != null)
             {
                 string swDataDefPropsKey = SwDataDefProps.Value?.SplitKey();
-                if (SwDataDefProps.Value == null) SwDataDefProps.SetNew(write: false);
+                if (SwDataDefProps.Value == null) SwDataDefProps.SetNew(false);
                 SwDataDefProps.Value.ReadFromXml(swDataDefPropsNode, ref atElement, protocol, write: true);
                 protocol.ReportSinglePropertyMultiplicity(swDataDefPropsKey, SwDataDefProps.Value, SwDataDefProps.PropertyName);
             }

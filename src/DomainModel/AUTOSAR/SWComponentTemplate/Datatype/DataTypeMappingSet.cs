@@ -105,7 +105,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 
       // first try cache
       IAbstractImplementationDataType idt = null;
-      if (ImplementationDataTypeCache.UseCache && ImplementationDataTypeCache.TryGetValue(this, adt, ref idt))
+      if (ImplementationDataTypeCache.UseCache && ImplementationDataTypeCache.TryGetValue(this, adt, out idt))
       {
         return idt;
       }

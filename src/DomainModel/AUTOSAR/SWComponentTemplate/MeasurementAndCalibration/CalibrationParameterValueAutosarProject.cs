@@ -271,7 +271,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.MeasurementAn
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
     {
-      Splittables.AddSplitToAutosarProjectFile(this, target, (ISplittable)null, default(Guid));
+      Splittables.AddSplitToAutosarProjectFile(this, target, null, default(Guid));
     }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

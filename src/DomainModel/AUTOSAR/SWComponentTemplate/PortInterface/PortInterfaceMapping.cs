@@ -26,7 +26,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 	/// Implementation of M2::AUTOSAR::SWComponentTemplate::PortInterfaceMapping.
 	/// </summary>
 	[DataContract(IsReference = true)]
-	[ContextIDAttribute(contextID: 101, elementID: 700, formatRevision: 198)]
+	[ContextIDAttribute(101, 700, 198)]
 	public abstract class PortInterfaceMapping : Identifiable, IPortInterfaceMapping
 	{
 		/// <summary>

@@ -37,7 +37,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 /// <para>A runnable entity is a sequence of instructions with no call interface and explicit trigger points.<br/>Definined in AUTOSAR_SWS_RTE.pdf, chapter 4.1.9 in AUTOSAR 4.5.0.</para>
 /// </summary>
 [DataContract(IsReference = true)]
-[ContextID(context: 101, subContext: 700, tagId: 277)]
+[ContextID(101, 700, 277)]
 public class RunnableEntity : ExecutableEntity, IRunnableEntity
 {
 /// <remarks>
@@ -1519,7 +1519,7 @@ if ((argumentsNode = node.Element(node.Name.Namespace + "VARIATION-POINT")) != n
 {
   if (((IRunnableEntity)this).VariationPoint.Value == null)
   {
-      ((IRunnableEntity)this).VariationPoint.SetNew(createExpected: false);
+      ((IRunnableEntity)this).VariationPoint.SetNew(false);
   }
   ((ARObject)((IRunnableEntity)this).VariationPoint.Value).ReadFromXml(argumentsNode, ref atElement, protocol);
 }

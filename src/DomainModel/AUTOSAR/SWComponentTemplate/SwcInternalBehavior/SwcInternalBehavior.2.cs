@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.DataModel;
-using torneTec.ZalmeRa.DataModel.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
@@ -292,7 +290,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                     IAutosarParameterRef parameterRef = instDataDefProps.ParameterInstance.Value;
                     if (parameterRef != null)
                     {
-                        existingProps.TryAdd(parameterRef.GetParameterInstance(), instDataDefProps);
+                        var key = parameterRef.GetParameterInstance(); if (!existingProps.ContainsKey(key)) existingProps.Add(key, instDataDefProps);
                     }
                 }
 
@@ -305,9 +303,24 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         }
 
         /// <inheritdoc/>
-        public IARSplittableListDescriptor<IConstantSpecificationMappingSet> GetConstantMappingRefsDescriptor()
+        public GenericStructure.GeneralTemplateClasses.IARSplittableListDescriptor<IConstantSpecificationMappingSet> GetConstantMappingRefsDescriptor()
         {
             return ConstantValueMappingRefs;
+        }
+
+        /// <inheritdoc/>
+        public GenericStructure.GeneralTemplateClasses.IARPackage OwningPackage
+        {
+            get
+            {
+                BaseElement? element = Owner;
+                while (element != null && !(element is GenericStructure.GeneralTemplateClasses.IARPackage))
+                {
+                    element = element.Owner;
+                }
+
+                return (GenericStructure.GeneralTemplateClasses.IARPackage)element;
+            }
         }
 
         /// <inheritdoc/>

@@ -42,50 +42,50 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
          {
             get
             {
-               yield return new CreationDelegate(delegate
+               yield return new CreationDelegate(typeof(IAsynchronousServerCallReturnsEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewAsynchronousServerCallReturnsEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewAsynchronousServerCallReturnsEvent();
+               });
+               yield return new CreationDelegate(typeof(IBackgroundEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewBackgroundEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewBackgroundEvent();
+               });
+               yield return new CreationDelegate(typeof(IDataReceiveErrorEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewDataReceiveErrorEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewDataReceiveErrorEvent();
+               });
+               yield return new CreationDelegate(typeof(IDataReceivedEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewDataReceivedEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewDataReceivedEvent();
+               });
+               yield return new CreationDelegate(typeof(IDataSendCompletedEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewDataSendCompletedEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewDataSendCompletedEvent();
+               });
+               yield return new CreationDelegate(typeof(IDataWriteCompletedEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewDataWriteCompletedEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewDataWriteCompletedEvent();
+               });
+               yield return new CreationDelegate(typeof(IExternalTriggerOccurredEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewExternalTriggerOccurredEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewExternalTriggerOccurredEvent();
+               });
+               yield return new CreationDelegate(typeof(IInitEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewInitEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewInitEvent();
+               });
+               yield return new CreationDelegate(typeof(IInternalTriggerOccurredEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewInternalTriggerOccurredEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewInternalTriggerOccurredEvent();
+               });
+               yield return new CreationDelegate(typeof(IModeSwitchedAckEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewModeSwitchedAckEvent);
-               yield return new CreationDelegate(delegate
+                  return AddNewModeSwitchedAckEvent();
+               });
+               yield return new CreationDelegate(typeof(IOperationInvokedEvent), () =>
                {
-                  // Intentionally left blank
-               }, TryAddNewOperationInvokedEvent);
+                  return AddNewOperationInvokedEvent();
+               });
             }
          }
          [GeneratedCode("AR", "")]

@@ -17,8 +17,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 	/// <summary>
 	/// The internal behavior of an atomic software component.
 	/// </summary>
-	[ContextID(0x65, 0x2bc, 0x13e)]
-	[DataContract(IsReference = true)]
 	public partial class SwcInternalBehavior :
 		CommonStructure.InternalBehavior.InternalBehavior,
 		IObjectReferedObserver,

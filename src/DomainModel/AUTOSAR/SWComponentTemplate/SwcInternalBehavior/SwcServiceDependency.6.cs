@@ -201,7 +201,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
       [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
       {
-         Splittables.AddSplitToAutosarProjectFile((ISplitCarrier)this, target, (ISplittable)null, default(Guid));
+         Splittables.AddSplitToAutosarProjectFile((ISplitCarrier)this, target, null, default(Guid));
       }
 
       [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

@@ -11,8 +11,6 @@ using System.Text;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {
-	[ContextID(101, 700, 323)]
-	[DataContract(IsReference = true)]
 	public partial class SwcServiceDependency : Identifiable, ISwcServiceDependency
 	{
 				#region Fields

@@ -15,6 +15,31 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.Impl
     public interface IAutosarDataTypeCommonBase : IIdentifiable
     {
         /// <summary>
+        /// Gets the elements of the type by their paths, each path put behind <paramref name="prefix"/>.
+        /// </summary>
+        IDictionary<string, ICompositeElementRef> GetCompositeElementRefs(string prefix = null);
+
+        /// <summary>
+        /// Gets the element at <paramref name="elementPath"/>, or null.
+        /// </summary>
+        ICompositeElementRef GetCompositeElement(string elementPath);
+
+        /// <summary>
+        /// Gets the path of the element of this type that matches the element at <paramref name="elementRef"/> of <paramref name="source"/>, or null.
+        /// </summary>
+        string GetMatchingCompositeElement(IAutosarDataTypeCommonBase source, string elementRef);
+
+        /// <summary>
+        /// Gets the element of this type that matches <paramref name="elementRef"/> of <paramref name="source"/>, or null.
+        /// </summary>
+        ICompositeElementRef GetMatchingCompositeElement(IAutosarDataTypeCommonBase source, ICompositeElementRef elementRef);
+
+        /// <summary>
+        /// Gets the elements of the type that have no elements themselves.
+        /// </summary>
+        IList<ICompositeElementRef> GetCompositeLeafElements();
+
+        /// <summary>
         /// Gets whether the type is a primitive value.
         /// </summary>
         bool IsPrimitive();

@@ -7,20 +7,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants {
     using System.Linq;
     using System.Xml;
     using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.Apical;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.BswModuleDescription;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CalibrationData;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.DataConstrs;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.DiagnosticExtract;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.PredefinedVariant;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.VariationPointEvaluation;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.VariationPointProxy;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Compositions;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.InternalBehavior;
     using torneTec.ZalmeRa.Entities.EntityFoundation;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
@@ -128,7 +119,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants {
         	}
         	// Array size is cleared and the physical values replaced, so any earlier numbers,
         	// texts or formulas are discarded before the new number is added.
-        	this.SwValueCont.Value.SwArraysize.Value.Clear();
+        	this.SwValueCont.Value.SwArraysize.Clear();
         	this.SwValueCont.Value.SwValuesPhys.SetNew();
         	// For empty input the cleared container is left without a number and the empty result
         	// signals success.
@@ -151,7 +142,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants {
         	if (this.SwValueCont.Value == null) {
         		this.SwValueCont.SetNew();
         	}
-        	this.SwValueCont.Value.SwArraysize.Value.Clear();
+        	this.SwValueCont.Value.SwArraysize.Clear();
         	this.SwValueCont.Value.SwValuesPhys.SetNew();
         	this.SwValueCont.Value.SwValuesPhys.Value.Vt.Clear();
         	return this.SwValueCont.Value.SwValuesPhys.Value.Vt.TryAdd(value);

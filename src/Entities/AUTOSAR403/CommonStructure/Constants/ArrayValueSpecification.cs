@@ -11,16 +11,6 @@ using System.Linq.Expressions;
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
 
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.SupportTypes;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.UniversalTypes;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.UserDefinedData;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.InformationLogProfiles;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SoftwareSystems;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.ServiceInterfaces;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SoftwareSystems.Attributes;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SoftwareSystems.ServiceMapping;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.DesignProperties;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.SoftwareSystems.Core;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.StandardizationTemplate;
 
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;

@@ -1,11 +1,7 @@
 using System;
 using System.Xml;
 
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Core.Tags;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Core.Tags.Linked;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.MetaModelTypes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.Bookkeeping;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.FormulaLanguage;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;

@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClassesSubtypes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClassesSubtypes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.AbstractStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;

@@ -14,10 +14,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior
     using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Timing.TimingConstraint.EOCExecutableEntityRefSubtypes;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Timing.TimingConstraint.ExecutionTimeConstraintSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumption.ExecutionTimeSubtypes;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumption.MemorySectionSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumption.StackUsageSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;

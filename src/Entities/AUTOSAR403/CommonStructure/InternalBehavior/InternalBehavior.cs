@@ -4,7 +4,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior 
     using System.ComponentModel;
     using System.Xml;
     using torneTec.ZalmeRa.Entities.AUTOSAR403;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.BaseLibrary;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.SdgContentsSubtypes;

@@ -452,7 +452,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.MeasurementCalibr
 							int newIndex;
 
 							var listElement = (ARObject)reader.TryGetByShortName(SubElements, listHeader.ShortName, out newIndex);
-							if (listElement == null) { listElement = SubElements.AddNew(); }
+							if (listElement == null) { listElement = (ARObject)SubElements.AddNew(); }
 							else
 							{
 								// With non-default sorting, a reused element is moved to its

@@ -12,7 +12,6 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 
-using torneTec.ZalmeRa.Entities.AUTOSAR403.FeatureDictionary;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 
 

@@ -9,12 +9,9 @@ using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.Implementation;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior.ExclusiveAreaSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumption.ExecutionTimeSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.EcuResourceTemplate;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.ModuleInstantiationTrailSubtypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
 

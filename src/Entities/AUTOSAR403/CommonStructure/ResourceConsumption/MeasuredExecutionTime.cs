@@ -3,17 +3,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.DomainModel.InterfaceLayer;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.SpecialData.SdgContentsSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumption.Meta;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumption.MetaExtensions;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CompositionStructure.SystemMapping;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CompositionStructure.VehicleLevel;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SystemTemplate.ImplementationConstraintsSubtypes;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SystemTemplate.SystemConstraints;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.SystemTemplate.SystemTiming;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

@@ -6,7 +6,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel.XrefSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.ASWComponentTemplate.EntityPorts.PortInterfaceandCom.Com.ComBase.SendReceiveCommonSubtypes;
     using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
     using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;

@@ -5,7 +5,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
     using System.Security.Permissions;
     using System.Xml;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Implementation;
-    using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumption.ResourceConsumptionMapping;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling;
     using torneTec.ZalmeRa.Entities.EntityFoundation;

@@ -8,7 +8,6 @@ using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.RT;
-using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Communication;
 
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;

@@ -77,7 +77,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
                 executionContextsDescriptor = executionContextsDescriptor ?? new CreateableListDescriptor<IRptExecutionContext, RptExecutionContext>();
                 if (!executionContextsDescriptor.IsInitialized)
                 {
-                    executionContextsDescriptor.Initialize(this, ExecutionContextsStatic, () => new RptExecutionContext(Core.ElementNameHelper.CreateNewDefaultName(this, "ExecutionContext"), this), isChildContainer: true, 0, 255, false, null, null, null, null);
+                    executionContextsDescriptor.Initialize(this, ExecutionContextsStatic, () => new RptExecutionContext(ElementNameHelper.CreateNewDefaultName(this, "ExecutionContext"), this), true, 0, 255, false, null, null, null, null);
                 }
                 return executionContextsDescriptor;
             }
@@ -105,7 +105,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
                 rptComponentsDescriptor = rptComponentsDescriptor ?? new CreateableListDescriptor<IRptComponent, RptComponent>();
                 if (!rptComponentsDescriptor.IsInitialized)
                 {
-                    rptComponentsDescriptor.Initialize(this, RptComponentsStatic, () => new RptComponent(Core.ElementNameHelper.CreateNewDefaultName(this, "RptComponent"), this), isChildContainer: true, 0, 255, false, null, null, null, null);
+                    rptComponentsDescriptor.Initialize(this, RptComponentsStatic, () => new RptComponent(ElementNameHelper.CreateNewDefaultName(this, "RptComponent"), this), true, 0, 255, false, null, null, null, null);
                 }
                 return rptComponentsDescriptor;
             }
@@ -133,7 +133,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
                 rptServicePointsDescriptor = rptServicePointsDescriptor ?? new CreateableListDescriptor<IRptServicePoint, RptServicePoint>();
                 if (!rptServicePointsDescriptor.IsInitialized)
                 {
-                    rptServicePointsDescriptor.Initialize(this, RptServicePointsStatic, () => new RptServicePoint(Core.ElementNameHelper.CreateNewDefaultName(this, "RptServicePoint"), this), isChildContainer: true, 0, 255, false, null, null, null, null);
+                    rptServicePointsDescriptor.Initialize(this, RptServicePointsStatic, () => new RptServicePoint(ElementNameHelper.CreateNewDefaultName(this, "RptServicePoint"), this), true, 0, 255, false, null, null, null, null);
                 }
                 return rptServicePointsDescriptor;
             }

@@ -156,7 +156,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                     ARObject obj = childdict.TryGetByKey(AccessCount.ParseSplitKey(this, childnode), out oldindex);
                     if (obj == null)
                     {
-                        obj = this.AccessCounts.AddNew();
+                        obj = (ARObject)this.AccessCounts.AddNew();
                         childdict.AddSplittable(obj);
                     }
                     

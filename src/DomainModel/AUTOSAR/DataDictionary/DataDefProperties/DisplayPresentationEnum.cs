@@ -1,4 +1,4 @@
-namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.DataDefProperties
 {
     /// <summary>
     /// How a measurement tool presents the value (DISPLAY-PRESENTATION).
