@@ -4,6 +4,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using Xunit;
@@ -15,7 +16,8 @@ namespace torneTec.ZalmeRa.Tests
         private const string Document =
             "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES>" +
             "<AR-PACKAGE><SHORT-NAME>Demo</SHORT-NAME><LONG-NAME><L-4 L=\"EN\">Demo package</L-4></LONG-NAME>" +
-            "<AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Sub</SHORT-NAME></AR-PACKAGE></AR-PACKAGES></AR-PACKAGE>" +
+            "<AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Sub</SHORT-NAME><ELEMENTS><SW-ADDR-METHOD><SHORT-NAME>Calib</SHORT-NAME>" +
+            "<SECTION-TYPE>CALIBRATION-VARIABLES</SECTION-TYPE></SW-ADDR-METHOD></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AR-PACKAGE>" +
             "</AR-PACKAGES></AUTOSAR>";
 
         private static AutosarProjectFile Read(string xml)
@@ -46,9 +48,12 @@ namespace torneTec.ZalmeRa.Tests
             var sub = Assert.IsAssignableFrom<IARPackage>(file.FindElementByPath("/Demo/Sub"));
             Assert.Same(demo.ArPackages.Single(), sub);
             Assert.Null(file.FindElementByPath("/Demo/Missing"));
+            var addrMethod = Assert.IsType<SwAddrMethod>(file.FindElementByPath("/Demo/Sub/Calib"));
+            Assert.Equal(MemorySectionTypeEnum.calibrationVariables, addrMethod.SectionType.Value);
 
             string written = Write(file);
             Assert.Contains("Demo package", written);
+            Assert.Contains("<SECTION-TYPE>CALIBRATION-VARIABLES</SECTION-TYPE>", written);
             Assert.Equal(written, Write(Read(written)));
         }
     }

@@ -4,6 +4,7 @@ using System.Text;
 using System.Xml;
 using Telerik.OpenAccess.SPI.dataobjects;
 using torneTec.ZalmeRa.Entities;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.BaseTypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
@@ -16,7 +17,8 @@ namespace torneTec.ZalmeRa.Tests
         private const string Document =
             "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES>" +
             "<AR-PACKAGE><SHORT-NAME>Demo</SHORT-NAME><LONG-NAME><L-4 L=\"EN\">Demo package</L-4></LONG-NAME>" +
-            "<AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Sub</SHORT-NAME></AR-PACKAGE></AR-PACKAGES></AR-PACKAGE>" +
+            "<AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Sub</SHORT-NAME><ELEMENTS><SW-BASE-TYPE><SHORT-NAME>uint8</SHORT-NAME>" +
+            "<BASE-TYPE-SIZE>8</BASE-TYPE-SIZE><BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AR-PACKAGE>" +
             "</AR-PACKAGES></AUTOSAR>";
 
         private static AUTOSAR Read(string xml)
@@ -50,9 +52,13 @@ namespace torneTec.ZalmeRa.Tests
             Assert.Equal("Demo", demo.ShortName.Value);
             Assert.Equal("Sub", demo.ArPackages.Single().ShortName.Value);
             Assert.Same(demo.ArPackages.Single(), ObjectReference.ResolvePath((BaseElement)demo, "/Demo/Sub"));
+            var baseType = Assert.IsType<SwBaseType>(ObjectReference.ResolvePath((BaseElement)demo, "/Demo/Sub/uint8"));
+            Assert.Equal(8, baseType.BaseTypeSize.Value);
+            Assert.Equal("NONE", baseType.BaseTypeEncoding.Value);
 
             string written = Write(root);
             Assert.Contains("<L-4 L=\"EN\">Demo package</L-4>", written);
+            Assert.Contains("<BASE-TYPE-SIZE>8</BASE-TYPE-SIZE>", written);
             Assert.Equal(written, Write(Read(written)));
         }
 
@@ -73,15 +79,18 @@ namespace torneTec.ZalmeRa.Tests
         public void PersistedElementsKeepTheirValuesThroughTheMapping()
         {
             var model = new SoftwareSystemsMetadataSource().GetModel();
-            Assert.Contains(model.Mappings, m => m.ConfiguredType == typeof(ARPackage));
+            Assert.Contains(model.Mappings, m => m.ConfiguredType == typeof(SwBaseType));
 
             AUTOSAR root = Read(Document);
-            var package = (ARPackage)root.ArPackages.Single();
-            new StateManager(null).MakePersistent(package);
-            package.ShortName.Set("Renamed");
+            var baseType = (SwBaseType)root.ArPackages.Single().ArPackages.Single().Elements.Single();
+            new StateManager(null).MakePersistent(baseType);
+            baseType.ShortName.Set("uint16");
+            baseType.BaseTypeSize.Set(16);
 
-            Assert.Equal("Renamed", package.ShortName.Value);
-            Assert.Contains("<SHORT-NAME>Renamed</SHORT-NAME>", Write(root));
+            Assert.Equal(16, baseType.BaseTypeSize.Value);
+            string written = Write(root);
+            Assert.Contains("<SHORT-NAME>uint16</SHORT-NAME>", written);
+            Assert.Contains("<BASE-TYPE-SIZE>16</BASE-TYPE-SIZE>", written);
         }
     }
 }

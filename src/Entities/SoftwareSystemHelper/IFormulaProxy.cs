@@ -12,5 +12,8 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
 
         /// <summary>Success if the readable text of the formula is valid.</summary>
         ElementCheckResult CheckReadableContent();
+
+        /// <summary>The readable text of the formula.</summary>
+        string ReadableContent { get; }
     }
 }

@@ -2,11 +2,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData
 {
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticObservables;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralStructureModification;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Classification;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.ImplementationConfiguration;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;

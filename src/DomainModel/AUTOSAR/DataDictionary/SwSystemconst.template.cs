@@ -19,7 +19,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClass
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.PrivilegeSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;

@@ -2,7 +2,6 @@ using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralProgrammingLanguageClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;

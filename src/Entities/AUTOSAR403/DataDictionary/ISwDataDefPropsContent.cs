@@ -38,6 +38,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
         /// <summary>Sets InvalidValue to <paramref name="value"/> if the checks allow it.</summary>
         ElementCheckResult TrySetInvalidValue(string value);
 
+        /// <summary>Sets InvalidValue from <paramref name="value"/>, read as a value of <paramref name="dataType"/>, if the checks allow it.</summary>
+        ElementCheckResult TrySetInvalidValue(string value, IApplicationPrimitiveDataType dataType);
+
         /// <summary>
         /// Provides a <see cref="IORPropertyDescriptor"/> for the initialized <see
         /// cref="IDataConstr"/>-Object in <see cref="DataConstrRef"/>. This is the way to do OR/Mapping.

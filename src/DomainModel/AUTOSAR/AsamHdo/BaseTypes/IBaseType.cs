@@ -26,6 +26,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes
     /// </summary>
     public interface IBaseType : IARElement
     {
-
+        /// <summary>
+        /// Gets the encoding of the base type (BASE-TYPE-ENCODING).
+        /// </summary>
+        IPrimitiveDescriptor<string> BaseTypeEncoding { get; }
     }
 }

@@ -44,5 +44,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes
         /// Does what <c>SwBaseType.GetSizeInBytes</c> does: get size in bytes.
         /// </summary>
         uint GetSizeInBytes();
+
+        /// <summary>
+        /// Whether the base type is an integer, signed or not.
+        /// </summary>
+        bool IsInteger();
     }
 }

@@ -236,6 +236,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes
         }
 
         /// <summary>
+        /// Whether the current base type is an integer, signed or not.
+        /// </summary>
+        public bool IsInteger()
+        {
+            return SwBaseTypeInfo.IsInteger(GetBaseType());
+        }
+
+        /// <summary>
         /// Returns a minimum value of the current base type.
         /// </summary>
         /// <returns>Minimum value.</returns>

@@ -895,7 +895,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
                 blueprintPolicysDescriptor = blueprintPolicysDescriptor ?? new BlueprintPolicysDescriptor();
                 if (!((BaseDescriptor)blueprintPolicysDescriptor).IsInitialized)
                 {
-                    ((BaseListDescriptor<IBlueprintPolicy, BlueprintPolicy>)blueprintPolicysDescriptor).Initialize(this, BlueprintPolicysStatic, true, 0, 255, false,
+                    ((ListDescriptor<IBlueprintPolicy, BlueprintPolicy>)blueprintPolicysDescriptor).Initialize(this, BlueprintPolicysStatic, true, 0, 255, false,
                         (Func<IMixedContentDescriptor>)null, (Func<IBlueprintPolicy, ElementCheckResult>)null, (Func<ElementCheckResult>)null);
                 }
                 return blueprintPolicysDescriptor;

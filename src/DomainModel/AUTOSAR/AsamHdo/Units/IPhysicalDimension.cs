@@ -31,6 +31,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
     public interface IPhysicalDimension : IARElement
     {
         /// <summary>
+        /// Gets the length exp.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<double?> LengthExp { get; }
+
+        /// <summary>
+        /// Whether <paramref name="receiver"/> has the same exponents as this dimension.
+        /// </summary>
+        bool CheckIsCompatible(IPhysicalDimension receiver);
+
+        /// <summary>
         /// Gets the mass exp.
         /// </summary>
         IPrimitiveDescriptor<double?> MassExp { get; }

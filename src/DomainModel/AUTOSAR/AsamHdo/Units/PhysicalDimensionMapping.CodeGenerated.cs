@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AutosarTopLevelStructure;
+    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;

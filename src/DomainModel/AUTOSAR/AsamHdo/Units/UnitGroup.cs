@@ -1,7 +1,6 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units.NameSpaceHelper;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;

@@ -28,6 +28,23 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
 
         private static readonly Dictionary<Type, string> ElementTags = new Dictionary<Type, string>();
 
+        /// <summary>
+        /// Registers the element classes of the model with their XML tags.
+        /// </summary>
+        static ARPackage()
+        {
+            RegisterElement("COMPU-METHOD", owner => new AsamHdo.ComputationMethod.CompuMethod(owner));
+            RegisterElement("CONSTANT-SPECIFICATION-MAPPING-SET", owner => new CommonStructure.Constants.ConstantSpecificationMappingSet(owner));
+            RegisterElement("INTERPOLATION-ROUTINE-MAPPING-SET", owner => new SWComponentTemplate.MeasurementAndCalibration.InterpolationRoutineMappingSet(owner));
+            RegisterElement("MC-FUNCTION", owner => new CommonStructure.MeasurementCalibrationSupport.McFunction(owner));
+            RegisterElement("MODE-DECLARATION-MAPPING-SET", owner => new SWComponentTemplate.PortInterface.ModeDeclarationMappingSet(owner));
+            RegisterElement("PHYSICAL-DIMENSION", owner => new AsamHdo.Units.PhysicalDimension(owner));
+            RegisterElement("PHYSICAL-DIMENSION-MAPPING-SET", owner => new AsamHdo.Units.PhysicalDimensionMappingSet(owner));
+            RegisterElement("SW-ADDR-METHOD", owner => new DataDictionary.SwAddrMethod(owner));
+            RegisterElement("SW-BASE-TYPE", owner => new AsamHdo.BaseTypes.SwBaseType(owner));
+            RegisterElement("UNIT-GROUP", owner => new AsamHdo.Units.UnitGroup(owner));
+        }
+
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private ElementsDescriptor elementsDescriptor;
 

@@ -15,7 +15,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Port;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using Autosar = torneTec.ZalmeRa.DomainModel.AUTOSAR;
 using SwCat = torneTec.ZalmeRa.DomainModel.SoftwareSystemCategory;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ContainerTemplateClasses.Splitting;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 
 using SwcInternalBehavior = torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;

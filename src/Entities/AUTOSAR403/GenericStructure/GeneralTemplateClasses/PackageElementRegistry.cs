@@ -18,6 +18,39 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
         static PackageElementRegistry()
         {
             Register("AR-PACKAGE", owner => new ARPackage(owner));
+            Register("APPLICATION-ARRAY-DATA-TYPE", owner => new SWComponentTemplate.Datatype.ApplicationArrayDataType(owner));
+            Register("APPLICATION-PRIMITIVE-DATA-TYPE", owner => new SWComponentTemplate.Datatype.ApplicationPrimitiveDataType(owner));
+            Register("APPLICATION-RECORD-DATA-TYPE", owner => new SWComponentTemplate.Datatype.ApplicationRecordDataType(owner));
+            Register("APPLICATION-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.ApplicationSwComponentType(owner));
+            Register("CLIENT-SERVER-INTERFACE", owner => new SWComponentTemplate.PortInterface.ClientServerInterface(owner));
+            Register("COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.ComplexDeviceDriverSwComponentType(owner));
+            Register("CONSTANT-SPECIFICATION", owner => new CommonStructure.Constants.ConstantSpecification(owner));
+            Register("CONSTANT-SPECIFICATION-MAPPING-SET", owner => new CommonStructure.Constants.ConstantSpecificationMappingSet(owner));
+            Register("DATA-CONSTR", owner => new AsamHdo.Constraints.DataConstr(owner));
+            Register("DATA-TYPE-MAPPING-SET", owner => new SWComponentTemplate.Datatype.DataTypeMappingSet(owner));
+            Register("ECU-ABSTRACTION-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.EcuAbstractionSwComponentType(owner));
+            Register("IMPLEMENTATION-DATA-TYPE", owner => new CommonStructure.ImplementationDataTypes.ImplementationDataType(owner));
+            Register("MODE-DECLARATION-GROUP", owner => new CommonStructure.ModeDeclaration.ModeDeclarationGroup(owner));
+            Register("MODE-SWITCH-INTERFACE", owner => new SWComponentTemplate.PortInterface.ModeSwitchInterface(owner));
+            Register("NV-BLOCK-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.NvBlockSwComponentType(owner));
+            Register("NV-DATA-INTERFACE", owner => new SWComponentTemplate.PortInterface.NvDataInterface(owner));
+            Register("PARAMETER-INTERFACE", owner => new SWComponentTemplate.PortInterface.ParameterInterface(owner));
+            Register("PARAMETER-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.ParameterSwComponentType(owner));
+            Register("PHYSICAL-DIMENSION", owner => new AsamHdo.Units.PhysicalDimension(owner));
+            Register("PORT-INTERFACE-MAPPING-SET", owner => new SWComponentTemplate.PortInterface.PortInterfaceMappingSet(owner));
+            Register("SENDER-RECEIVER-INTERFACE", owner => new SWComponentTemplate.PortInterface.SenderReceiverInterface(owner));
+            Register("SENSOR-ACTUATOR-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.SensorActuatorSwComponentType(owner));
+            Register("SERVICE-PROXY-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.ServiceProxySwComponentType(owner));
+            Register("SERVICE-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.ServiceSwComponentType(owner));
+            Register("SW-ADDR-METHOD", owner => new DataDictionary.SwAddrMethod(owner));
+            Register("SW-AXIS-TYPE", owner => new DataDictionary.SwAxisType(owner));
+            Register("SW-BASE-TYPE", owner => new AsamHdo.BaseTypes.SwBaseType(owner));
+            Register("SW-RECORD-LAYOUT", owner => new DataDictionary.SwRecordLayout(owner));
+            Register("SW-SYSTEMCONST", owner => new DataDictionary.SwSystemconst(owner));
+            Register("SWC-IMPLEMENTATION", owner => new SWComponentTemplate.SwcImplementation.SwcImplementation(owner));
+            Register("TRIGGER-INTERFACE", owner => new SWComponentTemplate.PortInterface.TriggerInterface(owner));
+            Register("UNIT", owner => new AsamHdo.Units.Unit(owner));
+            Register("UNIT-GROUP", owner => new AsamHdo.Units.UnitGroup(owner));
         }
 
         /// <summary>The registered tags with the class that each creates.</summary>

@@ -19,7 +19,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Annotation;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;

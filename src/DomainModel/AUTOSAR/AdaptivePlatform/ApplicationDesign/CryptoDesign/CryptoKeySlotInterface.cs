@@ -18,7 +18,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.BlockElements;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Language;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -119,7 +119,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
                 blueprintPolicysDescriptor = blueprintPolicysDescriptor ?? new BlueprintPolicysDescriptor();
                 if (!blueprintPolicysDescriptor.IsInitialized)
                 {
-                        blueprintPolicysDescriptor.Initialize(this, BlueprintPolicysStatic, owner2ListFlatt: true, minUpperMultiplicity: 0, maxUpperMultiplicity: 255, allowParentBlueprintMapping: false, contentDescriptors: null, checkCreate: null, additionalCreationCheck: null);
+                        blueprintPolicysDescriptor.Initialize(this, BlueprintPolicysStatic, true, 0, 255, false, null, null, null);
                 }
 
                 return blueprintPolicysDescriptor;

@@ -19,7 +19,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticT
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.AttributeValueVariationPoints;
-	using torneTec.ZalmeRa.Core.Application.Local;
 	#endregion
 
 	/// <summary>
