@@ -16,7 +16,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using Autosar = torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using TXT = torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.CommonText;
 #pragma warning restore 1591
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds
