@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -55,6 +56,23 @@ namespace torneTec.ZalmeRa.Tests
             Assert.Contains("Demo package", written);
             Assert.Contains("<SECTION-TYPE>CALIBRATION-VARIABLES</SECTION-TYPE>", written);
             Assert.Equal(written, Write(Read(written)));
+        }
+
+        [Fact]
+        public void LinearCompuMethodConvertsBothWays()
+        {
+            AutosarProjectFile file = Read(
+                "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE><SHORT-NAME>P</SHORT-NAME><ELEMENTS>" +
+                "<COMPU-METHOD><SHORT-NAME>CM</SHORT-NAME><CATEGORY>LINEAR</CATEGORY><COMPU-PHYS-TO-INTERNAL><COMPU-SCALES><COMPU-SCALE>" +
+                "<COMPU-RATIONAL-COEFFS><COMPU-NUMERATOR><V>1</V><V>2</V></COMPU-NUMERATOR><COMPU-DENOMINATOR><V>4</V></COMPU-DENOMINATOR>" +
+                "</COMPU-RATIONAL-COEFFS></COMPU-SCALE></COMPU-SCALES></COMPU-PHYS-TO-INTERNAL></COMPU-METHOD>" +
+                "</ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>");
+
+            var compuMethod = Assert.IsType<CompuMethod>(file.FindElementByPath("/P/CM"));
+
+            Assert.Equal(2.5, compuMethod.ComputePhysToInternal(4.5));
+            Assert.Equal(4.5, compuMethod.ComputeInternalToPhys(2.5));
+            Assert.Null(compuMethod.ComputePhysToInternal(null));
         }
     }
 }
