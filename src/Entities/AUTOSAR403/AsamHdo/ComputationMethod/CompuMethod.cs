@@ -136,8 +136,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
 
           break;
         case "SCALE_LINEAR_AND_TEXTTABLE":
-          compuInternalToPhysProxy = new LinearAndTexttable(CompuInternalToPhys);
-          compuPhysToInternalProxy = new LinearAndTexttable(CompuPhysToInternal);
+          compuInternalToPhysProxy = new LinearAndTexttableConversion(CompuInternalToPhys);
+          compuPhysToInternalProxy = new LinearAndTexttableConversion(CompuPhysToInternal);
           break;
         case "RAT_FUNC":
           compuInternalToPhysProxy = new RationalScaleConversion(CompuInternalToPhys);
