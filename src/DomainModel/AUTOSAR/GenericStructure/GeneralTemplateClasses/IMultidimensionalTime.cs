@@ -15,6 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         /// <summary>
         /// Gets the factor of the time unit (CSE-CODE-FACTOR).
         /// </summary>
-        IPrimitiveDescriptor<uint?> CseCodeFactor { get; }
+        IPrimitiveDescriptor<int?> CseCodeFactor { get; }
     }
 }

@@ -29,5 +29,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         /// Gets the AUTOSAR path of the element (<c>/Package/Sub/ShortName</c>).
         /// </summary>
         string AUTOSARPathName { get; }
+
+        /// <summary>
+        /// Sets the short name to <paramref name="name"/>, numbered if a sibling bears it already.
+        /// </summary>
+        void SetUniqueName(string name);
     }
 }

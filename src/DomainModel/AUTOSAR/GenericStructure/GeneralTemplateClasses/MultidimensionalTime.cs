@@ -20,7 +20,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         private PrimitiveDescriptor<uint?> cseCodeDescriptor;
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
-        private PrimitiveDescriptor<uint?> cseCodeFactorDescriptor;
+        private PrimitiveDescriptor<int?> cseCodeFactorDescriptor;
 
         /// <summary>
         /// Initializes a new instance owned by <paramref name="owner"/>.
@@ -61,11 +61,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         /// <summary>
         /// Gets the factor of the time unit (CSE-CODE-FACTOR).
         /// </summary>
-        public IPrimitiveDescriptor<uint?> CseCodeFactor
+        public IPrimitiveDescriptor<int?> CseCodeFactor
         {
             get
             {
-                cseCodeFactorDescriptor = cseCodeFactorDescriptor ?? new PrimitiveDescriptor<uint?>();
+                cseCodeFactorDescriptor = cseCodeFactorDescriptor ?? new PrimitiveDescriptor<int?>();
                 if (!cseCodeFactorDescriptor.IsInitialized)
                 {
                     cseCodeFactorDescriptor.Initialize(this, CseCodeFactorStatic);
@@ -86,7 +86,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             var ns = node.Name.Namespace;
             CseCode.Set(node.Element(ns + "CSE-CODE")?.ReadCustomUInt(this));
-            CseCodeFactor.Set(node.Element(ns + "CSE-CODE-FACTOR")?.ReadCustomUInt(this));
+            CseCodeFactor.Set(node.Element(ns + "CSE-CODE-FACTOR")?.ReadCustomInt(this));
         }
 
         /// <inheritdoc/>

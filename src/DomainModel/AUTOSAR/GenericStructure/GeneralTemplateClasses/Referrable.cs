@@ -43,6 +43,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         {
         }
 
+        /// <inheritdoc/>
+        public void SetUniqueName(string name)
+        {
+            ShortName.Set(ElementNameHelper.GenerateDefaultName(name, name, ElementNameHelper.CollectUsedNames(Owner, this)));
+        }
+
         /// <summary>
         /// Gets the short name of the element.
         /// </summary>
