@@ -5,9 +5,11 @@ using System.Xml;
 using Telerik.OpenAccess.SPI.dataobjects;
 using torneTec.ZalmeRa.Entities;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.BaseTypes;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using torneTec.ZalmeRa.Entities.SoftwareSystemHelper.CompuMethods;
 using Xunit;
 
 namespace torneTec.ZalmeRa.Tests
@@ -92,5 +94,25 @@ namespace torneTec.ZalmeRa.Tests
             Assert.Contains("<SHORT-NAME>uint16</SHORT-NAME>", written);
             Assert.Contains("<BASE-TYPE-SIZE>16</BASE-TYPE-SIZE>", written);
         }
-    }
+    
+        [Fact]
+        public void CompuMethodTakesALinearScaleWhenItBecomesLinearAndTexttable()
+        {
+            AUTOSAR root = Read(Document.Replace("<SW-BASE-TYPE>",
+                "<COMPU-METHOD><SHORT-NAME>CM</SHORT-NAME><CATEGORY>TEXTTABLE</CATEGORY><COMPU-INTERNAL-TO-PHYS><COMPU-SCALES><COMPU-SCALE>" +
+                "<LOWER-LIMIT>0</LOWER-LIMIT><UPPER-LIMIT>0</UPPER-LIMIT><COMPU-CONST><VT>Off</VT></COMPU-CONST></COMPU-SCALE></COMPU-SCALES>" +
+                "</COMPU-INTERNAL-TO-PHYS></COMPU-METHOD><SW-BASE-TYPE>"));
+            var compuMethod = Assert.IsType<CompuMethod>(ObjectReference.ResolvePath((BaseElement)root.ArPackages.Single(), "/Demo/Sub/CM"));
+            Assert.Contains("<VT>Off</VT>", Write(root));
+
+            Assert.True(compuMethod.TrySetCategory("SCALE_LINEAR_AND_TEXTTABLE"));
+            IConversionBase conversion = Assert.IsAssignableFrom<ILinearAndTextTableConversion>(compuMethod.CompuInternalToPhysProxy);
+            Assert.True(conversion.TrySetNew());
+
+            string written = Write(root);
+            Assert.Contains("<CATEGORY>SCALE_LINEAR_AND_TEXTTABLE</CATEGORY>", written);
+            Assert.DoesNotContain("<VT>Off</VT>", written);
+            Assert.Contains("<COMPU-NUMERATOR><V>0</V><V>1</V></COMPU-NUMERATOR>", written);
+        }
+}
 }
