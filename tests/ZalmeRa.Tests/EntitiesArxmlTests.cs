@@ -8,6 +8,8 @@ using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.BaseTypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper.CompuMethods;
 using Xunit;
@@ -113,6 +115,25 @@ namespace torneTec.ZalmeRa.Tests
             Assert.Contains("<CATEGORY>SCALE_LINEAR_AND_TEXTTABLE</CATEGORY>", written);
             Assert.DoesNotContain("<VT>Off</VT>", written);
             Assert.Contains("<COMPU-NUMERATOR><V>0</V><V>1</V></COMPU-NUMERATOR>", written);
+        }
+
+        [Fact]
+        public void CompositionResolvesItsPrototypesAndRefusesToContainItself()
+        {
+            AUTOSAR root = Read(Document.Replace("<SW-BASE-TYPE>",
+                "<APPLICATION-SW-COMPONENT-TYPE><SHORT-NAME>Lifter</SHORT-NAME></APPLICATION-SW-COMPONENT-TYPE>" +
+                "<COMPOSITION-SW-COMPONENT-TYPE><SHORT-NAME>Door</SHORT-NAME><COMPONENTS><SW-COMPONENT-PROTOTYPE><SHORT-NAME>Lifter</SHORT-NAME>" +
+                "<TYPE-TREF DEST=\"APPLICATION-SW-COMPONENT-TYPE\">/Demo/Sub/Lifter</TYPE-TREF></SW-COMPONENT-PROTOTYPE></COMPONENTS>" +
+                "</COMPOSITION-SW-COMPONENT-TYPE><SW-BASE-TYPE>"));
+            var sub = (BaseElement)root.ArPackages.Single().ArPackages.Single();
+            var lifter = (ISwComponentType)ObjectReference.ResolvePath(sub, "/Demo/Sub/Lifter");
+            var door = Assert.IsType<CompositionSwComponentType>(ObjectReference.ResolvePath(sub, "/Demo/Sub/Door"));
+            Assert.Same(lifter, door.Components.Single().TypeTref.Value);
+
+            Assert.False(door.TryAddNewComponentPrototype(door));
+            Assert.True(door.TryAddNewComponentPrototype(lifter));
+            Assert.Equal(2, door.Components.Count);
+            Assert.Contains("<TYPE-TREF DEST=\"APPLICATION-SW-COMPONENT-TYPE\">/Demo/Sub/Lifter</TYPE-TREF>", Write(root));
         }
 }
 }
