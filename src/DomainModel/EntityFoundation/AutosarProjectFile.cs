@@ -18,7 +18,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
     /// by AUTOSAR path, deletes elements and raises the change events.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class AutosarProjectFile : BaseElement, IAutosarProjectFile
+    public class AutosarProjectFile : BaseElement, IAutosarProjectFile, IProjectMigration
     {
         /// <summary>
         /// The XML namespace of AUTOSAR 4 files.
@@ -36,6 +36,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
         private XElement rootTemplate = new XElement(XName.Get("AUTOSAR", AutosarNamespace));
 
         private int delayDepth;
+
+        [DataMember(EmitDefaultValue = false)]
+        private List<CustomSortingElement>? sortingElements;
 
         /// <summary>
         /// Creates a project file.
@@ -156,6 +159,20 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
         {
             this.delayDepth++;
             return new DelayScope(this);
+        }
+
+        /// <inheritdoc/>
+        public IEnumerable<CustomSortingElement> GetSortingElements()
+        {
+            return this.sortingElements ?? Enumerable.Empty<CustomSortingElement>();
+        }
+
+        /// <inheritdoc/>
+        public void SetSortingOfChildren(CustomSortingElement sortingElement)
+        {
+            this.sortingElements = this.sortingElements ?? new List<CustomSortingElement>();
+            this.sortingElements.RemoveAll(e => e.ChildElement == sortingElement.ChildElement && e.ViewId == sortingElement.ViewId);
+            this.sortingElements.Add(sortingElement);
         }
 
         /// <inheritdoc/>

@@ -43,6 +43,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         [DataMember(EmitDefaultValue = false)]
         private bool isDeleted;
 
+        [DataMember(EmitDefaultValue = false)]
+        private List<CustomStringAttribute>? customStringAttributes;
+
         /// <summary>
         /// Creates a new element.
         /// </summary>
@@ -117,6 +120,17 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         public event EventHandler? Deleted;
 
         /// <summary>
+        /// Raised when the element or an element that it holds was modified (the modified observers).
+        /// </summary>
+        public event EventHandler<IPropagateChangedEventArgs>? Modified;
+
+        /// <summary>
+        /// Gets or sets whether the host has a dialog open that edits the model; handlers that
+        /// subscribe meanwhile belong to the dialog.
+        /// </summary>
+        public static bool DialogOpen { get; set; }
+
+        /// <summary>
         /// Raised after a list of the element changed.
         /// </summary>
         public event EventHandler<DescriptorCollectionChangedEventArgs>? DescriptorCollectionChanged;
@@ -132,6 +146,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         IBaseElement? IBaseElement.Owner
         {
             get { return this.owner; }
+        }
+
+        /// <inheritdoc/>
+        public IList<CustomStringAttribute> CustomStringAttributes
+        {
+            get { return this.customStringAttributes = this.customStringAttributes ?? new List<CustomStringAttribute>(); }
         }
 
         /// <inheritdoc/>
@@ -365,6 +385,22 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 }
             }
             this.DeleteElement();
+        }
+
+        /// <summary>
+        /// Deletes the element with the elements that depend on it once the user confirms it
+        /// (<see cref="IAutosarProjectFile.DeleteElementsForComfortableAccess"/>).
+        /// </summary>
+        /// <returns>False if the user cancels the deletion.</returns>
+        public bool DeleteForComfortableAccess()
+        {
+            var project = this.GetProject();
+            if (project == null)
+            {
+                this.Delete();
+                return true;
+            }
+            return project.DeleteElementsForComfortableAccess(new IBaseElement[] { this }, DeletionConfirmationMode.AskUser);
         }
 
         /// <inheritdoc/>
@@ -742,6 +778,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <param name="propertyName">The changed property.</param>
         protected void OnPropertyChanged(string propertyName)
         {
+            this.PropagateModified(new PropagateChangedEventArgs(this, propertyName));
             var handler = this.PropertyChanged;
             if (handler == null)
             {
@@ -752,6 +789,33 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             {
                 handler(this, new PropertyChangedEventArgs(dependent));
             }
+        }
+
+        /// <summary>
+        /// Tells the element that it or an element that it holds was modified; the modification
+        /// goes on to the owner.
+        /// </summary>
+        /// <param name="e">The modified element and property.</param>
+        protected virtual void PropagateModified(IPropagateChangedEventArgs e)
+        {
+            this.owner?.PropagateModified(e);
+        }
+
+        /// <summary>
+        /// Raises <see cref="Modified"/>.
+        /// </summary>
+        /// <param name="e">The modified element and property.</param>
+        protected void NotifyModifiedObservers(IPropagateChangedEventArgs e)
+        {
+            this.Modified?.Invoke(this, e);
+        }
+
+        /// <summary>
+        /// Gets whether the host has a dialog open that edits the model (<see cref="DialogOpen"/>).
+        /// </summary>
+        protected bool IsDialogOpen()
+        {
+            return DialogOpen;
         }
 
         /// <summary>

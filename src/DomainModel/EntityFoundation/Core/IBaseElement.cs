@@ -56,6 +56,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         void Delete();
 
         /// <summary>
+        /// Deletes the element with the elements that depend on it once the user confirms it;
+        /// false if the user cancels.
+        /// </summary>
+        bool DeleteForComfortableAccess();
+
+        /// <summary>
+        /// Gets the product's own named markers of the element, kept with the project and not
+        /// written to ARXML.
+        /// </summary>
+        IList<CustomStringAttribute> CustomStringAttributes { get; }
+
+        /// <summary>
         /// Gets the elements of the project file whose references point to this element.
         /// </summary>
         IEnumerable<IBaseElement> ReferringEntities { get; }
