@@ -31,5 +31,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
         /// Defines the PCons (VP Constraints for physical values) of this constraints
         /// </summary>
         ICreateablePropertyDescriptor<IPhysConstrs> PhysConstrs { get; }
+
+        /// <summary>
+        /// Defines the ICONs (Interpretation rules for coded values) of this constraints
+        /// </summary>
+        ICreateablePropertyDescriptor<IInternalConstrs> InternalConstrs { get; }
     }
 }

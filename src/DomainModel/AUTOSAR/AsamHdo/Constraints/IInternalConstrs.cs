@@ -30,17 +30,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
       }
       
       [GeneratedCode("AR", "")]
-      static IPropertyDescriptorStatic LowerLimitStatic {
-        get;
-      }
-      
-      [GeneratedCode("AR", "")]
       ICreateablePropertyDescriptor<ILimitValueVariationPoint> UpperLimit {
-        get;
-      }
-      
-      [GeneratedCode("AR", "")]
-      static IPropertyDescriptorStatic UpperLimitStatic {
         get;
       }
       
@@ -50,17 +40,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
       }
       
       [GeneratedCode("AR", "")]
-      static IListDescriptorStatic ScaleConstrsStatic {
-        get;
-      }
-      
-      [GeneratedCode("AR", "")]
       IPrimitiveDescriptor<System.Nullable<double>> MaxGradient {
-        get;
-      }
-      
-      [GeneratedCode("AR", "")]
-      static IPrimitiveDescriptorStatic MaxGradientStatic {
         get;
       }
       
@@ -70,18 +50,9 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
       }
       
       [GeneratedCode("AR", "")]
-      static IPrimitiveDescriptorStatic MaxDiffStatic {
-        get;
-      }
-      
-      [GeneratedCode("AR", "")]
       IPrimitiveDescriptor<MonotonyEnum> Monotony {
         get;
       }
       
-      [GeneratedCode("AR", "")]
-      static IPrimitiveDescriptorStatic MonotonyStatic {
-        get;
-      }
     }
 }
