@@ -122,6 +122,11 @@ namespace torneTec.ZalmeRa.DomainModel.Diagrams
     }
 
     /// <summary>
+    /// Gets the name that identifies the diagram among the diagrams of its composition: <see cref="Name"/>.
+    /// </summary>
+    IPrimitiveDescriptor<String> IAmNamedUniquely.ShortName => this.Name;
+
+    /// <summary>
     /// Sets the name for the diagram, independent of its current edit state.
     /// If the value cannot be accepted, the value remains unchanged.
     /// </summary>
@@ -236,7 +241,7 @@ private PrimitiveDescriptor<String> nameDescriptor;
     /// </summary>
     /// <param name="defaultImage">The default image.</param>
     /// <returns>The image to show the element state.</returns>
-    protected override Image DefaultWpfImageToActualImage(Image defaultImage)
+    protected new Image DefaultWpfImageToActualImage(Image defaultImage)
     {
       using (ZalmeRa.Core.UserTransactionManager.CreateTransaction("ConvertImage", Resources.ConvertImageTransaction, ZalmeRa.Core.Enumerations.UserTransactionType.DataManipulation, false, false))
       {

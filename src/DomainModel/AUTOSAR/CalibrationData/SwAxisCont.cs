@@ -92,7 +92,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData
                 this.unitRefDescriptor = this.unitRefDescriptor ?? new ARPropertyDescriptor<IUnit>();
                 if (!this.unitRefDescriptor.IsInitialized)
                 {
-                    this.unitRefDescriptor.Initialize(this, UnitRefStatic, writable: true);
+                    this.unitRefDescriptor.Initialize(this, UnitRefStatic, isCheckRequired: true);
                 }
                 return this.unitRefDescriptor;
             }

@@ -1,7 +1,6 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData
 {
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticObservables;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.ZalmeRa.DomainModel.EntityFoundation;

@@ -22,7 +22,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// <summary>
     /// Interface of <see cref="SwPointerTargetProps"/>: SwPointerTargetProps
     /// </summary>
-    public interface ISwPointerTargetProps : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
+    public interface ISwPointerTargetProps : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier, IHasSwDataDefProps
     {
         /// <summary>
         /// Get SwDataDefProps or null.

@@ -55,10 +55,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!swAxisIndexDescriptor.IsInitialized)
                 {
                     swAxisIndexDescriptor.Initialize(this,
-                                                SwAxisIndexStatic,
-                                                addAsNonSplit: true,
-                                                hasDefaultValue: false,
-                                                checkElement: null);
+                                                SwAxisIndexStatic);
                 }
 
                 return swAxisIndexDescriptor;
@@ -89,10 +86,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!categoryDescriptor.IsInitialized)
                 {
                     categoryDescriptor.Initialize(this,
-                                                CategoryStatic,
-                                                addAsNonSplit: true,
-                                                hasDefaultValue: false,
-                                                checkElement: null);
+                                                CategoryStatic);
                 }
 
                 return categoryDescriptor;
@@ -120,10 +114,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!swAxisGroupedDescriptor.IsInitialized)
                 {
                     swAxisGroupedDescriptor.Initialize(this,
-                                                SwAxisGroupedStatic,
-                                                addAsNonSplit: true,
-                                                hasDefaultValue: false,
-                                                checkElement: null);
+                                                SwAxisGroupedStatic);
                 }
 
                 return swAxisGroupedDescriptor;
@@ -154,10 +145,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!swCalibrationAccessDescriptor.IsInitialized)
                 {
                     swCalibrationAccessDescriptor.Initialize(this,
-                                                SwCalibrationAccessStatic,
-                                                addAsNonSplit: true,
-                                                hasDefaultValue: false,
-                                                checkElement: null);
+                                                SwCalibrationAccessStatic);
                 }
 
                 return swCalibrationAccessDescriptor;
@@ -188,10 +176,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!displayFormatDescriptor.IsInitialized)
                 {
                     displayFormatDescriptor.Initialize(this,
-                                                DisplayFormatStatic,
-                                                addAsNonSplit: true,
-                                                hasDefaultValue: false,
-                                                checkElement: (value) => { return ElementCheckResultHelper.StringConfirmsPattern (value, "(%[ \\-+#]?[0-9]*(\\.[0-9]+)?[bBdiouxXfeEgGcs])?"); });
+                                                DisplayFormatStatic);
                 }
 
                 return displayFormatDescriptor;

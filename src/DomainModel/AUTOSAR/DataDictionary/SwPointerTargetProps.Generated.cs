@@ -1019,7 +1019,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Target category description used for the <see cref="TargetCategory"/>.(Multiplicity: 0..1)
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public IPrimitiveDescriptor<string> TargetCategoryBlueprintValue { get { targetCategoryBlueprintValueDescriptor = targetCategoryBlueprintValueDescriptor ?? new PrimitiveDescriptor<string>(); if (!targetCategoryBlueprintValueDescriptor.IsInitialized) { targetCategoryBlueprintValueDescriptor.Initialize(this, TargetCategoryBlueprintValueStatic, blueprintMode: true); } return targetCategoryBlueprintValueDescriptor; } }
+        public IPrimitiveDescriptor<string> TargetCategoryBlueprintValue { get { targetCategoryBlueprintValueDescriptor = targetCategoryBlueprintValueDescriptor ?? new PrimitiveDescriptor<string>(); if (!targetCategoryBlueprintValueDescriptor.IsInitialized) { targetCategoryBlueprintValueDescriptor.Initialize(this, TargetCategoryBlueprintValueStatic); } return targetCategoryBlueprintValueDescriptor; } }
         /// <summary>
         /// Static descriptor for <see cref="TargetCategoryBlueprintValue"/>.
         /// </summary>
@@ -1032,7 +1032,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Convention for generating target category name used for the <see cref="TargetCategory"/>.(Multiplicity: 0..1)
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public IPrimitiveDescriptor<string> TargetCategoryNamePattern { get { targetCategoryNamePatternDescriptor = targetCategoryNamePatternDescriptor ?? new PrimitiveDescriptor<string>(); if (!targetCategoryNamePatternDescriptor.IsInitialized) { targetCategoryNamePatternDescriptor.Initialize(this, TargetCategoryNamePatternStatic, blueprintMode: true); } return targetCategoryNamePatternDescriptor; } }
+        public IPrimitiveDescriptor<string> TargetCategoryNamePattern { get { targetCategoryNamePatternDescriptor = targetCategoryNamePatternDescriptor ?? new PrimitiveDescriptor<string>(); if (!targetCategoryNamePatternDescriptor.IsInitialized) { targetCategoryNamePatternDescriptor.Initialize(this, TargetCategoryNamePatternStatic); } return targetCategoryNamePatternDescriptor; } }
         /// <summary>
         /// Static descriptor for <see cref="TargetCategoryNamePattern"/>.
         /// </summary>
@@ -1045,7 +1045,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Category of the pointer target.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public IPrimitiveDescriptor<string> TargetCategory { get { targetCategoryDescriptor = targetCategoryDescriptor ?? new PrimitiveDescriptor<string>(); if (!targetCategoryDescriptor.IsInitialized) { targetCategoryDescriptor.Initialize(this, TargetCategoryStatic, checkSet: delegate(string value) { return global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([a-zA-Z][a-zA-Z0-9_]*)?") && global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128); }, blueprintMode: true); } return targetCategoryDescriptor; } }
+        public IPrimitiveDescriptor<string> TargetCategory { get { targetCategoryDescriptor = targetCategoryDescriptor ?? new PrimitiveDescriptor<string>(); if (!targetCategoryDescriptor.IsInitialized) { targetCategoryDescriptor.Initialize(this, TargetCategoryStatic, checkSet: delegate(string value) { return global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.StringConfirmsPattern(value, @"([a-zA-Z][a-zA-Z0-9_]*)?") && global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 128); }); } return targetCategoryDescriptor; } }
         /// <summary>
         /// Static descriptor for <see cref="TargetCategory"/>.
         /// </summary>
@@ -1058,7 +1058,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// e.g. 'as ISwXyzConditional'.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public ICreateablePropertyDescriptor<ISwDataDefProps> SwDataDefProps { get { swDataDefPropsDescriptor = swDataDefPropsDescriptor ?? new CreateablePropertyDescriptor<ISwDataDefProps, SwDataDefProps>(); if (!swDataDefPropsDescriptor.IsInitialized) { swDataDefPropsDescriptor.Initialize(this, SwDataDefPropsStatic, delegate { return new SwDataDefProps(this); }, containment: true); } return swDataDefPropsDescriptor; } }
+        public ICreateablePropertyDescriptor<ISwDataDefProps> SwDataDefProps { get { swDataDefPropsDescriptor = swDataDefPropsDescriptor ?? new CreateablePropertyDescriptor<ISwDataDefProps, SwDataDefProps>(); if (!swDataDefPropsDescriptor.IsInitialized) { swDataDefPropsDescriptor.Initialize(this, SwDataDefPropsStatic, delegate { return new SwDataDefProps(this); }); } return swDataDefPropsDescriptor; } }
         /// <summary>
         /// Static descriptor for <see cref="SwDataDefProps"/>.
         /// </summary>
@@ -1074,7 +1074,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// all other
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public IARPropertyDescriptor<IBswModuleEntry> FunctionPointerSignatureRef { get { functionPointerSignatureRefDescriptor = functionPointerSignatureRefDescriptor ?? new ARPropertyDescriptor<IBswModuleEntry>(); if (!functionPointerSignatureRefDescriptor.IsInitialized) { functionPointerSignatureRefDescriptor.Initialize(this, FunctionPointerSignatureRefStatic, isReference: true); } return functionPointerSignatureRefDescriptor; } }
+        public IARPropertyDescriptor<IBswModuleEntry> FunctionPointerSignatureRef { get { functionPointerSignatureRefDescriptor = functionPointerSignatureRefDescriptor ?? new ARPropertyDescriptor<IBswModuleEntry>(); if (!functionPointerSignatureRefDescriptor.IsInitialized) { functionPointerSignatureRefDescriptor.Initialize(this, FunctionPointerSignatureRefStatic); } return functionPointerSignatureRefDescriptor; } }
         /// <summary>
         /// Static descriptor for <see cref="FunctionPointerSignatureRef"/>.
         /// </summary>
@@ -1344,7 +1344,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>(); 
                 if (!autosarProjectFileRefsDescriptor.IsInitialized)
                 {
-                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, project: true); 
+                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic); 
                 } 
                 return autosarProjectFileRefsDescriptor; 
             }

@@ -115,7 +115,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
       {
           if (SwRecordLayoutGroup.Value == null)
           {
-              SwRecordLayoutGroup.SetNew(defaultName: false);
+              SwRecordLayoutGroup.SetNew(configure: false);
           }
           SwRecordLayoutGroup.Value.ReadFromXml(childNode, ref atElement, protocol);
       }

@@ -17,6 +17,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate
     [DataContract(IsReference = true)]
     public class BlueprintPolicyList : BlueprintPolicy, IBlueprintPolicyList
     {
+        /// <summary>
+        /// The metaclass facts of the element: its XML tag.
+        /// </summary>
+        public static class MetaInformation
+        {
+            /// <summary>
+            /// The XML tag of the element.
+            /// </summary>
+            public const string XmlTag = "BLUEPRINT-POLICY-LIST";
+        }
+
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<uint?> maxNumberOfElementsDescriptor;
 

@@ -10,6 +10,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate
     public class BlueprintPolicyNotModifiable : BlueprintPolicy, IBlueprintPolicyNotModifiable
     {
         /// <summary>
+        /// The metaclass facts of the element: its XML tag.
+        /// </summary>
+        public static class MetaInformation
+        {
+            /// <summary>
+            /// The XML tag of the element.
+            /// </summary>
+            public const string XmlTag = "BLUEPRINT-POLICY-NOT-MODIFIABLE";
+        }
+
+        /// <summary>
         /// Initializes a new instance owned by <paramref name="owner"/>.
         /// </summary>
         public BlueprintPolicyNotModifiable(BaseElement owner) : base(owner)

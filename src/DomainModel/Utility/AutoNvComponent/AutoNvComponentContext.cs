@@ -523,7 +523,7 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.AutoNvComponent
       var firstMapping = nvBlockDescriptor.NvBlockDataMappings.First();
       var sub = ramBlockIdt.SubElements.AddNew();
       sub.TrySetCategory("TYPE_REFERENCE");
-      sub.TrySetTypeReference(nvBlockDescriptor.RamBlock.Value.TypeTref.Value);
+      sub.TrySetTypeReference((IImplementationDataType)nvBlockDescriptor.RamBlock.Value.TypeTref.Value);
       sub.ShortName.Set(GetStructureElementName(firstMapping));
       // Retype the RAM block only after the old type was copied into the member.
       nvBlockDescriptor.RamBlock.Value.TypeTref.Set(ramBlockIdt);
@@ -638,7 +638,7 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.AutoNvComponent
 
       var created = new Dictionary<string, IRunnableEntity>();
 
-      foreach (var descriptor in AutoNvSwcType.NvBlockDescriptors)
+      foreach (NvBlockDescriptor descriptor in AutoNvSwcType.NvBlockDescriptors)
       {
         CreateRunnables(descriptor, ib, reusableRunnables, created, requiredEvents);
       }
@@ -883,7 +883,7 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.AutoNvComponent
         var variableRef = mapping.ReadNvData.Value ?? mapping.WrittenReadNvData.Value;
         if (variableRef?.AutosarVariableIref.Value != null)
         {
-          var portPrototype = variableRef.AutosarVariableIref.Value.PortPrototypeRef.Value;
+          var portPrototype = (IPortPrototype)variableRef.AutosarVariableIref.Value.PortPrototypeRef.Value;
           var dataPrototype = variableRef.AutosarVariableIref.Value.TargetDataPrototypeRef.Value;
           var access = runnable.DataSendPoints.OfType<VariableAccess>().FirstOrDefault(a => a.IsSetToPortElement(portPrototype, dataPrototype));
           if (access == null)
@@ -960,12 +960,12 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.AutoNvComponent
       ITargetDataPrototypeRef dataPrototype = null;
       if (mapping.WrittenReadNvData.Value?.AutosarVariableIref.Value != null)
       {
-        portPrototype = mapping.WrittenReadNvData.Value.AutosarVariableIref.Value.PortPrototypeRef.Value;
+        portPrototype = (IPortPrototype)mapping.WrittenReadNvData.Value.AutosarVariableIref.Value.PortPrototypeRef.Value;
         dataPrototype = mapping.WrittenReadNvData.Value.AutosarVariableIref.Value.TargetDataPrototypeRef.Value;
       }
       else if (mapping.WrittenNvData.Value?.AutosarVariableIref.Value != null)
       {
-        portPrototype = mapping.WrittenNvData.Value.AutosarVariableIref.Value.PortPrototypeRef.Value;
+        portPrototype = (IPortPrototype)mapping.WrittenNvData.Value.AutosarVariableIref.Value.PortPrototypeRef.Value;
         dataPrototype = mapping.WrittenNvData.Value.AutosarVariableIref.Value.TargetDataPrototypeRef.Value;
       }
 
@@ -1047,7 +1047,7 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.AutoNvComponent
     {
       var internalBehavior = AutoNvSwcType.InternalBehaviors.First();
       var portApiOption = internalBehavior.PortApiOptions.FirstOrDefault(pao => portPrototypeRef.Equals(pao.PortRef.Value)) ?? internalBehavior.PortApiOptions.AddNew(true);
-      portApiOption.PortRef.Set(portPrototypeRef);
+      portApiOption.PortRef.Set((AUTOSAR.SWComponentTemplate.SwcInternalBehavior.PortAPIOptionSubtypes.IPortRef)portPrototypeRef);
       var argument = portApiOption.PortArgValues.FirstOrDefault() ?? portApiOption.PortArgValues.AddNew();
       argument.Value.SetNewNumericalValueSpecification().TrySetScalarFormula(id.ToString(System.Globalization.CultureInfo.InvariantCulture));
       argument.ValueTypeTref.Set(idt);

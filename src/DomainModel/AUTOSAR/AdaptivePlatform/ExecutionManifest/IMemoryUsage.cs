@@ -27,7 +27,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifes
     /// <summary>
     /// Interface of <see cref="MemoryUsage"/>: This element is used to specify the memory usage of a process, a process state or an execution dependency. This memory usage can either refer: -current memory (the memory currently used by a process, process state or execution dependency); or, -peak 
     /// </summary>
-    public interface IMemoryUsage : IIdentifiable
+    public interface IMemoryUsage : IIdentifiable, ISplitCarrier
     {
         /// <summary>
         /// Gets the autosar project file refs.

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ModelManagement;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;

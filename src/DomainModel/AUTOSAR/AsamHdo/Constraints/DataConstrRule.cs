@@ -58,7 +58,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
                 constrLevelDescriptor = (constrLevelDescriptor ?? new PrimitiveDescriptor<int?>());
                 if (!constrLevelDescriptor.IsInitialized)
                 {
-                    constrLevelDescriptor.Initialize(this, DataConstrRule.ConstrLevelStatic, createableRole: true);
+                    constrLevelDescriptor.Initialize(this, DataConstrRule.ConstrLevelStatic);
                 }
                 return constrLevelDescriptor;
             }
@@ -93,7 +93,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
                 physConstrsDescriptor = (physConstrsDescriptor ?? new CreateablePropertyDescriptor<IPhysConstrs, PhysConstrs>());
                 if (!physConstrsDescriptor.IsInitialized)
                 {
-                    physConstrsDescriptor.Initialize(this, DataConstrRule.PhysConstrsStatic, () => new PhysConstrs(this), createableRole: true);
+                    physConstrsDescriptor.Initialize(this, DataConstrRule.PhysConstrsStatic, () => new PhysConstrs(this));
                 }
                 return physConstrsDescriptor;
             }
@@ -128,7 +128,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
                 internalConstrsDescriptor = (internalConstrsDescriptor ?? new CreateablePropertyDescriptor<IInternalConstrs, InternalConstrs>());
                 if (!internalConstrsDescriptor.IsInitialized)
                 {
-                    internalConstrsDescriptor.Initialize(this, DataConstrRule.InternalConstrsStatic, () => new InternalConstrs(this), createableRole: true);
+                    internalConstrsDescriptor.Initialize(this, DataConstrRule.InternalConstrsStatic, () => new InternalConstrs(this));
                 }
                 return internalConstrsDescriptor;
             }

@@ -49,28 +49,30 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
 
         /// <summary>
         /// The resulting smallest physical value for the constraint of a data type.
+        /// Without a scaling, an internal limit is taken as it is.
         /// </summary>
-        double? ResultingStrongestPhysMin(ICompuMethod scaling);
+        double? ResultingStrongestPhysMin(ICompuMethod scaling = null);
 
         /// <summary>
         /// The resulting biggest physical value for the constraint of a data type.
         /// </summary>
-        double? ResultingStrongestPhysMax(ICompuMethod scaling);
+        double? ResultingStrongestPhysMax(ICompuMethod scaling = null);
 
         /// <summary>
         /// The resulting smallest internal value for the constraint of a data type. The value is represented with 32 bit floating point precision.
         /// </summary>
-        double? ResultingStrongestInternalMin(ICompuMethod scaling);
+        double? ResultingStrongestInternalMin(ICompuMethod scaling = null);
 
         /// <summary>
         /// The resulting biggest internal value for the constraint of a data type. The value is represented with 32 bit floating point precision.
         /// </summary>
-        double? ResultingStrongestInternalMax(ICompuMethod scaling);
+        double? ResultingStrongestInternalMax(ICompuMethod scaling = null);
 
         /// <summary>
         /// Compares this constraint to an other and returns true if the data constraints are compatible. The value can be used as sender-receiver-property and sends into result one or more messages explaining the incompatibility.
+        /// A missing receiver constraint passes unless the data is <paramref name="bidirectional"/>.
         /// </summary>
-        bool CheckIsCompatible(IDataConstr receiver, IList<RawMessage> result, ICompuMethod scaling, bool receiverNeedsRounding, bool bidirectional);
+        bool CheckIsCompatible(IDataConstr receiver, IList<RawMessage> result, ICompuMethod scaling, bool receiverNeedsRounding, bool bidirectional = false);
 
         /// <summary>
         /// Property to access element(s) contained in DataConstrRules.

@@ -229,8 +229,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
                     this.displayNameDescriptor.Initialize(
                             this,
                             DisplayNameStatic,
-                            () => new SingleLanguageUnitNames(this),
-                                singleInit: true);
+                            () => new SingleLanguageUnitNames(this));
                 }
 
                 return this.displayNameDescriptor;
@@ -263,9 +262,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
                 {
                     this.factorSiToUnitDescriptor.Initialize(
                         this,
-                        FactorSiToUnitStatic,
-                        singleInit: true,
-                        notStoredInProject: false);
+                        FactorSiToUnitStatic);
                 }
 
                 return this.factorSiToUnitDescriptor;
@@ -297,9 +294,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
                 {
                     this.offsetSiToUnitDescriptor.Initialize(
                         this,
-                        OffsetSiToUnitStatic,
-                        singleInit: true,
-                        notStoredInProject: false);
+                        OffsetSiToUnitStatic);
                 }
 
                 return this.offsetSiToUnitDescriptor;
@@ -331,10 +326,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
                 {
                     this.physicalDimensionRefDescriptor.Initialize(
                         this,
-                        PhysicalDimensionRefStatic,
-                        singleInit: true,
-                        notStoredInProject: false,
-                        isInterfaceType: false);
+                        PhysicalDimensionRefStatic);
                 }
 
                 return this.physicalDimensionRefDescriptor;

@@ -1,4 +1,6 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces
 {
@@ -7,5 +9,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces
     /// </summary>
     public interface IBswModuleEntry : IARElement
     {
+        /// <summary>
+        /// Gets the return type of the function (RETURN-TYPE), a service argument.
+        /// </summary>
+        ICreateablePropertyDescriptor<ISwServiceArg> ReturnType { get; }
     }
 }

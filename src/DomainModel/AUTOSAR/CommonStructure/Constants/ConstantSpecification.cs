@@ -59,6 +59,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 		}
 
 		/// <summary>
+		/// Gets the package that holds this constant.
+		/// </summary>
+		public IARPackage OwningPackage => Owner as IARPackage;
+
+		/// <summary>
 		/// Converts constant specification in order to be NumericValueSpecification according to CompuMethod of IdtConstant.
 		/// Category of constant is set to the same category as in ImplementationDataType, default is VALUE.
 		/// </summary>

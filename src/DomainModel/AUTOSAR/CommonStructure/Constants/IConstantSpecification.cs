@@ -28,5 +28,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         /// See <see cref="ConstantSpecification.GetCircularDefinedConstant"/>.
         /// </summary>
         IConstantReference GetCircularDefinedConstant();
+
+        /// <summary>
+        /// See <see cref="ConstantSpecification.OwningPackage"/>.
+        /// </summary>
+        IARPackage OwningPackage { get; }
     }
 }

@@ -58,9 +58,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         IConstantReference GetCircularDefinedConstant(ISet<IConstantSpecification> set);
 
         /// <summary>
-        /// This acquires the value on the basis of a source value of varying type.
+        /// This acquires the value on the basis of a source value of varying type; without a source the
+        /// value gets the default internal value.
         /// </summary>
-        void AcquireValuesAsInternal(IValueSpecification source, IApplicationDataType adt);
+        void AcquireValuesAsInternal(IValueSpecification source = null, IApplicationDataType adt = null);
 
         /// <summary>
         /// This fills the value object with text.

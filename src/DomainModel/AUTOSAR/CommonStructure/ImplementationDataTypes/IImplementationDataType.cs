@@ -37,6 +37,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         double? GetResultingInternalInvalidValue();
 
         /// <summary>
+        /// See <see cref="ImplementationDataType.CheckCanCreateConstant"/>.
+        /// </summary>
+        CanCreateConstantKind CheckCanCreateConstant();
+
+        /// <summary>
         /// See <see cref="ImplementationDataType.GetDataConstr"/>.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints.IDataConstr GetDataConstr();

@@ -31,7 +31,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     /// <summary>
     /// The interface of <see cref="ImplementationDataTypeElement"/>.
     /// </summary>
-    public interface IImplementationDataTypeElement : IAbstractImplementationDataTypeElement, ISplitCarrier, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent
+    public interface IImplementationDataTypeElement : IAbstractImplementationDataTypeElement, ISplitCarrier, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent, SWComponentTemplate.SwcInternalBehavior.ArVariableInImplementationDataInstanceRefSubtypes.ITargetDataPrototypeRef, SWComponentTemplate.SwcInternalBehavior.ArVariableInImplementationDataInstanceRefSubtypes.IContextDataPrototypeRefs
     {
         /// <summary>
         /// Gets SwPointerTargetPropsMultiplicity.

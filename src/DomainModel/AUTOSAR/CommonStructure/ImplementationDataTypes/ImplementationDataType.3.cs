@@ -229,7 +229,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         /// Checks the inheritance of <c>CompuMethod</c> attributes.
         /// </summary>
         /// <returns>Inheritance status.</returns>
-        public torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.PropertyInheritanceInfo GetCompuMethodInheritance()
+        public DataDictionary.PropertyInheritanceInfo GetCompuMethodInheritance()
         {
             bool myCompuMethodSet = false;
             
@@ -253,13 +253,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                     // Both levels set a method, so this type's setting redefines the element's.
                     if (myCompuMethodSet)
                     {
-                        return new SoftwareSystemHelper.PropertyInheritanceInfo(SoftwareSystemHelper.PropertyInheritanceEnum.Redefinition, torneTec.ZalmeRa.DomainModel.Properties.Resources.IdtCompuMethodRedefinition);
+                        return new DataDictionary.PropertyInheritanceInfo(DataDictionary.PropertyInheritanceEnum.Redefinition, torneTec.ZalmeRa.DomainModel.Properties.Resources.IdtCompuMethodRedefinition);
                     }
                     // Only the element sets a method, so this type takes it over.
-                    return new SoftwareSystemHelper.PropertyInheritanceInfo(SoftwareSystemHelper.PropertyInheritanceEnum.Inherited, torneTec.ZalmeRa.DomainModel.Properties.Resources.IdtCompuMethdoInheritance);
+                    return new DataDictionary.PropertyInheritanceInfo(DataDictionary.PropertyInheritanceEnum.Inherited, torneTec.ZalmeRa.DomainModel.Properties.Resources.IdtCompuMethdoInheritance);
                 }
             }
-            return SoftwareSystemHelper.PropertyInheritanceInfo.None;
+            return DataDictionary.PropertyInheritanceInfo.None;
         }
         
         /// <summary>

@@ -426,7 +426,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                     case CategoryNames.VALUE:
                         // A VALUE type that is not a platform type needs exactly one base type. A
                         // platform type, detected by its short name, may have none.
-                        return GetPlatformType(ShortName.Value) == PlatformType.None ? new SwDataDefPropsMultiplicity(1, 1) : new SwDataDefPropsMultiplicity(0, 1);
+                        return GetPlatformType(ShortName.Value) == BaseTypeEnum.None ? new SwDataDefPropsMultiplicity(1, 1) : new SwDataDefPropsMultiplicity(0, 1);
                     case CategoryNames.ARRAY:
                     case CategoryNames.STRUCTURE:
                     case CategoryNames.UNION:

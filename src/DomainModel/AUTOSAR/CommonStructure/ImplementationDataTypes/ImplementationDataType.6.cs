@@ -258,7 +258,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
             if (Category.Value != "ARRAY")
                 return false;
 
-            var innerDataType = GetArrayElement();
+            IImplementationDataTypeContent innerDataType = GetArrayElement();
             if (innerDataType == null)
                 return false;
 

@@ -56,7 +56,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
 
     [ContextID(101, 700, 131)]
     [DataContract(IsReference = true)]
-    public partial class ImplementationDataType : AbstractImplementationDataType, IClassicAutosarDataType
+    public partial class ImplementationDataType : AbstractImplementationDataType
     {
         /// <summary>
         /// The ValueDescriptor for refinement "DynamicArraySizeProfile" from symbol "DynamicArraySizeProfile".
@@ -148,7 +148,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
 
         public override CanCreateConstantKind CheckCanCreateConstant()
         {
-            ICollection<IAutosarDataType> visited = new HashSet<IAutosarDataType>();
+            HashSet<IAutosarDataType> visited = new HashSet<IAutosarDataType>();
 
             // Any failing check rules out a constant: bad category, sub-element count not allowed
             // for the category, or a type that reaches itself again through references. The

@@ -326,7 +326,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                         // A VALUE element whose short name maps to no platform type must carry
                         // exactly one base type; a name that resolves to a platform type may omit
                         // it, so renaming the element can change whether the check passes.
-                        return ImplementationDataType.GetPlatformType(this.ShortName.Value) == PlatformType.None ?
+                        return ImplementationDataType.GetPlatformType(this.ShortName.Value) == SoftwareSystemHelper.BaseTypeEnum.None ?
                             new torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsMultiplicity(1, 1) :
                             new torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsMultiplicity(0, 1);
 

@@ -135,7 +135,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
 					idt = swc.TryGetAbstractIdtForDataPrototype(cm);
 				else
 				{
-					IBswModuleDescription bswMod = Owner as IBswModuleDescription;
+					BswModuleTemplate.BswOverview.IBswModuleDescription bswMod = Owner as BswModuleTemplate.BswOverview.IBswModuleDescription;
 					if (bswMod != null)
 						idt = bswMod.TryGetAbstractIdtForDataPrototype(cm);
 				}
@@ -152,7 +152,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
 					idt = swc.TryGetAbstractIdtForDataPrototype(sm);
 				else
 				{
-					IBswModuleDescription bswMod = Owner as IBswModuleDescription;
+					BswModuleTemplate.BswOverview.IBswModuleDescription bswMod = Owner as BswModuleTemplate.BswOverview.IBswModuleDescription;
 					if (bswMod != null)
 						idt = bswMod.TryGetAbstractIdtForDataPrototype(sm);
 				}

@@ -509,7 +509,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
                 }
                 else if (item is IModeDeclarationGroupPrototype)
                 {
-                    if (item.Owner is IFunctionGroupSet ||
+                    if (item.Owner is AdaptivePlatform.Deployment.Process.IFunctionGroupSet ||
                         item.Owner is AdaptivePlatform.Deployment.Process.IProcess)
                     {
                         yield return item;

@@ -318,13 +318,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
                 switch (currentNode.Value)
                 {
                     case "NOT-ACCESSIBLE":
-                        SwCalibrationAccess.Set(SwCalibrationAccessEnum.NotAccessible, null);
+                        SwCalibrationAccess.Set(SwCalibrationAccessEnum.NotAccessible);
                         break;
                     case "READ-ONLY":
-                        SwCalibrationAccess.Set(SwCalibrationAccessEnum.ReadOnly, null);
+                        SwCalibrationAccess.Set(SwCalibrationAccessEnum.ReadOnly);
                         break;
                     case "READ-WRITE":
-                        SwCalibrationAccess.Set(SwCalibrationAccessEnum.ReadWrite, null);
+                        SwCalibrationAccess.Set(SwCalibrationAccessEnum.ReadWrite);
                         break;
 
                     default:
@@ -333,7 +333,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
             }
             else if(clearNonSplits)
             {
-                SwCalibrationAccess.Set(SwCalibrationAccessEnum.Undefined, null);
+                SwCalibrationAccess.Set(SwCalibrationAccessEnum.Undefined);
             }
 
             if ((currentNode = node.Element(node.Name.Namespace + "TYPE-TREF")) != null)
@@ -712,7 +712,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
 
             if (!splitKeyList.Contains(this.SwCalibrationAccess))
             {
-                this.SwCalibrationAccess.Set(SwCalibrationAccessEnum.Undefined, null);
+                this.SwCalibrationAccess.Set(SwCalibrationAccessEnum.Undefined);
             }
 
             if (!splitKeyList.Contains(this.TypeTref))

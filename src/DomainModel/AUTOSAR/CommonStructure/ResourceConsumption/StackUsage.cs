@@ -38,10 +38,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign;
-	using DeploymentDesign = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign.DeploymentDesign;
-	using MachineDesign = torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.MachineDesign;
     
 #pragma warning restore 1591
     

@@ -1,9 +1,10 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsContentSubtypes
 {
     /// <summary>
-    /// Marks the classes that may stand as the target of IMPLEMENTATION-DATA-TYPE-REF of a SwDataDefPropsContent.
+    /// Marks the classes that may stand as the target of IMPLEMENTATION-DATA-TYPE-REF of a SwDataDefPropsContent:
+    /// abstract implementation data types.
     /// </summary>
-    public interface IImplementationDataTypeRef
+    public interface IImplementationDataTypeRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IAbstractImplementationDataType
     {
         /// <summary>
         /// Adds the sw data def props of the referenced type to the container.

@@ -36,7 +36,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
 		        this.signalAgeDescriptor = this.signalAgeDescriptor ?? new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
 		        if (!this.signalAgeDescriptor.IsInitialized)
 		        {
-		            this.signalAgeDescriptor.Initialize(this, SignalAgeStatic, () => new MultidimensionalTime(this), splitable: true, absolutePackaged: false, getCheckFunc: null, setCheckFunc: null);
+		            this.signalAgeDescriptor.Initialize(this, SignalAgeStatic, () => new MultidimensionalTime(this), true, false, null, null);
 		        }
 		
 		        return this.signalAgeDescriptor;

@@ -98,7 +98,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         /// problem is added and the error result is returned at the end. Without one, the first
         /// problem returns the error at once.
         /// </summary>
-        public override ElementCheckResult CheckThis(IPortInterface newPortInterface, IList<RawMessage> report = null)
+        public override ElementCheckResult CheckThis(IPortInterface newPortInterface, IList<torneTec.ZalmeRa.Core.RawMessage> report = null)
         {
 
             IARObject firstInterfaceElement = GetFirstInterfaceElement();

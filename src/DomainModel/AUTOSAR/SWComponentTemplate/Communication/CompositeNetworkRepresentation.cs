@@ -971,7 +971,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
                 {
                     // The setter guard makes every assignment go through
                     // CheckSetActiveSplitCarrierRef.
-                    this.activeSplitCarrierRefDescriptor.Initialize(this, CompositeNetworkRepresentation.ActiveSplitCarrierRefStatic, false, false, guardSetter: this.CheckSetActiveSplitCarrierRef);
+                    this.activeSplitCarrierRefDescriptor.Initialize(this, CompositeNetworkRepresentation.ActiveSplitCarrierRefStatic, false, false, checkSet: this.CheckSetActiveSplitCarrierRef);
                 }
 
                 return this.activeSplitCarrierRefDescriptor;
@@ -1004,7 +1004,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
                 {
                     // Assignments are guarded by CheckSetMainSplitCarrierRef. WriteToXml compares
                     // this value with the target file to decide whether non-split data is written.
-                    this.mainSplitCarrierRefDescriptor.Initialize(this, CompositeNetworkRepresentation.MainSplitCarrierRefStatic, false, false, guardSetter: this.CheckSetMainSplitCarrierRef);
+                    this.mainSplitCarrierRefDescriptor.Initialize(this, CompositeNetworkRepresentation.MainSplitCarrierRefStatic, false, false, checkSet: this.CheckSetMainSplitCarrierRef);
                 }
 
                 return this.mainSplitCarrierRefDescriptor;

@@ -169,7 +169,7 @@ get
 enhancedModeApiDescriptor = enhancedModeApiDescriptor ?? new PrimitiveDescriptor<bool?>();
 if (!enhancedModeApiDescriptor.IsInitialized)
 {
-enhancedModeApiDescriptor.Initialize(this, EnhancedModeApiStatic, readOnly: true, copyByDemand: false, null);
+enhancedModeApiDescriptor.Initialize(this, EnhancedModeApiStatic, true, false, null);
 }
 return enhancedModeApiDescriptor;
 }
@@ -193,7 +193,7 @@ get
 modeGroupRefDescriptor = modeGroupRefDescriptor ?? new ARPropertyDescriptor<IModeDeclarationGroupPrototype>();
 if (!modeGroupRefDescriptor.IsInitialized)
 {
-modeGroupRefDescriptor.Initialize(this, ModeGroupRefStatic, readOnly: true, copyByDemand: false, splittable: false, synchronized: false);
+modeGroupRefDescriptor.Initialize(this, ModeGroupRefStatic, true, false, false, false);
 }
 return modeGroupRefDescriptor;
 }
@@ -220,7 +220,7 @@ get
 supportsAsynchronousModeSwitchDescriptor = supportsAsynchronousModeSwitchDescriptor ?? new PrimitiveDescriptor<bool?>();
 if (!supportsAsynchronousModeSwitchDescriptor.IsInitialized)
 {
-supportsAsynchronousModeSwitchDescriptor.Initialize(this, SupportsAsynchronousModeSwitchStatic, readOnly: true, copyByDemand: false, null);
+supportsAsynchronousModeSwitchDescriptor.Initialize(this, SupportsAsynchronousModeSwitchStatic, true, false, null);
 }
 return supportsAsynchronousModeSwitchDescriptor;
 }
@@ -321,7 +321,7 @@ get
 autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
 if (!autosarProjectFileRefsDescriptor.IsInitialized)
 {
-autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, unsyncOldParent: true);
+autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true);
 }
 return autosarProjectFileRefsDescriptor;
 }
@@ -340,7 +340,7 @@ get
 activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
 if (!activeSplitCarrierRefDescriptor.IsInitialized)
 {
-activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, synchronized: false, splittable: false, null, CheckSetActiveSplitCarrierRef);
+activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
 }
 return activeSplitCarrierRefDescriptor;
 }
@@ -359,7 +359,7 @@ get
 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
 if (!mainSplitCarrierRefDescriptor.IsInitialized)
 {
-mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, synchronized: false, splittable: false, null, CheckSetMainSplitCarrierRef);
+mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
 }
 return mainSplitCarrierRefDescriptor;
 }

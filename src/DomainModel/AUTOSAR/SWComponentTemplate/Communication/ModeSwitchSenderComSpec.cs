@@ -176,7 +176,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				enhancedModeApiDescriptor = enhancedModeApiDescriptor ?? new PrimitiveDescriptor<bool?>();
 				if (!enhancedModeApiDescriptor.IsInitialized)
 				{
-					enhancedModeApiDescriptor.Initialize(this, EnhancedModeApiStatic, isElementNotifiable: true);
+					enhancedModeApiDescriptor.Initialize(this, EnhancedModeApiStatic, true);
 				}
 				return enhancedModeApiDescriptor;
 			}
@@ -193,7 +193,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				modeGroupRefDescriptor = modeGroupRefDescriptor ?? new ARPropertyDescriptor<IModeDeclarationGroupPrototype>();
 				if (!modeGroupRefDescriptor.IsInitialized)
 				{
-					modeGroupRefDescriptor.Initialize(this, ModeGroupRefStatic, isElementNotifiable: true);
+					modeGroupRefDescriptor.Initialize(this, ModeGroupRefStatic, true);
 				}
 				return modeGroupRefDescriptor;
 			}
@@ -210,7 +210,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				modeSwitchedAckDescriptor = modeSwitchedAckDescriptor ?? new CreateablePropertyDescriptor<IModeSwitchedAckRequest, ModeSwitchedAckRequest>();
 				if (!modeSwitchedAckDescriptor.IsInitialized)
 				{
-					modeSwitchedAckDescriptor.Initialize(this, ModeSwitchedAckStatic, () => new ModeSwitchedAckRequest(this), isElementNotifiable: true);
+					modeSwitchedAckDescriptor.Initialize(this, ModeSwitchedAckStatic, () => new ModeSwitchedAckRequest(this), true);
 				}
 				return modeSwitchedAckDescriptor;
 			}
@@ -227,7 +227,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				queueLengthDescriptor = queueLengthDescriptor ?? new PrimitiveDescriptor<uint?>();
 				if (!queueLengthDescriptor.IsInitialized)
 				{
-					queueLengthDescriptor.Initialize(this, QueueLengthStatic, isElementNotifiable: true);
+					queueLengthDescriptor.Initialize(this, QueueLengthStatic, true);
 				}
 				return queueLengthDescriptor;
 			}
@@ -319,7 +319,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
 				if (!autosarProjectFileRefsDescriptor.IsInitialized)
 				{
-					autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, isOrderSignificant: true);
+					autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true);
 				}
 				return autosarProjectFileRefsDescriptor;
 			}
@@ -370,7 +370,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
 				if (!readableSplitKeyDescriptor.IsInitialized)
 				{
-					readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, isRespondingElement: false, InternalReadableSplitKeyNotificationDescriptors);
+					readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
 				}
 				return readableSplitKeyDescriptor;
 			}
@@ -387,7 +387,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				uniqueAutosarProjectFileAssignmentDescriptor = uniqueAutosarProjectFileAssignmentDescriptor ?? new ReadOnlyPropertyDescriptor<bool>();
 				if (!uniqueAutosarProjectFileAssignmentDescriptor.IsInitialized)
 				{
-					uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, UniqueAutosarProjectFileAssignmentStatic, () => HasUniqueAutosarProjectFile(), isRespondingElement: false, null);
+					uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, UniqueAutosarProjectFileAssignmentStatic, () => HasUniqueAutosarProjectFile(), false, null);
 				}
 				return uniqueAutosarProjectFileAssignmentDescriptor;
 			}

@@ -29,7 +29,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				handleTimeoutTypeDescriptor = handleTimeoutTypeDescriptor ?? new PrimitiveDescriptor<HandleTimeoutEnum>();
 				if (!handleTimeoutTypeDescriptor.IsInitialized)
 				{
-					handleTimeoutTypeDescriptor.Initialize(this, HandleTimeoutTypeStatic, isPublic: true, isAuxiliary: false, null);
+					handleTimeoutTypeDescriptor.Initialize(this, HandleTimeoutTypeStatic, true, false, null);
 				}
 				return handleTimeoutTypeDescriptor;
 			}
@@ -54,7 +54,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				initValueDescriptor = initValueDescriptor ?? new InitValueDescriptor();
 				if (!initValueDescriptor.IsInitialized)
 				{
-					initValueDescriptor.Initialize(this, InitValueStatic, isPublic: true, isAuxiliary: false, null);
+					initValueDescriptor.Initialize(this, InitValueStatic, true, false, null);
 				}
 				return initValueDescriptor;
 			}
@@ -79,7 +79,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				timeoutSubstitutionValueDescriptor = timeoutSubstitutionValueDescriptor ?? new TimeoutSubstitutionValueDescriptor();
 				if (!timeoutSubstitutionValueDescriptor.IsInitialized)
 				{
-					timeoutSubstitutionValueDescriptor.Initialize(this, TimeoutSubstitutionValueStatic, isPublic: true, isAuxiliary: false, null);
+					timeoutSubstitutionValueDescriptor.Initialize(this, TimeoutSubstitutionValueStatic, true, false, null);
 				}
 				return timeoutSubstitutionValueDescriptor;
 			}

@@ -65,6 +65,26 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         [DataMember(EmitDefaultValue=false, IsRequired=false)]
         private TimeoutSubstitutionValueDescriptor timeoutSubstitutionValueDescriptor;
 
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        [DataMember(EmitDefaultValue=false, IsRequired=false, Order=2147483644)]
+        private ORListDescriptor<EntityFoundation.IAutosarProjectFile> autosarProjectFileRefsDescriptor;
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        [DataMember(EmitDefaultValue=false, IsRequired=false, Order=2147483644)]
+        private ORPropertyDescriptor<EntityFoundation.IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        [DataMember(EmitDefaultValue=false, IsRequired=false, Order=2147483644)]
+        private ORPropertyDescriptor<EntityFoundation.IAutosarProjectFile> mainSplitCarrierRefDescriptor;
+
+        [TransientField]
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+
+        [TransientField]
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
+
         [GeneratedCode("AR", "")]
         public NonqueuedReceiverComSpec(BaseElement owner) : base(owner)
         {

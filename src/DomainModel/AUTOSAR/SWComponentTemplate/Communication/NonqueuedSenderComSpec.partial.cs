@@ -82,11 +82,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				if (!this.dataFilterDescriptor.IsInitialized)
 				{
 					this.dataFilterDescriptor.Initialize(
-						elm: this, 
-						propertyName: DataFilterStatic, 
-						newValueBuilderCreator: () => new DataFilter(elm: this), 
-						configurationStateAfterInitialization: true, 
-                        isCreateableReference: false); 
+						owner: this, 
+						descriptorStatic: DataFilterStatic, 
+						create: () => new DataFilter(owner: this), 
+						writable: true, 
+                        valueIsSplitKey: false); 
 				}
 
 				return this.dataFilterDescriptor;
@@ -125,10 +125,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 				if (!this.initValueDescriptor.IsInitialized)
 				{
 					this.initValueDescriptor.Initialize(
-						elm: this, 
-						propertyName: InitValueStatic, 
-						configurationStateAfterInitialization: true, 
-						isCreateableReference: false); 
+						owner: this, 
+						descriptorStatic: InitValueStatic, 
+						writable: true, 
+						valueIsSplitKey: false); 
 				}
 
 				return this.initValueDescriptor;

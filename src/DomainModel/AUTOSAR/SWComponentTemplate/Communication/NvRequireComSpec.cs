@@ -615,7 +615,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
         {
-            Splittables.AddSplitToAutosarProjectFile((ISplitCarrier)this, target, (ISplittable)null, default(Guid));
+            Splittables.AddSplitToAutosarProjectFile((ISplitCarrier)this, target, null, default(Guid));
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

@@ -28,7 +28,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
   /// The class representation where all special handlings are done due to the UML model.
   /// </summary>
   [DataContract(IsReference = true)]
-  [ContextID(ContextCategory.Autosar4x, ContextGroupFilter.ContextG4xSWComponentTemplateComSpecification,ContextTypeFilter.ContextC4xParameterProvideComSpec)]
   public class ParameterProvideComSpec : PPortComSpec, IParameterProvideComSpec
   {
 
@@ -482,7 +481,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     private InitValueDescriptor initValueDescriptor;
 
     [GeneratedCode("AR", "")]
-    [DataMember(EmitDefaultValue = false, IsRequired = false, Order = (int)DataMemberOrder.IsSplittable)]
+    [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
     private ARPropertyDescriptor<IParameterDataPrototype> parameterRefDescriptor;
 
     #region GetXyzProxy Methods
@@ -826,7 +825,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     public static IListDescriptorStatic AutosarProjectFileRefsStatic { get { return ParameterProvideComSpecStatic.AutosarProjectFileRefs ?? (ParameterProvideComSpecStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs")); } }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-    [DataMember(EmitDefaultValue = false, IsRequired = false, Order = (int)DataMemberOrder.IsSplittable)]
+    [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
     private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
 
     /// <summary>
@@ -840,7 +839,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
         if (!activeSplitCarrierRefDescriptor.IsInitialized)
         {
-          activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, null, CheckSetActiveSplitCarrierRef);
+          activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, checkClear: null, checkSet: CheckSetActiveSplitCarrierRef);
         }
         return activeSplitCarrierRefDescriptor;
       }
@@ -850,7 +849,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic { get { return ParameterProvideComSpecStatic.ActiveSplitCarrierRef ?? (ParameterProvideComSpecStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic("ActiveSplitCarrierRef")); } }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-    [DataMember(EmitDefaultValue = false, IsRequired = false, Order = (int)DataMemberOrder.IsSplittable)]
+    [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
     private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
 
     /// <summary>
@@ -864,7 +863,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
         if (!mainSplitCarrierRefDescriptor.IsInitialized)
         {
-          mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, null, CheckSetMainSplitCarrierRef);
+          mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, checkClear: null, checkSet: CheckSetMainSplitCarrierRef);
         }
         return mainSplitCarrierRefDescriptor;
       }
@@ -874,7 +873,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     public static IPropertyDescriptorStatic MainSplitCarrierRefStatic { get { return ParameterProvideComSpecStatic.MainSplitCarrierRef ?? (ParameterProvideComSpecStatic.MainSplitCarrierRef = new PropertyDescriptorStatic("MainSplitCarrierRef")); } }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-    [DataMember(EmitDefaultValue = false, IsRequired = false, Order = (int)DataMemberOrder.IsSplittable)]
+    [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
     private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
 
     /// <summary>

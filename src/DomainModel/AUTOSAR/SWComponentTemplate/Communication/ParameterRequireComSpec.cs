@@ -378,7 +378,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
                 string shortNameForFactory = null;
                 uint? tTypeForFactory = null;
                 string resolvingContext = null;
-                object readResult = XmlReaderHelper.ReadObjectReferenceContent(childNode, out nameForFactory, out shortNameForFactory, out tTypeForFactory, out resolvingContext);
+                string readResult = XmlReaderHelper.ReadObjectReferenceContent(childNode, out nameForFactory, out shortNameForFactory, out tTypeForFactory, out resolvingContext);
                 ParameterRef.Set(readResult, nameForFactory, shortNameForFactory, tTypeForFactory, resolvingContext);
             }
             else if (clearNonSplits && ParameterRef.Value != null)

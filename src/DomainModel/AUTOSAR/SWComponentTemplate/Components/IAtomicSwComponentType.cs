@@ -9,5 +9,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         /// Returns the Symbol.
         /// </summary>
         string Symbol();
+
+        /// <summary>
+        /// See <see cref="AtomicSwComponentType.InternalBehaviors"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.ISwcInternalBehavior> InternalBehaviors { get; }
     }
 }

@@ -5,5 +5,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// </summary>
     public interface IEcuConfiguration
     {
+        /// <summary>
+        /// Gets the composition that is the flat view of the ECU (its top-level composition type).
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ICompositionSwComponentType GetEcuFlatViewType();
     }
 }

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// The interface of <see cref="RModeInAtomicSwcInstanceRef"/>.
     /// </summary>
-    public interface IRModeInAtomicSwcInstanceRef : IARObject
+    public interface IRModeInAtomicSwcInstanceRef : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// Gets the required port of the mode (CONTEXT-PORT-REF).

@@ -5,7 +5,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// The interface of <see cref="RPortPrototype"/>.
     /// </summary>
-    public interface IRPortPrototype : IAbstractRequiredPortPrototype, RModeGroupInAtomicSWCInstanceRefSubtypes.IContextRPortRef, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier, ROperationInAtomicSwcInstanceRefSubtypes.IContextRPortRef, RTriggerInAtomicSwcInstanceRefSubtypes.IContextRPortRef, RVariableInAtomicSwcInstanceRefSubtypes.IContextRPortRef, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.RPortInCompositionInstanceRefSubtypes.ITargetRPortRef
+    public interface IRPortPrototype : IAbstractRequiredPortPrototype, RModeGroupInAtomicSWCInstanceRefSubtypes.IContextRPortRef, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier, ROperationInAtomicSwcInstanceRefSubtypes.IContextRPortRef, RTriggerInAtomicSwcInstanceRefSubtypes.IContextRPortRef, RVariableInAtomicSwcInstanceRefSubtypes.IContextRPortRef, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.RPortInCompositionInstanceRefSubtypes.ITargetRPortRef, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.PortAPIOptionSubtypes.IPortRef
     {
         /// <summary>
         /// See <see cref="RPortPrototype.RequiredInterfaceTref"/>.

@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// The interface of <see cref="SwComponentType"/>.
     /// </summary>
-    public interface ISwComponentType : IARElement
+    public interface ISwComponentType : IARElement, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IContainsIcons
     {
         /// <summary>
         /// See <see cref="SwComponentType.Ports"/>.
@@ -59,5 +59,20 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         /// See <see cref="SwComponentType.CheckAddNewPPort"/>.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckAddNewPPort();
+
+        /// <summary>
+        /// See <see cref="SwComponentType.IsAdaptive"/>.
+        /// </summary>
+        bool IsAdaptive();
+
+        /// <summary>
+        /// See <see cref="SwComponentType.IsAdaptiveOrNeutral"/>.
+        /// </summary>
+        bool IsAdaptiveOrNeutral();
+
+        /// <summary>
+        /// See <see cref="SwComponentType.IsClassicOrNeutral"/>.
+        /// </summary>
+        bool IsClassicOrNeutral();
     }
 }

@@ -304,14 +304,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 					}
 				}
 			}
-			int nextIndex;
+			int nextIndex = 0;
             if ((childElement = node.Element(node.Name.Namespace + "BULK-NV-DATA-DESCRIPTORS")) != null)
             {
 			  	EF.Xml.ReferrablesDictionary dictionary = EF.Xml.ReferrablesDictionary.InitializeSplittable(BulkNvDataDescriptors);
 				int index = 0;
                 foreach (XElement element in childElement.Elements(childElement.Name.Namespace + "BULK-NV-DATA-DESCRIPTOR"))
                 {
-					var splittableElement = dictionary.TryGetByKey(AEC.SWComponentTemplate.NvBlockComponent.BulkNvDataDescriptor.ParseSplitKey(this, element), out nextIndex);
+					var splittableElement = dictionary.TryGetByKey(AEC.SWComponentTemplate.NvBlockComponent.BulkNvDataDescriptor.ParseSplitKey(this, element), ref nextIndex);
 					if (splittableElement == null)
 					{
 						splittableElement = (AEC.GenericStructure.GeneralTemplateClasses.ARObject)BulkNvDataDescriptors.AddNew();
@@ -341,7 +341,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 				int index = 0;
                 foreach (XElement element in childElement.Elements(childElement.Name.Namespace + "NV-BLOCK-DESCRIPTOR"))
                 {
-					var splittableElement = dictionary.TryGetByKey(AEC.SWComponentTemplate.NvBlockComponent.NvBlockDescriptor.ParseSplitKey(this, element), out nextIndex);
+					var splittableElement = dictionary.TryGetByKey(AEC.SWComponentTemplate.NvBlockComponent.NvBlockDescriptor.ParseSplitKey(this, element), ref nextIndex);
 					if (splittableElement == null)
 					{
 						splittableElement = (AEC.GenericStructure.GeneralTemplateClasses.ARObject)NvBlockDescriptors.AddNew();
@@ -372,7 +372,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 			writeNonSplits = autosarProjectFile == null || this.MainSplitCarrierRef.Value == autosarProjectFile || (!this.IsSplitable);
 
 			var newSplitKeyList = new HashSet<ED.IBaseDescriptor>();
-			((AEC.GenericStructure.GeneralTemplateClasses.ARObject)this).FillSplitKeyList(newSplitKeyList);
+			this.FillSplitKeyList(newSplitKeyList);
 			splitKeyList = newSplitKeyList;
 
 			if (writeNonSplits)

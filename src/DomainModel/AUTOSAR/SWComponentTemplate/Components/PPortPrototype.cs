@@ -446,7 +446,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 			foreach (var element in base.GetSplittables())
 				yield return element;
 			foreach (var element in ProvidedComSpecs)
-				yield return element;
+				yield return (torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable)element;
 		}
 		#endregion // end of ApiSnippet_PPortPrototype_GetSplittables
 

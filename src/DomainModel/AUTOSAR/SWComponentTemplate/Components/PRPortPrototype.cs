@@ -14,7 +14,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
   using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate;
-  using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.InstanceRefs;
   using DomainModelInterfaceLayerExceptions = torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
   using DomainModelExceptions = torneTec.ZalmeRa.DomainModel.Exceptions;
   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -442,12 +441,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
       foreach (var i in this.ProvidedComSpecs)
       {
-        yield return i;
+        yield return (ISplittable)i;
       }
 
       foreach (var i in this.RequiredComSpecs)
       {
-        yield return i;
+        yield return (ISplittable)i;
       }
     }
 

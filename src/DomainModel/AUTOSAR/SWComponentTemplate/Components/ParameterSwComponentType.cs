@@ -16,7 +16,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AtpInterfaces;
+	using ARPathExportInformation = torneTec.ZalmeRa.Entities.EntityFoundation.Core.ARPathExportInformation;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
@@ -391,6 +391,22 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 		public IARSplittableListDescriptor<IConstantSpecificationMappingSet> GetConstantMappingRefsDescriptor()
 		{
 			return ConstantMappingRefs;
+		}
+
+		/// <summary>
+		/// Gets the package that holds this component type: the nearest ARPackage among its owners.
+		/// </summary>
+		public IARPackage OwningPackage
+		{
+			get
+			{
+				BaseElement element = Owner;
+				while (element != null && !(element is IARPackage))
+				{
+					element = element.Owner;
+				}
+				return (IARPackage)element;
+			}
 		}
 		
 		/// <summary>

@@ -16,7 +16,6 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BswModuleTemplate.EntitiesXml;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatformHelper.AdaptiveSwcModelHelper;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;

@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.Component;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
@@ -296,7 +295,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
                 if (swConnector != null)
                 {
-                    this.swConnectorAttached(this, new PropagatePropertyChangedEventArgs(swConnector, null));
+                    this.swConnectorAttached(this, new PropagateChangedEventArgs(swConnector, null));
                 }
             }
         }
@@ -315,7 +314,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
                 if (swConnector != null)
                 {
-                    this.swConnectorDetached(this, new PropagatePropertyChangedEventArgs(swConnector, null));
+                    this.swConnectorDetached(this, new PropagateChangedEventArgs(swConnector, null));
                 }
             }
         }

@@ -164,7 +164,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
                 this.senderReceiverAnnotationsDescriptor = this.senderReceiverAnnotationsDescriptor ?? new SenderReceiverAnnotationsDescriptor();
                 if (!this.senderReceiverAnnotationsDescriptor.IsInitialized)
                 {
-                    ((torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.BaseListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes.ISenderReceiverAnnotation, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes.SenderReceiverAnnotation>)senderReceiverAnnotationsDescriptor).Initialize(this, SenderReceiverAnnotationsStatic);
+                    ((torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes.ISenderReceiverAnnotation, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes.SenderReceiverAnnotation>)senderReceiverAnnotationsDescriptor).Initialize(this, SenderReceiverAnnotationsStatic);
                 }
                 return this.senderReceiverAnnotationsDescriptor;
             }

@@ -18,12 +18,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
    /// Instance reference to a mode declaration of a mode group of a required port of an atomic software component.
    /// </summary>
    [DataContract(IsReference = true)]
-   [ContextIDAttribute(101, 700, 299)] public class RModeInAtomicSwcInstanceRef : ARObject, IRModeInAtomicSwcInstanceRef
+   [ContextIDAttribute(101, 700, 299)] public class RModeInAtomicSwcInstanceRef : ARObject, IRModeInAtomicSwcInstanceRef, ISplitCarrier
    {
       #region Members
       [GeneratedCode("AR", "")] [DataMember(EmitDefaultValue=false, IsRequired=false, Order=2147483644)] private ARPropertyDescriptor<IAbstractRequiredPortPrototype> contextPortRefDescriptor;
       [GeneratedCode("AR", "")] [DataMember(EmitDefaultValue=false, IsRequired=false, Order=2147483644)] private ARPropertyDescriptor<IModeDeclarationGroupPrototype> contextModeDeclarationGroupPrototypeRefDescriptor;
       [GeneratedCode("AR", "")] [DataMember(EmitDefaultValue=false, IsRequired=false, Order=2147483644)] private ARPropertyDescriptor<IModeDeclaration> targetModeDeclarationRefDescriptor;
+      [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)] private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
+      [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)] private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
       #endregion
       #region Constructors and Destructors
       [GeneratedCode("AR", "")]
@@ -144,8 +146,144 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
          return string.Join(",", paths.Where(path => !string.IsNullOrEmpty(path)));
       }
 
+      /// <summary>
+      /// Gets the project files that hold the element.
+      /// </summary>
+      public IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs =>
+         (autosarProjectFileRefsDescriptor ?? (autosarProjectFileRefsDescriptor = new ORListDescriptor<IAutosarProjectFile>()))
+            .IfNotInitialized(d => d.Initialize(this, AutosarProjectFileRefsStatic, true));
+
+      /// <summary>
+      /// Gets the static descriptor of <see cref="AutosarProjectFileRefs"/>.
+      /// </summary>
+      public static IListDescriptorStatic AutosarProjectFileRefsStatic =>
+         RModeInAtomicSwcInstanceRefStatic.AutosarProjectFileRefs ?? (RModeInAtomicSwcInstanceRefStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs"));
+
+      /// <summary>
+      /// Gets the project file that holds the content outside the split key.
+      /// </summary>
+      public IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef =>
+         (mainSplitCarrierRefDescriptor ?? (mainSplitCarrierRefDescriptor = new ORPropertyDescriptor<IAutosarProjectFile>()))
+            .IfNotInitialized(d => d.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef));
+
+      /// <summary>
+      /// Gets the static descriptor of <see cref="MainSplitCarrierRef"/>.
+      /// </summary>
+      public static IPropertyDescriptorStatic MainSplitCarrierRefStatic =>
+         RModeInAtomicSwcInstanceRefStatic.MainSplitCarrierRef ?? (RModeInAtomicSwcInstanceRefStatic.MainSplitCarrierRef = new PropertyDescriptorStatic("MainSplitCarrierRef"));
+
+      /// <summary>
+      /// Gets the split carrier that owns the element, if any.
+      /// </summary>
+      public ISplitCarrier OwnerSplitCarrier => Owner as ISplitCarrier;
+
+      /// <summary>
+      /// Gets the project files of the element: its own, unless it has none and is splittable.
+      /// </summary>
+      public override IEnumerable<IAutosarProjectFile> GetAutosarProjectFileRefs()
+      {
+         if (AutosarProjectFileRefs.Any() || !IsSplitable)
+         {
+            return AutosarProjectFileRefs;
+         }
+         return base.GetAutosarProjectFileRefs();
+      }
+
+      /// <inheritdoc/>
+      public bool HasUniqueAutosarProjectFile() => Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
+
+      /// <inheritdoc/>
+      public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target) => Splittables.MoveToAutosarProjectFile(this, source, target);
+
+      /// <inheritdoc/>
+      public ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target) => Splittables.CanMoveToAutosarProjectFile(this, source, target);
+
+      /// <inheritdoc/>
+      public void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target) => Splittables.MoveToThisAutosarProjectFileOnly(this, target);
+
+      /// <inheritdoc/>
+      public ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target) => Splittables.CanMoveToThisAutosarProjectFileOnly(this, target);
+
+      /// <inheritdoc/>
+      public void AddSplitToAutosarProjectFile(IAutosarProjectFile target) => Splittables.AddSplitToAutosarProjectFile(this, target);
+
+      /// <inheritdoc/>
+      public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target) => Splittables.CanAddSplitToAutosarProjectFile(this, target);
+
+      /// <inheritdoc/>
+      public IAutosarProjectFile GetAutosarProjectFileForNewSplittable() => Splittables.GetAutosarProjectFileForNewSplittable(this);
+
+      /// <inheritdoc/>
+      public void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target) => AutosarProjectFileRefs.Add(target);
+
+      /// <inheritdoc/>
+      public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target) => AutosarProjectFileRefs.Remove(target);
+
+      /// <inheritdoc/>
+      public IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs() => AutosarProjectFileRefs;
+
+      /// <inheritdoc/>
+      public override void InternalFireStructureChangedToAutosarProjectFiles()
+      {
+         if (IsSplitable)
+         {
+            FireStructureChangedToAutosarProjectFiles();
+         }
+         else
+         {
+            base.InternalFireStructureChangedToAutosarProjectFiles();
+         }
+      }
+
+      /// <inheritdoc/>
+      public override ElementCheckResult TrySetOwner(BaseElement value)
+      {
+         if (Owner != null && IsSplitable)
+         {
+            StoreForMove();
+         }
+         return base.TrySetOwner(value);
+      }
+
+      /// <inheritdoc/>
+      protected override void InitSplittableAutosarProjectFile(bool suppressEvent)
+      {
+         if (IsSplitable)
+         {
+            InitSplitAutosarProjectFile(suppressEvent);
+         }
+         base.InitSplittableAutosarProjectFile(suppressEvent);
+      }
+
+      /// <inheritdoc/>
+      protected override void DeleteElement()
+      {
+         foreach (var autosarProjectFile in GetAutosarProjectFileRefs().ToList())
+         {
+            autosarProjectFile.InternalFireSplitAssignmentChanged(System.Collections.Specialized.NotifyCollectionChangedAction.Remove, this);
+         }
+         base.DeleteElement();
+      }
+
+      /// <inheritdoc/>
+      protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)
+      {
+         base.InitializeAfterDeepCopy(copyProtocol);
+         AutosarProjectFileRefs.Clear();
+      }
+
+      /// <inheritdoc/>
+      protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
+      {
+         base.FillSplitKeyList(splitKeyList);
+         splitKeyList.Add(ContextPortRef);
+         splitKeyList.Add(ContextModeDeclarationGroupPrototypeRef);
+         splitKeyList.Add(TargetModeDeclarationRef);
+      }
+
       public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
       {
+         clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
          base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
          XElement childNode;
          if ((childNode = node.Element(node.Name.Namespace + "CONTEXT-PORT-REF")) != null)
@@ -206,6 +344,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
       [GeneratedCode("ARXML", "")] 
       public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
       {
+         writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
+         FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
          base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
          if (!string.IsNullOrEmpty(ContextPortRef.AUTOSARReference.ExportInformation.Path))
          {

@@ -24,5 +24,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         /// <see cref="RModeInAtomicSwcInstanceRef.TargetModeDeclarationRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic TargetModeDeclarationRef;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="RModeInAtomicSwcInstanceRef.AutosarProjectFileRefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>
+        /// Gets the static instance for <see cref="RModeInAtomicSwcInstanceRef.MainSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
     } // of class RModeInAtomicSwcInstanceRefStatic
 } // of namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components

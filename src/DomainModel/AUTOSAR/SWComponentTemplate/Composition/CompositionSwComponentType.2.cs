@@ -41,8 +41,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
                         false,
                         0,
                         byte.MaxValue,
-                        canReorder: false,
-                        checkAddNewFunction: CheckAddNewGraphicalCompositionDiagram);
+                        isOrdered: false,
+                        checkAddNew: CheckAddNewGraphicalCompositionDiagram);
 
                     compositionDiagramsListDescriptor.IsDefaultSorting = true;
                 }
@@ -103,7 +103,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
                         false,
                         0,
                         byte.MaxValue,
-                        canReorder: false);
+                        isOrdered: false);
 
                     serviceConnectionDiagramsListDescriptor.IsDefaultSorting = true;
                 }

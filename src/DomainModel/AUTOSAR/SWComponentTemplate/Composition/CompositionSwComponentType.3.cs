@@ -48,7 +48,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.ZalmeRa.DomainModel.Utility.AutoNvComponent;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ProcessDesign.ProcessStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Timing;
 
@@ -57,8 +56,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     /// <summary>
     /// AUTOSAR Software-Component that is composed of (multiple) other Software-Components
     /// </summary>
-    [DataContract(IsReference=true)]
-    [global::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 700, 222)]
     public partial class CompositionSwComponentType
         : global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.SwComponentType,
           global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ICompositionSwComponentType
@@ -76,8 +73,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 #pragma warning disable 169, 414, 649
         // Members with unused warnings suppressed, because they are used in partial class
         
+#if REPEATED_IN_OTHER_PIECE // executablesDescriptor: CompositionSwComponentType.cs holds it
         [TransientField]
         private ReadOnlyListDescriptor<IExecutable> executablesDescriptor;
+#endif
 
 #pragma warning restore 169, 414, 649
 
@@ -85,6 +84,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
         #endregion descriptors
 
         #region ------------------------ Properties
+#if REPEATED_IN_OTHER_PIECE // Components and Connectors: CompositionSwComponentType.4.cs holds the fuller copies
         public ICreateableListDescriptor<ISwComponentPrototype> Components
         {
             get
@@ -100,6 +100,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 		        return ConnectorsField;
             }
         }
+#endif
         
 
         #endregion properties
@@ -233,7 +234,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
         /// <summary>
         /// autoNvUseCase
         /// </summary>
-        public global::torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Diverse.IAutoNvComponentContext AutoCreateNvComponent(IAutosar rootElement, IList<global::torneTec.ZalmeRa.Core.RawMessage> errorReport)
+        public global::torneTec.ZalmeRa.DomainModel.Utility.AutoNvComponent.IAutoNvComponentContext AutoCreateNvComponent(IAutosar rootElement, IList<global::torneTec.ZalmeRa.Core.RawMessage> errorReport)
         {
             // Both the root and this composition must be writeable before anything is created or
             // deleted; the first failing check's message is reported and nothing is changed.
@@ -387,6 +388,32 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
                     c.GetLeftComponentPrototype() == swc && c.GetLeftPortPrototype() == port)
                     yield return c;
             }
+        }
+
+        /// <summary>
+        /// Connects a port of one component prototype of this composition with a port of another by a new
+        /// assembly connector. The providing side is the port that can be provided while the other can be
+        /// required; when both can (two PR-ports), the first port provides.
+        /// </summary>
+        /// <returns>The new connector.</returns>
+        public IAssemblySwConnector AddNewAssemblyConnection(IPortPrototype port, IPortPrototype otherPort, ISwComponentPrototype prototype, ISwComponentPrototype otherPrototype)
+        {
+            bool firstProvides = port is PPortInCompositionInstanceRefSubtypes.ITargetPPortRef && otherPort is RPortInCompositionInstanceRefSubtypes.ITargetRPortRef;
+            var provider = (firstProvides ? port : otherPort) as PPortInCompositionInstanceRefSubtypes.ITargetPPortRef;
+            var requester = (firstProvides ? otherPort : port) as RPortInCompositionInstanceRefSubtypes.ITargetRPortRef;
+            if (provider == null || requester == null)
+            {
+                throw new ArgumentException(null, nameof(otherPort));
+            }
+
+            var connector = Connectors.AddNewAssemblySwConnector();
+            var providerIref = connector.ProviderIref.SetNew();
+            providerIref.ContextComponentRef.Set(firstProvides ? prototype : otherPrototype);
+            providerIref.TargetPPortRef.Set(provider);
+            var requesterIref = connector.RequesterIref.SetNew();
+            requesterIref.ContextComponentRef.Set(firstProvides ? otherPrototype : prototype);
+            requesterIref.TargetRPortRef.Set(requester);
+            return connector;
         }
 
         private ISwComponentPrototype CreateOrGetAutoNvPrototype(NvBlockSwComponentType autoNvComponent)

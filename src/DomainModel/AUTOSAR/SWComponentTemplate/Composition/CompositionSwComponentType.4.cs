@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.PortInterfaces.IfAbstracts;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Timing;
@@ -24,8 +23,6 @@ using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.IClonePro
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {
-    [ContextID(101, 700, 222)]
-    [DataContract(IsReference = true)]
     public partial class CompositionSwComponentType
         : SwComponentType, ICompositionSwComponentType
     {
@@ -162,7 +159,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 
                 if (doc.Root is { } rootElement && CompositionDiagrams.TryAddNew(out IGraphicalCompositionDiagram diagram))
                 {
-                    diagram.DiagramFromXelement(rootElement);
+                    ((GraphicalDiagram)diagram).DiagramFromXelement(rootElement);
                     RestoreDiagramData(rootElement, diagram);
                 }
             }
@@ -173,7 +170,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 
                 if (doc.Root is { } rootElement && ServiceConnectionDiagrams.TryAddNew(out IGraphicalServiceConnectionDiagram diagram))
                 {
-                    diagram.DiagramFromXelement(rootElement);
+                    ((GraphicalDiagram)diagram).DiagramFromXelement(rootElement);
                     RestoreDiagramData(rootElement, diagram);
                 }
             }

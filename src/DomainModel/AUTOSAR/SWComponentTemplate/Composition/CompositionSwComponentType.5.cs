@@ -102,7 +102,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
           CompositionSwComponentTypeStatic.PhysicalDimensionMappingRef ?? (CompositionSwComponentTypeStatic.PhysicalDimensionMappingRef = new PropertyDescriptorStatic("PhysicalDimensionMappingRef"));
 
         [GeneratedCode("AR", "")]
-        public AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys
+        public StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys
         {
             get
             {
@@ -138,11 +138,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
             }
         }
 
+#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.7.cs holds the fuller copy (with the mapping set references)
         public override IEnumerable<IARSplittableDescriptor> GetSplittableReferenceDescriptors()
         {
             foreach (var desc in base.GetSplittableReferenceDescriptors())
                 yield return desc;
         }
+#endif
 
         [GeneratedCode("AR", "")]
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)

@@ -91,9 +91,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
         /// Foundation method: collect all ArSplittableDescriptors that match all references from this instance to other split units
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:NoExcessiveComplexity", Justification = "Complexity is caused by generated code and cannot be reduced.")]
-        protected override IEnumerable<torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARSplittableDescriptor> agA()
+        public override IEnumerable<torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARSplittableDescriptor> GetSplittableReferenceDescriptors()
         {
-            foreach(torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARSplittableDescriptor d in base.agA())
+            foreach(torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARSplittableDescriptor d in base.GetSplittableReferenceDescriptors())
                 yield return d;    
             
             yield return this.DataTypeMappingRefs;

@@ -20,8 +20,6 @@ using System.ComponentModel.DataAnnotations;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {
-    [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 700, 222)]
     public partial class CompositionSwComponentType :
         SwComponentType
     , ICompositionSwComponentType 

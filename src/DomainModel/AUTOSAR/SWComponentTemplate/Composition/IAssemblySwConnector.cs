@@ -9,5 +9,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
         /// See <see cref="AssemblySwConnector.CheckThisBasicProperties"/>.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckThisBasicProperties();
+
+        /// <summary>
+        /// See <see cref="AssemblySwConnector.ProviderIref"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IPPortInCompositionInstanceRef> ProviderIref { get; }
+
+        /// <summary>
+        /// See <see cref="AssemblySwConnector.RequesterIref"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IRPortInCompositionInstanceRef> RequesterIref { get; }
     }
 }

@@ -35,5 +35,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
         /// Descriptor object the points to the ServiceConnectionDiagrams list of the decorated data
         /// </summary>
         ICreateableListDescriptor<IGraphicalServiceConnectionDiagram> ServiceConnectionDiagrams { get; }
+
+        /// <summary>
+        /// See <see cref="CompositionSwComponentType.Components"/>.
+        /// </summary>
+        ICreateableListDescriptor<ISwComponentPrototype> Components { get; }
     }
 }

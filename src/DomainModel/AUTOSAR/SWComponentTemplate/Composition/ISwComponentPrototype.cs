@@ -9,7 +9,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     /// <summary>
     /// The interface of <see cref="SwComponentPrototype"/>.
     /// </summary>
-    public interface ISwComponentPrototype : IIdentifiable
+    public interface ISwComponentPrototype : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
         /// See <see cref="SwComponentPrototype.BelongsToAutosarProjectFile"/>.

@@ -24,8 +24,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 	/// <summary>
 	/// Types of the software architecture (i.e. SWCs) which can contain other components
 	/// </summary>
-	[DataContract(IsReference = true)]
-	[ContextID(101, 700, 222)]
 	public partial class CompositionSwComponentType : SwComponentType, ICompositionSwComponentType
 	{
 		/// <summary>

@@ -35,7 +35,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-	using torneTec.ZalmeRa.DomainModel.AUTOSAR.Common;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 	using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
@@ -462,7 +461,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 					arrayVal.Elements.Clear();
 					for (var i = 0; i < count; i++)
 					{
-						var helper = arrayVal.GetElementsProxy();
+						var helper = arrayVal.GetElementsProxy(null);
 						helper.TryCreateForDataType(ElementTypeTRef);
 						helper.TrySetShortLabel("ArrayElement" + i);
 					}
@@ -529,7 +528,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 		public override ElementCheckResult TrySetCompuMethod(ICompuMethod value)
 		{
 			if (Element.Value == null) Element.SetNew(true);
-			return Element.Value.GetSwDataDefProps().CreateOrGetSwDataDefProps().CompuMethodRef.TrySet(value);
+			return Element.Value.CreateOrGetSwDataDefProps().CompuMethodRef.TrySet(value);
 		}
 
 		public PropertyInheritanceInfo CompuInheritance() => Element.Value?.GetCompuInhertiance() ?? PropertyInheritanceInfo.None;
@@ -628,7 +627,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 			if (!checkResult)
 				return checkResult;
 			if (Element.Value == null) Element.SetNew(true);
-			Element.Value.SetTypeTref(value);
+			Element.Value.SetTypeTref((ApplicationCompositeElementDataPrototypeSubtypes.ITypeTref)value);
 			return checkResult;
 		}
 		/// <summary>

@@ -471,8 +471,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
       else
       {
         return !displayThisFirst
-          ? right.CheckIsCompatible(Owner, result, false, false) && (result == null || result.Count == 0)
-          : Owner.CheckIsCompatible(right, result, false, false) && (result == null || result.Count == 0);
+          ? right.CheckIsCompatible((IApplicationArrayDataType)Owner, result, false, false) && (result == null || result.Count == 0)
+          : ((IApplicationArrayDataType)Owner).CheckIsCompatible(right, result, false, false) && (result == null || result.Count == 0);
       }
     }
 
@@ -653,7 +653,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
       }
       else
       {
-        return Owner.CheckIsCompatible((IImplementationDataTypeContent)right, treatRightAsPhysicalValue, result, false) && (result == null || result.Count == 0);
+        return ((IApplicationArrayDataType)Owner).CheckIsCompatible((IImplementationDataTypeContent)right, treatRightAsPhysicalValue, result, false) && (result == null || result.Count == 0);
       }
     }
 

@@ -855,10 +855,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
             uint[] ascendingOrder;
             switch (recordLayoutCategory)
             {
-                case SwRecordLayoutCategoryEnum.COLUMN_DIR:
+                case "COLUMN_DIR":
                     ascendingOrder = [5, 4, 3, 1, 2];
                     break;
-                case SwRecordLayoutCategoryEnum.ROW_DIR:
+                case "ROW_DIR":
                     ascendingOrder = [5, 4, 3, 2, 1];
                     break;
                 default:
@@ -931,10 +931,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
                             // be used for Bitfield tables.
                             // Therefore don't check the category information here, but just check the presence of a linked bitfield table.
                             if (compuMethod is null
-                                || (compuMethod.Category.Value != CompuMethods.Category.TEXTTABLE
-                                && compuMethod.Category.Value != CompuMethods.Category.SCALE_LINEAR_AND_TEXTTABLE
-                                && compuMethod.Category.Value != CompuMethods.Category.BITFIELD_TEXTTABLE
-                                && compuMethod.Category.Value != CompuMethods.Category.SCALE_RATIONAL_AND_TEXTTABLE))
+                                || (compuMethod.Category.Value != CompuMethodInfo.CompumethodCategoryTexttable
+                                && compuMethod.Category.Value != CompuMethodInfo.CompumethodCategoryScaleLinearAndTexttable
+                                && compuMethod.Category.Value != CompuMethodInfo.CompumethodCategoryBitfieldTexttable
+                                && compuMethod.Category.Value != CompuMethodInfo.CompumethodCategoryScaleRationalAndTexttable))
                             {
                                 return ConstantValueHelper.CreateCheckResult(() => SoftwareSystemsMessages.ApplicationTextValueForTexttables(value, this));
                             }
@@ -1255,7 +1255,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
                 return arraySizes;
             }
 
-            var v = this.RecordLayout?.GetAllVs().FirstOrDefault(v => v.SwRecordLayoutVProp.Value == SwRecordLayoutVEnum.VALUE && v.SwRecordLayoutVAxis.Value == 0);
+            var v = this.RecordLayout?.GetAllVs().FirstOrDefault(v => v.SwRecordLayoutVProp.Value == "VALUE" && v.SwRecordLayoutVAxis.Value == 0);
             if (v is null)
             {
                 return null;
@@ -1376,7 +1376,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
             this.AddSwDataDefPropsToContainer(leftProp);
 
             IList<RawMessage> rawResult = result is not null ? new List<RawMessage>() : null;
-            if (!CheckDefPropsAreCompatible(leftProp, rightProp, rawResult, allowDegradation, allowConversion)
+            if (!CheckDefPropsAreCompatible(leftProp, rightProp, rawResult, allowDegradation, allowConversion, false)
                 && rawResult is null)
             {
                 return false;
@@ -1488,7 +1488,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
                 var res = Messages.SoftwareSystemsMessages.MemoryLayoutLengthDiffers(idt, this, idtMemoryLayout.Length, expectedMemoryLayout.Length);
 
                 int index = idtMemoryLayout.Length;
-                res.AddChild(Messages.SoftwareSystemsMessages.MemoryLayoutMissingEntry(Enum.GetName(expectedMemoryLayout[index]), index));
+                res.AddChild(Messages.SoftwareSystemsMessages.MemoryLayoutMissingEntry(expectedMemoryLayout[index].ToString(), index));
                 res.AddChild(Messages.SoftwareSystemsMessages.AdtMemoryLayout(MemoryLayoutToString(expectedMemoryLayout, index)));
                 res.AddChild(Messages.SoftwareSystemsMessages.IdtMemoryLayout(MemoryLayoutToString(idtMemoryLayout, index)));
                 result.Add(res);
@@ -1498,7 +1498,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
                 var res = Messages.SoftwareSystemsMessages.MemoryLayoutLengthDiffers(idt, this, idtMemoryLayout.Length, expectedMemoryLayout.Length);
 
                 int index = expectedMemoryLayout.Length;
-                res.AddChild(Messages.SoftwareSystemsMessages.MemoryLayoutAdditionalEntry(Enum.GetName(idtMemoryLayout[index]), index));
+                res.AddChild(Messages.SoftwareSystemsMessages.MemoryLayoutAdditionalEntry(idtMemoryLayout[index].ToString(), index));
                 res.AddChild(Messages.SoftwareSystemsMessages.AdtMemoryLayout(MemoryLayoutToString(expectedMemoryLayout, index)));
                 res.AddChild(Messages.SoftwareSystemsMessages.IdtMemoryLayout(MemoryLayoutToString(idtMemoryLayout, index)));
                 result.Add(res);
@@ -1509,7 +1509,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
                 {
                     if (idtMemoryLayout[i] != expectedMemoryLayout[i])
                     {
-                        var res = Messages.SoftwareSystemsMessages.MemoryLayoutEntryDiffers(idt, this, i, Enum.GetName(idtMemoryLayout[i]), Enum.GetName(expectedMemoryLayout[i]));
+                        var res = Messages.SoftwareSystemsMessages.MemoryLayoutEntryDiffers(idt, this, i, idtMemoryLayout[i].ToString(), expectedMemoryLayout[i].ToString());
                         res.AddChild(Messages.SoftwareSystemsMessages.AdtMemoryLayout(MemoryLayoutToString(expectedMemoryLayout, i)));
                         res.AddChild(Messages.SoftwareSystemsMessages.IdtMemoryLayout(MemoryLayoutToString(idtMemoryLayout, i)));
                         result.Add(res);
@@ -1527,16 +1527,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
             var endafter = index + aftersize;
             int startIndexBefore = Math.Max(0, startbefore);
 
-            var subarrayBefore = memoryLayout[startIndexBefore..index];
-            var before = subarrayBefore.Select(Enum.GetName);
+            var subarrayBefore = memoryLayout.Skip(startIndexBefore).Take(index - startIndexBefore);
+            var before = subarrayBefore.Select(entry => entry.ToString());
 
-            var current = index < memoryLayout.Length ? Enum.GetName(memoryLayout[index]) : string.Empty;
+            var current = index < memoryLayout.Length ? memoryLayout[index].ToString() : string.Empty;
 
             int afterstart = Math.Min(index + 1, memoryLayout.Length);
             int afterend = Math.Min(endafter + 1, memoryLayout.Length);
 
-            var subarrayAfter = memoryLayout[afterstart..afterend];
-            var after = subarrayAfter.Select(Enum.GetName);
+            var subarrayAfter = memoryLayout.Skip(afterstart).Take(afterend - afterstart);
+            var after = subarrayAfter.Select(entry => entry.ToString());
 
             var prefix = startbefore <= 0 ? "{ " : "{ ..., ";
             var postfix = endafter >= (memoryLayout.Length - 1) ? " }" : ", ... }";
@@ -1849,7 +1849,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 
         private void ExtractMinMaxFromBoolean(ref double? min, ref double? max)
         {
-            if (this.Category.Value == ApplicationPrimitiveDataTypeInfo.CategoryEnum.BOOLEAN)
+            if (this.Category.Value == CategoryEnum.BOOLEAN)
             {
                 min = double.NaN;
                 max = 1;
@@ -1860,7 +1860,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         {
             var compu = this.GetCompuMethod();
 
-            if (compu is not null && compu.Category.Value == CompuMethods.Category.TEXTTABLE && compu.CompuInternalToPhysProxy is TexttableConversion tabconv)
+            if (compu is not null && compu.Category.Value == CompuMethodInfo.CompumethodCategoryTexttable && compu.CompuInternalToPhysProxy is TexttableConversion tabconv)
             {
                 foreach (var scale in tabconv.Scales)
                 {
@@ -2007,7 +2007,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// <returns>True if the axis with the given index is shared.</returns>
         public bool IsAxisShared(uint axisIndex)
         {
-            if (this.Category.Value == ApplicationPrimitiveDataTypeInfo.CategoryEnum.CURVE || this.Category.Value == ApplicationPrimitiveDataTypeInfo.CategoryEnum.MAP)
+            if (this.Category.Value == CategoryEnum.CURVE || this.Category.Value == CategoryEnum.MAP)
             {
                 return this.GetAxisGrouped(axisIndex)?.SharedAxisTypeRef.Value != null;
             }

@@ -400,7 +400,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 
             if (TypeTref.Value != null)
             {
-                return TypeTref.Value.CheckConstantValueStructure(value, out rangeResult);
+                return TypeTref.Value.CheckConstantValueStructure(value, out rangeResult, null);
             }
 
             return ElementCheckResult.Empty;

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ArgumentDataPrototype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CppImplementationDataType;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef.DataPrototypeInServiceInterfaceInstanceRefSubtypes;
@@ -962,7 +961,7 @@ torneTec.ZalmeRa.DomainModel.AUTOSAR.DiagnosticExtract.InstanceRefs.DataPrototyp
 		/// <returns>Element check result.</returns>
 		public ElementCheckResult CheckSetTypeTref(IAutosarDataType value)
 		{
-			ElementCheckResult incompatibilityResult = TypeTref.CheckSet(value);
+			ElementCheckResult incompatibilityResult = TypeTref.CheckSet((AutosarDataPrototypeSubtypes.ITypeTref)value);
 			if (!incompatibilityResult)
 			{
 				return incompatibilityResult;

@@ -29,7 +29,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsContentSubtypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.BaseStructure.AdaptiveCommon.ApplicationSwComponentType;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.Annotation;
 using torneTec.ZalmeRa.DomainModel.Utility.SwDataDefProps;
 using torneTec.ZalmeRa.DomainModel.Utility.Divers;
@@ -1915,7 +1914,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
             get
             {
                 swDataDefPropsDescriptor = swDataDefPropsDescriptor ?? new CreateablePropertyDescriptor<ISwDataDefProps, SwDataDefProps>();
-                if (!swDataDefPropsDescriptor.IsInitialized) swDataDefPropsDescriptor.Initialize(this, SwDataDefPropsStatic, () => new SwDataDefProps(this), isSplitKey: true, isAggregation: false, initializeMethod: null, cleanupMethod: null);
+                if (!swDataDefPropsDescriptor.IsInitialized) swDataDefPropsDescriptor.Initialize(this, SwDataDefPropsStatic, () => new SwDataDefProps(this), valueIsSplitKey: true);
                 return swDataDefPropsDescriptor;
             }
         }
@@ -1966,7 +1965,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
             {
                 string swDataDefPropsKey = SwDataDefProps.Value?.SplitKey();
                 if (SwDataDefProps.Value == null) SwDataDefProps.SetNew(false);
-                SwDataDefProps.Value.ReadFromXml(swDataDefPropsNode, ref atElement, protocol, write: true);
+                SwDataDefProps.Value.ReadFromXml(swDataDefPropsNode, ref atElement, protocol, true);
                 protocol.ReportSinglePropertyMultiplicity(swDataDefPropsKey, SwDataDefProps.Value, SwDataDefProps.PropertyName);
             }
             else if (!protocol.ImportMode() && IsSplitable)

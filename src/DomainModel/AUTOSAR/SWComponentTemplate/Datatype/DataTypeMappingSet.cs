@@ -160,9 +160,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         {
           map.Delete();
         }
-        else if (set.Contains(map.ApplicationDataTypeRef.Value))
+        else if (set.Contains((IApplicationDataType)map.ApplicationDataTypeRef.Value))
         {
-          set.Remove(map.ApplicationDataTypeRef.Value);
+          set.Remove((IApplicationDataType)map.ApplicationDataTypeRef.Value);
         }
         else
         {

@@ -6,7 +6,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
     /// <summary>
     /// The interface of <see cref="ApplicationDataType"/>.
     /// </summary>
-    public interface IApplicationDataType : IAutosarDataType
+    public interface IApplicationDataType : IAutosarDataType, DataTypeMapSubtypes.IApplicationDataTypeRef
     {
         /// <summary>
         /// Implementation for <see cref="IApplicationDataType.CheckIsCompatible(IApplicationDataType , IList{RawMessage} , Boolean, Boolean)"/>
@@ -17,5 +17,20 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// See <see cref="ApplicationDataType.CheckCanCreateConstant"/>.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CanCreateConstantKind CheckCanCreateConstant();
+
+        /// <summary>
+        /// See <see cref="ApplicationDataType.CheckIsCompatible(torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent, bool, IList{RawMessage}, bool)"/>.
+        /// </summary>
+        bool CheckIsCompatible(torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent receiver, bool treatReceiverAsPhysicalValue, IList<RawMessage> result, bool allowConversion = false);
+
+        /// <summary>
+        /// See <see cref="ApplicationDataType.CanBeAutoAssigned"/>.
+        /// </summary>
+        bool CanBeAutoAssigned(IEnumerable<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IImplementationDataType> idts, bool preferUnsigned, bool exactMatch);
+
+        /// <summary>
+        /// See <see cref="ApplicationDataType.DistanceToIdt"/>.
+        /// </summary>
+        double DistanceToIdt(torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IImplementationDataTypeContent idt, bool preferUnsigned);
     }
 }

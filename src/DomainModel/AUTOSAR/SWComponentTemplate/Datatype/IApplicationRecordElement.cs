@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
     /// <summary>
     /// The interface of <see cref="ApplicationRecordElement"/>.
     /// </summary>
-    public interface IApplicationRecordElement : IApplicationCompositeElementDataPrototype, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
+    public interface IApplicationRecordElement : IApplicationCompositeElementDataPrototype, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier, PortInterface.ApplicationCompositeElementInPortInterfaceInstanceRefSubtypes.IContextDataPrototypeRef, PortInterface.ApplicationCompositeElementInPortInterfaceInstanceRefSubtypes.ITargetDataPrototypeRef
     {
         /// <summary>
         /// Checks the constant value structure. Checks if the given constant can be assigned to this element. If the check fails the result contains an error message why.

@@ -34,5 +34,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// Indicates whether this instance is an autosar data type which can be used as a datatype for a classic data element
         /// </summary>
         bool IsClassicDataType { get; }
+
+        /// <summary>
+        /// See <see cref="AutosarDataType.IsCirculary"/>.
+        /// </summary>
+        bool IsCirculary(System.Collections.Generic.HashSet<IAutosarDataType> visited);
     }
 }

@@ -24,5 +24,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// See <see cref="DataPrototype.GetSwImplPolicy"/>.
         /// </summary>
         SwImplPolicyEnum GetSwImplPolicy();
+
+        /// <summary>
+        /// See <see cref="DataPrototype.CreateOrGetSwDataDefProps"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.ISwDataDefPropsConditional CreateOrGetSwDataDefProps();
     }
 }

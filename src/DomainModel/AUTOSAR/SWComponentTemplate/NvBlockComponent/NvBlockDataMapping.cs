@@ -520,7 +520,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
                 autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ORListDescriptor<torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile>();
                 if (!autosarProjectFileRefsDescriptor.IsInitialized)
                 {
-                    autosarProjectFileRefsDescriptor.Initialize(this,  AutosarProjectFileRefsStatic, isRequired: true);
+                    autosarProjectFileRefsDescriptor.Initialize(this,  AutosarProjectFileRefsStatic, true);
                 }
                 return autosarProjectFileRefsDescriptor;
             }
@@ -559,7 +559,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
                 activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ORPropertyDescriptor<torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile>();
                 if (!activeSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, setOnNew: false, isRequired: false, checkSet: CheckSetActiveSplitCarrierRef);
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, checkSet: CheckSetActiveSplitCarrierRef);
                 }
                 return activeSplitCarrierRefDescriptor;
             }
@@ -598,7 +598,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ORPropertyDescriptor<torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile>();
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, setOnNew: false, isRequired: false, checkSet: CheckSetMainSplitCarrierRef);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, checkSet: CheckSetMainSplitCarrierRef);
                 }
                 return mainSplitCarrierRefDescriptor;
             }

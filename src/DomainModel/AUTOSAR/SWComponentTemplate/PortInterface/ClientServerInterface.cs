@@ -169,7 +169,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
       bool flag = false;
       foreach (IClientServerOperation operation in (IEnumerable<IClientServerOperation>) clientServerInterface.Operations)
       {
-        IList<Tuple<IIdentifiable, IBaseElement>> tupleList = ClientServerInterface.TryGetMatchingElement((IIdentifiable) operation, mapping);
+        IList<Tuple<IIdentifiable, IBaseElement>> tupleList = this.TryGetMatchingElement((IIdentifiable) operation, mapping);
         if (tupleList == null)
         {
           if (direction == CompatibilityTestDirectionKind.right || mapping != null)
@@ -256,7 +256,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         if (!this.operationsDescriptor.IsInitialized)
         {
           CreateableListDescriptor<IClientServerOperation, ClientServerOperation> listDescriptor = this.operationsDescriptor;
-          listDescriptor.Initialize((BaseElement) this, ClientServerInterface.OperationsStatic, (Func<ClientServerOperation>) (() => new ClientServerOperation(ElementNameHelper.CreateNewDefaultName((IBaseElement) this, "Operation"), (BaseElement) this)), mixedContentAllowed: true, outputSplitKeyRelevance: (byte) 0, outputSplitRelevance: byte.MaxValue);
+          listDescriptor.Initialize((BaseElement) this, ClientServerInterface.OperationsStatic, (Func<ClientServerOperation>) (() => new ClientServerOperation(ElementNameHelper.CreateNewDefaultName((IBaseElement) this, "Operation"), (BaseElement) this)), true, (byte) 0, byte.MaxValue);
           this.OperationsCustomDescriptor(listDescriptor);
         }
         return (ICreateableListDescriptor<IClientServerOperation>) this.operationsDescriptor;
@@ -282,7 +282,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     private void OperationsCustomDescriptor(
       CreateableListDescriptor<IClientServerOperation, ClientServerOperation> descriptor)
     {
-      ((BaseListDescriptor<IClientServerOperation, ClientServerOperation>) descriptor).IsDefaultSorting = true;
+      ((ListDescriptor<IClientServerOperation, ClientServerOperation>) descriptor).IsDefaultSorting = true;
     }
 
     /// <summary>PossibleErrors property.</summary>
@@ -295,7 +295,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         if (!this.possibleErrorsDescriptor.IsInitialized)
         {
           CreateableListDescriptor<IApplicationError, ApplicationError> listDescriptor = this.possibleErrorsDescriptor;
-          listDescriptor.Initialize((BaseElement) this, ClientServerInterface.PossibleErrorsStatic, (Func<ApplicationError>) (() => new ApplicationError(ElementNameHelper.CreateNewDefaultName((IBaseElement) this, "PossibleError"), (BaseElement) this)), mixedContentAllowed: true, outputSplitKeyRelevance: (byte) 0, outputSplitRelevance: byte.MaxValue);
+          listDescriptor.Initialize((BaseElement) this, ClientServerInterface.PossibleErrorsStatic, (Func<ApplicationError>) (() => new ApplicationError(ElementNameHelper.CreateNewDefaultName((IBaseElement) this, "PossibleError"), (BaseElement) this)), true, (byte) 0, byte.MaxValue);
         }
         return (ICreateableListDescriptor<IApplicationError>) this.possibleErrorsDescriptor;
       }
@@ -325,7 +325,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
       {
         this.blueprintPolicysDescriptor = this.blueprintPolicysDescriptor ?? new ClientServerInterface.BlueprintPolicysDescriptor();
         if (!this.blueprintPolicysDescriptor.IsInitialized)
-          this.blueprintPolicysDescriptor.Initialize((BaseElement) this, ClientServerInterface.BlueprintPolicysStatic, mixedContentAllowed: true, outputSplitKeyRelevance: (byte) 0, outputSplitRelevance: byte.MaxValue);
+          this.blueprintPolicysDescriptor.Initialize((BaseElement) this, ClientServerInterface.BlueprintPolicysStatic, true, (byte) 0, byte.MaxValue);
         return (IBlueprintPolicysDescriptor) this.blueprintPolicysDescriptor;
       }
     }

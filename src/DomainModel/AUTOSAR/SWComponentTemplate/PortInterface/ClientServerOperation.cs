@@ -302,10 +302,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 
             List<RawMessage> typeMessages = new List<RawMessage>();
 
-            idt1.CheckIsCompatible(idt2, typeMessages);
+            idt1.CheckIsCompatible(idt2, typeMessages, false);
 
             if (0 == typeMessages.Count)
-                idt2.CheckIsCompatible(idt1, typeMessages);
+                idt2.CheckIsCompatible(idt1, typeMessages, false);
 
             if (typeMessages.Count > 0)
             {
@@ -411,7 +411,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				argumentsDescriptor = argumentsDescriptor ?? new CreateableListDescriptor<IArgumentDataPrototype, ArgumentDataPrototype>();
 				if (!argumentsDescriptor.IsInitialized)
 				{
-					argumentsDescriptor.Initialize(this, ArgumentsStatic, () => new ArgumentDataPrototype(ElementNameHelper.CreateNewDefaultName(this, "Argument", null), this), SortAtOwner: true);
+					argumentsDescriptor.Initialize(this, ArgumentsStatic, () => new ArgumentDataPrototype(ElementNameHelper.CreateNewDefaultName(this, "Argument", null), this), isOrdered: true);
 				}
 				
 				return argumentsDescriptor;
@@ -435,7 +435,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				diagArgIntegrityDescriptor = diagArgIntegrityDescriptor ?? new PrimitiveDescriptor<System.Nullable<bool>>();
 				if (!diagArgIntegrityDescriptor.IsInitialized)
 				{
-					diagArgIntegrityDescriptor.Initialize(this, DiagArgIntegrityStatic, AddToSplit: true);
+					diagArgIntegrityDescriptor.Initialize(this, DiagArgIntegrityStatic);
 				}
 				
 				return diagArgIntegrityDescriptor;
@@ -459,7 +459,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				fireAndForgetDescriptor = fireAndForgetDescriptor ?? new PrimitiveDescriptor<System.Nullable<bool>>();
 				if (!fireAndForgetDescriptor.IsInitialized)
 				{
-					fireAndForgetDescriptor.Initialize(this, FireAndForgetStatic, AddToSplit: true);
+					fireAndForgetDescriptor.Initialize(this, FireAndForgetStatic);
 				}
 				
 				return fireAndForgetDescriptor;
@@ -483,7 +483,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				possibleApErrorRefsDescriptor = possibleApErrorRefsDescriptor ?? new ARListDescriptor<IApApplicationError>();
 				if (!possibleApErrorRefsDescriptor.IsInitialized)
 				{
-					possibleApErrorRefsDescriptor.Initialize(this, PossibleApErrorRefsStatic, Required: false);
+					possibleApErrorRefsDescriptor.Initialize(this, PossibleApErrorRefsStatic);
 				}
 				
 				return possibleApErrorRefsDescriptor;
@@ -507,7 +507,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				possibleApErrorSetRefsDescriptor = possibleApErrorSetRefsDescriptor ?? new ARListDescriptor<IApApplicationErrorSet>();
 				if (!possibleApErrorSetRefsDescriptor.IsInitialized)
 				{
-					possibleApErrorSetRefsDescriptor.Initialize(this, PossibleApErrorSetRefsStatic, Required: false);
+					possibleApErrorSetRefsDescriptor.Initialize(this, PossibleApErrorSetRefsStatic);
 				}
 				
 				return possibleApErrorSetRefsDescriptor;
@@ -531,7 +531,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				possibleErrorRefsDescriptor = possibleErrorRefsDescriptor ?? new ARListDescriptor<IApplicationError>();
 				if (!possibleErrorRefsDescriptor.IsInitialized)
 				{
-					possibleErrorRefsDescriptor.Initialize(this, PossibleErrorRefsStatic, Required: false);
+					possibleErrorRefsDescriptor.Initialize(this, PossibleErrorRefsStatic);
 				}
 				
 				return possibleErrorRefsDescriptor;
@@ -864,7 +864,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
 				if (!mainSplitCarrierRefDescriptor.IsInitialized)
 				{
-					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, CheckSetValue: CheckSetMainSplitCarrierRef);
+					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, checkSet: CheckSetMainSplitCarrierRef);
 				}
 				
 				return mainSplitCarrierRefDescriptor;

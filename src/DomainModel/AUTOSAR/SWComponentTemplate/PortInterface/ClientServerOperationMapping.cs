@@ -198,7 +198,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
                 System.Int32 localIndex = 0;
                 foreach(System.Xml.Linq.XElement childNode in child.Elements(child.Name.Namespace + "DATA-PROTOTYPE-MAPPING"))
                 {
-                    DataPrototypeMapping target = splittableDictionary.TryGetByKey(DataPrototypeMapping.ParseSplitKey(this, childNode), out index);
+                    IDataPrototypeMapping target = splittableDictionary.TryGetByKey(DataPrototypeMapping.ParseSplitKey(this, childNode), out index);
                     if (target == null)
                     {
                         target = this.ArgumentMappings.AddNew();

@@ -18,5 +18,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         /// See <see cref="ArgumentDataPrototype.CheckIsCompatibleArgument"/>.
         /// </summary>
         bool CheckIsCompatibleArgument(torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IArgumentDataPrototype clientArgument, System.Collections.Generic.IList<torneTec.ZalmeRa.Core.RawMessage> result, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IClientServerOperationMapping operationMapping, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType portOwner, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType rightPortOwner);
+
+        /// <summary>
+        /// See <see cref="ArgumentDataPrototype.ServerArgumentImplPolicy"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<ServerArgumentImplPolicyEnum> ServerArgumentImplPolicy { get; }
     }
 }

@@ -46,5 +46,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         /// <para xml:lang="en">Gets the property descriptor of the 常SubElementMappings常 child element</para> <para xml:lang="de">Ruft den Eigenschaftsdeskriptor des 常SubElementMappings常 Unterelements ab</para>
         /// </summary>
         ICreateableListDescriptor<ISubElementMapping> SubElementMappings { get; }
+
+        /// <summary>
+        /// See <see cref="DataPrototypeMapping.FirstToSecondDataTransformationRef"/>.
+        /// </summary>
+        IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer.IDataTransformation> FirstToSecondDataTransformationRef { get; }
     }
 }

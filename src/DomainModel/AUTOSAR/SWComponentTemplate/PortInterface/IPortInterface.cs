@@ -28,5 +28,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         /// See <see cref="PortInterface.GetInterfaceElements"/>.
         /// </summary>
         System.Collections.Generic.IEnumerable<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable> GetInterfaceElements();
+
+        /// <summary>
+        /// See <see cref="PortInterface.CheckCompatible"/>.
+        /// </summary>
+        bool CheckCompatible(IPortInterface iface, System.Collections.Generic.IList<torneTec.ZalmeRa.Core.RawMessage> result, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Diverse.CompatibilityTestDirectionKind direction, IPortInterfaceMapping mapping, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType portOwner, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.ISwComponentType rightPortOwner);
     }
 }

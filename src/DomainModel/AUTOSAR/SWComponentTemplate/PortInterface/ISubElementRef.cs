@@ -21,5 +21,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         /// See <see cref="SubElementRef.CheckConsistency"/>.
         /// </summary>
         torneTec.ZalmeRa.Core.RawMessage CheckConsistency(torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataPrototype prototype);
+
+        /// <summary>
+        /// See <see cref="SubElementRef.GetCompositeElementRef"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.ICompositeElementRef GetCompositeElementRef();
+
+        /// <summary>
+        /// See <see cref="SubElementRef.SetCompositeElementRef"/>.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult SetCompositeElementRef(torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataPrototype root, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.ICompositeElementRef elementRef);
     }
 }

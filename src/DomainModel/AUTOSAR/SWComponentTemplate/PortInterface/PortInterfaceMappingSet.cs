@@ -21,7 +21,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// Port interface mapping set.
     /// </summary>
     [DataContract(IsReference=true)]
-    [ContextID(UsageContext.PortInterfaceMappingSet, ElementId.PortInterfaceMappingSet, 387)]
+    [ContextID(101, 700, 387)]
     public class PortInterfaceMappingSet : ARElement, IPortInterfaceMappingSet
     {
         [DataMember(EmitDefaultValue=false, IsRequired=false)]
@@ -98,7 +98,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         /// Gets the Blueprint policys.
         /// </summary>
         [GeneratedCode("AR", "")]
-        public AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys
+        public StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys
         {
             get
             {
@@ -862,7 +862,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 
         [DataContract]
         [GeneratedCode("AR", "")]
-        internal class BlueprintPolicysDescriptor : ListDescriptor<IBlueprintPolicy, BlueprintPolicy>, AtpBlueprintDescriptors.IBlueprintPolicysDescriptor
+        internal class BlueprintPolicysDescriptor : ListDescriptor<IBlueprintPolicy, BlueprintPolicy>, StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor
         {
             /// <summary>
             /// Gets the creatable derived types for the list.

@@ -106,7 +106,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 		public ISenderReceiverInterface DeepCopyForSystemExtract()
 		{
 			ICloneProtocol clonedDummy = null;
-			ISenderReceiverInterface res = DeepCopy<ISenderReceiverInterface>(out clonedDummy, this.Owner);
+			ISenderReceiverInterface res = DeepCopy<ISenderReceiverInterface>(ref clonedDummy, this.Owner);
 			clonedDummy.ForceUnresolvedORefsToCloneOrOriginal();
 			return res;
 		}
@@ -319,7 +319,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				blueprintPolicysDescriptor = blueprintPolicysDescriptor ?? new BlueprintPolicysDescriptor();
 				if (!blueprintPolicysDescriptor.IsInitialized)
 				{
-					((BaseListDescriptor<IBlueprintPolicy, BlueprintPolicy>)blueprintPolicysDescriptor).Initialize(this, BlueprintPolicysStatic,
+					((ListDescriptor<IBlueprintPolicy, BlueprintPolicy>)blueprintPolicysDescriptor).Initialize(this, BlueprintPolicysStatic,
 						true, 0, 255, false, null, null, null);
 				}
 				return blueprintPolicysDescriptor;

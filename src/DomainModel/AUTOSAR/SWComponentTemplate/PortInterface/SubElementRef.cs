@@ -21,7 +21,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 	/// Base for data element assembly filter through properties.
 	/// </summary>
 	[DataContract(IsReference = true)]
-	[ContextIDAttribute(ContextTypes.Element, ElementIdentificationTypes.ShortName, 203)]
+	[ContextIDAttribute(101, 700, 203)]
 	public abstract partial class SubElementRef : ARObject, ISubElementRef, ISplitCarrier, ISplittable
 	{
 		[GeneratedCode("AR", "")]
@@ -171,7 +171,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 
 			foreach (var context in GetContextReferences())
 				builder.Append(CompositeElementRef.GetPathElement(context));
-			builder.Append(CompositeElementRef.GetPathElement(target.Value));
+			builder.Append(CompositeElementRef.GetPathElement(target));
 
 			return builder.ToString();
 		}
@@ -190,9 +190,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 			var compositeElementRef = new CompositeElementRef();
 
 			foreach (var context in GetContextReferences())
-				compositeElementRef.Add(new Tuple<IReferrable, uint?>(context.Target, context.Index));
+				compositeElementRef.Add(new Tuple<IReferrable, uint?>(context.Target as IReferrable, context.Index));
 
-			compositeElementRef.Add(new Tuple<IReferrable, uint?>(target.Value.Target, target.Value.Index));
+			compositeElementRef.Add(new Tuple<IReferrable, uint?>(target.Target as IReferrable, target.Index));
 
 			return compositeElementRef;
 		}

@@ -517,7 +517,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				referrables = ReferrablesDictionary.InitializeReferrable(Triggers);
 				targetIndex = 0;
 
-				foreach (var prop in current.Elements(current.Name.Namespace + Trigger.MetaInformation.XmlTag))
+				foreach (var prop in current.Elements(current.Name.Namespace + "TRIGGER"))
 				{
 					string splitKey = prop.Element(prop.Name.Namespace + "SHORT-NAME").Value;
 					ARObject arObj = referrables.TryGetByKey(splitKey, out lastIndex);

@@ -18,8 +18,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MultilanguageModel;
-    using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VariantHandling;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
     using torneTec.ZalmeRa.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
@@ -252,7 +250,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
 
             if (nodeHostSystemRef != null)
             {
-                ReferenceIdType reference;
+                string reference;
                 string tmpIdRef;
                 string tmpBaseRef;
                 uint? revisionIdRef;
@@ -542,7 +540,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
                 key = value;
             }
 
-            value = ((IVariationPoint)this.VariationPoint).Value?.ShortLabel.Value;
+            value = this.VariationPoint.Value?.ShortLabel.Value;
             if (!string.IsNullOrEmpty(value))
             {
                 key = key + "," + value;
@@ -555,15 +553,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
         {
 			base.DeleteNonSplitPropertiesSpecialHandling();
 
-            ((ARObject)((IVariationPoint)this.VariationPoint).Value)?.DeleteNonSplitProperties();
+            ((ARObject)this.VariationPoint.Value)?.DeleteNonSplitProperties();
         }
 
 
         protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
         {
 			HashSet<IBaseDescriptor> list = (HashSet<IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
-			if (((IVariationPoint)this.VariationPoint).Value != null) {
-				list.Add(((IVariationPoint)this.VariationPoint).Value.ShortLabel);
+			if (this.VariationPoint.Value != null) {
+				list.Add(this.VariationPoint.Value.ShortLabel);
 			}
 			return list;
         }

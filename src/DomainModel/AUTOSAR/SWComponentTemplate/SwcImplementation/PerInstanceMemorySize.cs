@@ -67,7 +67,7 @@ public class PerInstanceMemorySize : ARObject, IPerInstanceMemorySize, IARObject
             alignmentDescriptor = alignmentDescriptor ?? new PrimitiveDescriptor<uint?>();
             if (!alignmentDescriptor.IsInitialized)
             {
-                alignmentDescriptor.Initialize(this, AlignmentStatic, isDerived: true, isReadOnly: false);
+                alignmentDescriptor.Initialize(this, AlignmentStatic, true, false);
             }
             return alignmentDescriptor;
         }
@@ -95,7 +95,7 @@ public class PerInstanceMemorySize : ARObject, IPerInstanceMemorySize, IARObject
             perInstanceMemoryRefDescriptor = perInstanceMemoryRefDescriptor ?? new ARPropertyDescriptor<IPerInstanceMemory>();
             if (!perInstanceMemoryRefDescriptor.IsInitialized)
             {
-                perInstanceMemoryRefDescriptor.Initialize(this, PerInstanceMemoryRefStatic, isDerived: true, isReadOnly: false, isNonSplitable: false, isOrdered: false);
+                perInstanceMemoryRefDescriptor.Initialize(this, PerInstanceMemoryRefStatic, true, false, false, false);
             }
             return perInstanceMemoryRefDescriptor;
         }
@@ -273,7 +273,7 @@ public class PerInstanceMemorySize : ARObject, IPerInstanceMemorySize, IARObject
             autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
             if (!autosarProjectFileRefsDescriptor.IsInitialized)
             {
-                autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, isDerived: true);
+                autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true);
             }
             return autosarProjectFileRefsDescriptor;
         }
@@ -301,7 +301,7 @@ public class PerInstanceMemorySize : ARObject, IPerInstanceMemorySize, IARObject
             activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
             if (!activeSplitCarrierRefDescriptor.IsInitialized)
             {
-                activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, isDerived: false, isReadOnly: false, null, CheckSetActiveSplitCarrierRef);
+                activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
             }
             return activeSplitCarrierRefDescriptor;
         }
@@ -329,7 +329,7 @@ public class PerInstanceMemorySize : ARObject, IPerInstanceMemorySize, IARObject
             mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
             if (!mainSplitCarrierRefDescriptor.IsInitialized)
             {
-                mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, isDerived: false, isReadOnly: false, null, CheckSetMainSplitCarrierRef);
+                mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
             }
             return mainSplitCarrierRefDescriptor;
         }
@@ -357,7 +357,7 @@ public class PerInstanceMemorySize : ARObject, IPerInstanceMemorySize, IARObject
             readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
             if (!readableSplitKeyDescriptor.IsInitialized)
             {
-                readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, isAbstract: false, InternalReadableSplitKeyNotificationDescriptors);
+                readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
             }
             return readableSplitKeyDescriptor;
         }
@@ -385,7 +385,7 @@ public class PerInstanceMemorySize : ARObject, IPerInstanceMemorySize, IARObject
             uniqueAutosarProjectFileAssignmentDescriptor = uniqueAutosarProjectFileAssignmentDescriptor ?? new ReadOnlyPropertyDescriptor<bool>();
             if (!uniqueAutosarProjectFileAssignmentDescriptor.IsInitialized)
             {
-                uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, CollectableElement.UniqueAutosarProjectFileAssignmentStatic, () => HasUniqueAutosarProjectFile(), isAbstract: false, null);
+                uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, CollectableElement.UniqueAutosarProjectFileAssignmentStatic, () => HasUniqueAutosarProjectFile(), false, null);
             }
             return uniqueAutosarProjectFileAssignmentDescriptor;
         }

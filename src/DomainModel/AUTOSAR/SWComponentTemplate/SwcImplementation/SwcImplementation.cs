@@ -116,7 +116,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementa
                 this.behaviorRefDescriptor = this.behaviorRefDescriptor ?? new ARPropertyDescriptor<AR.SWComponentTemplate.SwcInternalBehavior.ISwcInternalBehavior>();
                 if (this.behaviorRefDescriptor.IsInitialized == false)
                 {
-                    this.behaviorRefDescriptor.Initialize(this, BehaviorRefStatic, members: true, allowNullWriteValue: false, autoFill: false);
+                    this.behaviorRefDescriptor.Initialize(this, BehaviorRefStatic, true, false, false);
                 }
 
                 return this.behaviorRefDescriptor;
@@ -160,7 +160,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementa
                 this.perInstanceMemorySizesDescriptor = this.perInstanceMemorySizesDescriptor ?? new CreateableListDescriptor<IPerInstanceMemorySize, PerInstanceMemorySize>();
                 if (this.perInstanceMemorySizesDescriptor.IsInitialized == false)
                 {
-                    this.perInstanceMemorySizesDescriptor.Initialize(this, PerInstanceMemorySizesStatic, () => new PerInstanceMemorySize(this), membersSplittable: true, minSize: 0, maxSize: 255, autoFill: false);
+                    this.perInstanceMemorySizesDescriptor.Initialize(this, PerInstanceMemorySizesStatic, () => new PerInstanceMemorySize(this), true, 0, 255, false);
                 }
 
                 return this.perInstanceMemorySizesDescriptor;
@@ -202,7 +202,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementa
                 this.requiredRteVendorDescriptor = this.requiredRteVendorDescriptor ?? new PrimitiveDescriptor<System.String>();
                 if (this.requiredRteVendorDescriptor.IsInitialized == false)
                 {
-                    this.requiredRteVendorDescriptor.Initialize(this, RequiredRteVendorStatic, members: true, allowNullWriteValue: false);
+                    this.requiredRteVendorDescriptor.Initialize(this, RequiredRteVendorStatic, true, false);
                 }
 
                 return this.requiredRteVendorDescriptor;
@@ -296,10 +296,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementa
                 var lastIndex = 0;
                 foreach (XElement subNode in childNode.Elements(childNode.Name.Namespace + "PER-INSTANCE-MEMORY-SIZE"))
                 {
-                    var childElement = (ARObject)splitables.TryGetByKey(PerInstanceMemorySize.ParseSplitKey(this, subNode), ref lastIndex);
+                    var childElement = (AR.GenericStructure.GeneralTemplateClasses.ARObject)splitables.TryGetByKey(PerInstanceMemorySize.ParseSplitKey(this, subNode), ref lastIndex);
                     if (childElement == null)
                     {
-                        childElement = (ARObject)this.PerInstanceMemorySizes.AddNew();
+                        childElement = (AR.GenericStructure.GeneralTemplateClasses.ARObject)this.PerInstanceMemorySizes.AddNew();
                         splitables.AddSplittable(childElement);
                     }
                     childElement.TouchedByXmlRead = true;
@@ -476,7 +476,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcImplementa
         /// <param name="owner">The owner of the split carried element, which split keys will be parsed.</param>
         /// <param name="node">Element to get the split key from.</param>
         /// <remarks> This method is for internal use only.</remarks>
-        public static string ParseSplitKey(ARObject owner, XElement node)
+        public static string ParseSplitKey(AR.GenericStructure.GeneralTemplateClasses.ARObject owner, XElement node)
         {
             // Initial value
             string splitKey = string.Empty;

@@ -21,7 +21,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 	using IPortPrototypeRef = ParameterInAtomicSWCTypeInstanceRefSubtypes.IPortPrototypeRef;
 
 	[DataContract(IsReference = true)]
-	[ContextID(DataModel.API_CDF21, DataModel.API_CDF50, DataModel.API_Release_5_0_0)]
 	public class AutosarParameterRef : ARObject, IAutosarParameterRef
 	{
 		[GeneratedCode("AR", "")]

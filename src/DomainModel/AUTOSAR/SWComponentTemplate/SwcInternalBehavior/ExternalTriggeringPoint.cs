@@ -96,12 +96,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 					{
 						this.identDescriptor.Initialize(
 							owner: this, 
-							identLocal: IdentStatic, 
-							defaultInstanceCreator: () => { return new ExternalTriggeringPointIdent(ElementNameHelper.CreateNewDefaultName(this, "Ident"), owner: this); } ,
-							createOnCopy: true, 
-							keepOnResetValue: false,
-							addCheck: null,
-							removeCheck: null);
+							descriptorStatic: IdentStatic, 
+							create: () => { return new ExternalTriggeringPointIdent(ElementNameHelper.CreateNewDefaultName(this, "Ident"), owner: this); } ,
+							checkSetNew: null,
+							checkClear: null);
 					}
 		
 					return this.identDescriptor;
@@ -142,12 +140,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 					{
 						this.triggerIrefDescriptor.Initialize(
 							owner: this, 
-							identLocal: TriggerIrefStatic, 
-							defaultInstanceCreator: () => { return new PTriggerInAtomicSwcTypeInstanceRef(owner: this); } ,
-							createOnCopy: true, 
-							keepOnResetValue: false,
-							addCheck: null,
-							removeCheck: null);
+							descriptorStatic: TriggerIrefStatic, 
+							create: () => { return new PTriggerInAtomicSwcTypeInstanceRef(owner: this); } ,
+							checkSetNew: null,
+							checkClear: null);
 					}
 		
 					return this.triggerIrefDescriptor;
@@ -188,12 +184,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 					{
 						this.variationPointDescriptor.Initialize(
 							owner: this, 
-							identLocal: VariationPointStatic, 
-							defaultInstanceCreator: () => { return new VariationPoint(owner: this); } ,
-							createOnCopy: true, 
-							keepOnResetValue: false,
-							addCheck: null,
-							removeCheck: null);
+							descriptorStatic: VariationPointStatic, 
+							create: () => { return new VariationPoint(owner: this); } ,
+							checkSetNew: null,
+							checkClear: null);
 					}
 		
 					return this.variationPointDescriptor;
@@ -360,11 +354,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 					{
 						this.autosarProjectFileRefsDescriptor.Initialize(
 							owner: this, 
-							identLocal: AutosarProjectFileRefsStatic,
-							keepOnResetValue: true,
-							addCheck: null,
-							removeCheck: null,
-							canBeSetCheck: null);
+							descriptorStatic: AutosarProjectFileRefsStatic,
+							checkAdd: null,
+							checkRemove: null,
+							checkClear: null);
 					}
 		
 					return this.autosarProjectFileRefsDescriptor;
@@ -404,11 +397,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 					{
 						this.activeSplitCarrierRefDescriptor.Initialize(
 							owner: this, 
-							identLocal: ActiveSplitCarrierRefStatic,
-							keepOnResetValue: false,
-							createOnCopy: false,
-							addCheck: null,
-							removeCheck: this.CheckSetActiveSplitCarrierRef);
+							descriptorStatic: ActiveSplitCarrierRefStatic,
+							checkClear: null,
+							checkSet: this.CheckSetActiveSplitCarrierRef);
 					}
 		
 					return this.activeSplitCarrierRefDescriptor;
@@ -448,11 +439,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 					{
 						this.mainSplitCarrierRefDescriptor.Initialize(
 							owner: this, 
-							identLocal: MainSplitCarrierRefStatic,
-							keepOnResetValue: false,
-							createOnCopy: false,
-							addCheck: null,
-							removeCheck: this.CheckSetMainSplitCarrierRef);
+							descriptorStatic: MainSplitCarrierRefStatic,
+							checkClear: null,
+							checkSet: this.CheckSetMainSplitCarrierRef);
 					}
 		
 					return this.mainSplitCarrierRefDescriptor;
@@ -492,10 +481,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 					{
 						this.readableSplitKeyDescriptor.Initialize(
 							owner: this, 
-							identLocal: ReadableSplitKeyStatic,
+							descriptorStatic: ReadableSplitKeyStatic,
 							getter: this.InternalReadableSplitKey,
-							isFixed: false,
-							internalNotificationDescriptorsGetter: this.InternalReadableSplitKeyNotificationDescriptors);
+							cacheable: false,
+							notificationDescriptorsGetter: this.InternalReadableSplitKeyNotificationDescriptors);
 					}
 		
 					return this.readableSplitKeyDescriptor;
@@ -535,10 +524,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 					{
 						this.uniqueAutosarProjectFileAssignmentDescriptor.Initialize(
 							owner: this, 
-							identLocal: CollectableElement.UniqueAutosarProjectFileAssignmentStatic,
+							descriptorStatic: CollectableElement.UniqueAutosarProjectFileAssignmentStatic,
 							getter: () => { return this.HasUniqueAutosarProjectFile(); } ,
-							isFixed: false,
-							internalNotificationDescriptorsGetter: null);
+							cacheable: false,
+							notificationDescriptorsGetter: null);
 					}
 		
 					return this.uniqueAutosarProjectFileAssignmentDescriptor;

@@ -10,6 +10,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     public interface IRunnableEntity : IExecutableEntity
     {
         /// <summary>
+        /// See <see cref="RunnableEntity.GetTriggeringRteEvents"/>.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<IRTEEvent> GetTriggeringRteEvents();
+
+        /// <summary>
         /// See <see cref="RunnableEntity.Arguments"/>.
         /// </summary>
         ICreateableListDescriptor<IRunnableEntityArgument> Arguments { get; }

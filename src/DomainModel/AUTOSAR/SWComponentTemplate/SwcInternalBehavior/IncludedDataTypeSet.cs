@@ -97,7 +97,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                 this.literalPrefixDescriptor = this.literalPrefixDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!this.literalPrefixDescriptor.IsInitialized)
                 {
-                    this.literalPrefixDescriptor.Initialize(this, LiteralPrefixStatic, true, false, value => StringRestraint("[a-zA-Z][a-zA-Z0-9_]*") & value.StringConfirmsPattern("([a-zA-Z][a-zA-Z0-9_]*)?") & value.IsStringShorterThanSpecificLimit(128));
+                    this.literalPrefixDescriptor.Initialize(this, LiteralPrefixStatic, true, false, value => value.StringConfirmsPattern("([a-zA-Z][a-zA-Z0-9_]*)?") & value.IsStringShorterThanSpecificLimit(128));
                 }
                 return this.literalPrefixDescriptor;
             }
@@ -250,7 +250,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0"), TransientField] private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey => this.readableSplitKeyDescriptor = this.readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>(owner: this, propertyDescriptorStatic: ReadableSplitKeyStatic, getter: this.InternalReadableSplitKey, maySetToEmpty: false, notificationDescriptorsProvider: this.InternalReadableSplitKeyNotificationDescriptors);
+        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey => this.readableSplitKeyDescriptor = this.readableSplitKeyDescriptor ?? ((System.Func<ReadOnlyPropertyDescriptor<string>>)(() => { var d = new ReadOnlyPropertyDescriptor<string>(); d.Initialize(this, ReadableSplitKeyStatic, this.InternalReadableSplitKey, notificationDescriptorsGetter: this.InternalReadableSplitKeyNotificationDescriptors); return d; }))();
         
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic => IncludedDataTypeSetStatic.ReadableSplitKey = IncludedDataTypeSetStatic.ReadableSplitKey ?? new ReadOnlyPropertyDescriptorStatic("ReadableSplitKey");

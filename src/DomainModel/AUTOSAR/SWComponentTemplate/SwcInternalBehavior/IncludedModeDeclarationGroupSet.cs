@@ -23,7 +23,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// </summary>
     [ContextIDAttribute(101, 700, 320)]
     [DataContract(IsReference = true)]
-    public class IncludedModeDeclarationGroupSet : ARObject, IIncludedModeDeclarationGroupSet, ISplit
+    public class IncludedModeDeclarationGroupSet : ARObject, IIncludedModeDeclarationGroupSet, ISplittable
     {
         #region Fields
 
@@ -441,19 +441,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
         {
-            Splittables.MoveToAutosarProjectFile((ISplit)this, source, target);
+            Splittables.MoveToAutosarProjectFile((ISplittable)this, source, target);
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
         {
-            return Splittables.CanMoveToAutosarProjectFile((ISplit)this, source, target);
+            return Splittables.CanMoveToAutosarProjectFile((ISplittable)this, source, target);
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
         {
-            Splittables.MoveToThisAutosarProjectFileOnly((ISplit)this, target);
+            Splittables.MoveToThisAutosarProjectFileOnly((ISplittable)this, target);
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Linq;
-using torneTec.ZalmeRa.DomainModel.Core;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using AR = torneTec.ZalmeRa.DomainModel.AUTOSAR;
@@ -64,7 +63,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
   /// </para>
   /// </remarks>
   [DataContract(IsReference = true)]
-  [ContextIDAttribute(ContextID.AR0422, ContextID.AR0422Syn, ContextID.HdoGenAggregated)]
   public class InitEvent : RTEEvent, IInitEvent {
     #region Snippet InitEventHash
     protected override Boolean IsCompatibleTypeSpecific(IRTEEvent event2) {

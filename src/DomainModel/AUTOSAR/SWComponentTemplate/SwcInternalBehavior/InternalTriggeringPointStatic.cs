@@ -33,12 +33,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 
         /// <summary>
         /// Gets the static instance for
-        /// <see cref="InternalTriggeringPoint.SwImplPolicy"/>.
-        /// </summary>
-        public static IPrimitiveDescriptorStatic SwImplPolicy;
-
-        /// <summary>
-        /// Gets the static instance for
         /// <see cref="InternalTriggeringPoint.VariationPoint"/>.
         /// </summary>
         public static IPropertyDescriptorStatic VariationPoint;

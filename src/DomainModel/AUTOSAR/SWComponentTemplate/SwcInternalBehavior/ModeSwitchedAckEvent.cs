@@ -170,7 +170,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         {
             // if newParent is given, it should be compatible. Otherwise, this would be a programming error
             // So we use a Debug.Assert (not if, and don't throw)
-            Debug.Assert(newOwner == null || newOwner.Is(Element<IRTEEvent>()));
+            Debug.Assert(newOwner == null || newOwner is ISwcInternalBehavior);
             return new ModeSwitchedAckEvent(this, newOwner, copyProtocol);
         }
 

@@ -33,7 +33,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// and may carry data definition properties for this access.
     /// </summary>
     [DataContract(IsReference = true)]
-[ContextID(101UL, 700UL, 294UL)]
+[ContextID(101, 700, 294)]
     public partial class ParameterAccess : AbstractAccessPoint, IParameterAccess, IHasSwDataDefProps, ICanBeCleanedUp, ISplitCarrier
     {
         //--- Fields and Properties ---

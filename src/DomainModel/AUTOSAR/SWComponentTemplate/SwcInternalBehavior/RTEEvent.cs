@@ -215,7 +215,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             get 
             {
                 startOnEventRefDescriptor = startOnEventRefDescriptor ?? new ARPropertyDescriptor<IRunnableEntity>();
-                if (!startOnEventRefDescriptor.IsInitialized) startOnEventRefDescriptor.Initialize(this, StartOnEventRefStatic, true, isNullable: false, isSplitkey: false, isRedundant: false);
+                if (!startOnEventRefDescriptor.IsInitialized) startOnEventRefDescriptor.Initialize(this, StartOnEventRefStatic, true);
                 return startOnEventRefDescriptor; 
             }
         }
@@ -237,7 +237,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                 variationPointDescriptor = variationPointDescriptor
                         ?? new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>();
                 if (!variationPointDescriptor.IsInitialized) 
-                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), true, isSplitkey: false);
+                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), true, valueIsSplitKey: false);
                 return variationPointDescriptor; 
             }
         }
@@ -276,15 +276,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                 foreach (XElement valueNode in subElement.Elements(subElement.Name.Namespace + "DISABLED-MODE-IREF"))
                 {
                     ISplitCarrier item;
-                    if ((item = splitables.TryGetByKey(RModeInAtomicSwcInstanceRef.ParseSplitKey(this, valueNode))) == null)
+                    if ((item = splitables.TryGetByKey(RModeInAtomicSwcInstanceRef.ParseSplitKey(this, valueNode), out int itemIndex) as ISplitCarrier) == null)
                     {
                         item = DisabledModeIrefs.AddNew(false) as ISplitCarrier;
                         splitables.AddSplittable(item);
                     }
                     item.TouchedByXmlRead = true;
                     item.ReadFromXml(valueNode, ref atElement, protocol);
-                    if (!this.DisabledModeIrefs.IsDefaultSorting && currentIndex != splitables[item].currentIndex && this.DisabledModeIrefs.TryMove(item as IRModeInAtomicSwcInstanceRef, currentIndex))
-                        splitables.Move((splitables[item].currentIndex), currentIndex);
+                    if (!this.DisabledModeIrefs.IsDefaultSorting && currentIndex != itemIndex && this.DisabledModeIrefs.TryMove(item as IRModeInAtomicSwcInstanceRef, currentIndex))
+                        splitables.Move(itemIndex, currentIndex);
                     ++currentIndex;
                 }
             }

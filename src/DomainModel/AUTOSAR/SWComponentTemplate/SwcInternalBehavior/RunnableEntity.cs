@@ -184,6 +184,14 @@ return CategoryTypes.CAT_1B;
 return CategoryTypes.CAT_1A;
 }
 
+/// <summary>
+/// <para>Gets the RTE events of the owning internal behavior that start this runnable (their StartOnEventRef refers to it).</para>
+/// </summary>
+public IEnumerable<IRTEEvent> GetTriggeringRteEvents()
+{
+return this.Owner is ISwcInternalBehavior behavior ? behavior.Events.Where(rteEvent => rteEvent.StartOnEventRef.Value == this) : Enumerable.Empty<IRTEEvent>();
+}
+
 /// <remarks>
 /// <para>Added in protocol 7.0</para>
 /// </remarks>
@@ -234,7 +242,7 @@ get
 symbolBlueprintValueDescriptor = symbolBlueprintValueDescriptor ?? new PrimitiveDescriptor<string>();
 if (!symbolBlueprintValueDescriptor.IsInitialized)
 {
-symbolBlueprintValueDescriptor.Initialize(this, SymbolBlueprintValueStatic, valueIsSplitKey: true, requiresXmlExtensibility: false);
+symbolBlueprintValueDescriptor.Initialize(this, SymbolBlueprintValueStatic, valueIsSplitKey: true);
 }
 return symbolBlueprintValueDescriptor;
 }
@@ -269,7 +277,7 @@ get
 symbolNamePatternDescriptor = symbolNamePatternDescriptor ?? new PrimitiveDescriptor<string>();
 if (!symbolNamePatternDescriptor.IsInitialized)
 {
-symbolNamePatternDescriptor.Initialize(this, SymbolNamePatternStatic, valueIsSplitKey: true, requiresXmlExtensibility: false);
+symbolNamePatternDescriptor.Initialize(this, SymbolNamePatternStatic, valueIsSplitKey: true);
 }
 return symbolNamePatternDescriptor;
 }
@@ -304,7 +312,7 @@ get
 argumentsDescriptor = argumentsDescriptor ?? new CreateableListDescriptor<IRunnableEntityArgument, RunnableEntityArgument>();
 if (!argumentsDescriptor.IsInitialized)
 {
-argumentsDescriptor.Initialize(this, ArgumentsStatic, () => new RunnableEntityArgument(owner: this), valueCanContainReference: true, valueIsSplitKey: true);
+argumentsDescriptor.Initialize(this, ArgumentsStatic, () => new RunnableEntityArgument(owner: this), valueIsSplitKey: true);
 }
 return argumentsDescriptor;
 }
@@ -374,7 +382,7 @@ get
 canBeInvokedConcurrentlyDescriptor = canBeInvokedConcurrentlyDescriptor ?? new PrimitiveDescriptor<bool?>();
 if (!canBeInvokedConcurrentlyDescriptor.IsInitialized)
 {
-canBeInvokedConcurrentlyDescriptor.Initialize(this, CanBeInvokedConcurrentlyStatic, valueIsSplitKey: true, requiresXmlExtensibility: false);
+canBeInvokedConcurrentlyDescriptor.Initialize(this, CanBeInvokedConcurrentlyStatic, valueIsSplitKey: true);
 }
 return canBeInvokedConcurrentlyDescriptor;
 }
@@ -794,7 +802,7 @@ get
 serverCallPointsDescriptor = serverCallPointsDescriptor ?? new ServerCallPointsDescriptor();
 if (!serverCallPointsDescriptor.IsInitialized)
 {
-serverCallPointsDescriptor.Initialize(owner: this, descriptorStatic: ServerCallPointsStatic, valueIsMainSplitKey: true, maxOccurrence: 255, valueCanContainReference: false, mixedContentDescriptorCreator: null, containmentCheck: null, addCheck: null);
+serverCallPointsDescriptor.Initialize(owner: this, descriptorStatic: ServerCallPointsStatic, maxCount: 255, mixedContent: null, checkRemove: null);
 }
 return serverCallPointsDescriptor;
 }
@@ -829,7 +837,7 @@ get
 symbolDescriptor = symbolDescriptor ?? new PrimitiveDescriptor<string>();
 if (!symbolDescriptor.IsInitialized)
 {
-symbolDescriptor.Initialize(this, SymbolStatic, valueIsSplitKey: true, requiresXmlExtensibility: false, resultChecker: value => ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z_][a-zA-Z0-9_]*)?"));
+symbolDescriptor.Initialize(this, SymbolStatic, valueIsSplitKey: true, checkSet: value => ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z_][a-zA-Z0-9_]*)?"));
 }
 return symbolDescriptor;
 }

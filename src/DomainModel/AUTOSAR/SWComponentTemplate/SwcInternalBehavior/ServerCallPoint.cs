@@ -76,6 +76,18 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                 return operation.Equals(OperationIref.Value?.TargetRequiredOperationRef.Value);
             return false;
         }
+        /// <summary>
+        /// Tries to name the call point after the port and the operation it calls (Port_Operation), numbered if a sibling bears that name.
+        /// </summary>
+        /// <returns>The check result of setting the short name; empty if the call point refers to no operation.</returns>
+        internal ElementCheckResult TrySetGeneratedShortName()
+        {
+            var iref = OperationIref.Value;
+            if (iref?.ContextRPortRef.Value == null || iref.TargetRequiredOperationRef.Value == null)
+                return ElementCheckResult.Empty;
+            var name = iref.ContextRPortRef.Value.ShortName.Value + "_" + iref.TargetRequiredOperationRef.Value.ShortName.Value;
+            return ShortName.TrySet(ElementNameHelper.GenerateDefaultName(name, name, ElementNameHelper.CollectUsedNames(Owner, this)));
+        }
 
         #region Constructors & Factory Methods
 

@@ -111,73 +111,73 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 
         yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IDoIpRoutingActivationConfirmationNeeds), (new Func<object>(CreateDoIpRoutingActivationConfirmationNeeds)), (new Func<ElementCheckResult>(CheckSetNewDoIpRoutingActivationConfirmationNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IDtcStatusChangeNotificationNeeds), (new Func<object>(CreateDtcStatusChangeNotificationNeeds)), (new Func<ElementCheckResult>(CheckSetNewDtcStatusChangeNotificationNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IDtcStatusChangeNotificationNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateDtcStatusChangeNotificationNeeds)), (new Func<ElementCheckResult>(CheckSetNewDtcStatusChangeNotificationNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IEcuStateMgrUserNeeds), (new Func<object>(CreateEcuStateMgrUserNeeds)), (new Func<ElementCheckResult>(CheckSetNewEcuStateMgrUserNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IEcuStateMgrUserNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateEcuStateMgrUserNeeds)), (new Func<ElementCheckResult>(CheckSetNewEcuStateMgrUserNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IErrorTracerNeeds), (new Func<object>(CreateErrorTracerNeeds)), (new Func<ElementCheckResult>(CheckSetNewErrorTracerNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IErrorTracerNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateErrorTracerNeeds)), (new Func<ElementCheckResult>(CheckSetNewErrorTracerNeeds)));
 
         // Where one name extends a shared prefix, the next letter decides the order. Here 'A'
         // sorts before 'N', so the Availability kind comes first; the IdsMgr, ObdRatio and
         // SupervisedEntity pairs below follow the same rule.
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IFunctionInhibitionAvailabilityNeeds), (new Func<object>(CreateFunctionInhibitionAvailabilityNeeds)), (new Func<ElementCheckResult>(CheckSetNewFunctionInhibitionAvailabilityNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IFunctionInhibitionAvailabilityNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateFunctionInhibitionAvailabilityNeeds)), (new Func<ElementCheckResult>(CheckSetNewFunctionInhibitionAvailabilityNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IFunctionInhibitionNeeds), (new Func<object>(CreateFunctionInhibitionNeeds)), (new Func<ElementCheckResult>(CheckSetNewFunctionInhibitionNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IFunctionInhibitionNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateFunctionInhibitionNeeds)), (new Func<ElementCheckResult>(CheckSetNewFunctionInhibitionNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IFurtherActionByteNeeds), (new Func<object>(CreateFurtherActionByteNeeds)), (new Func<ElementCheckResult>(CheckSetNewFurtherActionByteNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IFurtherActionByteNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateFurtherActionByteNeeds)), (new Func<ElementCheckResult>(CheckSetNewFurtherActionByteNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IGlobalSupervisionNeeds), (new Func<object>(CreateGlobalSupervisionNeeds)), (new Func<ElementCheckResult>(CheckSetNewGlobalSupervisionNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IGlobalSupervisionNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateGlobalSupervisionNeeds)), (new Func<ElementCheckResult>(CheckSetNewGlobalSupervisionNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IHardwareTestNeeds), (new Func<object>(CreateHardwareTestNeeds)), (new Func<ElementCheckResult>(CheckSetNewHardwareTestNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IHardwareTestNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateHardwareTestNeeds)), (new Func<ElementCheckResult>(CheckSetNewHardwareTestNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IIdsMgrCustomTimestampNeeds), (new Func<object>(CreateIdsMgrCustomTimestampNeeds)), (new Func<ElementCheckResult>(CheckSetNewIdsMgrCustomTimestampNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IIdsMgrCustomTimestampNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateIdsMgrCustomTimestampNeeds)), (new Func<ElementCheckResult>(CheckSetNewIdsMgrCustomTimestampNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IIdsMgrNeeds), (new Func<object>(CreateIdsMgrNeeds)), (new Func<ElementCheckResult>(CheckSetNewIdsMgrNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IIdsMgrNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateIdsMgrNeeds)), (new Func<ElementCheckResult>(CheckSetNewIdsMgrNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IIndicatorStatusNeeds), (new Func<object>(CreateIndicatorStatusNeeds)), (new Func<ElementCheckResult>(CheckSetNewIndicatorStatusNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IIndicatorStatusNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateIndicatorStatusNeeds)), (new Func<ElementCheckResult>(CheckSetNewIndicatorStatusNeeds)));
 
         // This type name has no Needs suffix, but it still sorts among the J1939 entries by its
         // name as given.
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IJ1939DcmDm19Support), (new Func<object>(CreateJ1939DcmDm19Support)), (new Func<ElementCheckResult>(CheckSetNewJ1939DcmDm19Support)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IJ1939DcmDm19Support), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateJ1939DcmDm19Support)), (new Func<ElementCheckResult>(CheckSetNewJ1939DcmDm19Support)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IJ1939RmIncomingRequestServiceNeeds), (new Func<object>(CreateJ1939RmIncomingRequestServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewJ1939RmIncomingRequestServiceNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IJ1939RmIncomingRequestServiceNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateJ1939RmIncomingRequestServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewJ1939RmIncomingRequestServiceNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IJ1939RmOutgoingRequestServiceNeeds), (new Func<object>(CreateJ1939RmOutgoingRequestServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewJ1939RmOutgoingRequestServiceNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IJ1939RmOutgoingRequestServiceNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateJ1939RmOutgoingRequestServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewJ1939RmOutgoingRequestServiceNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.INvBlockNeeds), (new Func<object>(CreateNvBlockNeeds)), (new Func<ElementCheckResult>(CheckSetNewNvBlockNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.INvBlockNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateNvBlockNeeds)), (new Func<ElementCheckResult>(CheckSetNewNvBlockNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdControlServiceNeeds), (new Func<object>(CreateObdControlServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdControlServiceNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdControlServiceNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateObdControlServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdControlServiceNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdInfoServiceNeeds), (new Func<object>(CreateObdInfoServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdInfoServiceNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdInfoServiceNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateObdInfoServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdInfoServiceNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdMonitorServiceNeeds), (new Func<object>(CreateObdMonitorServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdMonitorServiceNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdMonitorServiceNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateObdMonitorServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdMonitorServiceNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdPidServiceNeeds), (new Func<object>(CreateObdPidServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdPidServiceNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdPidServiceNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateObdPidServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdPidServiceNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdRatioDenominatorNeeds), (new Func<object>(CreateObdRatioDenominatorNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdRatioDenominatorNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdRatioDenominatorNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateObdRatioDenominatorNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdRatioDenominatorNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdRatioServiceNeeds), (new Func<object>(CreateObdRatioServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdRatioServiceNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IObdRatioServiceNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateObdRatioServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewObdRatioServiceNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.ISecureOnBoardCommunicationNeeds), (new Func<object>(CreateSecureOnBoardCommunicationNeeds)), (new Func<ElementCheckResult>(CheckSetNewSecureOnBoardCommunicationNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.ISecureOnBoardCommunicationNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateSecureOnBoardCommunicationNeeds)), (new Func<ElementCheckResult>(CheckSetNewSecureOnBoardCommunicationNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.ISupervisedEntityCheckpointNeeds), (new Func<object>(CreateSupervisedEntityCheckpointNeeds)), (new Func<ElementCheckResult>(CheckSetNewSupervisedEntityCheckpointNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.ISupervisedEntityCheckpointNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateSupervisedEntityCheckpointNeeds)), (new Func<ElementCheckResult>(CheckSetNewSupervisedEntityCheckpointNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.ISupervisedEntityNeeds), (new Func<object>(CreateSupervisedEntityNeeds)), (new Func<ElementCheckResult>(CheckSetNewSupervisedEntityNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.ISupervisedEntityNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateSupervisedEntityNeeds)), (new Func<ElementCheckResult>(CheckSetNewSupervisedEntityNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.ISyncTimeBaseMgrUserNeeds), (new Func<object>(CreateSyncTimeBaseMgrUserNeeds)), (new Func<ElementCheckResult>(CheckSetNewSyncTimeBaseMgrUserNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.ISyncTimeBaseMgrUserNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateSyncTimeBaseMgrUserNeeds)), (new Func<ElementCheckResult>(CheckSetNewSyncTimeBaseMgrUserNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IV2xDataManagerNeeds), (new Func<object>(CreateV2xDataManagerNeeds)), (new Func<ElementCheckResult>(CheckSetNewV2xDataManagerNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IV2xDataManagerNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateV2xDataManagerNeeds)), (new Func<ElementCheckResult>(CheckSetNewV2xDataManagerNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IV2xFacUserNeeds), (new Func<object>(CreateV2xFacUserNeeds)), (new Func<ElementCheckResult>(CheckSetNewV2xFacUserNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IV2xFacUserNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateV2xFacUserNeeds)), (new Func<ElementCheckResult>(CheckSetNewV2xFacUserNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IV2xMUserNeeds), (new Func<object>(CreateV2xMUserNeeds)), (new Func<ElementCheckResult>(CheckSetNewV2xMUserNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IV2xMUserNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateV2xMUserNeeds)), (new Func<ElementCheckResult>(CheckSetNewV2xMUserNeeds)));
 
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IVendorSpecificServiceNeeds), (new Func<object>(CreateVendorSpecificServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewVendorSpecificServiceNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IVendorSpecificServiceNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateVendorSpecificServiceNeeds)), (new Func<ElementCheckResult>(CheckSetNewVendorSpecificServiceNeeds)));
 
         // The sequence ends here, so a kind not listed has no factory in this descriptor. Listing
         // a type twice would yield two entries for it, since nothing in this method filters
         // repeats.
-        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IWarningIndicatorRequestedBitNeeds), (new Func<object>(CreateWarningIndicatorRequestedBitNeeds)), (new Func<ElementCheckResult>(CheckSetNewWarningIndicatorRequestedBitNeeds)));
+        yield return new CreationDelegate(typeof(CommonStructure.ServiceNeeds.IWarningIndicatorRequestedBitNeeds), (new Func<object>(((SwcServiceDependencyDescriptors.IServiceNeedsDescriptor)this).CreateWarningIndicatorRequestedBitNeeds)), (new Func<ElementCheckResult>(CheckSetNewWarningIndicatorRequestedBitNeeds)));
       }
     }
 

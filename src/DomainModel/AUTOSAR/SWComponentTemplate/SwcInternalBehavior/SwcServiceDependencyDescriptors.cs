@@ -68,6 +68,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             ElementCheckResult TrySetNewCryptoServiceJobNeeds(out ICryptoServiceJobNeeds value, bool configure = false);
 
             /// <summary>
+            /// Creates a new CryptoServiceNeeds and sets it as the value.
+            /// </summary>
+            ICryptoServiceNeeds SetNewCryptoServiceNeeds(bool configure = false);
+
+            /// <summary>
             /// Creates a new DiagnosticClearConditionNeeds and sets it as the value.
             /// </summary>
             IDiagnosticClearConditionNeeds SetNewDiagnosticClearConditionNeeds(bool configure = false);

@@ -128,6 +128,19 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 			return port.Equals(AccessedVariable.Value?.AutosarVariableIref.Value?.PortPrototypeRef.Value) && 
 					 element.Equals(AccessedVariable.Value?.AutosarVariableIref.Value?.TargetDataPrototypeRef.Value); 
 		}
+
+		/// <summary>
+		/// Tries to name the access after the port and the data element it accesses (Port_Element), numbered if a sibling bears that name.
+		/// </summary>
+		/// <returns>The check result of setting the short name; empty if the access refers to no port element.</returns>
+		internal ElementCheckResult TrySetGeneratedShortName()
+		{
+			var iref = AccessedVariable.Value?.AutosarVariableIref.Value;
+			if (iref?.PortPrototypeRef.Value == null || iref.TargetDataPrototypeRef.Value == null)
+				return ElementCheckResult.Empty;
+			var name = iref.PortPrototypeRef.Value.ShortName.Value + "_" + iref.TargetDataPrototypeRef.Value.ShortName.Value;
+			return ShortName.TrySet(ElementNameHelper.GenerateDefaultName(name, name, ElementNameHelper.CollectUsedNames(Owner, this)));
+		}
 		/// <summary>
 		/// Initializes a new instance of the <see cref="VariableAccess"/> class.<br />
 		/// </summary>

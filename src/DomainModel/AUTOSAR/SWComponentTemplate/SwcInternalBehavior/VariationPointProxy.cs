@@ -21,7 +21,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 	using ACD = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
 	using SSL = torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 	using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
-	using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonSoftware.VariationPointProxy;
 	#endregion
 
 	// Use aliases to avoid ambiguous names.

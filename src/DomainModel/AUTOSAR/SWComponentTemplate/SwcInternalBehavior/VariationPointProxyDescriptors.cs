@@ -25,6 +25,31 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             ElementCheckResult TrySetNewBooleanValueVariationPoint(out GenericStructure.VariantHandling.IBooleanValueVariationPoint value, bool configure = false);
 
             /// <summary>
+            /// Creates a new DiagnosticDebounceBehaviorEnumValueVariationPoint and sets it as the value.
+            /// </summary>
+            DiagnosticExtract.Dem.DiagnosticDebouncingAlgorithm.IDiagnosticDebounceBehaviorEnumValueVariationPoint SetNewDiagnosticDebounceBehaviorEnumValueVariationPoint(bool configure = false);
+
+            /// <summary>
+            /// Creates a new DiagnosticIndicatorTypeEnumValueVariationPoint and sets it as the value.
+            /// </summary>
+            DiagnosticExtract.Dem.DiagnosticIndicator.IDiagnosticIndicatorTypeEnumValueVariationPoint SetNewDiagnosticIndicatorTypeEnumValueVariationPoint(bool configure = false);
+
+            /// <summary>
+            /// Creates a new DiagnosticTestResultUpdateEnumValueVariationPoint and sets it as the value.
+            /// </summary>
+            DiagnosticExtract.Dem.DiagnosticTestResult.IDiagnosticTestResultUpdateEnumValueVariationPoint SetNewDiagnosticTestResultUpdateEnumValueVariationPoint(bool configure = false);
+
+            /// <summary>
+            /// Creates a new DiagnosticUdsSeverityEnumValueVariationPoint and sets it as the value.
+            /// </summary>
+            DiagnosticExtract.Dem.DiagnosticTroubleCode.IDiagnosticUdsSeverityEnumValueVariationPoint SetNewDiagnosticUdsSeverityEnumValueVariationPoint(bool configure = false);
+
+            /// <summary>
+            /// Creates a new DiagnosticWwhObdDtcClassEnumValueVariationPoint and sets it as the value.
+            /// </summary>
+            DiagnosticExtract.Dem.DiagnosticTroubleCode.IDiagnosticWwhObdDtcClassEnumValueVariationPoint SetNewDiagnosticWwhObdDtcClassEnumValueVariationPoint(bool configure = false);
+
+            /// <summary>
             /// Creates a new FloatValueVariationPoint and sets it as the value.
             /// </summary>
             GenericStructure.VariantHandling.IFloatValueVariationPoint SetNewFloatValueVariationPoint(bool configure = false);

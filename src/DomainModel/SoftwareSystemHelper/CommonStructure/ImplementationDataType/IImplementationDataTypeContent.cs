@@ -17,7 +17,7 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.Impl
     /// What an implementation data type and an implementation data type element have in common: category,
     /// sub elements, array size, base type, and the checks and constant values that depend on them.
     /// </summary>
-    public interface IImplementationDataTypeContent : IIdentifiable, IHasSwDataDefProps
+    public interface IImplementationDataTypeContent : IIdentifiable, IHasSwDataDefProps, IAutosarDataTypeCommonBase
     {
         /// <summary>
         /// Gets the sub elements (SUB-ELEMENTS).
@@ -103,6 +103,24 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.Impl
         /// Gets whether the type refers to itself through <paramref name="visited"/>.
         /// </summary>
         bool IsCirculary(HashSet<IAutosarDataType> visited);
+
+        /// <summary>
+        /// Does what <c>ImplementationDataType.IsUInt8Array</c> does: tells whether the type (after type references) is an
+        /// array of uint8 elements.
+        /// </summary>
+        bool IsUInt8Array();
+
+        /// <summary>
+        /// Does what <c>ImplementationDataType.IsVariableSizeArray</c> does: tells whether the type (after type references)
+        /// is an array of variable size.
+        /// </summary>
+        bool IsVariableSizeArray();
+
+        /// <summary>
+        /// Does what <c>ImplementationDataType.GetDataConstr</c> does: gets the data constraint of the type's sw data def
+        /// props, or null.
+        /// </summary>
+        torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints.IDataConstr GetDataConstr();
 
         /// <summary>
         /// Checks whether this content is compatible with <paramref name="receiver"/>.

@@ -676,7 +676,7 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.CommonStructure.Constants
             // result is Empty rather than an error.
             if (dataType != null && ThisValue() != null)
             {
-                return dataType.CheckConstantValueStructure(ThisValue(), out _);
+                return dataType.CheckConstantValueStructure(ThisValue(), out _, null);
             }
             return ElementCheckResult.Empty;
         }

@@ -99,7 +99,7 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.CommonStructure.Constants
             int expectedValueCount = CalculateValueCountFromDimensions(dimensions);
             if (values.Length != expectedValueCount)
             {
-                return CreateFailedResult(SoftwareSystemsMessages.SetValueContValuesDontMatchDimensionsMessage(values.Length, string.Join('*', dimensions)));
+                return CreateFailedResult(SoftwareSystemsMessages.SetValueContValuesDontMatchDimensionsMessage(values.Length, string.Join("*", dimensions)));
             }
             // Sizes and values are written only after every check has passed, so a failed call
             // leaves the container unchanged.

@@ -2,7 +2,6 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTyp
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.StructureSubElement;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.Constants;
 
 namespace torneTec.ZalmeRa.DomainModel.Utility.CompoundPrimitives.ConstantGeneration;

@@ -1,24 +1,17 @@
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.VariablesAndConstants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.DataTypeHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Variables;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.ConstantMapping;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Port;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using Autosar = torneTec.ZalmeRa.DomainModel.AUTOSAR;
-using SwCat = torneTec.ZalmeRa.DomainModel.SoftwareSystemCategory;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 
 using SwcInternalBehavior = torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.ConstantMapping.Helpers;
 
 #nullable enable
 namespace torneTec.ZalmeRa.DomainModel.Utility.CompoundPrimitives.ConstantGeneration

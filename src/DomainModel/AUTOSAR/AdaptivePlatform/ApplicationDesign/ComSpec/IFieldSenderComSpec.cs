@@ -27,7 +27,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// <summary>
     /// Interface of <see cref="FieldSenderComSpec"/>: Class FieldSenderComSpec <para /> Description: Communication specification of a field on the sender side. <para /> Instances of this class can be retrieved by using the descriptors described in <see cref="FieldSenderComSpecDescriptors"/>.
     /// </summary>
-    public interface IFieldSenderComSpec : ISenderComSpec
+    public interface IFieldSenderComSpec : ISenderComSpec, ISplitCarrier
     {
         /// <summary>
         /// Creates a helper for the constant value held in <see cref="InitValue"/>.

@@ -28,8 +28,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// <summary>
     /// Interface of <see cref="PersistencyDataRequiredComSpec"/>: Communication specification for a persistency data prototype that is required at an R-Port.
     /// </summary>
-    public interface IPersistencyDataRequiredComSpec : IRPortComSpec
+    public interface IPersistencyDataRequiredComSpec : IRPortComSpec, ISplitCarrier
     {
+        /// <summary>
+        /// Gets the reference to the persistency data element of the port interface that this com spec applies to.
+        /// </summary>
+        IARPropertyDescriptor<IPersistencyDataElement> DataElementRef { get; }
+
         /// <summary>
         /// Gets the init value.
         /// </summary>

@@ -7,5 +7,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface ICppImplementationDataType : IAbstractImplementationDataType
     {
+        /// <summary>
+        /// Gets the C++ implementation data type that this one refers to (category TYPE_REFERENCE), or null if it
+        /// refers to none or the reference cannot be resolved.
+        /// </summary>
+        ICppImplementationDataType ResolveReference();
     }
 }

@@ -9,6 +9,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.Erro
     public interface ITracedFailuresDescriptor : IListDescriptor<ITracedFailure>
     {
         /// <summary>
+        /// Adds a new DevelopmentError; throws if the checks refuse it.
+        /// </summary>
+        IDevelopmentError AddNewDevelopmentError(bool configure = false);
+
+        /// <summary>
         /// Adds a new RuntimeError; throws if the checks refuse it.
         /// </summary>
         IRuntimeError AddNewRuntimeError(bool configure = false);

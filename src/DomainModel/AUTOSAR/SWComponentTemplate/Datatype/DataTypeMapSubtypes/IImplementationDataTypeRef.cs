@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.Data
     /// <summary>
     /// Marks the classes that may stand as the target of DataTypeMap.ImplementationDataTypeRef.
     /// </summary>
-    public interface IImplementationDataTypeRef
+    public interface IImplementationDataTypeRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IAbstractImplementationDataType
     {
     }
 }

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// Marks the classes that may stand as the target of ApplicationCompositeElementInPortInterfaceInstanceRef.ContextDataPrototypeRef.
     /// </summary>
-    public interface IContextDataPrototypeRef
+    public interface IContextDataPrototypeRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationCompositeElementDataPrototype
     {
     }
 }

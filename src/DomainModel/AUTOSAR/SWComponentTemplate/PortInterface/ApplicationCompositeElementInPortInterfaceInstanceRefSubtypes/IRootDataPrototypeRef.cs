@@ -1,11 +1,9 @@
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.ApplicationCompositeElementInPortInterfaceInstanceRefSubtypes
 {
     /// <summary>
     /// Marks the classes that may stand as the target of ApplicationCompositeElementInPortInterfaceInstanceRef.RootDataPrototypeRef.
     /// </summary>
-    public interface IRootDataPrototypeRef : IBaseElement
+    public interface IRootDataPrototypeRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IAutosarDataPrototype
     {
     }
 }

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// Marks the classes that may stand as the target of ApplicationCompositeElementInPortInterfaceInstanceRef.TargetDataPrototypeRef.
     /// </summary>
-    public interface ITargetDataPrototypeRef
+    public interface ITargetDataPrototypeRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationCompositeElementDataPrototype
     {
     }
 }

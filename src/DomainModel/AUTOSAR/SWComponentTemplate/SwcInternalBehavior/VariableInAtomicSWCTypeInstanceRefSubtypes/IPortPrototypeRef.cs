@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// Marks the classes that may stand as the target of VariableInAtomicSWCTypeInstanceRef.PortPrototypeRef.
     /// </summary>
-    public interface IPortPrototypeRef
+    public interface IPortPrototypeRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable
     {
     }
 }

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// Marks the classes that may stand as the target of WaitPoint.TriggerRef.
     /// </summary>
-    public interface ITriggerRef
+    public interface ITriggerRef : torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.IBaseElement
     {
     }
 }

@@ -1,0 +1,40 @@
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockComponent
+{
+    /// <summary>
+    /// Container class with the statically instantiated descriptor instances.
+    /// </summary>
+    public static partial class BulkNvDataDescriptorStatic
+    {
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="BulkNvDataDescriptor.ActiveSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="BulkNvDataDescriptor.AutosarProjectFileRefs"/>.
+        /// </summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="BulkNvDataDescriptor.MainSplitCarrierRef"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="BulkNvDataDescriptor.ReadableSplitKey"/>.
+        /// </summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="BulkNvDataDescriptor.VariationPoint"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+    } // of class BulkNvDataDescriptorStatic
+} // of namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockComponent

@@ -1,0 +1,28 @@
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate
+{
+    /// <summary>
+    /// The interface of <see cref="InstantiationTimingEventProps"/>.
+    /// </summary>
+    public interface IInstantiationTimingEventProps : IARObject, ISplitCarrier
+    {
+        /// <summary>
+        /// See <see cref="InstantiationTimingEventProps.ShortLabel"/>.
+        /// </summary>
+        IPrimitiveDescriptor<string> ShortLabel { get; }
+
+        /// <summary>
+        /// See <see cref="InstantiationTimingEventProps.RefinedEventRef"/>.
+        /// </summary>
+        IARPropertyDescriptor<ITimingEvent> RefinedEventRef { get; }
+
+        /// <summary>
+        /// See <see cref="InstantiationTimingEventProps.Period"/>.
+        /// </summary>
+        IPrimitiveDescriptor<double?> Period { get; }
+    }
+}
