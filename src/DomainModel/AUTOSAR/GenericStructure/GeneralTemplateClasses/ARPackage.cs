@@ -34,16 +34,29 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         static ARPackage()
         {
             RegisterElement("COMPU-METHOD", owner => new AsamHdo.ComputationMethod.CompuMethod(owner));
+            RegisterElement("CONSTANT-SPECIFICATION", owner => new CommonStructure.Constants.ConstantSpecification(owner));
             RegisterElement("CONSTANT-SPECIFICATION-MAPPING-SET", owner => new CommonStructure.Constants.ConstantSpecificationMappingSet(owner));
+            RegisterElement("CRYPTO-CERTIFICATE-INTERFACE", owner => new AdaptivePlatform.ApplicationDesign.CryptoDesign.CryptoCertificateInterface(owner));
+            RegisterElement("CRYPTO-KEY-SLOT-INTERFACE", owner => new AdaptivePlatform.ApplicationDesign.CryptoDesign.CryptoKeySlotInterface(owner));
+            RegisterElement("CRYPTO-PROVIDER-INTERFACE", owner => new AdaptivePlatform.ApplicationDesign.CryptoDesign.CryptoProviderInterface(owner));
+            RegisterElement("CRYPTO-TRUST-MASTER-INTERFACE", owner => new AdaptivePlatform.ApplicationDesign.CryptoDesign.CryptoTrustMasterInterface(owner));
+            RegisterElement("DATA-CONSTR", owner => new AsamHdo.Constraints.DataConstr(owner));
             RegisterElement("INTERPOLATION-ROUTINE-MAPPING-SET", owner => new SWComponentTemplate.MeasurementAndCalibration.InterpolationRoutineMappingSet(owner));
             RegisterElement("MC-FUNCTION", owner => new CommonStructure.MeasurementCalibrationSupport.McFunction(owner));
+            RegisterElement("MODE-DECLARATION-GROUP", owner => new CommonStructure.ModeDeclaration.ModeDeclarationGroup(owner));
             RegisterElement("MODE-DECLARATION-MAPPING-SET", owner => new SWComponentTemplate.PortInterface.ModeDeclarationMappingSet(owner));
+            RegisterElement("MODE-SWITCH-INTERFACE", owner => new SWComponentTemplate.PortInterface.ModeSwitchInterface(owner));
             RegisterElement("PHYSICAL-DIMENSION", owner => new AsamHdo.Units.PhysicalDimension(owner));
             RegisterElement("PHYSICAL-DIMENSION-MAPPING-SET", owner => new AsamHdo.Units.PhysicalDimensionMappingSet(owner));
+            RegisterElement("RAPID-PROTOTYPING-SCENARIO", owner => new SWComponentTemplate.RPTScenario.RapidPrototypingScenario(owner));
             RegisterElement("SW-ADDR-METHOD", owner => new DataDictionary.SwAddrMethod(owner));
             RegisterElement("SW-BASE-TYPE", owner => new AsamHdo.BaseTypes.SwBaseType(owner));
+            RegisterElement("SW-RECORD-LAYOUT", owner => new DataDictionary.SwRecordLayout(owner));
+            RegisterElement("TRIGGER-INTERFACE", owner => new SWComponentTemplate.PortInterface.TriggerInterface(owner));
+            RegisterElement("UNIT", owner => new AsamHdo.Units.Unit(owner));
             RegisterElement("UNIT-GROUP", owner => new AsamHdo.Units.UnitGroup(owner));
         }
+
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private ElementsDescriptor elementsDescriptor;
