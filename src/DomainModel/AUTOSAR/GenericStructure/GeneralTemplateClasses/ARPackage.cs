@@ -33,6 +33,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         /// </summary>
         static ARPackage()
         {
+            RegisterElement("APPLICATION-ARRAY-DATA-TYPE", owner => new SWComponentTemplate.Datatype.ApplicationArrayDataType(owner));
+            RegisterElement("APPLICATION-PRIMITIVE-DATA-TYPE", owner => new SWComponentTemplate.Datatype.ApplicationPrimitiveDataType(owner));
+            RegisterElement("APPLICATION-RECORD-DATA-TYPE", owner => new SWComponentTemplate.Datatype.ApplicationRecordDataType(owner));
+            RegisterElement("CLIENT-SERVER-INTERFACE", owner => new SWComponentTemplate.PortInterface.ClientServerInterface(owner));
             RegisterElement("COMPU-METHOD", owner => new AsamHdo.ComputationMethod.CompuMethod(owner));
             RegisterElement("CONSTANT-SPECIFICATION", owner => new CommonStructure.Constants.ConstantSpecification(owner));
             RegisterElement("CONSTANT-SPECIFICATION-MAPPING-SET", owner => new CommonStructure.Constants.ConstantSpecificationMappingSet(owner));
@@ -41,21 +45,30 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             RegisterElement("CRYPTO-PROVIDER-INTERFACE", owner => new AdaptivePlatform.ApplicationDesign.CryptoDesign.CryptoProviderInterface(owner));
             RegisterElement("CRYPTO-TRUST-MASTER-INTERFACE", owner => new AdaptivePlatform.ApplicationDesign.CryptoDesign.CryptoTrustMasterInterface(owner));
             RegisterElement("DATA-CONSTR", owner => new AsamHdo.Constraints.DataConstr(owner));
+            RegisterElement("DATA-TYPE-MAPPING-SET", owner => new SWComponentTemplate.Datatype.DataTypeMappingSet(owner));
+            RegisterElement("IMPLEMENTATION-DATA-TYPE", owner => new CommonStructure.ImplementationDataTypes.ImplementationDataType(owner));
             RegisterElement("INTERPOLATION-ROUTINE-MAPPING-SET", owner => new SWComponentTemplate.MeasurementAndCalibration.InterpolationRoutineMappingSet(owner));
             RegisterElement("MC-FUNCTION", owner => new CommonStructure.MeasurementCalibrationSupport.McFunction(owner));
             RegisterElement("MODE-DECLARATION-GROUP", owner => new CommonStructure.ModeDeclaration.ModeDeclarationGroup(owner));
             RegisterElement("MODE-DECLARATION-MAPPING-SET", owner => new SWComponentTemplate.PortInterface.ModeDeclarationMappingSet(owner));
             RegisterElement("MODE-SWITCH-INTERFACE", owner => new SWComponentTemplate.PortInterface.ModeSwitchInterface(owner));
+            RegisterElement("NV-DATA-INTERFACE", owner => new SWComponentTemplate.PortInterface.NvDataInterface(owner));
+            RegisterElement("PARAMETER-INTERFACE", owner => new SWComponentTemplate.PortInterface.ParameterInterface(owner));
             RegisterElement("PHYSICAL-DIMENSION", owner => new AsamHdo.Units.PhysicalDimension(owner));
             RegisterElement("PHYSICAL-DIMENSION-MAPPING-SET", owner => new AsamHdo.Units.PhysicalDimensionMappingSet(owner));
+            RegisterElement("PORT-INTERFACE-MAPPING-SET", owner => new SWComponentTemplate.PortInterface.PortInterfaceMappingSet(owner));
             RegisterElement("RAPID-PROTOTYPING-SCENARIO", owner => new SWComponentTemplate.RPTScenario.RapidPrototypingScenario(owner));
+            RegisterElement("SENDER-RECEIVER-INTERFACE", owner => new SWComponentTemplate.PortInterface.SenderReceiverInterface(owner));
             RegisterElement("SW-ADDR-METHOD", owner => new DataDictionary.SwAddrMethod(owner));
             RegisterElement("SW-BASE-TYPE", owner => new AsamHdo.BaseTypes.SwBaseType(owner));
             RegisterElement("SW-RECORD-LAYOUT", owner => new DataDictionary.SwRecordLayout(owner));
+            RegisterElement("SW-SYSTEMCONST", owner => new DataDictionary.SwSystemconst(owner));
+            RegisterElement("SWC-IMPLEMENTATION", owner => new SWComponentTemplate.SwcImplementation.SwcImplementation(owner));
             RegisterElement("TRIGGER-INTERFACE", owner => new SWComponentTemplate.PortInterface.TriggerInterface(owner));
             RegisterElement("UNIT", owner => new AsamHdo.Units.Unit(owner));
             RegisterElement("UNIT-GROUP", owner => new AsamHdo.Units.UnitGroup(owner));
         }
+
 
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
