@@ -1,10 +1,14 @@
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 {
    using System.CodeDom.Compiler;
+   using System.Collections.Generic;
    using System.Runtime.Serialization;
    using System.Xml.Linq;
    using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+   using torneTec.ZalmeRa.DomainModel.EntityFoundation;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+   using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
+   using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
    using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
    /// <summary>
@@ -51,6 +55,27 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
       /// </summary>
       /// <param name="owner">The owner of the splitting key part where the node is given.</param>
       /// <param name="node">An xml element containing the description of the splitting key part node.</param>
+      /// <summary>
+      /// Reads the conditional; its non-split properties belong to the file that holds them.
+      /// </summary>
+      [GeneratedCode("ARXML", "")]
+      public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
+      {
+         clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
+         base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
+      }
+
+      /// <summary>
+      /// Writes the conditional; its non-split properties go into its main file only.
+      /// </summary>
+      [GeneratedCode("ARXML", "")]
+      public override void WriteToXml(System.Xml.XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+      {
+         writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
+         FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
+         base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
+      }
+
       public static string ParseSplitKey(ARObject owner, XElement node)
       {
          return string.Empty;

@@ -377,7 +377,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 return;
             }
             EvaluateResultForException(this.CheckIsWriteable());
-            foreach (var dependency in this.GetDeletionDependencies().ToList())
+            foreach (var dependency in ((IBaseElement)this).GetDeletionDependencies().ToList())
             {
                 if (!dependency.IsDeleted && dependency != this)
                 {
