@@ -5,6 +5,7 @@ using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -74,5 +75,24 @@ namespace torneTec.ZalmeRa.Tests
             Assert.Equal(4.5, compuMethod.ComputeInternalToPhys(2.5));
             Assert.Null(compuMethod.ComputePhysToInternal(null));
         }
-    }
+    
+        [Fact]
+        public void ImplementationDataTypeKnowsItsBaseTypeAndWritesItsReferencesBack()
+        {
+            AutosarProjectFile file = Read(Document.Replace("<SW-ADDR-METHOD>",
+                "<SW-BASE-TYPE><SHORT-NAME>sint16</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY><BASE-TYPE-SIZE>16</BASE-TYPE-SIZE>" +
+                "<BASE-TYPE-ENCODING>2C</BASE-TYPE-ENCODING></SW-BASE-TYPE>" +
+                "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>Speed_T</SHORT-NAME><CATEGORY>VALUE</CATEGORY><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS>" +
+                "<SW-DATA-DEF-PROPS-CONDITIONAL><BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/Demo/Sub/sint16</BASE-TYPE-REF></SW-DATA-DEF-PROPS-CONDITIONAL>" +
+                "</SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS></IMPLEMENTATION-DATA-TYPE><SW-ADDR-METHOD>"));
+
+            var idt = Assert.IsType<ImplementationDataType>(file.FindElementByPath("/Demo/Sub/Speed_T"));
+            Assert.True(idt.IsSignedInteger());
+            Assert.False(idt.IsUnsignedInteger());
+
+            string written = Write(file);
+            Assert.Contains("<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/Demo/Sub/sint16</BASE-TYPE-REF>", written);
+            Assert.Equal(written, Write(Read(written)));
+        }
+}
 }
