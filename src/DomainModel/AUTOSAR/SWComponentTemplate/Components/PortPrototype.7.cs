@@ -44,6 +44,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         var ns = node.Name.Namespace;
         XElement xElem = null;
         int n = 0;
+        var stackClientServerAnnotations = ClientServerAnnotations;
+        var stackIoHwAbstractionServerAnnotations = IoHwAbstractionServerAnnotations;
+        var stackModePortAnnotations = ModePortAnnotations;
+        var stackNvDataPortAnnotations = NvDataPortAnnotations;
+        var stackParameterPortAnnotations = ParameterPortAnnotations;
+        var stackTriggerPortAnnotations = TriggerPortAnnotations;
         // When this element is absent, n stays 0, so with clearNonSplits the loop below deletes
         // every existing annotation.
         if ((xElem = node.Element(ns + "CLIENT-SERVER-ANNOTATIONS")) != null)
@@ -60,7 +66,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             {
               // Notifications are suppressed while loading, so listeners do not react to half-read
               // objects.
-              var element = (ARObject)stackClientServerAnnotations.AddNew(_firePropertyChanged: false);
+              var element = (ARObject)stackClientServerAnnotations.AddNew(false);
               element.ReadFromXml(item, ref atElement, protocol);
             }
             else
@@ -81,7 +87,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         {
           if (DelegatedPortAnnotation.Value   == null)
           {
-            DelegatedPortAnnotation.SetNew(_firePropertyChanged: false);
+            DelegatedPortAnnotation.SetNew(false);
           }
           var element = (ARObject)DelegatedPortAnnotation.Value;
           element.ReadFromXml(xElem, ref atElement, protocol);
@@ -100,7 +106,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
           {
             if (stackIoHwAbstractionServerAnnotations.Count == n)
             {
-              var element = (ARObject)stackIoHwAbstractionServerAnnotations.AddNew(_firePropertyChanged: false);
+              var element = (ARObject)stackIoHwAbstractionServerAnnotations.AddNew(false);
               element.ReadFromXml(item, ref atElement, protocol);
             }
             else
@@ -123,7 +129,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
           {
             if (stackModePortAnnotations.Count == n)
             {
-              var element = (ARObject)stackModePortAnnotations.AddNew(_firePropertyChanged: false);
+              var element = (ARObject)stackModePortAnnotations.AddNew(false);
               element.ReadFromXml(item, ref atElement, protocol);
             }
             else
@@ -146,7 +152,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
           {
             if (stackNvDataPortAnnotations.Count == n)
             {
-              var element = (ARObject)stackNvDataPortAnnotations.AddNew(_firePropertyChanged: false);
+              var element = (ARObject)stackNvDataPortAnnotations.AddNew(false);
               element.ReadFromXml(item, ref atElement, protocol);
             }
             else
@@ -169,7 +175,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
           {
             if (stackParameterPortAnnotations.Count == n)
             {
-              var element = (ARObject)stackParameterPortAnnotations.AddNew(_firePropertyChanged: false);
+              var element = (ARObject)stackParameterPortAnnotations.AddNew(false);
               element.ReadFromXml(item, ref atElement, protocol);
             }
             else
@@ -194,7 +200,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
           {
             if (PortPrototypeProps.Value   == null)
             {
-              PortPrototypeProps.SetNew(_firePropertyChanged: false);
+              PortPrototypeProps.SetNew(false);
             }
             var element = (ARObject)PortPrototypeProps.Value;
             element.ReadFromXml(xElem, ref atElement, protocol);
@@ -223,13 +229,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             {
               case "RECEIVER-ANNOTATION":
                 {
-                  var element = (ARObject)SenderReceiverAnnotations.AddNewReceiverAnnotation(_firePropertyChanged: false);
+                  var element = (ARObject)SenderReceiverAnnotations.AddNewReceiverAnnotation(false);
                   element.ReadFromXml(item, ref atElement, protocol);
                 }
                 break;
               case "SENDER-ANNOTATION":
                 {
-                  var element = (ARObject)SenderReceiverAnnotations.AddNewSenderAnnotation(_firePropertyChanged: false);
+                  var element = (ARObject)SenderReceiverAnnotations.AddNewSenderAnnotation(false);
                   element.ReadFromXml(item, ref atElement, protocol);
                 }
                 break;
@@ -246,7 +252,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
           {
             if (stackTriggerPortAnnotations.Count == n)
             {
-              var element = (ARObject)stackTriggerPortAnnotations.AddNew(_firePropertyChanged: false);
+              var element = (ARObject)stackTriggerPortAnnotations.AddNew(false);
               element.ReadFromXml(item, ref atElement, protocol);
             }
             else
@@ -267,7 +273,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         {
           if (VariationPoint.Value   == null)
           {
-            VariationPoint.SetNew(_firePropertyChanged: false);
+            VariationPoint.SetNew(false);
           }
           var element = (ARObject)VariationPoint.Value;
           element.ReadFromXml(xElem, ref atElement, protocol);
