@@ -37,6 +37,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             RegisterElement("APPLICATION-PRIMITIVE-DATA-TYPE", owner => new SWComponentTemplate.Datatype.ApplicationPrimitiveDataType(owner));
             RegisterElement("APPLICATION-RECORD-DATA-TYPE", owner => new SWComponentTemplate.Datatype.ApplicationRecordDataType(owner));
             RegisterElement("CLIENT-SERVER-INTERFACE", owner => new SWComponentTemplate.PortInterface.ClientServerInterface(owner));
+            RegisterElement("COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.ComplexDeviceDriverSwComponentType(owner));
+            RegisterElement("COMPOSITION-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Composition.CompositionSwComponentType(owner));
             RegisterElement("COMPU-METHOD", owner => new AsamHdo.ComputationMethod.CompuMethod(owner));
             RegisterElement("CONSTANT-SPECIFICATION", owner => new CommonStructure.Constants.ConstantSpecification(owner));
             RegisterElement("CONSTANT-SPECIFICATION-MAPPING-SET", owner => new CommonStructure.Constants.ConstantSpecificationMappingSet(owner));
@@ -52,8 +54,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             RegisterElement("MODE-DECLARATION-GROUP", owner => new CommonStructure.ModeDeclaration.ModeDeclarationGroup(owner));
             RegisterElement("MODE-DECLARATION-MAPPING-SET", owner => new SWComponentTemplate.PortInterface.ModeDeclarationMappingSet(owner));
             RegisterElement("MODE-SWITCH-INTERFACE", owner => new SWComponentTemplate.PortInterface.ModeSwitchInterface(owner));
+            RegisterElement("NV-BLOCK-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.NvBlockSwComponentType(owner));
             RegisterElement("NV-DATA-INTERFACE", owner => new SWComponentTemplate.PortInterface.NvDataInterface(owner));
             RegisterElement("PARAMETER-INTERFACE", owner => new SWComponentTemplate.PortInterface.ParameterInterface(owner));
+            RegisterElement("PARAMETER-SW-COMPONENT-TYPE", owner => new SWComponentTemplate.Components.ParameterSwComponentType(owner));
             RegisterElement("PHYSICAL-DIMENSION", owner => new AsamHdo.Units.PhysicalDimension(owner));
             RegisterElement("PHYSICAL-DIMENSION-MAPPING-SET", owner => new AsamHdo.Units.PhysicalDimensionMappingSet(owner));
             RegisterElement("PORT-INTERFACE-MAPPING-SET", owner => new SWComponentTemplate.PortInterface.PortInterfaceMappingSet(owner));
@@ -68,6 +72,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             RegisterElement("UNIT", owner => new AsamHdo.Units.Unit(owner));
             RegisterElement("UNIT-GROUP", owner => new AsamHdo.Units.UnitGroup(owner));
         }
+
 
 
 
