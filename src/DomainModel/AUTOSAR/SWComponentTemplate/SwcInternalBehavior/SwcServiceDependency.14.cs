@@ -11,7 +11,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     ///     model: 4.3.1 | class Entity gets generated | continueBelowLocation: SwcServiceDependency | continueAtLocation: 
     ///     model: 4.4.0 | class Entity gets generated | continueBelowLocation: SwcServiceDependency | continueAtLocation: 
     /// </summary>
-    [DataContract(IsReference = true), FoundationAttributes.ContextID(101, 700, 323)]
+    [DataContract(IsReference = true), EntityFoundation.FoundationAttributes.ContextID(101, 700, 323)]
     public partial class SwcServiceDependency : GenericStructure.GeneralTemplateClasses.Identifiable, ISwcServiceDependency
     {
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
