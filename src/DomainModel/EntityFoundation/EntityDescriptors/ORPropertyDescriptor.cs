@@ -10,7 +10,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// </summary>
     /// <typeparam name="T">Type of the target.</typeparam>
     [DataContract(IsReference = true)]
-    public class ORPropertyDescriptor<T> : BaseDescriptor, IORPropertyDescriptor<T>
+    public class ORPropertyDescriptor<T> : BaseDescriptor, IORPropertyDescriptor<T>, IPropertyDescriptor<T>
         where T : class
     {
         private T? value;
@@ -94,6 +94,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         public void Clear()
         {
             this.Set(null);
+        }
+
+        /// <inheritdoc/>
+        public ElementCheckResult TryClear()
+        {
+            return this.TrySet(null);
+        }
+
+        /// <inheritdoc/>
+        public ElementCheckResult CheckClear()
+        {
+            return this.CheckSet(null);
         }
 
         /// <inheritdoc/>

@@ -462,8 +462,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 				string indexName;
 				uint? indexVersion;
 				string indexPathType;
-				XmlReaderHelper.ReadObjectReferenceContent(childNode, out indexUri, out indexName, out indexVersion, out indexPathType);
-				OuterPortRef.Set(indexUri, indexName, indexVersion, indexPathType);
+				string indexPath = XmlReaderHelper.ReadObjectReferenceContent(childNode, out indexUri, out indexName, out indexVersion, out indexPathType);
+				OuterPortRef.Set(indexPath, indexUri, indexName, indexVersion, indexPathType);
 			}
 			else if (clearNonSplits && OuterPortRef.Value != null)
 			{
