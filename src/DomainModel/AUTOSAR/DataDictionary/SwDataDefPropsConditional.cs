@@ -49,13 +49,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
       }
 
       /// <summary>
-      ///   <para>Parses the split key from xml data. In this model a conditional carries no variation point and no
-      ///   name, so its key is the one of every unnamed element (<see cref="BaseElement.SplitKey"/>): the empty string.
-      ///   A SwDataDefProps thus matches the variant that it reads with the variant that it holds.</para>
-      /// </summary>
-      /// <param name="owner">The owner of the splitting key part where the node is given.</param>
-      /// <param name="node">An xml element containing the description of the splitting key part node.</param>
-      /// <summary>
       /// Reads the conditional; its non-split properties belong to the file that holds them.
       /// </summary>
       [GeneratedCode("ARXML", "")]
@@ -76,6 +69,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
          base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
       }
 
+      /// <summary>
+      ///   <para>Parses the split key from xml data. In this model a conditional carries no variation point and no
+      ///   name, so its key is the one of every unnamed element (<see cref="BaseElement.SplitKey"/>): the empty string.
+      ///   A SwDataDefProps thus matches the variant that it reads with the variant that it holds.</para>
+      /// </summary>
+      /// <param name="owner">The owner of the splitting key part where the node is given.</param>
+      /// <param name="node">An xml element containing the description of the splitting key part node.</param>
       public static string ParseSplitKey(ARObject owner, XElement node)
       {
          return string.Empty;

@@ -3,7 +3,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// <summary>
     /// The interface of <see cref="NvBlockSwComponentType"/>.
     /// </summary>
-    public interface INvBlockSwComponentType : IAtomicSwComponentType
+    public interface INvBlockSwComponentType : IAtomicSwComponentType, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwComponentPrototypeSubtypes.ITypeTref
     {
         /// <summary>
         /// See <see cref="NvBlockSwComponentType.TryGetIdtForModeDeclarationGroup"/>.

@@ -9,7 +9,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     /// <summary>
     /// The interface of <see cref="CompositionSwComponentType"/>.
     /// </summary>
-    public interface ICompositionSwComponentType : ISwComponentType
+    public interface ICompositionSwComponentType : ISwComponentType, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwComponentPrototypeSubtypes.ITypeTref
     {
         /// <summary>
         /// Checks whether the type referenced is circular

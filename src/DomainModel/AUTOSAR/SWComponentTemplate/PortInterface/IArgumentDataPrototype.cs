@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// <summary>
     /// The interface of <see cref="ArgumentDataPrototype"/>.
     /// </summary>
-    public interface IArgumentDataPrototype : IAutosarDataPrototype, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
+    public interface IArgumentDataPrototype : IAutosarDataPrototype, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication.ReceiverComSpecSubtypes.IDataElementRef, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication.SenderComSpecSubtypes.IDataElementRef
     {
         /// <summary>
         /// Getter for the AUTOSAR property Direction.<br /> Direction of the argument (i.e. in, out or inout).

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using Xunit;
+using static torneTec.ZalmeRa.Tests.CompositionTests;
+
+namespace torneTec.ZalmeRa.Tests
+{
+    public class GenerationTests
+    {
+        private const string Curve =
+            "<SW-BASE-TYPE><SHORT-NAME>u8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY><BASE-TYPE-SIZE>8</BASE-TYPE-SIZE>" +
+            "<BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>" +
+            "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>uint8</SHORT-NAME><CATEGORY>VALUE</CATEGORY><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS>" +
+            "<SW-DATA-DEF-PROPS-CONDITIONAL><BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/P/u8</BASE-TYPE-REF></SW-DATA-DEF-PROPS-CONDITIONAL>" +
+            "</SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS></IMPLEMENTATION-DATA-TYPE>" +
+            "<SW-RECORD-LAYOUT><SHORT-NAME>Layout</SHORT-NAME><SW-RECORD-LAYOUT-GROUP><SHORT-LABEL>Values</SHORT-LABEL><CATEGORY>COLUMN_DIR</CATEGORY>" +
+            "<SW-RECORD-LAYOUT-GROUP-FROM>1</SW-RECORD-LAYOUT-GROUP-FROM><SW-RECORD-LAYOUT-GROUP-TO>-1</SW-RECORD-LAYOUT-GROUP-TO>" +
+            "<SW-RECORD-LAYOUT-V><SHORT-LABEL>Val</SHORT-LABEL><BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/P/u8</BASE-TYPE-REF>" +
+            "<SW-RECORD-LAYOUT-V-PROP>VALUE</SW-RECORD-LAYOUT-V-PROP></SW-RECORD-LAYOUT-V></SW-RECORD-LAYOUT-GROUP></SW-RECORD-LAYOUT>" +
+            "<APPLICATION-PRIMITIVE-DATA-TYPE><SHORT-NAME>Curve</SHORT-NAME><CATEGORY>CURVE</CATEGORY><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS>" +
+            "<SW-DATA-DEF-PROPS-CONDITIONAL><SW-CALPRM-AXIS-SET><SW-CALPRM-AXIS><SW-AXIS-INDEX>1</SW-AXIS-INDEX><SW-AXIS-INDIVIDUAL>" +
+            "<SW-MAX-AXIS-POINTS>4</SW-MAX-AXIS-POINTS></SW-AXIS-INDIVIDUAL></SW-CALPRM-AXIS></SW-CALPRM-AXIS-SET>" +
+            "<SW-RECORD-LAYOUT-REF DEST=\"SW-RECORD-LAYOUT\">/P/Layout</SW-RECORD-LAYOUT-REF></SW-DATA-DEF-PROPS-CONDITIONAL>" +
+            "</SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS></APPLICATION-PRIMITIVE-DATA-TYPE>";
+
+        [Fact]
+        public void CurveGetsAFixedSizeArrayImplementationTypeOverItsValueBaseType()
+        {
+            AutosarProjectFile file = Read(Ns + Curve + End);
+            var curve = (ApplicationPrimitiveDataType)file.FindElementByPath("/P/Curve");
+            var uint8 = (IImplementationDataType)file.FindElementByPath("/P/uint8");
+
+            ImplementationDataType idt = curve.TryCreateIdt(new[] { uint8 }, false, false, null, new Dictionary<IApplicationDataType, IImplementationDataType>());
+
+            Assert.Same(idt, file.FindElementByPath("/P/Curve_IDT"));
+            Assert.Equal("ARRAY", idt.Category.Value);
+            string written = Write(file);
+            Assert.Contains("<ARRAY-SIZE>4</ARRAY-SIZE><ARRAY-SIZE-SEMANTICS>FIXED-SIZE</ARRAY-SIZE-SEMANTICS>", written);
+            Assert.Contains("<IMPLEMENTATION-DATA-TYPE-REF DEST=\"IMPLEMENTATION-DATA-TYPE\">/P/uint8</IMPLEMENTATION-DATA-TYPE-REF>", written);
+            Assert.Null(curve.TryCreateIdt(new IImplementationDataType[0], false, false, null, new Dictionary<IApplicationDataType, IImplementationDataType>()));
+        }
+    }
+}
