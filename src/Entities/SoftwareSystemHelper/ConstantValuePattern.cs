@@ -17,11 +17,11 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
         /// <summary>An application value with one number.</summary>
         ApplicationValue,
 
-        /// <summary>An application value with one text.</summary>
-        AppicationSingleString,
-
         /// <summary>An application value with one verbatim text and nothing else.</summary>
         VerbatimValue,
+
+        /// <summary>An application value with one text.</summary>
+        AppicationSingleString = VerbatimValue,
 
         /// <summary>A numerical value specification.</summary>
         NumericalValue,
@@ -54,9 +54,9 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
         RecordElementValueSpecification,
 
         /// <summary>A scalar constant of a primitive data type.</summary>
-        ScalarConstant,
+        ScalarConstant = ApplicationValue,
 
         /// <summary>A text constant of a primitive data type.</summary>
-        TextConstant
+        TextConstant = VerbatimValue
     }
 }

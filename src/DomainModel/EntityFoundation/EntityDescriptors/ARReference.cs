@@ -91,8 +91,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 
         /// <summary>
         /// Gets the target: the element set, or the element with the path in the project file of
-        /// the owner. A deleted target is looked up again by its last path. While the project
-        /// file delays the resolution (during a load), a reference set by path stays unresolved.
+        /// the owner. A deleted target is looked up again by its last path; a path whose target
+        /// is not there (yet, during a load) is looked up again the next time.
         /// </summary>
         /// <param name="owner">The element that holds the reference.</param>
         /// <returns>The target, or null if it is not found.</returns>
@@ -108,7 +108,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 return null;
             }
             var project = owner.GetProject();
-            if (project == null || project.IsTargetResolveDelayed)
+            if (project == null)
             {
                 return null;
             }
@@ -130,7 +130,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
                 this.path = ElementNameHelper.GetAutosarPath(resolved);
             }
             var noProject = resolved == null && !string.IsNullOrEmpty(this.path) && owner.GetProject() == null;
-            return new ObjectReferenceState(resolved, this.path, this.destination, this.index, noProject ? ORTargetAccessErrorKind.ProjectFileNotAvailable : (ORTargetAccessErrorKind?)null);
+            // A reference read without DEST gets the metaclass of its resolved target.
+            var destination = this.destination ?? (resolved == null ? null : XmlWriterHelper.ToXmlName(resolved.ElementType));
+            return new ObjectReferenceState(resolved, this.path, destination, this.index, noProject ? ORTargetAccessErrorKind.ProjectFileNotAvailable : (ORTargetAccessErrorKind?)null);
         }
     }
 }
