@@ -304,6 +304,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
                     {
                         writer.WriteAttributeString("xmlns", attribute.Name.LocalName, XNamespace.Xmlns.NamespaceName, attribute.Value);
                     }
+                    else
+                    {
+                        // The default namespace in its place among the attributes read.
+                        writer.WriteAttributeString("xmlns", attribute.Value);
+                    }
                 }
                 else if (attribute.Name.Namespace == XNamespace.None)
                 {

@@ -1,30 +1,9 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
-using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CppImplementationDataType;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.ArrayValueSpecificationDescriptors;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.ConstantSpecificationDescriptors;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.RecordValueSpecificationDescriptors;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsContentDescriptors;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.Exceptions;
-using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystems;
-using torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages;
 
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
 {

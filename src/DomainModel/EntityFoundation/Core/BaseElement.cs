@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
-using System.Windows.Controls;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.AdminData;
@@ -212,35 +211,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 return project == null
                     ? Enumerable.Empty<IBaseElement>()
                     : project.QueryElements<BaseElement>().Where(element => element.GetDescriptors().OfType<BaseDescriptor>().Any(descriptor => descriptor.GetReferencedElements().Contains(this))).ToList();
-            }
-        }
-
-        /// <summary>
-        /// Gets the icon of the element's metaclass; the product's image resources supply it, the
-        /// model holds none.
-        /// </summary>
-        public Image? DefaultWpfImage
-        {
-            get { return null; }
-        }
-
-        /// <summary>
-        /// Gets the icon of this element in its current state: the most derived class's
-        /// <c>DefaultWpfImageToActualImage</c> applied to <see cref="DefaultWpfImage"/>.
-        /// </summary>
-        public Image? ActualWpfImage
-        {
-            get
-            {
-                for (var type = this.GetType(); type != null && type != typeof(BaseElement); type = type.BaseType)
-                {
-                    var method = type.GetMethod(nameof(this.DefaultWpfImageToActualImage), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                    if (method != null)
-                    {
-                        return (Image?)method.Invoke(this, new object?[] { this.DefaultWpfImage });
-                    }
-                }
-                return this.DefaultWpfImageToActualImage(this.DefaultWpfImage);
             }
         }
 
@@ -828,12 +798,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
-        /// Turns the icon of the metaclass into the icon of this element. Not virtual: WPF types
-        /// in the virtual table would keep the element classes from loading where WPF is missing
-        /// (Mono); derived classes declare their own and <see cref="ActualWpfImage"/> finds it.
+        /// Turns the icon of the metaclass into the icon of this element. Not virtual and generic: no
+        /// WPF type stands in BaseElement's members, which would keep the element classes from loading
+        /// (and the runtime binder of <c>dynamic</c> from reflecting on them) where WPF is missing (Mono);
+        /// derived classes declare their own and <see cref="ContainsIconsExtensions"/> finds it.
         /// </summary>
         /// <param name="defaultImage">The icon of the metaclass.</param>
-        protected Image? DefaultWpfImageToActualImage(Image? defaultImage)
+        protected TImage? DefaultWpfImageToActualImage<TImage>(TImage? defaultImage)
+            where TImage : class
         {
             return defaultImage;
         }

@@ -11,11 +11,14 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
     {
         private const string NmTokenPattern = "(for NMTOKEN)?";
 
+        private const string NmTokensPattern = "(for NMTOKENS)?";
+
         private static readonly Regex CIdentifier = new Regex("^[a-zA-Z_][a-zA-Z0-9_]*$", RegexOptions.CultureInvariant);
 
         /// <summary>
         /// Checks that the whole value matches the pattern (a null value always does). The
-        /// pattern "(for NMTOKEN)?" stands for the XML NMTOKEN form.
+        /// pattern "(for NMTOKEN)?" stands for the XML NMTOKEN form, "(for NMTOKENS)?" for NMTOKENS
+        /// (NMTOKENs separated by white space).
         /// </summary>
         /// <param name="value">The value.</param>
         /// <param name="pattern">The regular expression.</param>
@@ -29,6 +32,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             if (pattern == NmTokenPattern)
             {
                 matches = value.Length == 0 || IsNmToken(value);
+            }
+            else if (pattern == NmTokensPattern)
+            {
+                matches = Array.TrueForAll(value.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries), IsNmToken);
             }
             else
             {

@@ -551,7 +551,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 
                 subNode.ReadObjectReferenceContent( out containerElementName, out path, out id, out baseTypeName );
 
-                this.GetterRef.Set( path, containerElementName, id, baseTypeName );
+                this.GetterRef.Set( subNode.ReadObjectReferenceContent(), containerElementName, path, id, baseTypeName );
             }
             else if ( clearNonSplits && this.GetterRef.Value != null )
             {
@@ -567,7 +567,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 
                 subNode.ReadObjectReferenceContent( out containerElementName, out path, out id, out baseTypeName );
 
-                this.OperationRef.Set( path, containerElementName, id, baseTypeName );
+                this.OperationRef.Set( subNode.ReadObjectReferenceContent(), containerElementName, path, id, baseTypeName );
             }
             else if ( clearNonSplits && this.OperationRef.Value != null )
             {
@@ -583,7 +583,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 
                 subNode.ReadObjectReferenceContent( out containerElementName, out path, out id, out baseTypeName );
 
-                this.SetterRef.Set( path, containerElementName, id, baseTypeName );
+                this.SetterRef.Set( subNode.ReadObjectReferenceContent(), containerElementName, path, id, baseTypeName );
             }
             else if ( clearNonSplits && this.SetterRef.Value != null )
             {

@@ -275,7 +275,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                     string packageString;
                     uint? documentReferenceNumber;
                     string protocolString;
-                    subNode.ReadObjectReferenceContent(out path, out packageString, out documentReferenceNumber, out protocolString);
+                    packageString = subNode.ReadObjectReferenceContent(out path, out packageString, out documentReferenceNumber, out protocolString);
                     this.ContextDataPrototypeRefs.Add(path, packageString, documentReferenceNumber, protocolString);
                 }
             }
@@ -287,7 +287,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                 string packageString;
                 uint? documentReferenceNumber;
                 string protocolString;
-                subElement.ReadObjectReferenceContent(out path, out packageString, out documentReferenceNumber, out protocolString);
+                packageString = subElement.ReadObjectReferenceContent(out path, out packageString, out documentReferenceNumber, out protocolString);
                 this.PortPrototypeRef.Set(path, packageString, documentReferenceNumber, protocolString);
             }
             else if (clearNonSplits && this.PortPrototypeRef.Value != null)
@@ -303,7 +303,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                 string packageString;
                 uint? documentReferenceNumber;
                 string protocolString;
-                subElement.ReadObjectReferenceContent(out path, out packageString, out documentReferenceNumber, out protocolString);
+                packageString = subElement.ReadObjectReferenceContent(out path, out packageString, out documentReferenceNumber, out protocolString);
                 this.RootParameterDataPrototypeRef.Set(path, packageString, documentReferenceNumber, protocolString);
             }
             else if (clearNonSplits && this.RootParameterDataPrototypeRef.Value != null)
@@ -319,7 +319,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                 string packageString;
                 uint? documentReferenceNumber;
                 string protocolString;
-                subElement.ReadObjectReferenceContent(out path, out packageString, out documentReferenceNumber, out protocolString);
+                packageString = subElement.ReadObjectReferenceContent(out path, out packageString, out documentReferenceNumber, out protocolString);
                 this.TargetDataPrototypeRef.Set(path, packageString, documentReferenceNumber, protocolString);
             }
             else if (clearNonSplits && this.TargetDataPrototypeRef.Value != null)
