@@ -252,6 +252,24 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
       }
 
       /// <summary>
+      ///   <para>The default value is the content of the main file; the scales are splittables of their own.</para>
+      /// </summary>
+      [GeneratedCode("ARXML", "")]
+      protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
+      {
+         return base.HasNonSplits(node, splitKeyList) || (!splitKeyList.Contains("COMPU-DEFAULT-VALUE") && node.Element(node.Name.Namespace + "COMPU-DEFAULT-VALUE") != null);
+      }
+
+      /// <summary>
+      ///   <para>The default value is the content of the main file; the scales are splittables of their own.</para>
+      /// </summary>
+      [GeneratedCode("ARXML", "")]
+      protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
+      {
+         return base.HasNonSplits(splitKeyList) || (!splitKeyList.Contains(CompuDefaultValue) && CompuDefaultValue.Value != null);
+      }
+
+      /// <summary>
       ///   <para>The method is called just after an element was added to one of the collections defined by elementAttribute descriptors or to the different ordered collection properties.</para>
       /// </summary>
       /// <param name="descriptor">The descriptor of the collection where the element was added.</param>

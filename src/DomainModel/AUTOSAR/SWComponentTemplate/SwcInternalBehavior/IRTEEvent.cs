@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     /// <summary>
     /// The interface of <see cref="RTEEvent"/>.
     /// </summary>
-    public interface IRTEEvent : IAbstractEvent
+    public interface IRTEEvent : IAbstractEvent, WaitPointSubtypes.ITriggerRef
     {
         /// <summary>
         /// <para>List of moderequests for mode-dependent activation of this event in the given mode.</para><para>The referenced mode belongs to the mode declaration group, which is defined by the prototype ContextModeDeclarationGroupPrototypeRef.</para>

@@ -211,7 +211,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             {
                 XmlReaderHelper.ReadObjectReferenceContent(
                     xelement, out string packagePath, out string strReferencedElement, out uint? lastKnownIndex, out string xpath);
-                TriggerRef.Set(null, packagePath, strReferencedElement, lastKnownIndex, xpath);
+                TriggerRef.Set(xelement.ReadObjectReferenceContent(), packagePath, strReferencedElement, lastKnownIndex, xpath);
             }
             else if(clearNonSplits && TriggerRef.Value != null)
             {
