@@ -94,5 +94,19 @@ namespace torneTec.ZalmeRa.Tests
             Assert.Contains("<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/Demo/Sub/sint16</BASE-TYPE-REF>", written);
             Assert.Equal(written, Write(Read(written)));
         }
+
+        [Fact]
+        public void ClassicContentOfEveryRegisteredElementClassIsWrittenBackAsItWasRead()
+        {
+            XDocument input;
+            using (Stream stream = typeof(DomainModelArxmlTests).Assembly.GetManifestResourceStream("classic.arxml"))
+            {
+                input = XDocument.Load(stream);
+            }
+
+            AutosarProjectFile file = Read(input.ToString());
+
+            Assert.Equal(input.Root.ToString(), XDocument.Parse(Write(file)).Root.ToString());
+        }
 }
 }
