@@ -125,10 +125,27 @@ namespace Telerik.OpenAccess.RT
                 }
             }
 
-            // A persistent class that did not register itself has no managed fields of its own: those of its base follow.
+            // A persistent class that did not register itself is registered as the enhancer does it: a class that
+            // provides fields of its own manages its instance fields in the order of their names (the descriptor
+            // caches aside); another has no managed fields of its own, and those of its base follow.
             if (type.BaseType != null && typeof(PersistenceCapable).IsAssignableFrom(type.BaseType))
             {
-                return new Registration(null, new RegistryFieldInfo[0], type.BaseType);
+                RegistryFieldInfo[] fields = type.GetMethod("OpenAccessEnhancedProvideField", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) == null
+                    ? new RegistryFieldInfo[0]
+                    : type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                        .Where(f => !f.IsNotSerialized && !f.Name.Contains("<") && !f.GetCustomAttributes(true).Any(a => a.GetType().Name.StartsWith("Transient", StringComparison.Ordinal))
+                            && !f.Name.EndsWith("Descriptor", StringComparison.Ordinal)
+                            && !f.Name.EndsWith("Desriptor", StringComparison.Ordinal) && !f.FieldType.Name.Contains("Descriptor"))
+                        .OrderBy(f => f.Name, StringComparer.Ordinal)
+                        .Select(f => new RegistryFieldInfo(f, false, true, false, null))
+                        .ToArray();
+                var registration = new Registration(null, fields, type.BaseType);
+                lock (Sync)
+                {
+                    Registrations[type] = registration;
+                }
+
+                return registration;
             }
 
             throw new ArgumentException(type.FullName + " is not a registered persistent class.", nameof(type));

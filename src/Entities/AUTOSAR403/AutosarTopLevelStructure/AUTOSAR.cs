@@ -101,6 +101,13 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AutosarTopLevelStructure
         /// </summary>
         public void ReadDocument(XmlReader reader)
         {
+            // The element classes test each child with IsStartElement(name, reader.NamespaceURI),
+            // which needs the reader on the child, not on the whitespace before it.
+            if (reader.Settings == null || !reader.Settings.IgnoreWhitespace)
+            {
+                reader = XmlReader.Create(reader, new XmlReaderSettings { IgnoreWhitespace = true });
+            }
+
             reader.MoveToContent();
             if (!reader.IsStartElement("AUTOSAR"))
             {
@@ -115,6 +122,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AutosarTopLevelStructure
         {
             writer.WriteStartDocument();
             writer.WriteStartElement("AUTOSAR", Namespace);
+            writer.WriteAttributeString("xmlns", Namespace);
+            writer.WriteAttributeString("xmlns", "xsi", null, XsiNamespace);
             writer.WriteAttributeString("xsi", "schemaLocation", XsiNamespace, SchemaLocation);
             this.WriteToXml(writer);
             writer.WriteEndElement();

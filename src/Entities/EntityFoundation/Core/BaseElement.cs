@@ -154,7 +154,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
                 var seen = new HashSet<IBaseDescriptor>();
                 foreach (PropertyInfo property in GetDescriptorProperties(this.GetType()))
                 {
-                    if (property.GetValue(this) is IBaseDescriptor descriptor && seen.Add(descriptor))
+                    if (property.GetValue(this) is IBaseDescriptor descriptor && descriptor.Owner == this && seen.Add(descriptor))
                     {
                         yield return descriptor;
                     }
@@ -289,7 +289,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         /// <summary>Reads the element whose start tag the reader stands on, header first.</summary>
         public void ReadFromXml(XmlReader reader)
         {
-            IdentifiableHeader header = XmlReaderHelper.ReadIdentifiableHeader(reader);
+            IdentifiableHeader header = XmlReaderHelper.StandsInValues(reader)
+                ? new IdentifiableHeader(null, reader.NamespaceURI, new Dictionary<string, string>(), false)
+                : XmlReaderHelper.ReadIdentifiableHeader(reader, false);
             if (header != null)
             {
                 this.ReadFromXml(reader, header);
@@ -583,8 +585,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         }
 
         /// <summary>
-        /// True for a readable, unindexed property of a descriptor type marked <c>[UncheckedGetter]</c>.
-        /// A property whose type cannot be loaded (a WPF type where WPF is absent) is none.
+        /// True for a readable, unindexed property of a descriptor type (whether or not it is marked
+        /// <c>[UncheckedGetter]</c>). A property whose type cannot be loaded (a WPF type where WPF
+        /// is absent) is none.
         /// </summary>
         private static bool IsDescriptorProperty(PropertyInfo property)
         {
@@ -592,8 +595,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
             {
                 return property.CanRead
                     && typeof(IBaseDescriptor).IsAssignableFrom(property.PropertyType)
-                    && property.GetIndexParameters().Length == 0
-                    && (property.IsDefined(typeof(UncheckedGetterAttribute), true) || property.GetMethod.IsDefined(typeof(UncheckedGetterAttribute), true));
+                    && property.GetIndexParameters().Length == 0;
             }
             catch (System.IO.FileNotFoundException)
             {

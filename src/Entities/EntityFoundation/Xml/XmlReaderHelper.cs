@@ -58,6 +58,16 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
         /// </summary>
         public static IdentifiableHeader ReadIdentifiableHeader(this XmlReader reader)
         {
+            return ReadIdentifiableHeader(reader, true);
+        }
+
+        /// <summary>
+        /// As <see cref="ReadIdentifiableHeader(XmlReader)"/>; a list reads its items with
+        /// <paramref name="listItem"/> set, and a list item that no class read (an element whose
+        /// tag the list does not handle) is passed over before the next item is read.
+        /// </summary>
+        internal static IdentifiableHeader ReadIdentifiableHeader(XmlReader reader, bool listItem)
+        {
             if (reader.ReadState != ReadState.Interactive)
             {
                 return null;
@@ -68,7 +78,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
             state.Normalize(reader);
             while (state.OpenDepths.Count > 0 && reader.ReadState == ReadState.Interactive
                 && ((reader.NodeType == XmlNodeType.EndElement && reader.Depth == state.OpenDepths.Peek())
-                    || (state.SkippedChildOfOpenElement && reader.NodeType == XmlNodeType.Element && reader.Depth == state.OpenDepths.Peek() + 1)))
+                    || ((state.SkippedChildOfOpenElement || (listItem && state.ListItemDepths.Contains(state.OpenDepths.Peek()))) && reader.NodeType == XmlNodeType.Element && reader.Depth == state.OpenDepths.Peek() + 1)))
             {
                 int depth = state.OpenDepths.Pop();
                 while (!(reader.NodeType == XmlNodeType.EndElement && reader.Depth <= depth) && reader.Read())
@@ -102,6 +112,15 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
             if (!header.IsEmpty)
             {
                 state.OpenDepths.Push(reader.Depth);
+                if (listItem)
+                {
+                    state.ListItemDepths.Add(reader.Depth);
+                }
+                else
+                {
+                    state.ListItemDepths.Remove(reader.Depth);
+                }
+
                 string ns = reader.NamespaceURI;
                 reader.Read();
                 if (reader.MoveToContent() == XmlNodeType.Element && reader.IsStartElement("SHORT-NAME", ns))
@@ -112,6 +131,27 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
             }
 
             return header;
+        }
+
+        /// <summary>
+        /// True if a caller already stepped into the element of a value holder (e.g. SW-ARRAYSIZE,
+        /// SW-VALUES-PHYS): the reader stands on its first value (V, VT, VF, VTF, VG) below a
+        /// child of the innermost open element. That element is then open for the holder's reads.
+        /// </summary>
+        internal static bool StandsInValues(XmlReader reader)
+        {
+            ReaderState state = States.GetOrCreateValue(reader);
+            reader.MoveToContent();
+            state.Normalize(reader);
+            if (reader.NodeType != XmlNodeType.Element || state.OpenDepths.Count == 0 || reader.Depth <= state.OpenDepths.Peek() + 1
+                || Array.IndexOf(new[] { "V", "VT", "VF", "VTF", "VG" }, reader.LocalName) < 0)
+            {
+                return false;
+            }
+
+            state.OpenDepths.Push(reader.Depth - 1);
+            state.ListItemDepths.Remove(reader.Depth - 1);
+            return true;
         }
 
         /// <summary>
@@ -387,6 +427,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
         private sealed class ReaderState
         {
             public Stack<int> OpenDepths { get; } = new Stack<int>();
+
+            /// <summary>The depths at which the open elements are list items (their headers read by a list).</summary>
+            public HashSet<int> ListItemDepths { get; } = new HashSet<int>();
 
             /// <summary>True right after <see cref="SkipOutToNext"/> passed over a child of the innermost open element.</summary>
             public bool SkippedChildOfOpenElement { get; set; }

@@ -26,7 +26,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.InternalBehavior
 
     [torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 700, 271)]
     [global::Telerik.OpenAccess.PersistentAttribute()]
-    public abstract class ExecutableEntity : Identifiable, IExecutableEntity
+    public abstract class ExecutableEntity : Identifiable, IExecutableEntity, ResourceConsumption.ExecutionTimeSubtypes.IExecutableEntityRef, ResourceConsumption.StackUsageSubtypes.IExecutableEntityRef
     {
         private global::System.Collections.Generic.IList<ObjectReference> canEnterExclusiveAreaRefs = new global::System.Collections.Generic.List<ObjectReference>();
 

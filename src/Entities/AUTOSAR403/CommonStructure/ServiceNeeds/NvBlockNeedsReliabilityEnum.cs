@@ -5,6 +5,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
     /// </summary>
     public enum NvBlockNeedsReliabilityEnum
     {
+        /// <summary>No reliability is set; none is written.</summary>
+        NotSet,
+
         /// <summary>ARXML "NO-PROTECTION".</summary>
         no_protection,
 

@@ -5,6 +5,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
     /// </summary>
     public enum NvBlockNeedsWritingPriorityEnum
     {
+        /// <summary>No priority is set; none is written.</summary>
+        NotSet,
+
         /// <summary>ARXML "LOW".</summary>
         low,
 

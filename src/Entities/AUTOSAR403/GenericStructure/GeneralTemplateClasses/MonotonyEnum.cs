@@ -5,6 +5,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
     /// </summary>
     public enum MonotonyEnum
     {
+        /// <summary>No monotony is set; none is written.</summary>
+        NotSet,
+
         DECREASING,
         INCREASING,
         NO_MONOTONY,

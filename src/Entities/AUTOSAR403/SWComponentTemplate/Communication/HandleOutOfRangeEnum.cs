@@ -5,6 +5,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
     /// </summary>
     public enum HandleOutOfRangeEnum
     {
+        /// <summary>No handling is set; none is written.</summary>
+        NotSet,
+
         /// <summary>DEFAULT</summary>
         Default,
 

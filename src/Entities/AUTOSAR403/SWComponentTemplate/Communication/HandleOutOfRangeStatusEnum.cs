@@ -5,6 +5,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
     /// </summary>
     public enum HandleOutOfRangeStatusEnum
     {
+        /// <summary>No status is set; none is written.</summary>
+        NotSet,
+
         /// <summary>INDICATE</summary>
         Indicate,
 

@@ -38,7 +38,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components {
     [Telerik.OpenAccess.Persistent]
    
     // PortPrototype
-    public abstract class PortPrototype : Identifiable, IPortPrototype
+    public abstract class PortPrototype : Identifiable, IPortPrototype, Composition.DelegationSwConnectorSubtypes.IOuterPortRef, SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes.IPortPrototypeRef, SwcInternalBehavior.ParameterInAtomicSWCTypeInstanceRefSubtypes.IPortPrototypeRef, SwcInternalBehavior.ArVariableInImplementationDataInstanceRefSubtypes.IPortPrototypeRef, SwcInternalBehavior.PortAPIOptionSubtypes.IPortRef
     {
 
         private IList<ClientServerAnnotation> clientServerAnnotations = new List<ClientServerAnnotation>();

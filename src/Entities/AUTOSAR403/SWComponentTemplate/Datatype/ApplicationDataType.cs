@@ -24,7 +24,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
   /// </summary>
   [ContextID(101, 700, 114)]
   [Persistent]
-  public abstract class ApplicationDataType : AutosarDataType, IApplicationDataType
+  public abstract class ApplicationDataType : AutosarDataType, IApplicationDataType, DataTypeMapSubtypes.IApplicationDataTypeRef
   {
     //*************************************************************************
     // CATEGORIES

@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
          
     [PersistentAttribute()]     
     [ContextIDAttribute(101, 700, 198)]
-    public abstract class PortInterfaceMapping : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.Identifiable, IPortInterfaceMapping
+    public abstract class PortInterfaceMapping : torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.Identifiable, IPortInterfaceMapping, Composition.SwConnectorSubtypes.IMappingRef
 
     {
         #region private fields

@@ -5,6 +5,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     /// </summary>
     public enum HandleTerminationAndRestartEnum
     {
+        /// <summary>No handling is set; none is written.</summary>
+        NotSet,
+
         /// <summary>NO-SUPPORT</summary>
         NoSupport,
 

@@ -384,7 +384,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
         /// <summary>
         /// Holds the field offset and slot count used by the ORM enhancement.
         /// </summary>
-        private static readonly int OpenAccessEnhancedInheritedFieldCount;
+        private static readonly int OpenAccessEnhancedInheritedFieldCount = InternalBehavior.OpenAccessEnhancedGetManagedFieldCount();
 
         private static readonly int OpenAccessEnhancedSlotCount;
 
