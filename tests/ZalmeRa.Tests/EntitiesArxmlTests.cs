@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml;
+using System.Xml.Linq;
 using Telerik.OpenAccess.SPI.dataobjects;
 using torneTec.ZalmeRa.Entities;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.BaseTypes;
@@ -134,6 +135,31 @@ namespace torneTec.ZalmeRa.Tests
             Assert.True(door.TryAddNewComponentPrototype(lifter));
             Assert.Equal(2, door.Components.Count);
             Assert.Contains("<TYPE-TREF DEST=\"APPLICATION-SW-COMPONENT-TYPE\">/Demo/Sub/Lifter</TYPE-TREF>", Write(root));
+        }
+
+        [Fact]
+        public void ClassicContentOfEveryRegisteredElementClassIsPersistedAndWrittenBackAsItWasRead()
+        {
+            string input;
+            using (var reader = new StreamReader(typeof(EntitiesArxmlTests).Assembly.GetManifestResourceStream("classic-entities.arxml")))
+            {
+                input = reader.ReadToEnd();
+            }
+
+            AUTOSAR root = Read(input);
+            var stateManager = new StateManager(null);
+            var pending = new System.Collections.Generic.Stack<BaseElement>(new BaseElement[] { root });
+            while (pending.Count > 0)
+            {
+                BaseElement element = pending.Pop();
+                stateManager.MakePersistent(element);
+                foreach (BaseElement child in element.Children)
+                {
+                    pending.Push(child);
+                }
+            }
+
+            Assert.Equal(XDocument.Parse(input).Root.ToString(), XDocument.Parse(Write(root)).Root.ToString());
         }
 }
 }
