@@ -1,36 +1,24 @@
 using System;
-using System.ComponentModel;
 using System.Xml;
-using Telerik.OpenAccess.RT;
-using Telerik.OpenAccess.SPI.dataobjects;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
+using torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 {
     /// <summary>
     /// A record layout (SW-RECORD-LAYOUT): how the values of a calibration parameter lie in
-    /// memory, given by its SW-RECORD-LAYOUT-GROUP. The model does not break the group down: it
-    /// keeps it as read and writes it back unchanged.
+    /// memory, given by its SW-RECORD-LAYOUT-GROUP.
     /// </summary>
     [Telerik.OpenAccess.Persistent]
     public class SwRecordLayout : ARElement, ISwRecordLayout
     {
-        private static readonly int OpenAccessEnhancedInheritedFieldCount;
-        private static readonly int OpenAccessEnhancedSlotCount = 1;
+        private SwRecordLayoutGroup swRecordLayoutGroup;
 
-        private string content;
-
-        static SwRecordLayout()
-        {
-            OpenAccessEnhancedInheritedFieldCount = ARElement.OpenAccessEnhancedGetManagedFieldCount();
-            var fields = new[]
-            {
-                new PersistentClassesRegistry.RegistryFieldInfo(typeof(SwRecordLayout).GetField("content", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Content"),
-            };
-            PersistentClassesRegistry.RegisterType(typeof(SwRecordLayout), null, fields, typeof(ARElement), () => new SwRecordLayout());
-        }
+        [TransientField]
+        private ICreateablePropertyDescriptor<ISwRecordLayoutGroup> swRecordLayoutGroupDescriptor;
 
         /// <summary>Only for the ORM: the persisted fields are filled in afterwards.</summary>
         [Obsolete("Only ORM purposes")]
@@ -54,7 +42,28 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
         protected SwRecordLayout(SwRecordLayout source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
-            OpenAccessEnhancedSetcontent(this, OpenAccessEnhancedGetcontent(source));
+        }
+
+        /// <summary>The group that lays out the values (SW-RECORD-LAYOUT-GROUP).</summary>
+        [UncheckedGetter]
+        public ICreateablePropertyDescriptor<ISwRecordLayoutGroup> SwRecordLayoutGroup
+        {
+            get
+            {
+                if (swRecordLayoutGroupDescriptor == null)
+                {
+                    swRecordLayoutGroupDescriptor = new CreateablePropertyDescriptor<ISwRecordLayoutGroup, SwRecordLayoutGroup>(
+                        "SwRecordLayoutGroup",
+                        this,
+                        delegate(BaseElement owner) { return ((SwRecordLayout)owner).swRecordLayoutGroup; },
+                        delegate(BaseElement owner, SwRecordLayoutGroup value) { ((SwRecordLayout)owner).swRecordLayoutGroup = value; },
+                        delegate(BaseElement owner) { return new SwRecordLayoutGroup(owner); },
+                        new CreateablePropertyDescriptor<ISwRecordLayoutGroup, SwRecordLayoutGroup>.Checks(),
+                        true,
+                        false);
+                }
+                return swRecordLayoutGroupDescriptor;
+            }
         }
 
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
@@ -65,69 +74,26 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
         public override void ReadFromXml(XmlReader reader, IdentifiableHeader header)
         {
             base.ReadFromXml(reader, header);
-            OpenAccessEnhancedSetcontent(this, XmlFragment.ReadRemaining(reader));
+            if (reader.IsStartElement("SW-RECORD-LAYOUT-GROUP", reader.NamespaceURI))
+            {
+                ARObject group = (ARObject)SwRecordLayoutGroup.Value ?? (ARObject)SwRecordLayoutGroup.SetNew();
+                group.ReadFromXml(reader);
+                XmlReaderHelper.SkipOutToNext(reader);
+            }
+            else if (SwRecordLayoutGroup.Value != null)
+            {
+                ((IPropertyDescriptor<ISwRecordLayoutGroup>)SwRecordLayoutGroup).Clear();
+            }
         }
 
         public override void WriteToXml(XmlWriter writer)
         {
             base.WriteToXml(writer);
-            XmlFragment.Write(writer, OpenAccessEnhancedGetcontent(this));
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetcontent(SwRecordLayout owner)
-        {
-            StateManager stateManager = owner.OpenAccessEnhancedStateManager;
-            if (owner.OpenAccessEnhancedFlags <= 0 || stateManager == null || stateManager.IsLoaded(owner, OpenAccessEnhancedInheritedFieldCount + 0))
+            if (swRecordLayoutGroup != null)
             {
-                return owner.content;
-            }
-
-            return stateManager.GetStringField(owner, OpenAccessEnhancedInheritedFieldCount + 0, owner.content);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetcontent(SwRecordLayout owner, string value)
-        {
-            StateManager stateManager = owner.OpenAccessEnhancedStateManager;
-            if (owner.OpenAccessEnhancedFlags == 0 || stateManager == null)
-            {
-                owner.content = value;
-                return;
-            }
-
-            stateManager.SetStringField(owner, OpenAccessEnhancedInheritedFieldCount + 0, owner.content, value);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public static new int OpenAccessEnhancedGetManagedFieldCount()
-        {
-            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void OpenAccessEnhancedReplaceField(int fieldNumber)
-        {
-            if (fieldNumber - OpenAccessEnhancedInheritedFieldCount == 0)
-            {
-                this.content = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
-            }
-            else
-            {
-                base.OpenAccessEnhancedReplaceField(fieldNumber);
-            }
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void OpenAccessEnhancedProvideField(int fieldNumber)
-        {
-            if (fieldNumber - OpenAccessEnhancedInheritedFieldCount == 0)
-            {
-                this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.content);
-            }
-            else
-            {
-                base.OpenAccessEnhancedProvideField(fieldNumber);
+                writer.WriteStartElement("SW-RECORD-LAYOUT-GROUP");
+                swRecordLayoutGroup.WriteToXml(writer);
+                writer.WriteEndElement();
             }
         }
     }
