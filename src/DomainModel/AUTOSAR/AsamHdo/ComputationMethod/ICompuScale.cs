@@ -138,19 +138,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
 
         /// <summary>
-        /// Gets the &apos;AUTOSAR-PROJECT-FILE-REFS&apos; optional reference list.
-        /// </summary>
-        IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs { get; }
-
-        /// <summary>
         /// Gets the &apos;ACTIVE-SPLIT-CARRIER-REF&apos; optional reference to AutosarProjectFile.
         /// </summary>
         IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef { get; }
-
-        /// <summary>
-        /// Gets the &apos;MAIN-SPLIT-CARRIER-REF&apos; optional reference to AutosarProjectFile.
-        /// </summary>
-        IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef { get; }
 
         /// <summary>
         /// Gets the &apos;ReadableSplitKey&apos; property.
@@ -161,70 +151,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         /// Gets the &apos;UniqueAutosarProjectFileAssignment&apos; property.
         /// </summary>
         IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
-
-        /// <summary>
-        /// Does what <c>CompuScale.HasUniqueAutosarProjectFile</c> does: has unique autosar project file.
-        /// </summary>
-        bool HasUniqueAutosarProjectFile();
-
-        /// <summary>
-        /// Does what <c>CompuScale.BelongsToAutosarProjectFile</c> does: belongs to autosar project file.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
-        /// Does what <c>CompuScale.MoveToAutosarProjectFile</c> does: move to autosar project file.
-        /// </summary>
-        void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>CompuScale.CanMoveToAutosarProjectFile</c> does: can move to autosar project file.
-        /// </summary>
-        ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>CompuScale.MoveToThisAutosarProjectFileOnly</c> does: move to this autosar project file only.
-        /// </summary>
-        void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>CompuScale.CanMoveToThisAutosarProjectFileOnly</c> does: can move to this autosar project file only.
-        /// </summary>
-        ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>CompuScale.AddSplitToAutosarProjectFile</c> does: add split to autosar project file.
-        /// </summary>
-        void AddSplitToAutosarProjectFile(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>CompuScale.CanAddSplitToAutosarProjectFile</c> does: can add split to autosar project file.
-        /// </summary>
-        ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>CompuScale.GetAutosarProjectFileForNewSplittable</c> does: get autosar project file for new splittable.
-        /// </summary>
-        IAutosarProjectFile GetAutosarProjectFileForNewSplittable();
-
-        /// <summary>
-        /// Gets the owner split carrier.
-        /// </summary>
-        ISplitCarrier OwnerSplitCarrier { get; }
-
-        /// <summary>
-        /// Does what <c>CompuScale.BareInternalSetAutosarProjectFileRef</c> does: bare internal set autosar project file ref.
-        /// </summary>
-        void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>CompuScale.BareInternalRemoveAutosarProjectFileRef</c> does: bare internal remove autosar project file ref.
-        /// </summary>
-        void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>CompuScale.BareInternalGetAutosarProjectFileRefs</c> does: bare internal get autosar project file refs.
-        /// </summary>
-        IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs();
     }
 }

@@ -17,20 +17,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
         /// Gets ModeDeclarationMappingSetRef.
         /// </summary>
         IARPropertyDescriptor<IModeDeclarationMappingSet> ModeDeclarationMappingSetRef { get; }
-
-        /// <summary>
-        /// Returns the first element of this ModeDeclarationGroupPrototypeMapping. For ModeDeclarationGroupPrototypeMapping it's FirstModeGroupRef.Value.
-        /// </summary>
-        IIdentifiable GetFirstElement();
-
-        /// <summary>
-        /// Returns the second element of this ModeDeclarationGroupPrototypeMapping. For ModeDeclarationGroupPrototypeMapping it's SecondModeGroupRef.Value.
-        /// </summary>
-        IIdentifiable GetSecondElement();
-
-        /// <summary>
-        /// See <see cref="ModeDeclarationGroupPrototypeMapping.CheckSubElementMultimap"/>.
-        /// </summary>
-        bool CheckSubElementMultimap(IList<RawMessage> report, ISwConnector connector, IAutosarDataPrototype dataPrototype, bool useFirst);
     }
 }

@@ -21,20 +21,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaratio
         /// Represents the AUTOSAR meta-model AtpComplexPropertyDescriptor 'SecondTriggerRef'. Returns the descriptor for this property, once it has been initialized.
         /// </summary>
         IARPropertyDescriptor<ITrigger> SecondTriggerRef { get; }
-
-        /// <summary>
-        /// This Method contains the User Code: GetFirstElement
-        /// </summary>
-        IIdentifiable GetFirstElement();
-
-        /// <summary>
-        /// This Method contains the User Code: GetSecondElement
-        /// </summary>
-        IIdentifiable GetSecondElement();
-
-        /// <summary>
-        /// This Method contains the User Code: CheckSubElementMultimap
-        /// </summary>
-        bool CheckSubElementMultimap(IList<RawMessage> report, ISwConnector connector, IAutosarDataPrototype dataPrototype, bool useFirst);
     }
 }

@@ -6,9 +6,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwDataDefPropsCont
     /// </summary>
     public interface IImplementationDataTypeRef : torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes.IAbstractImplementationDataType
     {
-        /// <summary>
-        /// Adds the sw data def props of the referenced type to the container.
-        /// </summary>
-        void AddSwDataDefPropsToContainer(torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps.ISwDataDefPropsHelper value);
     }
 }

@@ -14,11 +14,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     public interface IPortPrototype : IIdentifiable, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes.IPortPrototypeRef, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
-        /// See <see cref="PortPrototype.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// Checks that the connection between this port and the given port is compatible.
         /// </summary>
         bool CheckIsCompatibleLogicalReceiver(IPortPrototype receiver, IList<RawMessage> result, IPortInterfaceMapping mapping);

@@ -23,10 +23,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         /// Gets the mode (TARGET-MODE-DECLARATION-REF).
         /// </summary>
         IARPropertyDescriptor<IModeDeclaration> TargetModeDeclarationRef { get; }
-
-        /// <summary>
-        /// See <see cref="RModeInAtomicSwcInstanceRef.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile file);
     }
 }

@@ -17,15 +17,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
         /// See <see cref="PPortInCompositionInstanceRef.TargetPPortRef"/>.
         /// </summary>
         IARPropertyDescriptor<PPortInCompositionInstanceRefSubtypes.ITargetPPortRef> TargetPPortRef { get; }
-
-        /// <summary>
-        /// See <see cref="PPortInCompositionInstanceRef.GetPortPrototype"/>.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype GetPortPrototype();
-
-        /// <summary>
-        /// See <see cref="PPortInCompositionInstanceRef.GetComponentPrototype"/>.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype GetComponentPrototype();
     }
 }

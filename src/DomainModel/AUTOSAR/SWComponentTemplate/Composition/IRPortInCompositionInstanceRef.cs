@@ -17,15 +17,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
         /// See <see cref="RPortInCompositionInstanceRef.TargetRPortRef"/>.
         /// </summary>
         IARPropertyDescriptor<RPortInCompositionInstanceRefSubtypes.ITargetRPortRef> TargetRPortRef { get; }
-
-        /// <summary>
-        /// See <see cref="RPortInCompositionInstanceRef.GetPortPrototype"/>.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.IPortPrototype GetPortPrototype();
-
-        /// <summary>
-        /// See <see cref="RPortInCompositionInstanceRef.GetComponentPrototype"/>.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ISwComponentPrototype GetComponentPrototype();
     }
 }

@@ -12,11 +12,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     public interface ISwComponentPrototype : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
-        /// See <see cref="SwComponentPrototype.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// Sets <see cref="TypeTref"/> if it can be set. This function checks whether the property value can be set due to the current SW-C composition and if the value won't cause a circular definition.
         /// </summary>
         ElementCheckResult TrySetTypeTref(ISwComponentType value);

@@ -10,11 +10,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     public interface ISwConnector : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
-        /// Returns whether the element belongs to the given autosar project file.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// See <see cref="SwConnector.GetLeftComponentPrototype"/>.
         /// </summary>
         ISwComponentPrototype GetLeftComponentPrototype();

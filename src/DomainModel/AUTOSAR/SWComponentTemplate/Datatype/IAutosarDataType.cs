@@ -11,11 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
     public interface IAutosarDataType : IARElement, torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.IHasSwDataDefProps, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.ImplementationDataType.IAutosarDataTypeCommonBase
     {
         /// <summary>
-        /// Adds swDataDefProps content to the swDataDefProps helper
-        /// </summary>
-        void AddSwDataDefPropsToContainer(ISwDataDefPropsHelper value);
-
-        /// <summary>
         /// Recursive function for creating the constant value structure
         /// </summary>
         void BuildConstantValueStructure(IValueSpecification iNumericalValueSpecification);
@@ -24,11 +19,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         /// Checks whether the category is inherited or overwritten by an invalid value
         /// </summary>
         ElementCheckResult CheckCategoryAndStructure();
-
-        /// <summary>
-        /// Checks whether the given value is compatible with this data type
-        /// </summary>
-        ElementCheckResult CheckConstantValueStructure(IValueSpecification value, out ElementCheckResult rangeTest, ISwDataDefPropsHelper props);
 
         /// <summary>
         /// Indicates whether this instance is an autosar data type which can be used as a datatype for a classic data element

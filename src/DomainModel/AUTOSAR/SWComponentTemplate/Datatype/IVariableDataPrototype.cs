@@ -8,11 +8,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
     public interface IVariableDataPrototype : IAutosarDataPrototype, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes.IRootVariableDataPrototypeRef, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.VariableInAtomicSWCTypeInstanceRefSubtypes.ITargetDataPrototypeRef, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication.ReceiverComSpecSubtypes.IDataElementRef, torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication.SenderComSpecSubtypes.IDataElementRef
     {
         /// <summary>
-        /// See <see cref="VariableDataPrototype.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// See <see cref="VariableDataPrototype.InitValue"/>.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.VariableDataPrototypeDescriptors.IInitValueDescriptor InitValue { get; }

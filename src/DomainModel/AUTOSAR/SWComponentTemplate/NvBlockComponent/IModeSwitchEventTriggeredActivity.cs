@@ -11,11 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
     public interface IModeSwitchEventTriggeredActivity : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
-        /// Checks if the object belongs to an AutosarProjectFile
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// Property descriptor providing access to the primitive attribute Role, which is semantically equivalent to the role of class ModeSwitchEventTriggeredActivity.
         /// </summary>
         IPrimitiveDescriptor<string> Role { get; }

@@ -8,11 +8,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
     public interface INvBlockDataMapping : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
-        /// Specifies whether this entity is assigned to the indicated <see cref="torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile" /> or not.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile file);
-
-        /// <summary>
         /// Provides the information which data in the data elements of the NvBlock software component and in the memory-type SenderReceiverInterface of the NvBlock software component is protected by the referring NvBlockDataMapping.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarVariableRef> ReadNvData { get; }

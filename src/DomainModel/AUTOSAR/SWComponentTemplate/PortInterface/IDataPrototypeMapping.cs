@@ -13,19 +13,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     public interface IDataPrototypeMapping : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable, torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.PortInterfaces.IInterfaceElementMappingBase
     {
         /// <summary>
-        /// <para xml:lang="en">Check whether an <see cref="IAutosarProjectFile"/> is referenced by this <see cref="ICollectableElement"/></para>
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// <para xml:lang="en">Gets the property descriptor of the 常FirstDataPrototypeRef常 child element</para> <para xml:lang="de">Ruft den Eigenschaftsdeskriptor des 常FirstDataPrototypeRef常 Unterelements ab</para>
         /// </summary>
         IARPropertyDescriptor<DataPrototypeMappingSubtypes.IFirstDataPrototypeRef> FirstDataPrototypeRef { get; }
-
-        /// <summary>
-        /// <para xml:lang="en">Gets the first data prototype</para>
-        /// </summary>
-        IIdentifiable GetFirstElement();
 
         /// <summary>
         /// <para xml:lang="en">Returns the counterpart of the given data prototype in this mapping</para>

@@ -12,11 +12,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     public interface IPortInterfaceMapping : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
-        /// Checks whether the AUTOSAR project file is container as value.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// Gets the mapped interface element.
         /// </summary>
         IIdentifiable GetMappedInterfaceElement(IIdentifiable value, out IBaseElement resultingMapping);

@@ -8,9 +8,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.RPTScenario
     /// </summary>
     public interface IRptContainer : IIdentifiable, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
-        /// <summary>
-        /// See <see cref="RptContainer.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
     }
 }

@@ -8,9 +8,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareCompo
     /// </summary>
     public interface ISwComponentDocumentation : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
-        /// <summary>
-        /// Returns if the element or any of its splits is assigned to the given autosar project file.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
     }
 }

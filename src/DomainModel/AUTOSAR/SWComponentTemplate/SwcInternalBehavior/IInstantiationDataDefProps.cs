@@ -10,11 +10,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     public interface IInstantiationDataDefProps : IARObject, torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.IHasSwDataDefProps, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplitCarrier
     {
         /// <summary>
-        /// See <see cref="InstantiationDataDefProps.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// See <see cref="InstantiationDataDefProps.ParameterInstance"/>.
         /// </summary>
         ICreateablePropertyDescriptor<IAutosarParameterRef> ParameterInstance { get; }

@@ -11,11 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     public interface IRoleBasedDataTypeAssignment : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
-        /// Checks if the object belongs to an AutosarProjectFile
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// Property descriptor providing access to the primitive attribute Role, which is semantically equivalent to the role of class RoleBasedDataTypeAssignment.
         /// </summary>
         IPrimitiveDescriptor<string> Role { get; }

@@ -11,11 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     public interface IRoleBasedPortAssignment : IARObject, torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ISplittable
     {
         /// <summary>
-        /// Checks if the object belongs to an AutosarProjectFile
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
-
-        /// <summary>
         /// Property descriptor providing access to the reference property PortPrototypeRef, which is semantically equivalent to the portPrototypeRef of class RoleBasedPortAssignment.
         /// </summary>
         IARPropertyDescriptor<IPortPrototype> PortPrototypeRef { get; }

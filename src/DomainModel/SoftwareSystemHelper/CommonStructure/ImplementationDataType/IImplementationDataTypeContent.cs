@@ -138,11 +138,6 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.Impl
         bool CheckStructureIsCompatible(IImplementationDataTypeContent receiver, IList<RawMessage> result, bool allowDegradation, bool allowConversion = false);
 
         /// <summary>
-        /// Checks whether <paramref name="value"/> fits the structure of this content.
-        /// </summary>
-        ElementCheckResult CheckConstantValueStructure(IValueSpecification value, out ElementCheckResult rangeResult, ISwDataDefPropsHelper props);
-
-        /// <summary>
         /// Checks whether <paramref name="value"/> fits this array.
         /// </summary>
         ElementCheckResult CheckArrayConstantStructure(IValueSpecification value, out ElementCheckResult rangeResult, ISwDataDefPropsHelper props);

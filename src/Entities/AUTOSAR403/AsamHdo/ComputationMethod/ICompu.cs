@@ -14,8 +14,5 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
 
         /// <summary>The COMPU-DEFAULT-VALUE; null if none is set.</summary>
         ICreateablePropertyDescriptor<ICompuConst> CompuDefaultValue { get; }
-
-        /// <summary>Success if the element may be changed.</summary>
-        ElementCheckResult CheckIsWriteable();
     }
 }

@@ -29,9 +29,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
         /// <summary>The COMPU-RATIONAL-COEFFS of the scale.</summary>
         ICreateablePropertyDescriptor<ICompuRationalCoeffs> CompuRationalCoeffs { get; }
 
-        /// <summary>Success if the element may be changed.</summary>
-        ElementCheckResult CheckIsWriteable();
-
         /// <summary>The MASK of the scale; null if none is set.</summary>
         IPrimitiveDescriptor<uint?> Mask { get; }
 

@@ -43,55 +43,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
         /// Gets a descriptor instance for the <see cref="UniqueAutosarProjectFileAssignment"/> property of this instance.
         /// </summary>
         IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.MoveToAutosarProjectFile</c> does: move to autosar project file.
-        /// </summary>
-        void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.CanMoveToAutosarProjectFile</c> does: can move to autosar project file.
-        /// </summary>
-        ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.MoveToThisAutosarProjectFileOnly</c> does: move to this autosar project file only.
-        /// </summary>
-        void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.CanMoveToThisAutosarProjectFileOnly</c> does: can move to this autosar project file only.
-        /// </summary>
-        ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.AddSplitToAutosarProjectFile</c> does: add split to autosar project file.
-        /// </summary>
-        void AddSplitToAutosarProjectFile(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.CanAddSplitToAutosarProjectFile</c> does: can add split to autosar project file.
-        /// </summary>
-        ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.GetAutosarProjectFileForNewSplittable</c> does: get autosar project file for new splittable.
-        /// </summary>
-        IAutosarProjectFile GetAutosarProjectFileForNewSplittable();
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.BareInternalSetAutosarProjectFileRef</c> does: bare internal set autosar project file ref.
-        /// </summary>
-        void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.BareInternalRemoveAutosarProjectFileRef</c> does: bare internal remove autosar project file ref.
-        /// </summary>
-        void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target);
-
-        /// <summary>
-        /// Does what <c>FieldSenderComSpec.BareInternalGetAutosarProjectFileRefs</c> does: bare internal get autosar project file refs.
-        /// </summary>
-        IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs();
     }
 }
