@@ -98,12 +98,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
         /// </summary>
         internal bool IsReading { get; private set; }
 
-        /// <inheritdoc/>
-        public bool IsTargetResolveDelayed
-        {
-            get { return this.delayDepth > 0; }
-        }
-
         /// <summary>
         /// Gets the AUTOSAR root, creating an empty one if the file has none yet.
         /// </summary>

@@ -25,8 +25,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
         event NotifyCollectionChangedEventHandler? SplitAssignmentChanged;
 
         /// <summary>
-        /// Raised when the last <see cref="DelayTargetResolve"/> scope ended: references set while
-        /// resolution was delayed resolve now.
+        /// Raised when the last <see cref="DelayTargetResolve"/> scope ended: listeners look up again
+        /// what the references of the changed elements point to.
         /// </summary>
         event EventHandler? TargetResolveResumed;
 
@@ -41,11 +41,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
         BaseElement? Root { get; }
 
         /// <summary>
-        /// Gets whether a <see cref="DelayTargetResolve"/> scope is open.
-        /// </summary>
-        bool IsTargetResolveDelayed { get; }
-
-        /// <summary>
         /// Gets all elements of the file that are of the given type.
         /// </summary>
         IEnumerable<T> QueryElements<T>() where T : class;
@@ -57,7 +52,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
         IBaseElement? FindElementByPath(string autosarPath);
 
         /// <summary>
-        /// Delays the resolution of references until the returned scope is disposed.
+        /// Opens a scope of bulk changes; <see cref="TargetResolveResumed"/> is raised when the last one is disposed.
         /// </summary>
         IDisposable DelayTargetResolve();
 
