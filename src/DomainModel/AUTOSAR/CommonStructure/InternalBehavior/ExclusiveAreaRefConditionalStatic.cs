@@ -11,20 +11,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
         /// Gets the static instance for <see cref="ExclusiveAreaRefConditional.ExclusiveAreaRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic ExclusiveAreaRef;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="ExclusiveAreaRefConditional.VariationPoint"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic VariationPoint;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="ExclusiveAreaRefConditional.AutosarProjectFileRefs"/>.
-        /// </summary>
-        public static IListDescriptorStatic AutosarProjectFileRefs;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="ExclusiveAreaRefConditional.MainSplitCarrierRef"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic MainSplitCarrierRef;
     }
 }

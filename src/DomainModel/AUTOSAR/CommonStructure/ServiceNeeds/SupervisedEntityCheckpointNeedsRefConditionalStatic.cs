@@ -11,20 +11,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
         /// Gets the static instance for <see cref="SupervisedEntityCheckpointNeedsRefConditional.SupervisedEntityCheckpointNeedsRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic SupervisedEntityCheckpointNeedsRef;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="SupervisedEntityCheckpointNeedsRefConditional.VariationPoint"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic VariationPoint;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="SupervisedEntityCheckpointNeedsRefConditional.AutosarProjectFileRefs"/>.
-        /// </summary>
-        public static IListDescriptorStatic AutosarProjectFileRefs;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="SupervisedEntityCheckpointNeedsRefConditional.MainSplitCarrierRef"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic MainSplitCarrierRef;
     }
 }

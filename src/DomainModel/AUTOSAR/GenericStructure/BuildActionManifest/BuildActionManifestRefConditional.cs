@@ -16,20 +16,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
     /// <para>Represents the BUILD-ACTION-MANIFEST-REF-CONDITIONAL: a reference to a build action manifest (any packageable element: the model holds no BuildActionManifest class) that is subject to a variation point.</para>
     /// </summary>
     [DataContract(IsReference = true)]
-    public class BuildActionManifestRefConditional : ARObject, IBuildActionManifestRefConditional
+    public class BuildActionManifestRefConditional : RefConditional<IPackageableElement>, IBuildActionManifestRefConditional
     {
-        [DataMember(EmitDefaultValue = false, IsRequired = false)]
-        private ARPropertyDescriptor<IPackageableElement> buildActionManifestRefDescriptor;
-
-        [DataMember(EmitDefaultValue = false, IsRequired = false)]
-        private CreateablePropertyDescriptor<IVariationPoint, VariationPoint> variationPointDescriptor;
-
-        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
-        private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
-
-        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
-        private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
-
         /// <summary>
         /// Initializes a new instance owned by <paramref name="owner"/>.
         /// </summary>
@@ -47,75 +35,18 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
         /// <summary>
         /// Gets the build action manifest (BUILD-ACTION-MANIFEST-REF).
         /// </summary>
-        public IARPropertyDescriptor<IPackageableElement> BuildActionManifestRef
-        {
-            get
-            {
-                buildActionManifestRefDescriptor = buildActionManifestRefDescriptor ?? new ARPropertyDescriptor<IPackageableElement>();
-                if (!buildActionManifestRefDescriptor.IsInitialized)
-                {
-                    buildActionManifestRefDescriptor.Initialize(this, BuildActionManifestRefStatic, true);
-                }
-                return buildActionManifestRefDescriptor;
-            }
-        }
+        public IARPropertyDescriptor<IPackageableElement> BuildActionManifestRef => Ref;
 
         /// <summary>
         /// Gets the static descriptor of <see cref="BuildActionManifestRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic BuildActionManifestRefStatic => BuildActionManifestRefConditionalStatic.BuildActionManifestRef ?? (BuildActionManifestRefConditionalStatic.BuildActionManifestRef = new PropertyDescriptorStatic("BuildActionManifestRef"));
 
-        /// <summary>
-        /// Gets the variation point (VARIATION-POINT).
-        /// </summary>
-        public ICreateablePropertyDescriptor<IVariationPoint> VariationPoint
-        {
-            get
-            {
-                variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>();
-                if (!variationPointDescriptor.IsInitialized)
-                {
-                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this));
-                }
-                return variationPointDescriptor;
-            }
-        }
+        /// <inheritdoc/>
+        protected override IPropertyDescriptorStatic RefStatic => BuildActionManifestRefStatic;
 
-        /// <summary>
-        /// Gets the static descriptor of <see cref="VariationPoint"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic VariationPointStatic => BuildActionManifestRefConditionalStatic.VariationPoint ?? (BuildActionManifestRefConditionalStatic.VariationPoint = new PropertyDescriptorStatic("VariationPoint"));
-
-        /// <summary>
-        /// Gets the project files that hold the element.
-        /// </summary>
-        public IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs =>
-            (autosarProjectFileRefsDescriptor ?? (autosarProjectFileRefsDescriptor = new ORListDescriptor<IAutosarProjectFile>()))
-                .IfNotInitialized(d => d.Initialize(this, AutosarProjectFileRefsStatic, true));
-
-        /// <summary>
-        /// Gets the static descriptor of <see cref="AutosarProjectFileRefs"/>.
-        /// </summary>
-        public static IListDescriptorStatic AutosarProjectFileRefsStatic =>
-            BuildActionManifestRefConditionalStatic.AutosarProjectFileRefs ?? (BuildActionManifestRefConditionalStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs"));
-
-        /// <summary>
-        /// Gets the project file that holds the content outside the split key.
-        /// </summary>
-        public IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef =>
-            (mainSplitCarrierRefDescriptor ?? (mainSplitCarrierRefDescriptor = new ORPropertyDescriptor<IAutosarProjectFile>()))
-                .IfNotInitialized(d => d.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef));
-
-        /// <summary>
-        /// Gets the static descriptor of <see cref="MainSplitCarrierRef"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic MainSplitCarrierRefStatic =>
-            BuildActionManifestRefConditionalStatic.MainSplitCarrierRef ?? (BuildActionManifestRefConditionalStatic.MainSplitCarrierRef = new PropertyDescriptorStatic("MainSplitCarrierRef"));
-
-        /// <summary>
-        /// Gets the split carrier that owns the element, if any.
-        /// </summary>
-        public ISplitCarrier OwnerSplitCarrier => Owner as ISplitCarrier;
+        /// <inheritdoc/>
+        protected override string RefTag => "BUILD-ACTION-MANIFEST-REF";
 
         /// <summary>
         /// Reads the split key of the element from its XML node: the path of the build action manifest and the short label of the variation point.
@@ -124,194 +55,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
         {
             var ns = node.Name.Namespace;
             return string.Join(",", new[] { owner.ParseAbsoluteReferencePath(node.Element(ns + "BUILD-ACTION-MANIFEST-REF")), node.Element(ns + "VARIATION-POINT")?.Element(ns + "SHORT-LABEL")?.Value }.Where(part => !string.IsNullOrEmpty(part)));
-        }
-
-        /// <summary>
-        /// Gets the split key: the path of the build action manifest and the short label of the variation point.
-        /// </summary>
-        public override string SplitKey()
-        {
-            return string.Join(",", new[] { BuildActionManifestRef.AUTOSARReference.AbsolutePath(), VariationPoint.Value?.ShortLabel.Value }.Where(part => !string.IsNullOrEmpty(part)));
-        }
-
-        /// <summary>
-        /// Gets the project files of the element: its own, unless it has none and is splittable.
-        /// </summary>
-        public override IEnumerable<IAutosarProjectFile> GetAutosarProjectFileRefs()
-        {
-            if (AutosarProjectFileRefs.Any() || !IsSplitable)
-            {
-                return AutosarProjectFileRefs;
-            }
-            return base.GetAutosarProjectFileRefs();
-        }
-
-        /// <inheritdoc/>
-        public bool HasUniqueAutosarProjectFile() => Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
-
-        /// <inheritdoc/>
-        public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target) => Splittables.MoveToAutosarProjectFile(this, source, target);
-
-        /// <inheritdoc/>
-        public ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target) => Splittables.CanMoveToAutosarProjectFile(this, source, target);
-
-        /// <inheritdoc/>
-        public void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target) => Splittables.MoveToThisAutosarProjectFileOnly(this, target);
-
-        /// <inheritdoc/>
-        public ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target) => Splittables.CanMoveToThisAutosarProjectFileOnly(this, target);
-
-        /// <inheritdoc/>
-        public void AddSplitToAutosarProjectFile(IAutosarProjectFile target) => Splittables.AddSplitToAutosarProjectFile(this, target);
-
-        /// <inheritdoc/>
-        public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target) => Splittables.CanAddSplitToAutosarProjectFile(this, target);
-
-        /// <inheritdoc/>
-        public IAutosarProjectFile GetAutosarProjectFileForNewSplittable() => Splittables.GetAutosarProjectFileForNewSplittable(this);
-
-        /// <inheritdoc/>
-        public void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target) => AutosarProjectFileRefs.Add(target);
-
-        /// <inheritdoc/>
-        public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target) => AutosarProjectFileRefs.Remove(target);
-
-        /// <inheritdoc/>
-        public IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs() => AutosarProjectFileRefs;
-
-        /// <inheritdoc/>
-        public override void InternalFireStructureChangedToAutosarProjectFiles()
-        {
-            if (IsSplitable)
-            {
-                FireStructureChangedToAutosarProjectFiles();
-            }
-            else
-            {
-                base.InternalFireStructureChangedToAutosarProjectFiles();
-            }
-        }
-
-        /// <inheritdoc/>
-        public override ElementCheckResult TrySetOwner(BaseElement value)
-        {
-            if (Owner != null && IsSplitable)
-            {
-                StoreForMove();
-            }
-            return base.TrySetOwner(value);
-        }
-
-        /// <inheritdoc/>
-        protected override void InitSplittableAutosarProjectFile(bool suppressEvent)
-        {
-            if (IsSplitable)
-            {
-                InitSplitAutosarProjectFile(suppressEvent);
-            }
-            base.InitSplittableAutosarProjectFile(suppressEvent);
-        }
-
-        /// <inheritdoc/>
-        protected override void DeleteElement()
-        {
-            foreach (var autosarProjectFile in GetAutosarProjectFileRefs().ToList())
-            {
-                autosarProjectFile.InternalFireSplitAssignmentChanged(System.Collections.Specialized.NotifyCollectionChangedAction.Remove, this);
-            }
-            base.DeleteElement();
-        }
-
-        /// <inheritdoc/>
-        protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)
-        {
-            base.InitializeAfterDeepCopy(copyProtocol);
-            AutosarProjectFileRefs.Clear();
-        }
-
-        /// <inheritdoc/>
-        public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
-        {
-            clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
-            base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
-            var ns = node.Name.Namespace;
-            XElement child;
-            if ((child = node.Element(ns + "BUILD-ACTION-MANIFEST-REF")) != null)
-            {
-                protocol.HandleAutosarReference(child, BuildActionManifestRef);
-            }
-            else if (clearNonSplits)
-            {
-                BuildActionManifestRef.Clear();
-            }
-            if ((child = node.Element(ns + "VARIATION-POINT")) != null)
-            {
-                if (VariationPoint.Value == null)
-                {
-                    VariationPoint.SetNew(false);
-                }
-                ((ARObject)VariationPoint.Value).ReadFromXml(child, ref atElement, protocol);
-            }
-            else if (clearNonSplits && VariationPoint.Value != null)
-            {
-                VariationPoint.Clear();
-            }
-        }
-
-        /// <inheritdoc/>
-        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList = null)
-        {
-            writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
-            FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
-            base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
-            if (!string.IsNullOrEmpty(BuildActionManifestRef.AUTOSARReference.ExportInformation.Path) && (writeNonSplits || splitKeyList.Contains(BuildActionManifestRef)))
-            {
-                writer.WriteObjectReference(BuildActionManifestRef.AUTOSARReference, "BUILD-ACTION-MANIFEST-REF");
-            }
-            if (VariationPoint.Value != null && (writeNonSplits || splitKeyList.Contains(VariationPoint)))
-            {
-                writer.WriteStartElement("VARIATION-POINT");
-                VariationPoint.Value.WriteToXml(writer, autosarProjectFile, writeNonSplits);
-                writer.WriteEndElement();
-            }
-        }
-
-        /// <inheritdoc/>
-        protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
-        {
-            return base.HasNonSplits(node, splitKeyList)
-                || (!splitKeyList.Contains("BUILD-ACTION-MANIFEST-REF") && node.Element(node.Name.Namespace + "BUILD-ACTION-MANIFEST-REF") != null)
-                || (!splitKeyList.Contains("VARIATION-POINT") && node.Element(node.Name.Namespace + "VARIATION-POINT") != null);
-        }
-
-        /// <inheritdoc/>
-        protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
-        {
-            return base.HasNonSplits(splitKeyList)
-                || (!splitKeyList.Contains(BuildActionManifestRef) && BuildActionManifestRef.Value != null)
-                || (!splitKeyList.Contains(VariationPoint) && VariationPoint.Value != null);
-        }
-
-        /// <inheritdoc/>
-        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
-        {
-            base.FillSplitKeyList(splitKeyList);
-            splitKeyList.Add(BuildActionManifestRef);
-            splitKeyList.Add(VariationPoint);
-        }
-
-        /// <inheritdoc/>
-        protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
-        {
-            base.InternalDeleteNonSplitProperties(splitKeyList);
-            if (!splitKeyList.Contains(BuildActionManifestRef))
-            {
-                BuildActionManifestRef.Clear();
-            }
-            if (!splitKeyList.Contains(VariationPoint))
-            {
-                VariationPoint.Clear();
-            }
         }
     }
 }

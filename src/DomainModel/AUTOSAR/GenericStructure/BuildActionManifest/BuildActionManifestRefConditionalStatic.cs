@@ -11,20 +11,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
         /// Gets the static instance for <see cref="BuildActionManifestRefConditional.BuildActionManifestRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic BuildActionManifestRef;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="BuildActionManifestRefConditional.VariationPoint"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic VariationPoint;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="BuildActionManifestRefConditional.AutosarProjectFileRefs"/>.
-        /// </summary>
-        public static IListDescriptorStatic AutosarProjectFileRefs;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="BuildActionManifestRefConditional.MainSplitCarrierRef"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic MainSplitCarrierRef;
     }
 }

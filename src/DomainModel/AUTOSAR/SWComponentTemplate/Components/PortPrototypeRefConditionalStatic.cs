@@ -11,20 +11,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
         /// Gets the static instance for <see cref="PortPrototypeRefConditional.PortPrototypeRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic PortPrototypeRef;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="PortPrototypeRefConditional.VariationPoint"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic VariationPoint;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="PortPrototypeRefConditional.AutosarProjectFileRefs"/>.
-        /// </summary>
-        public static IListDescriptorStatic AutosarProjectFileRefs;
-
-        /// <summary>
-        /// Gets the static instance for <see cref="PortPrototypeRefConditional.MainSplitCarrierRef"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic MainSplitCarrierRef;
     }
 }
