@@ -10,55 +10,13 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication
     public class NvProvideComSpecDescriptors
     {
         /// <summary>The descriptor of the RamBlockInitValue property, with the kinds of value it can create.</summary>
-        public interface IRamBlockInitValueDescriptor : IPropertyDescriptor<IValueSpecification>
+        public interface IRamBlockInitValueDescriptor : IValueSpecificationPropertyDescriptor
         {
-            IApplicationValueSpecification SetNewApplicationValueSpecification();
-            ElementCheckResult TrySetNewApplicationValueSpecification(out IApplicationValueSpecification value);
-            ElementCheckResult CheckSetNewApplicationValueSpecification();
-            IArrayValueSpecification SetNewArrayValueSpecification();
-            ElementCheckResult TrySetNewArrayValueSpecification(out IArrayValueSpecification value);
-            ElementCheckResult CheckSetNewArrayValueSpecification();
-            IConstantReference SetNewConstantReference();
-            ElementCheckResult TrySetNewConstantReference(out IConstantReference value);
-            ElementCheckResult CheckSetNewConstantReference();
-            INumericalValueSpecification SetNewNumericalValueSpecification();
-            ElementCheckResult TrySetNewNumericalValueSpecification(out INumericalValueSpecification value);
-            ElementCheckResult CheckSetNewNumericalValueSpecification();
-            IRecordValueSpecification SetNewRecordValueSpecification();
-            ElementCheckResult TrySetNewRecordValueSpecification(out IRecordValueSpecification value);
-            ElementCheckResult CheckSetNewRecordValueSpecification();
-            IReferenceValueSpecification SetNewReferenceValueSpecification();
-            ElementCheckResult TrySetNewReferenceValueSpecification(out IReferenceValueSpecification value);
-            ElementCheckResult CheckSetNewReferenceValueSpecification();
-            ITextValueSpecification SetNewTextValueSpecification();
-            ElementCheckResult TrySetNewTextValueSpecification(out ITextValueSpecification value);
-            ElementCheckResult CheckSetNewTextValueSpecification();
         }
 
         /// <summary>The descriptor of the RomBlockInitValue property, with the kinds of value it can create.</summary>
-        public interface IRomBlockInitValueDescriptor : IPropertyDescriptor<IValueSpecification>
+        public interface IRomBlockInitValueDescriptor : IValueSpecificationPropertyDescriptor
         {
-            IApplicationValueSpecification SetNewApplicationValueSpecification();
-            ElementCheckResult TrySetNewApplicationValueSpecification(out IApplicationValueSpecification value);
-            ElementCheckResult CheckSetNewApplicationValueSpecification();
-            IArrayValueSpecification SetNewArrayValueSpecification();
-            ElementCheckResult TrySetNewArrayValueSpecification(out IArrayValueSpecification value);
-            ElementCheckResult CheckSetNewArrayValueSpecification();
-            IConstantReference SetNewConstantReference();
-            ElementCheckResult TrySetNewConstantReference(out IConstantReference value);
-            ElementCheckResult CheckSetNewConstantReference();
-            INumericalValueSpecification SetNewNumericalValueSpecification();
-            ElementCheckResult TrySetNewNumericalValueSpecification(out INumericalValueSpecification value);
-            ElementCheckResult CheckSetNewNumericalValueSpecification();
-            IRecordValueSpecification SetNewRecordValueSpecification();
-            ElementCheckResult TrySetNewRecordValueSpecification(out IRecordValueSpecification value);
-            ElementCheckResult CheckSetNewRecordValueSpecification();
-            IReferenceValueSpecification SetNewReferenceValueSpecification();
-            ElementCheckResult TrySetNewReferenceValueSpecification(out IReferenceValueSpecification value);
-            ElementCheckResult CheckSetNewReferenceValueSpecification();
-            ITextValueSpecification SetNewTextValueSpecification();
-            ElementCheckResult TrySetNewTextValueSpecification(out ITextValueSpecification value);
-            ElementCheckResult CheckSetNewTextValueSpecification();
         }
     }
 }

@@ -10,29 +10,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
     public class PortDefinedArgumentValueDescriptors
     {
         /// <summary>The descriptor of the Value property, with the kinds of value it can create.</summary>
-        public interface IValueDescriptor : IPropertyDescriptor<IValueSpecification>
+        public interface IValueDescriptor : IValueSpecificationPropertyDescriptor
         {
-            IApplicationValueSpecification SetNewApplicationValueSpecification();
-            ElementCheckResult TrySetNewApplicationValueSpecification(out IApplicationValueSpecification value);
-            ElementCheckResult CheckSetNewApplicationValueSpecification();
-            IArrayValueSpecification SetNewArrayValueSpecification();
-            ElementCheckResult TrySetNewArrayValueSpecification(out IArrayValueSpecification value);
-            ElementCheckResult CheckSetNewArrayValueSpecification();
-            IConstantReference SetNewConstantReference();
-            ElementCheckResult TrySetNewConstantReference(out IConstantReference value);
-            ElementCheckResult CheckSetNewConstantReference();
-            INumericalValueSpecification SetNewNumericalValueSpecification();
-            ElementCheckResult TrySetNewNumericalValueSpecification(out INumericalValueSpecification value);
-            ElementCheckResult CheckSetNewNumericalValueSpecification();
-            IRecordValueSpecification SetNewRecordValueSpecification();
-            ElementCheckResult TrySetNewRecordValueSpecification(out IRecordValueSpecification value);
-            ElementCheckResult CheckSetNewRecordValueSpecification();
-            IReferenceValueSpecification SetNewReferenceValueSpecification();
-            ElementCheckResult TrySetNewReferenceValueSpecification(out IReferenceValueSpecification value);
-            ElementCheckResult CheckSetNewReferenceValueSpecification();
-            ITextValueSpecification SetNewTextValueSpecification();
-            ElementCheckResult TrySetNewTextValueSpecification(out ITextValueSpecification value);
-            ElementCheckResult CheckSetNewTextValueSpecification();
         }
     }
 }
