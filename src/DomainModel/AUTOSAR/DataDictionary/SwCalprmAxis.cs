@@ -55,7 +55,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!swAxisIndexDescriptor.IsInitialized)
                 {
                     swAxisIndexDescriptor.Initialize(this,
-                                                SwAxisIndexStatic);
+                                                SwAxisIndexStatic,
+                                                true,
+                                                false,
+                                                null);
                 }
 
                 return swAxisIndexDescriptor;
@@ -86,7 +89,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!categoryDescriptor.IsInitialized)
                 {
                     categoryDescriptor.Initialize(this,
-                                                CategoryStatic);
+                                                CategoryStatic,
+                                                true,
+                                                false,
+                                                null);
                 }
 
                 return categoryDescriptor;
@@ -114,7 +120,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!swAxisGroupedDescriptor.IsInitialized)
                 {
                     swAxisGroupedDescriptor.Initialize(this,
-                                                SwAxisGroupedStatic);
+                                                SwAxisGroupedStatic,
+                                                true,
+                                                false,
+                                                null);
                 }
 
                 return swAxisGroupedDescriptor;
@@ -145,7 +154,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!swCalibrationAccessDescriptor.IsInitialized)
                 {
                     swCalibrationAccessDescriptor.Initialize(this,
-                                                SwCalibrationAccessStatic);
+                                                SwCalibrationAccessStatic,
+                                                true,
+                                                false,
+                                                null);
                 }
 
                 return swCalibrationAccessDescriptor;
@@ -176,7 +188,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                 if (!displayFormatDescriptor.IsInitialized)
                 {
                     displayFormatDescriptor.Initialize(this,
-                                                DisplayFormatStatic);
+                                                DisplayFormatStatic,
+                                                true,
+                                                false,
+                                                (value) => { return ElementCheckResultHelper.StringConfirmsPattern (value, "(%[ \\-+#]?[0-9]*(\\.[0-9]+)?[bBdiouxXfeEgGcs])?"); });
                 }
 
                 return displayFormatDescriptor;

@@ -9,6 +9,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
+#if REPEATED_IN_OTHER_PIECE // SwDataDefPropsContent.cs holds the attributes
+    [DataContract(IsReference = true)]
+    [ContextID(101, 700, 104)]
+#endif
     public abstract partial class SwDataDefPropsContent : ARObject, ISwDataDefPropsContent
     {
         /// <summary>

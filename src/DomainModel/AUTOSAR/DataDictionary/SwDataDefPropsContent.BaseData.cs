@@ -10,6 +10,10 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 {
+#if REPEATED_IN_OTHER_PIECE // SwDataDefPropsContent.cs holds the attributes
+    [DataContract(IsReference = true)]
+    [ContextID(101, 700, 104)]
+#endif
     public abstract partial class SwDataDefPropsContent : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject, ISwDataDefPropsContent
     {
 

@@ -10,6 +10,10 @@ using EntityDescriptors = torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDe
 /// </summary>
 /// 
 
+#if REPEATED_IN_OTHER_PIECE // SwDataDefPropsContent.cs holds the attributes
+[System.Runtime.Serialization.DataContract(IsReference = true)]
+[torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 0x2bc, 0x68)]
+#endif
 public abstract partial class SwDataDefPropsContent : AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject, ISwDataDefPropsContent
 {
    /// <summary>

@@ -16,6 +16,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
 
+#if REPEATED_IN_OTHER_PIECE // SwDataDefPropsContent.4.cs holds the attributes
+    [Telerik.OpenAccess.Persistent]
+    [ContextID(101, 700, 104)]
+#endif
     public abstract partial class SwDataDefPropsContent : ARObject, ISwDataDefPropsContent
     {
         /// <summary>Reads AUTOSAR content from an XmlReader.</summary>

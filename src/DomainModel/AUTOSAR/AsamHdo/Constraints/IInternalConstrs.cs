@@ -29,30 +29,71 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
         get;
       }
       
+#if STATIC_INTERFACE_MEMBERS // net48 cannot hold a static interface member; InternalConstrs holds LowerLimitStatic
+      [GeneratedCode("AR", "")]
+      static IPropertyDescriptorStatic LowerLimitStatic {
+        get;
+      }
+#endif
+      
       [GeneratedCode("AR", "")]
       ICreateablePropertyDescriptor<ILimitValueVariationPoint> UpperLimit {
         get;
       }
+      
+#if STATIC_INTERFACE_MEMBERS // net48 cannot hold a static interface member; InternalConstrs holds UpperLimitStatic
+      [GeneratedCode("AR", "")]
+      static IPropertyDescriptorStatic UpperLimitStatic {
+        get;
+      }
+#endif
       
       [GeneratedCode("AR", "")]
       ICreateableListDescriptor<IScaleConstr> ScaleConstrs {
         get;
       }
       
+#if STATIC_INTERFACE_MEMBERS // net48 cannot hold a static interface member; InternalConstrs holds ScaleConstrsStatic
+      [GeneratedCode("AR", "")]
+      static IListDescriptorStatic ScaleConstrsStatic {
+        get;
+      }
+#endif
+      
       [GeneratedCode("AR", "")]
       IPrimitiveDescriptor<System.Nullable<double>> MaxGradient {
         get;
       }
+      
+#if STATIC_INTERFACE_MEMBERS // net48 cannot hold a static interface member; InternalConstrs holds MaxGradientStatic
+      [GeneratedCode("AR", "")]
+      static IPrimitiveDescriptorStatic MaxGradientStatic {
+        get;
+      }
+#endif
       
       [GeneratedCode("AR", "")]
       IPrimitiveDescriptor<System.Nullable<double>> MaxDiff {
         get;
       }
       
+#if STATIC_INTERFACE_MEMBERS // net48 cannot hold a static interface member; InternalConstrs holds MaxDiffStatic
+      [GeneratedCode("AR", "")]
+      static IPrimitiveDescriptorStatic MaxDiffStatic {
+        get;
+      }
+#endif
+      
       [GeneratedCode("AR", "")]
       IPrimitiveDescriptor<MonotonyEnum> Monotony {
         get;
       }
       
+#if STATIC_INTERFACE_MEMBERS // net48 cannot hold a static interface member; InternalConstrs holds MonotonyStatic
+      [GeneratedCode("AR", "")]
+      static IPrimitiveDescriptorStatic MonotonyStatic {
+        get;
+      }
+#endif
     }
 }

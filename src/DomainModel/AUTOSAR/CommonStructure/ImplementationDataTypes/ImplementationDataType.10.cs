@@ -27,9 +27,20 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
    /// <para>AUTOSAR-LongName: Implementation Data Type</para>
    /// <para>AUTOSAR-ShortNames: IMPLEMENTATION-DATA-TYPE</para>
    /// </remarks>
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.cs holds the attributes
+   [ContextIDAttribute(101, 700, 131)]
+   [DataContract(IsReference = true)]
+#endif
    public partial class ImplementationDataType : AbstractImplementationDataType, IImplementationDataType, IClassicAutosarDataType
    {
 
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.cs holds the descriptor fields
+      private IPrimitiveDescriptor<string> typeEmitterDescriptor;
+      private ICreateablePropertyDescriptor<ISymbolProps> symbolPropsDescriptor;
+      private ICreateableListDescriptor<IImplementationDataTypeElement> subElementsDescriptor;
+      private IPrimitiveDescriptor<Nullable<bool>> isStructWithOptionalElementDescriptor;
+      private IPrimitiveDescriptor<string> dynamicArraySizeProfileDescriptor;
+#endif
 
       /// <summary>
       /// This attribute is used to specify a profile for the behavior of dynamic arrays handled by the RTE. More precisely, it specifies the
@@ -258,6 +269,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
          }
       }
 
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.cs holds blueprintPolicysDescriptor
+      private BlueprintPolicysDescriptor blueprintPolicysDescriptor;
+#endif
 
       /// <summary>
       /// Retrieves all splittable elements nested inside this splittable.

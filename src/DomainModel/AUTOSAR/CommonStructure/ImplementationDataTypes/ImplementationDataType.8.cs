@@ -25,8 +25,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
     /// <summary>
     /// Definition (implementation) of complex data that can be hierarchically constructed from implementation data types within stereotype &lt;&lt;ApplicationDataType&gt;&gt; for "consumption" by SW-C.
     /// </summary>
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.cs holds the attributes
+[ContextIDAttribute ((Int32)101, (Int32)700, (Int32)131)]
+    [DataContract(IsReference = true)]
+#endif
     public partial class ImplementationDataType : AbstractImplementationDataType, IImplementationDataType
     {
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.10.cs holds the fuller SubElements
+        public ICreateableListDescriptor<IImplementationDataTypeElement> SubElements { get { return this.SubElementsInternal; }  }
+#endif
 
         /// <summary>
         /// Decides whether data of type this_ can be passed to receiver. When result is null, the

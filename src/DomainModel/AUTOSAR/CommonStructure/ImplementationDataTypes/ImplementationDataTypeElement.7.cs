@@ -30,7 +30,33 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes
 {
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataTypeElement.cs holds the attributes, ImplementationDataTypeElement.4.cs and .10.cs the base list
+    [DataContract( IsReference = true )]
+    [ContextID( 101, 700, 132 )]
+    public partial class ImplementationDataTypeElement : AbstractImplementationDataTypeElement, ISupportsDependencyDeletion, IEntityId, 
+                                                                      IImplementationDataTypeElement, IHasSwDataDefProps, IImplementationDataTypeContent, 
+                                                                      IAutosarDataTypeCommonBase,
+                                                                      IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, 
+                                                                      IContainsIcons, IHasAdminData, IMultilanguageReferrable, IReferrable, IComparable<IReferrable>, 
+                                                                      IAmNamedUniquely, IARObject, IEntityInRootAutosar, ReferrableRefConditionalSubtypes.IReferrableRef, 
+                                                                      AclObjectSetSubtypes.IObjectRefs, LifeCycleInfoSubtypes.ILcObjectRef, LifeCycleInfoSubtypes.IUseInsteadRefs, 
+                                                                      ViewMapSubtypes.IFirstElementRefs, ViewMapSubtypes.ISecondElementRefs, 
+                                                                      SdgContentsSubtypes.ISdxRef, XrefSubtypes.IReferrableRef, EcucReferenceValueSubtypes.IValueRef, IAbstractImplementationDataTypeElement,
+                                                                      CollectionSubtypes.IElementRefs, CollectionSubtypes.ISourceElementRefs, 
+                                                                      AnyInstanceRefSubtypes.IContextElementRef, AnyInstanceRefSubtypes.ITargetRef, 
+                                                                      DocumentationContextSubtypes.IIdentifiableRef, AliasNameAssignmentSubtypes.IIdentifiableRef, 
+                                                                      ArtifactLocatorSubtypes.IRepresentedModelElementRef, IAtpClassifier, IAtpFeature, IAtpStructureElement, ISplitCarrier, ISplittable,
+                                                                      ImplementationElementInParameterInstanceRefSubtypes.ITargetRef,
+                                                                      ArVariableInImplementationDataInstanceRefSubtypes.IContextDataPrototypeRefs,
+                                                                      ArVariableInImplementationDataInstanceRefSubtypes.ITargetDataPrototypeRef,
+                                                                      ArParameterInImplementationDataInstanceRefSubtypes.IContextDataPrototypeRefs,
+                                                                      ArParameterInImplementationDataInstanceRefSubtypes.ITargetDataPrototypeRef,
+                                                                      TlvDataIdDefinitionSubtypes.ITlvImplementationDataTypeElementRef,
+                                                                      ImplementationDataTypeElementInPortInterfaceRefSubtypes.IContextImplementationDataElementRefs,
+                                                                      ImplementationDataTypeElementInPortInterfaceRefSubtypes.ITargetImplementationDataTypeElementRef
+#else
     public partial class ImplementationDataTypeElement : AbstractImplementationDataTypeElement
+#endif
                                                                       
     {
         #region [ Public Properties ]

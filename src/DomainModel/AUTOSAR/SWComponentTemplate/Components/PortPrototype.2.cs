@@ -37,7 +37,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     {
         #region Methods
 
+#if REPEATED_IN_OTHER_PIECE // CheckSetInterface and GetInterfaceInternal: PortPrototype.cs holds them
+        internal abstract ElementCheckResult CheckSetInterface(Type type, IPortInterface iface);
 
+        private protected abstract IPortInterface GetInterfaceInternal();
+#endif
 
         /// <summary>
         /// Returns null when the server call point has no operation instance reference.
@@ -171,6 +175,25 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             // The Type direction kind compares the interfaces without a provider or receiver role.
             return CheckIsCompatibleImpl(port, result, CompatibilityTestDirectionKind.Type, mapping);
         }
+
+#if REPEATED_IN_OTHER_PIECE // PortPrototype.10.cs holds PortDirectionCombination
+        /// <summary>
+        /// The first part names this port's kind and the second the other port's: p for provided, r
+        /// for required, pr for provided-required.
+        /// </summary>
+        private enum PortDirectionCombination
+        {
+            p2p,
+            p2r,
+            p2pr,
+            r2p,
+            r2r,
+            r2pr,
+            pr2p,
+            pr2r,
+            pr2pr
+        }
+#endif
 
         /// <summary>
         /// The checks run in the order P, R, PR. A port that matches P is classified as P before

@@ -37,6 +37,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     ///PPortPrototype (Provided port)
     ///RPortPrototype (Required port)
     /// </summary>
+#if REPEATED_IN_OTHER_PIECE // PortPrototype.cs holds the attributes
+    [DataContract(IsReference = true)]
+    [ContextID(101, 700, 119)]
+#endif
     public abstract partial class PortPrototype : Identifiable, ISupportsDependencyDeletion, IPortPrototype
     {
         /// <summary>

@@ -34,6 +34,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
     /// AUTOSAR element that represents a port instance of a ComponentType.
     /// Note: This element is abstract and not instantiated directly. Instead instances can be created from derived classes.
     /// </summary>
+#if REPEATED_IN_OTHER_PIECE // PortPrototype.cs holds the attributes
+    [DataContract(IsReference = true)]
+    [ContextID(101, 700, 119)]
+#endif
     public abstract partial class PortPrototype : Identifiable, ISupportsDependencyDeletion, IEntityId, IObjectReferedObserver, IMultilanguageReferrable, IPortPrototype, IAbstractPrototype
     {
         /// <summary>

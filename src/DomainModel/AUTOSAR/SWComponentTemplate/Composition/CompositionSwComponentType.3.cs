@@ -56,6 +56,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
     /// <summary>
     /// AUTOSAR Software-Component that is composed of (multiple) other Software-Components
     /// </summary>
+#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.cs holds the attributes
+    [DataContract(IsReference=true)]
+    [global::torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 700, 222)]
+#endif
     public partial class CompositionSwComponentType
         : global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components.SwComponentType,
           global::torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition.ICompositionSwComponentType

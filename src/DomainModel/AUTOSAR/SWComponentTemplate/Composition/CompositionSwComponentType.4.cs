@@ -23,6 +23,10 @@ using ICloneProtocol = torneTec.ZalmeRa.Entities.EntityFoundation.Core.IClonePro
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {
+#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.cs holds the attributes
+    [ContextID(101, 700, 222)]
+    [DataContract(IsReference = true)]
+#endif
     public partial class CompositionSwComponentType
         : SwComponentType, ICompositionSwComponentType
     {

@@ -20,6 +20,10 @@ using System.ComponentModel.DataAnnotations;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {
+#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.cs holds the attributes
+    [DataContract(IsReference = true)]
+    [ContextIDAttribute(101, 700, 222)]
+#endif
     public partial class CompositionSwComponentType :
         SwComponentType
     , ICompositionSwComponentType 

@@ -24,6 +24,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 	/// <summary>
 	/// Types of the software architecture (i.e. SWCs) which can contain other components
 	/// </summary>
+#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.cs holds the attributes
+	[DataContract(IsReference = true)]
+	[ContextID(101, 700, 222)]
+#endif
 	public partial class CompositionSwComponentType : SwComponentType, ICompositionSwComponentType
 	{
 		/// <summary>

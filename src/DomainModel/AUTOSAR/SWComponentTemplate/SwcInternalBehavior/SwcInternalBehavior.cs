@@ -17,6 +17,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 	/// <summary>
 	/// The internal behavior of an atomic software component.
 	/// </summary>
+#if REPEATED_IN_OTHER_PIECE // SwcInternalBehavior.auto.cs holds the attributes
+	[ContextID(0x65, 0x2bc, 0x13e)]
+	[DataContract(IsReference = true)]
+#endif
 	public partial class SwcInternalBehavior :
 		CommonStructure.InternalBehavior.InternalBehavior,
 		IObjectReferedObserver,

@@ -11,6 +11,19 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
 {
 	public partial class SwcInternalBehavior : InternalBehavior, IObjectReferedObserver, ISwcInternalBehavior, System.IComparable<IReferrable>, IBaseElement
 	{
+#if REPEATED_IN_OTHER_PIECE // SwcInternalBehavior.cs holds the descriptor fields
+		private ICreateableListDescriptor<IVariableDataPrototype> explicitInterRunnableVariablesDescriptor;
+		private IPrimitiveDescriptor<HandleTerminationAndRestartEnum> handleTerminationAndRestartDescriptor;
+		private ICreateableListDescriptor<IVariableDataPrototype> implicitInterRunnableVariablesDescriptor;
+		private ICreateableListDescriptor<IIncludedDataTypeSet> includedDataTypeSetsDescriptor;
+		private ICreateableListDescriptor<IIncludedModeDeclarationGroupSet> includedModeDeclarationGroupSetsDescriptor;
+		private ICreateableListDescriptor<IInstantiationDataDefProps> instantiationDataDefPropssDescriptor;
+		private ICreateableListDescriptor<IPerInstanceMemory> perInstanceMemorysDescriptor;
+		private ICreateableListDescriptor<IParameterDataPrototype> perInstanceParametersDescriptor;
+		private ICreateableListDescriptor<IPortAPIOption> portApiOptionsDescriptor;
+		private ICreateableListDescriptor<IRunnableEntity> runnablesDescriptor;
+		private ICreateableListDescriptor<ISwcServiceDependency> serviceDependencysDescriptor;
+#endif
         /// <summary>
         /// SwcInternalBehavior explicitInterRunnableVariables.
         /// Aggregation: aggregated multiple : VariableDataPrototype Scope: local Kind: explicit
