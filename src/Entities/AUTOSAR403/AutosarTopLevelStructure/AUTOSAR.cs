@@ -115,6 +115,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AutosarTopLevelStructure
             }
 
             this.ReadFromXml(reader);
+            ObjectReference.ResolveAll(this);
         }
 
         /// <summary>Writes the root as a whole ARXML document in the AUTOSAR 4.0 namespace.</summary>

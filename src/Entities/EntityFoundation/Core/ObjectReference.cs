@@ -156,6 +156,20 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
             return current[0];
         }
 
+        /// <summary>Resolves the references held in the tree of <paramref name="element"/>, so that each holds its target from now on.</summary>
+        public static void ResolveAll(BaseElement element)
+        {
+            foreach (ObjectReference reference in element.Descriptors.OfType<BaseDescriptor>().SelectMany(d => d.References))
+            {
+                reference.Resolve();
+            }
+
+            foreach (BaseElement child in element.Children)
+            {
+                ResolveAll(child);
+            }
+        }
+
         /// <summary>The target element, resolved by path if it is not known yet; null if it cannot be found.</summary>
         public BaseElement Resolve()
         {
@@ -238,7 +252,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
             }
         }
 
-        /// <summary>The target was deleted: the reference keeps its path and tells the holder.</summary>
+        /// <summary>The target was deleted: the reference keeps the path the target had and tells the holder.</summary>
         internal void OnTargetDeleted(BaseElement deleted)
         {
             if (this.target != deleted)
@@ -246,6 +260,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
                 return;
             }
 
+            this.path = GetPath(deleted) ?? this.path;
             this.target = null;
             this.targetId = Guid.Empty;
             if (this.descriptor?.Owner is ITargetDeletionObserver observer)
