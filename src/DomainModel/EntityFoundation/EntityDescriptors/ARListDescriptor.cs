@@ -14,7 +14,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// </summary>
     /// <typeparam name="T">Interface type of the targets.</typeparam>
     [DataContract(IsReference = true)]
-    public class ARListDescriptor<T> : BaseDescriptor, IARListDescriptor<T>, INotifyCollectionChanged
+    public class ARListDescriptor<T> : BaseDescriptor, IARListDescriptor<T>, INotifyCollectionChanged, IMixedContentList
         where T : class
     {
         [DataMember(EmitDefaultValue = false)]

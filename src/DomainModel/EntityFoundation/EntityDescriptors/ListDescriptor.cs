@@ -17,7 +17,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// <typeparam name="I">Interface type of the children.</typeparam>
     /// <typeparam name="T">Class of the children.</typeparam>
     [DataContract(IsReference = true)]
-    public abstract class ListDescriptor<I, T> : BaseDescriptor, IListDescriptor<I>, INotifyCollectionChanged
+    public abstract class ListDescriptor<I, T> : BaseDescriptor, IListDescriptor<I>, INotifyCollectionChanged, IMixedContentList
         where I : class
         where T : BaseElement, I
     {

@@ -107,6 +107,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         public void Clear()
         {
             EvaluateResultForException(this.CheckChange(this.checkClear));
+            // The entries name the list properties of the owner that entered them; those lists hold
+            // the same children, so they are cleared too (which removes their entries).
+            foreach (var name in this.Entries.Select(entry => entry.ArAttribute).Distinct().ToList())
+            {
+                (this.Owner.GetType().GetProperty(name)?.GetValue(this.Owner) as IMixedContentList)?.Clear();
+            }
             if (this.Entries.Count > 0)
             {
                 this.Entries.Clear();

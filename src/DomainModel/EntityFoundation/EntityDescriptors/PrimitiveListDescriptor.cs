@@ -12,7 +12,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// </summary>
     /// <typeparam name="T">Type of the values.</typeparam>
     [DataContract(IsReference = true)]
-    public class PrimitiveListDescriptor<T> : BaseDescriptor, IPrimitiveListDescriptor<T>, INotifyCollectionChanged
+    public class PrimitiveListDescriptor<T> : BaseDescriptor, IPrimitiveListDescriptor<T>, INotifyCollectionChanged, IMixedContentList
     {
         [DataMember(EmitDefaultValue = false)]
         private List<T> values = new List<T>();
