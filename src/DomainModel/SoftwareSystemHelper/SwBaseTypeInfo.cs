@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
     public static class SwBaseTypeInfo
     {
         /// <summary>The categories of a SwBaseType.</summary>
-        public static string[] ValidCategories => new[] { "FIXED_LENGTH", "VARIABLE_LENGTH" };
+        public static string[] ValidCategories => new[] { "FIXED_LENGTH", "VARIABLE_LENGTH", "VOID" };
 
         /// <summary>Whether the base type is a signed integer.</summary>
         public static bool IsSignedInteger(BaseTypeEnum baseType)

@@ -40,6 +40,15 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             return message;
         }
 
+        /// <summary>Another element of the owner already holds the short name.</summary>
+        internal static RawMessage ShortNameNotUnique(IBaseElement owner, string name)
+        {
+            var message = Create(4, Severity.Error);
+            AddElement(message, owner);
+            message.AddParameter(LinkType.None, null, name);
+            return message;
+        }
+
         private static void AddElement(RawMessage message, IBaseElement element)
         {
             message.AddParameter(LinkType.Entity, element, (element as IReferrable)?.AUTOSARPathName ?? element?.ElementType);

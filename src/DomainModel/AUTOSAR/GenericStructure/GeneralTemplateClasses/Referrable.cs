@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
@@ -27,6 +28,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private CreateableListDescriptor<IShortNameFragment, ShortNameFragment> shortNameFragmentsDescriptor;
+
+        private bool isReadingShortName;
 
         /// <summary>
         /// Initializes a new instance with the given short name, owned by <paramref name="owner"/>.
@@ -59,7 +62,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 shortNameDescriptor = shortNameDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!shortNameDescriptor.IsInitialized)
                 {
-                    shortNameDescriptor.Initialize(this, ShortNameStatic, true, true, null);
+                    shortNameDescriptor.Initialize(this, ShortNameStatic, true, true, value => isReadingShortName ? ElementCheckResult.Empty : CheckShortName(value));
                 }
                 return shortNameDescriptor;
             }
@@ -70,6 +73,23 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         /// </summary>
         public static IPrimitiveDescriptorStatic ShortNameStatic =>
             ReferrableStatic.ShortName ?? (ReferrableStatic.ShortName = new PrimitiveDescriptorStatic("ShortName"));
+
+        /// <summary>
+        /// Success if <paramref name="name"/> may be the short name: it passes
+        /// <see cref="ElementCheckResultHelper.IsNameAllowed"/> (at most 128 characters) and no sibling holds it.
+        /// </summary>
+        public ElementCheckResult CheckShortName(string name)
+        {
+            var result = ElementCheckResultHelper.IsNameAllowed(name, 128);
+            if (result && ElementNameHelper.CollectUsedNames(Owner, this).Contains(name))
+            {
+                var owner = Owner;
+                return new ElementCheckResult(
+                    () => GeneralTemplateClassesMessages.ShortNameNotUnique(owner, name),
+                    () => new ArgumentException(GeneralTemplateClassesMessages.ShortNameNotUnique(owner, name).ToString(), nameof(name)));
+            }
+            return result;
+        }
 
         /// <summary>
         /// Gets the blueprint value of the short name (attribute BLUEPRINT-VALUE).
@@ -163,7 +183,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             XElement child;
             if ((child = node.Element(ns + "SHORT-NAME")) != null)
             {
-                ShortName.Set(child.Value.Trim());
+                // A name read from ARXML is taken as it stands, unchecked.
+                isReadingShortName = true;
+                try
+                {
+                    ShortName.Set(child.Value.Trim());
+                }
+                finally
+                {
+                    isReadingShortName = false;
+                }
                 ShortNameBlueprintValue.Set((string)child.Attribute("BLUEPRINT-VALUE"));
                 ShortNameNamePattern.Set((string)child.Attribute("NAME-PATTERN"));
             }
