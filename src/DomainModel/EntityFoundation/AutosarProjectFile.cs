@@ -255,7 +255,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
             this.rootTemplate = new XElement(node.Name, node.Attributes());
             var protocol = new XmlReadProtocol(this, importMode);
             uint atElement = 0;
-            this.IsReading = true;
+            // The elements created by the read get this file from the protocol, not the file of their
+            // root, which is another file's if the root factory gave this file that file's root.
+            var rootFile = this.GetOrCreateRoot().GetProject() as AutosarProjectFile ?? this;
+            rootFile.IsReading = true;
             try
             {
                 using (this.DelayTargetResolve())
@@ -265,7 +268,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
             }
             finally
             {
-                this.IsReading = false;
+                rootFile.IsReading = false;
             }
             return protocol;
         }

@@ -208,6 +208,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         {
             EvaluateResultForException(this.CheckAddNewGeneric(null));
             var copy = (T)this.CopyElement((BaseElement)(object)source, ref cloneProtocol);
+            // A copy beside a sibling of its name (its original, say) gets a free name, as a new element does.
+            var usedNames = ElementNameHelper.CollectUsedNames(this.Owner, copy).ToList();
+            if (copy is IAmNamedUniquely named && usedNames.Contains(named.ShortName.Value))
+            {
+                named.ShortName.Set(ElementNameHelper.GenerateDefaultName(named.ShortName.Value, named.ShortName.Value, usedNames));
+            }
             this.AddElement(copy);
             if (finishCopy)
             {

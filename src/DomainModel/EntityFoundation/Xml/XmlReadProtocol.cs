@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
@@ -89,7 +90,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         }
 
         /// <summary>
-        /// Assigns a splittable element that was read to the file.
+        /// Assigns a splittable element that was read to the file, unless the element itself (not
+        /// its owner) is in the file already.
         /// </summary>
         /// <param name="splittable">The element read.</param>
         public void HandleSplit(ISplittable splittable)
@@ -99,7 +101,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
                 throw new ArgumentNullException(nameof(splittable));
             }
             splittable.TouchedByXmlRead = true;
-            if (splittable.IsSplitable && !splittable.BelongsToAutosarProjectFile(this.AutosarProjectFile))
+            if (splittable.IsSplitable && !splittable.BareInternalGetAutosarProjectFileRefs().Contains(this.AutosarProjectFile))
             {
                 splittable.BareInternalSetAutosarProjectFileRef(this.AutosarProjectFile);
                 this.AutosarProjectFile.InternalFireSplitAssignmentChanged(System.Collections.Specialized.NotifyCollectionChangedAction.Add, splittable);

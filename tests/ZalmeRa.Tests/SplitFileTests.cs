@@ -1,0 +1,61 @@
+using System.Xml.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
+using Xunit;
+
+namespace torneTec.ZalmeRa.Tests
+{
+    public class SplitFileTests
+    {
+        private const string Sens =
+            "<SW-COMPONENT-PROTOTYPE><SHORT-NAME>Sens</SHORT-NAME><TYPE-TREF DEST=\"COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE\">/P/Sensor</TYPE-TREF></SW-COMPONENT-PROTOTYPE>";
+
+        private const string Dim =
+            "<SW-COMPONENT-PROTOTYPE><SHORT-NAME>Dim</SHORT-NAME><TYPE-TREF DEST=\"COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE\">/P/Dimmer</TYPE-TREF></SW-COMPONENT-PROTOTYPE>";
+
+        private const string A = CompositionTests.Ns +
+            "<SENDER-RECEIVER-INTERFACE><SHORT-NAME>SRI</SHORT-NAME></SENDER-RECEIVER-INTERFACE>" +
+            "<COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE><SHORT-NAME>Sensor</SHORT-NAME><PORTS><P-PORT-PROTOTYPE><SHORT-NAME>Out</SHORT-NAME>" +
+            "<PROVIDED-INTERFACE-TREF DEST=\"SENDER-RECEIVER-INTERFACE\">/P/SRI</PROVIDED-INTERFACE-TREF></P-PORT-PROTOTYPE></PORTS></COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE>" +
+            "<COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE><SHORT-NAME>Light</SHORT-NAME></COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE>" +
+            "<COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE><SHORT-NAME>Heater</SHORT-NAME></COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE>" +
+            "<COMPOSITION-SW-COMPONENT-TYPE><SHORT-NAME>Cabin</SHORT-NAME><CATEGORY>CAB</CATEGORY><COMPONENTS>" + Sens +
+            "</COMPONENTS></COMPOSITION-SW-COMPONENT-TYPE>" + CompositionTests.End;
+
+        private const string B = CompositionTests.Ns +
+            "<COMPOSITION-SW-COMPONENT-TYPE><SHORT-NAME>Cabin</SHORT-NAME><COMPONENTS>" + Dim + "</COMPONENTS>" +
+            "<CONNECTORS><ASSEMBLY-SW-CONNECTOR><SHORT-NAME>C</SHORT-NAME>" +
+            "<PROVIDER-IREF><CONTEXT-COMPONENT-REF DEST=\"SW-COMPONENT-PROTOTYPE\">/P/Cabin/Sens</CONTEXT-COMPONENT-REF>" +
+            "<TARGET-P-PORT-REF DEST=\"P-PORT-PROTOTYPE\">/P/Sensor/Out</TARGET-P-PORT-REF></PROVIDER-IREF>" +
+            "<REQUESTER-IREF><CONTEXT-COMPONENT-REF DEST=\"SW-COMPONENT-PROTOTYPE\">/P/Cabin/Dim</CONTEXT-COMPONENT-REF>" +
+            "<TARGET-R-PORT-REF DEST=\"R-PORT-PROTOTYPE\">/P/Dimmer/In</TARGET-R-PORT-REF></REQUESTER-IREF>" +
+            "</ASSEMBLY-SW-CONNECTOR></CONNECTORS></COMPOSITION-SW-COMPONENT-TYPE>" +
+            "<COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE><SHORT-NAME>Dimmer</SHORT-NAME><PORTS><R-PORT-PROTOTYPE><SHORT-NAME>In</SHORT-NAME>" +
+            "<REQUIRED-INTERFACE-TREF DEST=\"SENDER-RECEIVER-INTERFACE\">/P/SRI</REQUIRED-INTERFACE-TREF></R-PORT-PROTOTYPE></PORTS></COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE>" +
+            CompositionTests.End;
+
+        private static string Written(AutosarProjectFile file)
+        {
+            return XDocument.Parse(CompositionTests.Write(file)).Root.ToString(SaveOptions.DisableFormatting);
+        }
+
+        [Fact]
+        public void ModelReadFromTwoFilesWritesEachFilesPartBackToThatFileAndMovesAPrototypeBetweenThem()
+        {
+            var a = new AutosarProjectFile("a.arxml", f => new Autosar(f));
+            a.Read(XDocument.Parse(A), false);
+            var b = new AutosarProjectFile("b.arxml", f => a.Root);
+            b.Read(XDocument.Parse(B), false);
+
+            Assert.Equal(A, Written(a));
+            Assert.Equal(B, Written(b));
+
+            var sens = (ISplittable)a.FindElementByPath("/P/Cabin/Sens");
+            Assert.False((bool)sens.CanMoveToAutosarProjectFile(b, a));
+            ((ISplittable)a.FindElementByPath("/P/Cabin/Dim")).MoveToAutosarProjectFile(b, a);
+            Assert.Contains(Sens + Dim, Written(a));
+            Assert.DoesNotContain("Dim</SHORT-NAME>", Written(b));
+        }
+    }
+}
