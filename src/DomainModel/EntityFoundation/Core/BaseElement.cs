@@ -220,7 +220,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <param name="result">The result of a check.</param>
         public static void EvaluateResultForException(ElementCheckResult result)
         {
-            result?.EvaluateResultForException();
+            result.EvaluateResultForException();
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
     /// carries the message that tells why not, and the exception that is thrown when the change
     /// is forced. It converts to <c>true</c> when empty and combines with <c>&amp;</c>.
     /// </summary>
-    public class ElementCheckResult
+    public struct ElementCheckResult
     {
         private readonly Func<RawMessage>? messageFactory;
 
@@ -73,37 +73,37 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <summary>
         /// True if the check passed.
         /// </summary>
-        public static implicit operator bool(ElementCheckResult? result)
+        public static implicit operator bool(ElementCheckResult result)
         {
-            return result == null || result.IsEmpty;
+            return result.IsEmpty;
         }
 
         /// <summary>
         /// Combines two results: the first failed one, or an empty one if both passed.
         /// </summary>
-        public static ElementCheckResult operator &(ElementCheckResult? left, ElementCheckResult? right)
+        public static ElementCheckResult operator &(ElementCheckResult left, ElementCheckResult right)
         {
-            if (left != null && !left.IsEmpty)
+            if (!left.IsEmpty)
             {
                 return left;
             }
-            return right ?? Empty;
+            return right;
         }
 
         /// <summary>
         /// True if the check passed; lets <c>&amp;&amp;</c> stop at the first failed result.
         /// </summary>
-        public static bool operator true(ElementCheckResult? result)
+        public static bool operator true(ElementCheckResult result)
         {
-            return result == null || result.IsEmpty;
+            return result.IsEmpty;
         }
 
         /// <summary>
         /// True if the check failed.
         /// </summary>
-        public static bool operator false(ElementCheckResult? result)
+        public static bool operator false(ElementCheckResult result)
         {
-            return result != null && !result.IsEmpty;
+            return !result.IsEmpty;
         }
 
         /// <summary>

@@ -8,17 +8,13 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
     /// how to build its message and its exception. Converts to bool (true = success) and
     /// combines with <c>&amp;</c>, which keeps the first failure.
     /// </summary>
-    public class ElementCheckResult
+    public struct ElementCheckResult
     {
         private readonly GetMessageDelegate getMessage;
         private readonly GetExceptionDelegate getException;
 
         /// <summary>The successful result.</summary>
         public static readonly ElementCheckResult Empty = new ElementCheckResult();
-
-        private ElementCheckResult()
-        {
-        }
 
         /// <summary>A failed result with its message and exception factories.</summary>
         public ElementCheckResult(GetMessageDelegate getMessage, GetExceptionDelegate getException)
@@ -51,7 +47,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
 
         public static implicit operator bool(ElementCheckResult result)
         {
-            return result == null || result.IsSuccessful;
+            return result.IsSuccessful;
         }
 
         public static bool operator !(ElementCheckResult result)
@@ -72,12 +68,12 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         /// <summary>The first failure of the two, or success if both passed.</summary>
         public static ElementCheckResult operator &(ElementCheckResult left, ElementCheckResult right)
         {
-            if (left != null && left.IsFailure)
+            if (left.IsFailure)
             {
                 return left;
             }
 
-            return right ?? Empty;
+            return right;
         }
 
         public override string ToString()

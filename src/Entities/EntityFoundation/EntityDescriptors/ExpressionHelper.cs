@@ -70,7 +70,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
 
         private static ElementCheckResult FirstFailure(ElementCheckResult first, Func<ElementCheckResult> second)
         {
-            return first != null && first.IsFailure ? first : second() ?? ElementCheckResult.Empty;
+            return first.IsFailure ? first : second();
         }
     }
 }

@@ -31,7 +31,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 	{
 		public override ElementCheckResult CheckConnection()
 		{
-			return null;
+			return ElementCheckResult.Empty;
 		}
 
 		/// <summary>
