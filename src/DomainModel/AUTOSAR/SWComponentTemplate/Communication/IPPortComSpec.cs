@@ -5,9 +5,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// </summary>
     public interface IPPortComSpec : IPortComSpec
     {
-        /// <summary>
-        /// See <see cref="PPortComSpec.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile file);
     }
 }

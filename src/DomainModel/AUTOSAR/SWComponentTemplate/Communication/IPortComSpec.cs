@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
@@ -19,10 +17,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         /// Sets the element of the port interface that the com spec refers to; fails if the element doesn't belong to the interface of the owning port prototype.
         /// </summary>
         ElementCheckResult TrySetRelatedInterfaceElement(IARObject interfaceElement);
-
-        /// <summary>
-        /// Checks whether the com spec is compatible with the given one; the findings are added to the result list, if one is given.
-        /// </summary>
-        bool CheckCompatible(IPortComSpec right, IList<RawMessage> result);
     }
 }

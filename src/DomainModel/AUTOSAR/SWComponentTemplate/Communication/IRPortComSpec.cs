@@ -5,9 +5,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     /// </summary>
     public interface IRPortComSpec : IPortComSpec
     {
-        /// <summary>
-        /// See <see cref="RPortComSpec.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile file);
     }
 }

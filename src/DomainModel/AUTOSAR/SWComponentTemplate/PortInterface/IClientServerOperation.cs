@@ -3,7 +3,6 @@ using torneTec.ZalmeRa.Core;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {
@@ -16,11 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         /// See <see cref="ClientServerOperation.Arguments"/>.
         /// </summary>
         ICreateableListDescriptor<IArgumentDataPrototype> Arguments { get; }
-
-        /// <summary>
-        /// See <see cref="ClientServerOperation.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(IAutosarProjectFile file);
 
         /// <summary>
         /// Checks whether this and a given client server operation are "compatible", meaning: matching arguments or error(s) are created due to potential port interface mappings list.

@@ -31,10 +31,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
         /// See <see cref="SubElementMapping.TextTableMappings"/>.
         /// </summary>
         ICreateableListDescriptor<ITextTableMapping> TextTableMappings { get; }
-
-        /// <summary>
-        /// See <see cref="SubElementMapping.BelongsToAutosarProjectFile"/>.
-        /// </summary>
-        bool BelongsToAutosarProjectFile(torneTec.ZalmeRa.DomainModel.EntityFoundation.IAutosarProjectFile file);
     }
 }
