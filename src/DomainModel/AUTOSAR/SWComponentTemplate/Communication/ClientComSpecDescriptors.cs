@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Transformer;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
@@ -20,29 +19,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
             IEndToEndTransformationComSpecProps AddNewEndToEndTransformationComSpecProps(bool configure = false);
 
             /// <summary>
-            /// Creates a new EndToEndTransformationComSpecProps and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewEndToEndTransformationComSpecProps(out IEndToEndTransformationComSpecProps value, bool configure = false);
-
-            /// <summary>
-            /// Checks whether a new EndToEndTransformationComSpecProps may be created and added to the list.
-            /// </summary>
-            ElementCheckResult CheckAddNewEndToEndTransformationComSpecProps();
-
-            /// <summary>
             /// Creates a new UserDefinedTransformationComSpecProps and adds it to the list.
             /// </summary>
             IUserDefinedTransformationComSpecProps AddNewUserDefinedTransformationComSpecProps(bool configure = false);
-
-            /// <summary>
-            /// Creates a new UserDefinedTransformationComSpecProps and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewUserDefinedTransformationComSpecProps(out IUserDefinedTransformationComSpecProps value, bool configure = false);
-
-            /// <summary>
-            /// Checks whether a new UserDefinedTransformationComSpecProps may be created and added to the list.
-            /// </summary>
-            ElementCheckResult CheckAddNewUserDefinedTransformationComSpecProps();
         }
     }
 }

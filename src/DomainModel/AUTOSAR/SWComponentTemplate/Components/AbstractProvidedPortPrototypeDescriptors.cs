@@ -1,7 +1,6 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
@@ -22,19 +21,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             IFieldSenderComSpec AddNewFieldSenderComSpec(bool configure = false);
 
             /// <summary>
-            /// Creates a new FieldSenderComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewFieldSenderComSpec(out IFieldSenderComSpec value, bool configure = false);
-
-            /// <summary>
             /// Creates a new ModeSwitchSenderComSpec and adds it to the list.
             /// </summary>
             IModeSwitchSenderComSpec AddNewModeSwitchSenderComSpec(bool configure = false);
-
-            /// <summary>
-            /// Creates a new ModeSwitchSenderComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewModeSwitchSenderComSpec(out IModeSwitchSenderComSpec value, bool configure = false);
 
             /// <summary>
             /// Creates a new NonqueuedSenderComSpec and adds it to the list.
@@ -42,19 +31,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             INonqueuedSenderComSpec AddNewNonqueuedSenderComSpec(bool configure = false);
 
             /// <summary>
-            /// Creates a new NonqueuedSenderComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewNonqueuedSenderComSpec(out INonqueuedSenderComSpec value, bool configure = false);
-
-            /// <summary>
             /// Creates a new NvProvideComSpec and adds it to the list.
             /// </summary>
             INvProvideComSpec AddNewNvProvideComSpec(bool configure = false);
-
-            /// <summary>
-            /// Creates a new NvProvideComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewNvProvideComSpec(out INvProvideComSpec value, bool configure = false);
 
             /// <summary>
             /// Creates a new ParameterProvideComSpec and adds it to the list.
@@ -62,29 +41,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             IParameterProvideComSpec AddNewParameterProvideComSpec(bool configure = false);
 
             /// <summary>
-            /// Creates a new ParameterProvideComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewParameterProvideComSpec(out IParameterProvideComSpec value, bool configure = false);
-
-            /// <summary>
             /// Creates a new QueuedSenderComSpec and adds it to the list.
             /// </summary>
             IQueuedSenderComSpec AddNewQueuedSenderComSpec(bool configure = false);
 
             /// <summary>
-            /// Creates a new QueuedSenderComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewQueuedSenderComSpec(out IQueuedSenderComSpec value, bool configure = false);
-
-            /// <summary>
             /// Creates a new ServerComSpec and adds it to the list.
             /// </summary>
             IServerComSpec AddNewServerComSpec(bool configure = false);
-
-            /// <summary>
-            /// Creates a new ServerComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewServerComSpec(out IServerComSpec value, bool configure = false);
         }
     }
 }

@@ -1,6 +1,5 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ComSpec;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
@@ -21,19 +20,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             IClientComSpec AddNewClientComSpec(bool configure = false);
 
             /// <summary>
-            /// Creates a new ClientComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewClientComSpec(out IClientComSpec value, bool configure = false);
-
-            /// <summary>
             /// Creates a new ModeSwitchReceiverComSpec and adds it to the list.
             /// </summary>
             IModeSwitchReceiverComSpec AddNewModeSwitchReceiverComSpec(bool configure = false);
-
-            /// <summary>
-            /// Creates a new ModeSwitchReceiverComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewModeSwitchReceiverComSpec(out IModeSwitchReceiverComSpec value, bool configure = false);
 
             /// <summary>
             /// Creates a new NonqueuedReceiverComSpec and adds it to the list.
@@ -41,19 +30,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             INonqueuedReceiverComSpec AddNewNonqueuedReceiverComSpec(bool configure = false);
 
             /// <summary>
-            /// Creates a new NonqueuedReceiverComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewNonqueuedReceiverComSpec(out INonqueuedReceiverComSpec value, bool configure = false);
-
-            /// <summary>
             /// Creates a new NvRequireComSpec and adds it to the list.
             /// </summary>
             INvRequireComSpec AddNewNvRequireComSpec(bool configure = false);
-
-            /// <summary>
-            /// Creates a new NvRequireComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewNvRequireComSpec(out INvRequireComSpec value, bool configure = false);
 
             /// <summary>
             /// Creates a new ParameterRequireComSpec and adds it to the list.
@@ -61,29 +40,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             IParameterRequireComSpec AddNewParameterRequireComSpec(bool configure = false);
 
             /// <summary>
-            /// Creates a new ParameterRequireComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewParameterRequireComSpec(out IParameterRequireComSpec value, bool configure = false);
-
-            /// <summary>
             /// Creates a new PersistencyDataRequiredComSpec and adds it to the list.
             /// </summary>
             IPersistencyDataRequiredComSpec AddNewPersistencyDataRequiredComSpec(bool configure = false);
 
             /// <summary>
-            /// Creates a new PersistencyDataRequiredComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewPersistencyDataRequiredComSpec(out IPersistencyDataRequiredComSpec value, bool configure = false);
-
-            /// <summary>
             /// Creates a new QueuedReceiverComSpec and adds it to the list.
             /// </summary>
             IQueuedReceiverComSpec AddNewQueuedReceiverComSpec(bool configure = false);
-
-            /// <summary>
-            /// Creates a new QueuedReceiverComSpec and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewQueuedReceiverComSpec(out IQueuedReceiverComSpec value, bool configure = false);
         }
     }
 }

@@ -22,11 +22,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             /// Creates a new ReceiverAnnotation and adds it to the list.
             /// </summary>
             torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes.IReceiverAnnotation AddNewReceiverAnnotation(bool configure = false);
-
-            /// <summary>
-            /// Creates a new ReceiverAnnotation and adds it to the list, if the check allows it.
-            /// </summary>
-            torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewReceiverAnnotation(out torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAttributes.IReceiverAnnotation value, bool configure = false);
         }
     }
 }

@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
@@ -19,29 +18,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
             IAssemblySwConnector AddNewAssemblySwConnector(bool configure = false);
 
             /// <summary>
-            /// Creates a new AssemblySwConnector and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewAssemblySwConnector(out IAssemblySwConnector value, bool configure = false);
-
-            /// <summary>
             /// Creates a new DelegationSwConnector and adds it to the list.
             /// </summary>
             IDelegationSwConnector AddNewDelegationSwConnector(bool configure = false);
 
             /// <summary>
-            /// Creates a new DelegationSwConnector and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewDelegationSwConnector(out IDelegationSwConnector value, bool configure = false);
-
-            /// <summary>
             /// Creates a new PassThroughSwConnector and adds it to the list.
             /// </summary>
             IPassThroughSwConnector AddNewPassThroughSwConnector(bool configure = false);
-
-            /// <summary>
-            /// Creates a new PassThroughSwConnector and adds it to the list, if the check allows it.
-            /// </summary>
-            ElementCheckResult TryAddNewPassThroughSwConnector(out IPassThroughSwConnector value, bool configure = false);
         }
     }
 }

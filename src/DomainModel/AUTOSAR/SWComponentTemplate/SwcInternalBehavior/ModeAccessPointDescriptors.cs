@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
@@ -20,19 +19,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             IPModeGroupInAtomicSwcInstanceRef SetNewPModeGroupInAtomicSwcInstanceRef(bool configure = false);
 
             /// <summary>
-            /// Creates a new PModeGroupInAtomicSwcInstanceRef and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewPModeGroupInAtomicSwcInstanceRef(out IPModeGroupInAtomicSwcInstanceRef value, bool configure = false);
-
-            /// <summary>
             /// Creates a new RModeGroupInAtomicSWCInstanceRef and sets it as the value.
             /// </summary>
             IRModeGroupInAtomicSWCInstanceRef SetNewRModeGroupInAtomicSWCInstanceRef(bool configure = false);
-
-            /// <summary>
-            /// Creates a new RModeGroupInAtomicSWCInstanceRef and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewRModeGroupInAtomicSWCInstanceRef(out IRModeGroupInAtomicSWCInstanceRef value, bool configure = false);
         }
     }
 }

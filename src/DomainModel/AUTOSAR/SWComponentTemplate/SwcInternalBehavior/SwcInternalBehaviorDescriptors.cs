@@ -18,19 +18,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             IOsTaskExecutionEvent AddNewOsTaskExecutionEvent(bool configure = false);
 
             /// <summary>
-            /// Creates a new OsTaskExecutionEvent and adds it to the list, if the check allows it.
-            /// </summary>
-            torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewOsTaskExecutionEvent(out IOsTaskExecutionEvent value, bool configure = false);
-
-            /// <summary>
             /// Creates a new SwcModeManagerErrorEvent and adds it to the list.
             /// </summary>
             ISwcModeManagerErrorEvent AddNewSwcModeManagerErrorEvent(bool configure = false);
-
-            /// <summary>
-            /// Creates a new SwcModeManagerErrorEvent and adds it to the list, if the check allows it.
-            /// </summary>
-            torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewSwcModeManagerErrorEvent(out ISwcModeManagerErrorEvent value, bool configure = false);
 
             /// <summary>
             /// Creates a new SwcModeSwitchEvent and adds it to the list.
@@ -38,29 +28,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             ISwcModeSwitchEvent AddNewSwcModeSwitchEvent(bool configure = false);
 
             /// <summary>
-            /// Creates a new SwcModeSwitchEvent and adds it to the list, if the check allows it.
-            /// </summary>
-            torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewSwcModeSwitchEvent(out ISwcModeSwitchEvent value, bool configure = false);
-
-            /// <summary>
             /// Creates a new TimingEvent and adds it to the list.
             /// </summary>
             ITimingEvent AddNewTimingEvent(bool configure = false);
 
             /// <summary>
-            /// Creates a new TimingEvent and adds it to the list, if the check allows it.
-            /// </summary>
-            torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewTimingEvent(out ITimingEvent value, bool configure = false);
-
-            /// <summary>
             /// Creates a new TransformerHardErrorEvent and adds it to the list.
             /// </summary>
             ITransformerHardErrorEvent AddNewTransformerHardErrorEvent(bool configure = false);
-
-            /// <summary>
-            /// Creates a new TransformerHardErrorEvent and adds it to the list, if the check allows it.
-            /// </summary>
-            torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TryAddNewTransformerHardErrorEvent(out ITransformerHardErrorEvent value, bool configure = false);
 
             /// <summary>
             /// Creates a new AsynchronousServerCallReturnsEvent and adds it to the list.

@@ -2,7 +2,6 @@ using System;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
@@ -23,19 +22,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             IBswMgrNeeds SetNewBswMgrNeeds(bool configure = false);
 
             /// <summary>
-            /// Creates a new BswMgrNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewBswMgrNeeds(out IBswMgrNeeds value, bool configure = false);
-
-            /// <summary>
             /// Creates a new ComMgrUserNeeds and sets it as the value.
             /// </summary>
             IComMgrUserNeeds SetNewComMgrUserNeeds(bool configure = false);
-
-            /// <summary>
-            /// Creates a new ComMgrUserNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewComMgrUserNeeds(out IComMgrUserNeeds value, bool configure = false);
 
             /// <summary>
             /// Creates a new CryptoCertificateKeySlotNeeds and sets it as the value.
@@ -43,29 +32,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             ICryptoCertificateKeySlotNeeds SetNewCryptoCertificateKeySlotNeeds(bool configure = false);
 
             /// <summary>
-            /// Creates a new CryptoCertificateKeySlotNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewCryptoCertificateKeySlotNeeds(out ICryptoCertificateKeySlotNeeds value, bool configure = false);
-
-            /// <summary>
             /// Creates a new CryptoKeyManagementNeeds and sets it as the value.
             /// </summary>
             ICryptoKeyManagementNeeds SetNewCryptoKeyManagementNeeds(bool configure = false);
 
             /// <summary>
-            /// Creates a new CryptoKeyManagementNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewCryptoKeyManagementNeeds(out ICryptoKeyManagementNeeds value, bool configure = false);
-
-            /// <summary>
             /// Creates a new CryptoServiceJobNeeds and sets it as the value.
             /// </summary>
             ICryptoServiceJobNeeds SetNewCryptoServiceJobNeeds(bool configure = false);
-
-            /// <summary>
-            /// Creates a new CryptoServiceJobNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewCryptoServiceJobNeeds(out ICryptoServiceJobNeeds value, bool configure = false);
 
             /// <summary>
             /// Creates a new CryptoServiceNeeds and sets it as the value.
@@ -78,29 +52,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             IDiagnosticClearConditionNeeds SetNewDiagnosticClearConditionNeeds(bool configure = false);
 
             /// <summary>
-            /// Creates a new DiagnosticClearConditionNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewDiagnosticClearConditionNeeds(out IDiagnosticClearConditionNeeds value, bool configure = false);
-
-            /// <summary>
             /// Creates a new DiagnosticCommunicationManagerNeeds and sets it as the value.
             /// </summary>
             IDiagnosticCommunicationManagerNeeds SetNewDiagnosticCommunicationManagerNeeds(bool configure = false);
 
             /// <summary>
-            /// Creates a new DiagnosticCommunicationManagerNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewDiagnosticCommunicationManagerNeeds(out IDiagnosticCommunicationManagerNeeds value, bool configure = false);
-
-            /// <summary>
             /// Creates a new DiagnosticComponentNeeds and sets it as the value.
             /// </summary>
             IDiagnosticComponentNeeds SetNewDiagnosticComponentNeeds(bool configure = false);
-
-            /// <summary>
-            /// Creates a new DiagnosticComponentNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewDiagnosticComponentNeeds(out IDiagnosticComponentNeeds value, bool configure = false);
 
             /// <summary>
             /// Creates a new DoIpRoutingActivationConfirmationNeeds and sets it as the value.
@@ -273,19 +232,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             IDiagnosticStorageConditionNeeds SetNewDiagnosticStorageConditionNeeds(bool configure=false);
 
             /// <summary>
-            /// Creates a new DiagnosticStorageConditionNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDiagnosticStorageConditionNeeds(out IDiagnosticStorageConditionNeeds value, bool configure=false);
-
-            /// <summary>
             /// Creates a new DiagnosticUploadDownloadNeeds and sets it as the value.
             /// </summary>
             IDiagnosticUploadDownloadNeeds SetNewDiagnosticUploadDownloadNeeds(bool configure=false);
-
-            /// <summary>
-            /// Creates a new DiagnosticUploadDownloadNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDiagnosticUploadDownloadNeeds(out IDiagnosticUploadDownloadNeeds value, bool configure=false);
 
             /// <summary>
             /// Creates a new DiagnosticValueNeeds and sets it as the value.
@@ -293,19 +242,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             IDiagnosticValueNeeds SetNewDiagnosticValueNeeds(bool configure=false);
 
             /// <summary>
-            /// Creates a new DiagnosticValueNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDiagnosticValueNeeds(out IDiagnosticValueNeeds value, bool configure=false);
-
-            /// <summary>
             /// Creates a new DiagnosticsCommunicationSecurityNeeds and sets it as the value.
             /// </summary>
             IDiagnosticsCommunicationSecurityNeeds SetNewDiagnosticsCommunicationSecurityNeeds(bool configure=false);
-
-            /// <summary>
-            /// Creates a new DiagnosticsCommunicationSecurityNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDiagnosticsCommunicationSecurityNeeds(out IDiagnosticsCommunicationSecurityNeeds value, bool configure=false);
 
             /// <summary>
             /// Creates a new DltUserNeeds and sets it as the value.
@@ -313,19 +252,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             IDltUserNeeds SetNewDltUserNeeds(bool configure=false);
 
             /// <summary>
-            /// Creates a new DltUserNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDltUserNeeds(out IDltUserNeeds value, bool configure=false);
-
-            /// <summary>
             /// Creates a new DoIpActivationLineNeeds and sets it as the value.
             /// </summary>
             IDoIpActivationLineNeeds SetNewDoIpActivationLineNeeds(bool configure=false);
-
-            /// <summary>
-            /// Creates a new DoIpActivationLineNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDoIpActivationLineNeeds(out IDoIpActivationLineNeeds value, bool configure=false);
 
             /// <summary>
             /// Creates a new DoIpGidNeeds and sets it as the value.
@@ -333,19 +262,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             IDoIpGidNeeds SetNewDoIpGidNeeds(bool configure=false);
 
             /// <summary>
-            /// Creates a new DoIpGidNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDoIpGidNeeds(out IDoIpGidNeeds value, bool configure=false);
-
-            /// <summary>
             /// Creates a new DoIpGidSynchronizationNeeds and sets it as the value.
             /// </summary>
             IDoIpGidSynchronizationNeeds SetNewDoIpGidSynchronizationNeeds(bool configure=false);
-
-            /// <summary>
-            /// Creates a new DoIpGidSynchronizationNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDoIpGidSynchronizationNeeds(out IDoIpGidSynchronizationNeeds value, bool configure=false);
 
             /// <summary>
             /// Creates a new DoIpPowerModeStatusNeeds and sets it as the value.
@@ -353,19 +272,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             IDoIpPowerModeStatusNeeds SetNewDoIpPowerModeStatusNeeds(bool configure=false);
 
             /// <summary>
-            /// Creates a new DoIpPowerModeStatusNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDoIpPowerModeStatusNeeds(out IDoIpPowerModeStatusNeeds value, bool configure=false);
-
-            /// <summary>
             /// Creates a new DoIpRoutingActivationAuthenticationNeeds and sets it as the value.
             /// </summary>
             IDoIpRoutingActivationAuthenticationNeeds SetNewDoIpRoutingActivationAuthenticationNeeds(bool configure=false);
-
-            /// <summary>
-            /// Creates a new DoIpRoutingActivationAuthenticationNeeds and sets it as the value, if the check allows it.
-            /// </summary>
-            global::torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewDoIpRoutingActivationAuthenticationNeeds(out IDoIpRoutingActivationAuthenticationNeeds value, bool configure=false);
 
             /// <summary>
             /// Creates a new DtcStatusChangeNotificationNeeds and sets it as the value; returns it untyped.

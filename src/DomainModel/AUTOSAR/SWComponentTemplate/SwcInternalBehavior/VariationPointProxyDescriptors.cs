@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
@@ -18,11 +17,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             /// Creates a new BooleanValueVariationPoint and sets it as the value.
             /// </summary>
             GenericStructure.VariantHandling.IBooleanValueVariationPoint SetNewBooleanValueVariationPoint(bool configure = false);
-
-            /// <summary>
-            /// Creates a new BooleanValueVariationPoint and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewBooleanValueVariationPoint(out GenericStructure.VariantHandling.IBooleanValueVariationPoint value, bool configure = false);
 
             /// <summary>
             /// Creates a new DiagnosticDebounceBehaviorEnumValueVariationPoint and sets it as the value.
@@ -55,19 +49,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             GenericStructure.VariantHandling.IFloatValueVariationPoint SetNewFloatValueVariationPoint(bool configure = false);
 
             /// <summary>
-            /// Creates a new FloatValueVariationPoint and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewFloatValueVariationPoint(out GenericStructure.VariantHandling.IFloatValueVariationPoint value, bool configure = false);
-
-            /// <summary>
             /// Creates a new IntegerValueVariationPoint and sets it as the value.
             /// </summary>
             GenericStructure.VariantHandling.IIntegerValueVariationPoint SetNewIntegerValueVariationPoint(bool configure = false);
-
-            /// <summary>
-            /// Creates a new IntegerValueVariationPoint and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewIntegerValueVariationPoint(out GenericStructure.VariantHandling.IIntegerValueVariationPoint value, bool configure = false);
 
             /// <summary>
             /// Creates a new LimitValueVariationPoint and sets it as the value.
@@ -75,19 +59,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             GenericStructure.VariantHandling.ILimitValueVariationPoint SetNewLimitValueVariationPoint(bool configure = false);
 
             /// <summary>
-            /// Creates a new LimitValueVariationPoint and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewLimitValueVariationPoint(out GenericStructure.VariantHandling.ILimitValueVariationPoint value, bool configure = false);
-
-            /// <summary>
             /// Creates a new NumericalValueVariationPoint and sets it as the value.
             /// </summary>
             GenericStructure.VariantHandling.INumericalValueVariationPoint SetNewNumericalValueVariationPoint(bool configure = false);
-
-            /// <summary>
-            /// Creates a new NumericalValueVariationPoint and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewNumericalValueVariationPoint(out GenericStructure.VariantHandling.INumericalValueVariationPoint value, bool configure = false);
 
             /// <summary>
             /// Creates a new PositiveIntegerValueVariationPoint and sets it as the value.
@@ -95,29 +69,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint SetNewPositiveIntegerValueVariationPoint(bool configure = false);
 
             /// <summary>
-            /// Creates a new PositiveIntegerValueVariationPoint and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewPositiveIntegerValueVariationPoint(out GenericStructure.VariantHandling.IPositiveIntegerValueVariationPoint value, bool configure = false);
-
-            /// <summary>
             /// Creates a new TimeValueValueVariationPoint and sets it as the value.
             /// </summary>
             GenericStructure.VariantHandling.AttributeValueVariationPoints.ITimeValueValueVariationPoint SetNewTimeValueValueVariationPoint(bool configure = false);
 
             /// <summary>
-            /// Creates a new TimeValueValueVariationPoint and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewTimeValueValueVariationPoint(out GenericStructure.VariantHandling.AttributeValueVariationPoints.ITimeValueValueVariationPoint value, bool configure = false);
-
-            /// <summary>
             /// Creates a new UnlimitedIntegerValueVariationPoint and sets it as the value.
             /// </summary>
             GenericStructure.VariantHandling.IUnlimitedIntegerValueVariationPoint SetNewUnlimitedIntegerValueVariationPoint(bool configure = false);
-
-            /// <summary>
-            /// Creates a new UnlimitedIntegerValueVariationPoint and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewUnlimitedIntegerValueVariationPoint(out GenericStructure.VariantHandling.IUnlimitedIntegerValueVariationPoint value, bool configure = false);
         }
     }
 }
