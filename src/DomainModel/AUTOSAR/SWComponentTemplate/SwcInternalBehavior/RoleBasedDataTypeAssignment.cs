@@ -86,16 +86,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         {
             return new RoleBasedDataTypeAssignment(this, newOwner, copyProtocol);
         }
-        
-        /// <summary>
-        /// Parses the split key.
-        /// </summary>
-        /// <param name="owner">The owner.</param>
-        /// <param name="node">The node.</param>
-        /// <returns>the ParseSplitKey</returns>
-        public static string ParseSplitKey(ARObject owner, XElement node)
-        {
-            return node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-        }
     }
 }

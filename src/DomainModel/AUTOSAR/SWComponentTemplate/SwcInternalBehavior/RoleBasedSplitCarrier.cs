@@ -827,6 +827,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         }
         
         /// <summary>
+        /// Parses the split key.
+        /// </summary>
+        /// <param name="owner">The owner.</param>
+        /// <param name="node">The node.</param>
+        /// <returns>the ParseSplitKey</returns>
+        public static string ParseSplitKey(ARObject owner, XElement node)
+        {
+            return node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
+        }
+        
+        /// <summary>
         /// Returns the splitkey for one element.
         /// </summary>
         /// <returns>the split key</returns>
