@@ -289,12 +289,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public bool BelongsToAutosarProjectFile(IAutosarProjectFile file)
-        {
-            return this.GetAutosarProjectFileRefs().Contains(file);
-        }
-
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
         {
             Splittables.MoveToAutosarProjectFile(this, source, target);

@@ -235,12 +235,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
       }
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public bool BelongsToAutosarProjectFile(IAutosarProjectFile file)
-      {
-          return GetAutosarProjectFileRefs().Contains(file);
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
       {
           Splittables.MoveToAutosarProjectFile(this, source, target);
