@@ -158,16 +158,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ImplicitCommu
       }
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
-      {
-          get { return ConsistencyNeedsStatic.ActiveSplitCarrierRef ?? (ConsistencyNeedsStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic("ActiveSplitCarrierRef")); }
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]
-      private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]
       private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -194,15 +184,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ImplicitCommu
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       [TransientField]
-      private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic
-      {
-         get { return ConsistencyNeedsStatic.ReadableSplitKey ?? (ConsistencyNeedsStatic.ReadableSplitKey = new ReadOnlyPropertyDescriptorStatic("ReadableSplitKey")); }
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      [TransientField]
       private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment
@@ -217,12 +198,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ImplicitCommu
             }
             return uniqueAutosarProjectFileAssignmentDescriptor;
          }
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic
-      {
-         get { return CollectableElementStatic.UniqueAutosarProjectFileAssignment ?? (CollectableElementStatic.UniqueAutosarProjectFileAssignment = new ReadOnlyPropertyDescriptorStatic("UniqueAutosarProjectFileAssignment")); }
       }
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

@@ -9,12 +9,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ImplicitCommu
     {
         /// <summary>
         /// Gets the static instance for
-        /// <see cref="ConsistencyNeeds.ActiveSplitCarrierRef"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
-
-        /// <summary>
-        /// Gets the static instance for
         /// <see cref="ConsistencyNeeds.AutosarProjectFileRefs"/>.
         /// </summary>
         public static IListDescriptorStatic AutosarProjectFileRefs;
@@ -24,12 +18,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ImplicitCommu
         /// <see cref="ConsistencyNeeds.MainSplitCarrierRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic MainSplitCarrierRef;
-
-        /// <summary>
-        /// Gets the static instance for
-        /// <see cref="ConsistencyNeeds.ReadableSplitKey"/>.
-        /// </summary>
-        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
 
         /// <summary>
         /// Gets the static instance for

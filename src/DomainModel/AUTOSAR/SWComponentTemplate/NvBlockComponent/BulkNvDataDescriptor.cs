@@ -155,16 +155,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
       }
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
-      {
-          get { return BulkNvDataDescriptorStatic.ActiveSplitCarrierRef ?? (BulkNvDataDescriptorStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic("ActiveSplitCarrierRef")); }
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]
-      private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]
       private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -191,15 +181,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       [TransientField]
-      private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic
-      {
-         get { return BulkNvDataDescriptorStatic.ReadableSplitKey ?? (BulkNvDataDescriptorStatic.ReadableSplitKey = new ReadOnlyPropertyDescriptorStatic("ReadableSplitKey")); }
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      [TransientField]
       private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment
@@ -214,12 +195,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
             }
             return uniqueAutosarProjectFileAssignmentDescriptor;
          }
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic
-      {
-         get { return CollectableElementStatic.UniqueAutosarProjectFileAssignment ?? (CollectableElementStatic.UniqueAutosarProjectFileAssignment = new ReadOnlyPropertyDescriptorStatic("UniqueAutosarProjectFileAssignment")); }
       }
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

@@ -9,12 +9,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
     {
         /// <summary>
         /// Gets the static instance for
-        /// <see cref="BulkNvDataDescriptor.ActiveSplitCarrierRef"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
-
-        /// <summary>
-        /// Gets the static instance for
         /// <see cref="BulkNvDataDescriptor.AutosarProjectFileRefs"/>.
         /// </summary>
         public static IListDescriptorStatic AutosarProjectFileRefs;
@@ -24,12 +18,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
         /// <see cref="BulkNvDataDescriptor.MainSplitCarrierRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic MainSplitCarrierRef;
-
-        /// <summary>
-        /// Gets the static instance for
-        /// <see cref="BulkNvDataDescriptor.ReadableSplitKey"/>.
-        /// </summary>
-        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
 
         /// <summary>
         /// Gets the static instance for

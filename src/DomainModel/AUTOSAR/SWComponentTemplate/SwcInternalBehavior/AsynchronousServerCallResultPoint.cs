@@ -193,16 +193,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
       }
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
-      {
-          get { return AsynchronousServerCallResultPointStatic.ActiveSplitCarrierRef ?? (AsynchronousServerCallResultPointStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic("ActiveSplitCarrierRef")); }
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]
-      private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]
       private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -229,15 +219,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       [TransientField]
-      private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic
-      {
-         get { return AsynchronousServerCallResultPointStatic.ReadableSplitKey ?? (AsynchronousServerCallResultPointStatic.ReadableSplitKey = new ReadOnlyPropertyDescriptorStatic("ReadableSplitKey")); }
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      [TransientField]
       private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment
@@ -252,12 +233,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             }
             return uniqueAutosarProjectFileAssignmentDescriptor;
          }
-      }
-
-      [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-      public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic
-      {
-         get { return CollectableElementStatic.UniqueAutosarProjectFileAssignment ?? (CollectableElementStatic.UniqueAutosarProjectFileAssignment = new ReadOnlyPropertyDescriptorStatic("UniqueAutosarProjectFileAssignment")); }
       }
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

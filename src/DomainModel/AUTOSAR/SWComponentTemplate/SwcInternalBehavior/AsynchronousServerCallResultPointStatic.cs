@@ -9,12 +9,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     {
         /// <summary>
         /// Gets the static instance for
-        /// <see cref="AsynchronousServerCallResultPoint.ActiveSplitCarrierRef"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
-
-        /// <summary>
-        /// Gets the static instance for
         /// <see cref="AsynchronousServerCallResultPoint.AsynchronousServerCallPointRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic AsynchronousServerCallPointRef;
@@ -30,12 +24,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// <see cref="AsynchronousServerCallResultPoint.MainSplitCarrierRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic MainSplitCarrierRef;
-
-        /// <summary>
-        /// Gets the static instance for
-        /// <see cref="AsynchronousServerCallResultPoint.ReadableSplitKey"/>.
-        /// </summary>
-        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
 
         /// <summary>
         /// Gets the static instance for

@@ -9,12 +9,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
     {
         /// <summary>
         /// Gets the static instance for
-        /// <see cref="InternalTriggeringPoint.ActiveSplitCarrierRef"/>.
-        /// </summary>
-        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
-
-        /// <summary>
-        /// Gets the static instance for
         /// <see cref="InternalTriggeringPoint.AutosarProjectFileRefs"/>.
         /// </summary>
         public static IListDescriptorStatic AutosarProjectFileRefs;
@@ -24,12 +18,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// <see cref="InternalTriggeringPoint.MainSplitCarrierRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic MainSplitCarrierRef;
-
-        /// <summary>
-        /// Gets the static instance for
-        /// <see cref="InternalTriggeringPoint.ReadableSplitKey"/>.
-        /// </summary>
-        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
 
         /// <summary>
         /// Gets the static instance for
