@@ -607,7 +607,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         {
             Dictionary<string, BaseDescriptor> targets = this.Descriptors.OfType<BaseDescriptor>()
                 .GroupBy(d => d.Name).ToDictionary(g => g.Key, g => g.First());
-            foreach (BaseDescriptor sourceDescriptor in source.Descriptors.OfType<BaseDescriptor>())
+            foreach (BaseDescriptor sourceDescriptor in source.Descriptors.OfType<BaseDescriptor>().OrderBy(d => d.CopyPass))
             {
                 if (targets.TryGetValue(sourceDescriptor.Name, out BaseDescriptor target))
                 {
