@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
@@ -10,25 +9,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
     public interface IValueSpecificationPropertyDescriptor : IPropertyDescriptor<IValueSpecification>
     {
         IApplicationValueSpecification SetNewApplicationValueSpecification();
-        ElementCheckResult TrySetNewApplicationValueSpecification(out IApplicationValueSpecification value);
-        ElementCheckResult CheckSetNewApplicationValueSpecification();
         IArrayValueSpecification SetNewArrayValueSpecification();
-        ElementCheckResult TrySetNewArrayValueSpecification(out IArrayValueSpecification value);
-        ElementCheckResult CheckSetNewArrayValueSpecification();
         IConstantReference SetNewConstantReference();
-        ElementCheckResult TrySetNewConstantReference(out IConstantReference value);
-        ElementCheckResult CheckSetNewConstantReference();
         INumericalValueSpecification SetNewNumericalValueSpecification();
-        ElementCheckResult TrySetNewNumericalValueSpecification(out INumericalValueSpecification value);
-        ElementCheckResult CheckSetNewNumericalValueSpecification();
         IRecordValueSpecification SetNewRecordValueSpecification();
-        ElementCheckResult TrySetNewRecordValueSpecification(out IRecordValueSpecification value);
-        ElementCheckResult CheckSetNewRecordValueSpecification();
         IReferenceValueSpecification SetNewReferenceValueSpecification();
-        ElementCheckResult TrySetNewReferenceValueSpecification(out IReferenceValueSpecification value);
-        ElementCheckResult CheckSetNewReferenceValueSpecification();
         ITextValueSpecification SetNewTextValueSpecification();
-        ElementCheckResult TrySetNewTextValueSpecification(out ITextValueSpecification value);
-        ElementCheckResult CheckSetNewTextValueSpecification();
     }
 }

@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.ApplicationAttributes;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
@@ -13,11 +12,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
         public interface ISenderReceiverAnnotationsDescriptor : IListDescriptor<ISenderReceiverAnnotation>
         {
             IReceiverAnnotation AddNewReceiverAnnotation();
-            ElementCheckResult TryAddNewReceiverAnnotation(out IReceiverAnnotation value);
-            ElementCheckResult CheckAddNewReceiverAnnotation();
             ISenderAnnotation AddNewSenderAnnotation();
-            ElementCheckResult TryAddNewSenderAnnotation(out ISenderAnnotation value);
-            ElementCheckResult CheckAddNewSenderAnnotation();
         }
     }
 }

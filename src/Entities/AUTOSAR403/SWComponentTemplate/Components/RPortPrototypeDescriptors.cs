@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Communication;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
@@ -13,23 +12,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
         public interface IRequiredComSpecsDescriptor : IListDescriptor<IRPortComSpec>
         {
             IClientComSpec AddNewClientComSpec();
-            ElementCheckResult TryAddNewClientComSpec(out IClientComSpec value);
-            ElementCheckResult CheckAddNewClientComSpec();
             IModeSwitchReceiverComSpec AddNewModeSwitchReceiverComSpec();
-            ElementCheckResult TryAddNewModeSwitchReceiverComSpec(out IModeSwitchReceiverComSpec value);
-            ElementCheckResult CheckAddNewModeSwitchReceiverComSpec();
             INonqueuedReceiverComSpec AddNewNonqueuedReceiverComSpec();
-            ElementCheckResult TryAddNewNonqueuedReceiverComSpec(out INonqueuedReceiverComSpec value);
-            ElementCheckResult CheckAddNewNonqueuedReceiverComSpec();
             INvRequireComSpec AddNewNvRequireComSpec();
-            ElementCheckResult TryAddNewNvRequireComSpec(out INvRequireComSpec value);
-            ElementCheckResult CheckAddNewNvRequireComSpec();
             IParameterRequireComSpec AddNewParameterRequireComSpec();
-            ElementCheckResult TryAddNewParameterRequireComSpec(out IParameterRequireComSpec value);
-            ElementCheckResult CheckAddNewParameterRequireComSpec();
             IQueuedReceiverComSpec AddNewQueuedReceiverComSpec();
-            ElementCheckResult TryAddNewQueuedReceiverComSpec(out IQueuedReceiverComSpec value);
-            ElementCheckResult CheckAddNewQueuedReceiverComSpec();
         }
     }
 }

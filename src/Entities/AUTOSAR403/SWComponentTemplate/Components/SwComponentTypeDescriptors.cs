@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
@@ -12,11 +11,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
         public interface IPortsDescriptor : IListDescriptor<IPortPrototype>
         {
             IPPortPrototype AddNewPPortPrototype();
-            ElementCheckResult TryAddNewPPortPrototype(out IPPortPrototype value);
-            ElementCheckResult CheckAddNewPPortPrototype();
             IRPortPrototype AddNewRPortPrototype();
-            ElementCheckResult TryAddNewRPortPrototype(out IRPortPrototype value);
-            ElementCheckResult CheckAddNewRPortPrototype();
         }
     }
 }

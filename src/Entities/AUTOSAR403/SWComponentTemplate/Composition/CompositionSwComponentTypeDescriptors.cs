@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
@@ -12,11 +11,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
         public interface IConnectorsDescriptor : IListDescriptor<ISwConnector>
         {
             IAssemblySwConnector AddNewAssemblySwConnector();
-            ElementCheckResult TryAddNewAssemblySwConnector(out IAssemblySwConnector value);
-            ElementCheckResult CheckAddNewAssemblySwConnector();
             IDelegationSwConnector AddNewDelegationSwConnector();
-            ElementCheckResult TryAddNewDelegationSwConnector(out IDelegationSwConnector value);
-            ElementCheckResult CheckAddNewDelegationSwConnector();
         }
     }
 }

@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
@@ -12,11 +11,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
         public interface IInnerPortIrefDescriptor : IPropertyDescriptor<IPortInCompositionTypeInstanceRef>
         {
             IPPortInCompositionInstanceRef SetNewPPortInCompositionInstanceRef();
-            ElementCheckResult TrySetNewPPortInCompositionInstanceRef(out IPPortInCompositionInstanceRef value);
-            ElementCheckResult CheckSetNewPPortInCompositionInstanceRef();
             IRPortInCompositionInstanceRef SetNewRPortInCompositionInstanceRef();
-            ElementCheckResult TrySetNewRPortInCompositionInstanceRef(out IRPortInCompositionInstanceRef value);
-            ElementCheckResult CheckSetNewRPortInCompositionInstanceRef();
         }
     }
 }

@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
@@ -12,17 +11,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
         public interface IPortInterfaceMappingsDescriptor : IListDescriptor<IPortInterfaceMapping>
         {
             IClientServerInterfaceMapping AddNewClientServerInterfaceMapping();
-            ElementCheckResult TryAddNewClientServerInterfaceMapping(out IClientServerInterfaceMapping value);
-            ElementCheckResult CheckAddNewClientServerInterfaceMapping();
             IModeInterfaceMapping AddNewModeInterfaceMapping();
-            ElementCheckResult TryAddNewModeInterfaceMapping(out IModeInterfaceMapping value);
-            ElementCheckResult CheckAddNewModeInterfaceMapping();
             ITriggerInterfaceMapping AddNewTriggerInterfaceMapping();
-            ElementCheckResult TryAddNewTriggerInterfaceMapping(out ITriggerInterfaceMapping value);
-            ElementCheckResult CheckAddNewTriggerInterfaceMapping();
             IVariableAndParameterInterfaceMapping AddNewVariableAndParameterInterfaceMapping();
-            ElementCheckResult TryAddNewVariableAndParameterInterfaceMapping(out IVariableAndParameterInterfaceMapping value);
-            ElementCheckResult CheckAddNewVariableAndParameterInterfaceMapping();
         }
     }
 }

@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
@@ -12,22 +11,14 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface
         public interface IFirstElementsDescriptor : IListDescriptor<ISubElementRef>
         {
             IApplicationCompositeDataTypeSubElementRef AddNewApplicationCompositeDataTypeSubElementRef();
-            ElementCheckResult TryAddNewApplicationCompositeDataTypeSubElementRef(out IApplicationCompositeDataTypeSubElementRef value);
-            ElementCheckResult CheckAddNewApplicationCompositeDataTypeSubElementRef();
             IImplementationDataTypeSubElementRef AddNewImplementationDataTypeSubElementRef();
-            ElementCheckResult TryAddNewImplementationDataTypeSubElementRef(out IImplementationDataTypeSubElementRef value);
-            ElementCheckResult CheckAddNewImplementationDataTypeSubElementRef();
         }
 
         /// <summary>The descriptor of the SecondElements property, with the kinds of value it can create.</summary>
         public interface ISecondElementsDescriptor : IListDescriptor<ISubElementRef>
         {
             IApplicationCompositeDataTypeSubElementRef AddNewApplicationCompositeDataTypeSubElementRef();
-            ElementCheckResult TryAddNewApplicationCompositeDataTypeSubElementRef(out IApplicationCompositeDataTypeSubElementRef value);
-            ElementCheckResult CheckAddNewApplicationCompositeDataTypeSubElementRef();
             IImplementationDataTypeSubElementRef AddNewImplementationDataTypeSubElementRef();
-            ElementCheckResult TryAddNewImplementationDataTypeSubElementRef(out IImplementationDataTypeSubElementRef value);
-            ElementCheckResult CheckAddNewImplementationDataTypeSubElementRef();
         }
     }
 }

@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
@@ -13,11 +12,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
         public interface IModeGroupIrefDescriptor : IPropertyDescriptor<IModeGroupInAtomicSwcInstanceRef>
         {
             IPModeGroupInAtomicSwcInstanceRef SetNewPModeGroupInAtomicSwcInstanceRef();
-            ElementCheckResult TrySetNewPModeGroupInAtomicSwcInstanceRef(out IPModeGroupInAtomicSwcInstanceRef value);
-            ElementCheckResult CheckSetNewPModeGroupInAtomicSwcInstanceRef();
             IRModeGroupInAtomicSWCInstanceRef SetNewRModeGroupInAtomicSWCInstanceRef();
-            ElementCheckResult TrySetNewRModeGroupInAtomicSWCInstanceRef(out IRModeGroupInAtomicSWCInstanceRef value);
-            ElementCheckResult CheckSetNewRModeGroupInAtomicSWCInstanceRef();
         }
     }
 }

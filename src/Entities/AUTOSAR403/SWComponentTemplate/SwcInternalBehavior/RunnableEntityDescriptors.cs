@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
@@ -12,11 +11,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
         public interface IServerCallPointsDescriptor : IListDescriptor<IServerCallPoint>
         {
             IAsynchronousServerCallPoint AddNewAsynchronousServerCallPoint();
-            ElementCheckResult TryAddNewAsynchronousServerCallPoint(out IAsynchronousServerCallPoint value);
-            ElementCheckResult CheckAddNewAsynchronousServerCallPoint();
             ISynchronousServerCallPoint AddNewSynchronousServerCallPoint();
-            ElementCheckResult TryAddNewSynchronousServerCallPoint(out ISynchronousServerCallPoint value);
-            ElementCheckResult CheckAddNewSynchronousServerCallPoint();
         }
     }
 }

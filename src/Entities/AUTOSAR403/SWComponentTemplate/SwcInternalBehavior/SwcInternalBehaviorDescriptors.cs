@@ -1,4 +1,3 @@
-using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBehavior
@@ -12,41 +11,17 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
         public interface IEventsDescriptor : IListDescriptor<IRTEEvent>
         {
             IAsynchronousServerCallReturnsEvent AddNewAsynchronousServerCallReturnsEvent();
-            ElementCheckResult TryAddNewAsynchronousServerCallReturnsEvent(out IAsynchronousServerCallReturnsEvent value);
-            ElementCheckResult CheckAddNewAsynchronousServerCallReturnsEvent();
             IBackgroundEvent AddNewBackgroundEvent();
-            ElementCheckResult TryAddNewBackgroundEvent(out IBackgroundEvent value);
-            ElementCheckResult CheckAddNewBackgroundEvent();
             IDataReceiveErrorEvent AddNewDataReceiveErrorEvent();
-            ElementCheckResult TryAddNewDataReceiveErrorEvent(out IDataReceiveErrorEvent value);
-            ElementCheckResult CheckAddNewDataReceiveErrorEvent();
             IDataReceivedEvent AddNewDataReceivedEvent();
-            ElementCheckResult TryAddNewDataReceivedEvent(out IDataReceivedEvent value);
-            ElementCheckResult CheckAddNewDataReceivedEvent();
             IDataSendCompletedEvent AddNewDataSendCompletedEvent();
-            ElementCheckResult TryAddNewDataSendCompletedEvent(out IDataSendCompletedEvent value);
-            ElementCheckResult CheckAddNewDataSendCompletedEvent();
             IDataWriteCompletedEvent AddNewDataWriteCompletedEvent();
-            ElementCheckResult TryAddNewDataWriteCompletedEvent(out IDataWriteCompletedEvent value);
-            ElementCheckResult CheckAddNewDataWriteCompletedEvent();
             IExternalTriggerOccurredEvent AddNewExternalTriggerOccurredEvent();
-            ElementCheckResult TryAddNewExternalTriggerOccurredEvent(out IExternalTriggerOccurredEvent value);
-            ElementCheckResult CheckAddNewExternalTriggerOccurredEvent();
             IInternalTriggerOccurredEvent AddNewInternalTriggerOccurredEvent();
-            ElementCheckResult TryAddNewInternalTriggerOccurredEvent(out IInternalTriggerOccurredEvent value);
-            ElementCheckResult CheckAddNewInternalTriggerOccurredEvent();
             IModeSwitchedAckEvent AddNewModeSwitchedAckEvent();
-            ElementCheckResult TryAddNewModeSwitchedAckEvent(out IModeSwitchedAckEvent value);
-            ElementCheckResult CheckAddNewModeSwitchedAckEvent();
             IOperationInvokedEvent AddNewOperationInvokedEvent();
-            ElementCheckResult TryAddNewOperationInvokedEvent(out IOperationInvokedEvent value);
-            ElementCheckResult CheckAddNewOperationInvokedEvent();
             ISwcModeSwitchEvent AddNewSwcModeSwitchEvent();
-            ElementCheckResult TryAddNewSwcModeSwitchEvent(out ISwcModeSwitchEvent value);
-            ElementCheckResult CheckAddNewSwcModeSwitchEvent();
             ITimingEvent AddNewTimingEvent();
-            ElementCheckResult TryAddNewTimingEvent(out ITimingEvent value);
-            ElementCheckResult CheckAddNewTimingEvent();
         }
     }
 }

@@ -9,14 +9,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
     /// </summary>
     public interface IElementsDescriptor : IListDescriptor<IPackageableElement>
     {
-        /// <summary>Creates and appends a new element of the class registered for <paramref name="elementTag"/>; throws if a check refuses it.</summary>
-        IPackageableElement AddNew(string elementTag);
-
         /// <summary>Creates and appends a new element of the class registered for <paramref name="elementTag"/> if the checks allow it.</summary>
         ElementCheckResult TryAddNew(string elementTag, out IPackageableElement value);
-
-        /// <summary>Success if an element of the class registered for <paramref name="elementTag"/> may be added.</summary>
-        ElementCheckResult CheckAddNew(string elementTag);
 
         /// <summary>Creates and appends a new CONSTANT-SPECIFICATION; throws if a check refuses it.</summary>
         CommonStructure.Constants.IConstantSpecification AddNewConstantSpecification();
