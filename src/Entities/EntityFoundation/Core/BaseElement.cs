@@ -29,9 +29,6 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         private static readonly ThreadLocal<int> TempEntityCreations = new ThreadLocal<int>();
 
         [NonSerialized]
-        private ReaderWriterLockSlim accessLock;
-
-        [NonSerialized]
         private List<ObjectReference> referrers;
 
         /// <summary>The ORM's state manager of the element; null while it is not persistent.</summary>
@@ -208,42 +205,6 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
             }
 
             return result;
-        }
-
-        /// <summary>Takes the element's read lock; pair with <see cref="ReadUnlock"/>.</summary>
-        public void ReadLock()
-        {
-            this.AccessLock.EnterReadLock();
-        }
-
-        public void ReadUnlock()
-        {
-            this.AccessLock.ExitReadLock();
-        }
-
-        /// <summary>The result of <paramref name="read"/>, run under the element's read lock.</summary>
-        public T WithReadLock<T>(Func<T> read)
-        {
-            this.ReadLock();
-            try
-            {
-                return read();
-            }
-            finally
-            {
-                this.ReadUnlock();
-            }
-        }
-
-        /// <summary>Takes the element's write lock; pair with <see cref="WriteUnlock"/>.</summary>
-        public void WriteLock()
-        {
-            this.AccessLock.EnterWriteLock();
-        }
-
-        public void WriteUnlock()
-        {
-            this.AccessLock.ExitWriteLock();
         }
 
         /// <summary>
@@ -528,7 +489,6 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
             var clone = (BaseElement)this.MemberwiseClone();
             clone.OpenAccessEnhancedStateManager = null;
             clone.OpenAccessEnhancedFlags = 0;
-            clone.accessLock = null;
             clone.referrers = null;
             clone.PropertyChanged = null;
             return clone;
@@ -549,19 +509,6 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         internal void RemoveReferrer(ObjectReference reference)
         {
             this.referrers?.Remove(reference);
-        }
-
-        private ReaderWriterLockSlim AccessLock
-        {
-            get
-            {
-                if (this.accessLock == null)
-                {
-                    Interlocked.CompareExchange(ref this.accessLock, new ReaderWriterLockSlim(LockRecursionPolicy.SupportsRecursion), null);
-                }
-
-                return this.accessLock;
-            }
         }
 
         private static void RegisterInPool(BaseElement element)

@@ -18,8 +18,5 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
 
         /// <summary>Success if the value may be set.</summary>
         ElementCheckResult CheckSet(T value);
-
-        /// <summary>Tells the owner's listeners that the value changed.</summary>
-        void NotifyValueChange(BaseElement owner);
     }
 }

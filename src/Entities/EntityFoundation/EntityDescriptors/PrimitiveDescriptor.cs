@@ -27,42 +27,12 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
         /// <summary>True if the property must hold a value for the element to be complete.</summary>
         public bool IsMandatory { get; }
 
-        /// <summary>What deleting the owner does to the value.</summary>
-        public CascadeDelete CascadeDelete { get; private set; }
-
         public T Value => this.getter(this.Owner);
 
         /// <summary>The export information of the property by export kind, e.g. "EcuExport/SAR403".</summary>
         public IDictionary<string, AnyExportInformation> ExportInformationDictionary { get; } = new Dictionary<string, AnyExportInformation>();
 
         internal override bool IsPrimitive => true;
-
-        /// <summary>
-        /// The descriptor of a property of <paramref name="context"/> (the owner) that the element
-        /// reads and writes through raw accessors taking the owner and its dictionary id; the
-        /// element's own setter (<paramref name="setter"/>) is the checked way to change it, the
-        /// descriptor writes through the raw accessor after its checks.
-        /// </summary>
-        public static PrimitiveDescriptor<T> Create(int dictionaryId, object context, string name, Func<object, object, T> rawGetter, Action<object, object, object> rawSetter, Action<object, T> setter, bool isVisible, bool isMandatory, int location, int contextType, int entityId, CascadeDelete cascadeDelete, bool isKey, bool isReadOnly, bool isPersistent, bool isCalculated)
-        {
-            return Create(dictionaryId, context, name, rawGetter, rawSetter, setter, null, isVisible, isMandatory, location, contextType, entityId, cascadeDelete, isKey, isReadOnly, isPersistent, isCalculated);
-        }
-
-        /// <summary>As the other overload, with a test whether the stored value is null (<paramref name="isNull"/>).</summary>
-        public static PrimitiveDescriptor<T> Create(int dictionaryId, object context, string name, Func<object, object, T> rawGetter, Action<object, object, object> rawSetter, Action<object, T> setter, Func<object, bool?> isNull, bool isVisible, bool isMandatory, int location, int contextType, int entityId, CascadeDelete cascadeDelete, bool isKey, bool isReadOnly, bool isPersistent, bool isCalculated)
-        {
-            return new PrimitiveDescriptor<T>(
-                name,
-                (BaseElement)context,
-                owner => isNull?.Invoke(owner) == true ? default(T) : rawGetter(owner, dictionaryId),
-                (owner, value) => rawSetter(owner, dictionaryId, value),
-                new Checks(),
-                isVisible,
-                isMandatory)
-            {
-                CascadeDelete = cascadeDelete,
-            };
-        }
 
         public T Get()
         {
