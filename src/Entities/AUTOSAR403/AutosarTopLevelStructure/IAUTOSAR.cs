@@ -1,4 +1,3 @@
-using System.Xml;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
@@ -11,11 +10,5 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AutosarTopLevelStructure
     {
         /// <summary>The top-level packages (AR-PACKAGES).</summary>
         ICreateableListDescriptor<IARPackage> ArPackages { get; }
-
-        /// <summary>Reads a whole ARXML document (its AUTOSAR element) into the root.</summary>
-        void ReadDocument(XmlReader reader);
-
-        /// <summary>Writes the root as a whole ARXML document.</summary>
-        void WriteDocument(XmlWriter writer);
     }
 }

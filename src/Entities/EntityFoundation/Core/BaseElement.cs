@@ -105,9 +105,6 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
 
         public Guid SdId => this.sdId;
 
-        /// <summary>The version that the ORM uses for optimistic locking.</summary>
-        public int Version => this.version;
-
         /// <summary>The element that contains this one; null for a root or a standalone element.</summary>
         public BaseElement Owner
         {

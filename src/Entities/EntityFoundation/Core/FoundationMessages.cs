@@ -45,12 +45,6 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
             return Create(5, Severity.Serious, property, maximum);
         }
 
-        /// <summary>A list holds its minimum number of items. Parameters: the property, the minimum.</summary>
-        internal static RawMessage TooFewItems(string property, int minimum)
-        {
-            return Create(6, Severity.Serious, property, minimum);
-        }
-
         /// <summary>An element is not in the list. Parameters: the property, the element.</summary>
         internal static RawMessage NotInList(string property, object element)
         {

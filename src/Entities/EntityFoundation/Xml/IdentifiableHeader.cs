@@ -24,9 +24,6 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
         /// <summary>The attributes of the start tag by name.</summary>
         public IDictionary<string, string> Attributes { get; }
 
-        /// <summary>The UUID attribute; null if the element has none.</summary>
-        public string Uuid => this.Attributes.TryGetValue("UUID", out string uuid) ? uuid : null;
-
         /// <summary>The SHORT-NAME; null for an element without one.</summary>
         public string ShortName { get; internal set; }
 

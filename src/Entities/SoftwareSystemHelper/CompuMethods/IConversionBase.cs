@@ -12,8 +12,5 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper.CompuMethods
 
         /// <summary>Creates the computation of this kind in place of the current one.</summary>
         ElementCheckResult TrySetNew();
-
-        /// <summary>Removes the computation.</summary>
-        ElementCheckResult TryClear();
     }
 }

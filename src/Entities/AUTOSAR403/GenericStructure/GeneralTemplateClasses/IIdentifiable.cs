@@ -17,8 +17,5 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateC
 
         /// <summary>Sets the category if it is valid for the element.</summary>
         ElementCheckResult TrySetCategory(string value);
-
-        /// <summary>Success if the current category is valid for the element.</summary>
-        ElementCheckResult CheckCategory();
     }
 }

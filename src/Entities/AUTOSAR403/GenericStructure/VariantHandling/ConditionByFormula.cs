@@ -82,12 +82,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling
 
         protected override IMixedStringContentDescriptor FormulaContent => this.MixedContent;
 
-        public bool? CalculatedValue()
-        {
-            double? value = this.EvaluateFormula();
-            return value.HasValue ? value.Value != 0 : (bool?)null;
-        }
-
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
             return new ConditionByFormula(this, newOwner, copyProtocol);

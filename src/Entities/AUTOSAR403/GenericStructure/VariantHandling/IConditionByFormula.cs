@@ -13,8 +13,5 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling
 
         /// <summary>The BINDING-TIME attribute; null if none is set.</summary>
         IPrimitiveDescriptor<string> BindingTime { get; }
-
-        /// <summary>The value of the condition; null if the formula has none.</summary>
-        bool? CalculatedValue();
     }
 }
