@@ -172,10 +172,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
         /// <summary>Throws the exception of a failed check; does nothing on success.</summary>
         public static void EvaluateResultForException(ElementCheckResult result)
         {
-            if (result != null && result.IsFailure)
-            {
-                result.ThrowIfFailure();
-            }
+            result.ThrowIfFailure();
         }
 
         /// <summary>A default short name for a new child of this element: see <see cref="ElementNameHelper"/>.</summary>
