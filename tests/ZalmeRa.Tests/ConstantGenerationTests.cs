@@ -9,7 +9,7 @@ namespace torneTec.ZalmeRa.Tests
 {
     public class ConstantGenerationTests
     {
-        private const string Types =
+        internal const string Types =
             "<SW-BASE-TYPE><SHORT-NAME>u8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY><BASE-TYPE-SIZE>8</BASE-TYPE-SIZE>" +
             "<BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>" +
             "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>uint8</SHORT-NAME><CATEGORY>VALUE</CATEGORY><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS>" +
@@ -30,12 +30,12 @@ namespace torneTec.ZalmeRa.Tests
             "<APPLICATION-DATA-TYPE-REF DEST=\"APPLICATION-PRIMITIVE-DATA-TYPE\">/P/Curve</APPLICATION-DATA-TYPE-REF>" +
             "<IMPLEMENTATION-DATA-TYPE-REF DEST=\"IMPLEMENTATION-DATA-TYPE\">/P/Arr</IMPLEMENTATION-DATA-TYPE-REF></DATA-TYPE-MAP></DATA-TYPE-MAPS></DATA-TYPE-MAPPING-SET>";
 
-        private static string Constant(string name, string values) =>
+        internal static string Constant(string name, string values) =>
             "<CONSTANT-SPECIFICATION><SHORT-NAME>" + name + "</SHORT-NAME><VALUE-SPEC><APPLICATION-VALUE-SPECIFICATION><CATEGORY>CURVE</CATEGORY>" +
             "<SW-VALUE-CONT><SW-ARRAYSIZE><V>3</V></SW-ARRAYSIZE><SW-VALUES-PHYS>" + values + "</SW-VALUES-PHYS></SW-VALUE-CONT>" +
             "</APPLICATION-VALUE-SPECIFICATION></VALUE-SPEC></CONSTANT-SPECIFICATION>";
 
-        private const string Component =
+        internal const string Component =
             "<CONSTANT-SPECIFICATION-MAPPING-SET><SHORT-NAME>Unmarked</SHORT-NAME></CONSTANT-SPECIFICATION-MAPPING-SET>" +
             "<PARAMETER-INTERFACE><SHORT-NAME>PI</SHORT-NAME><PARAMETERS><PARAMETER-DATA-PROTOTYPE><SHORT-NAME>Gain</SHORT-NAME>" +
             "<TYPE-TREF DEST=\"APPLICATION-PRIMITIVE-DATA-TYPE\">/P/Curve</TYPE-TREF><INIT-VALUE><CONSTANT-REFERENCE>" +

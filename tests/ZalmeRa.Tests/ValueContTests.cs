@@ -4,69 +4,35 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.Utility.CommonStructure.Constants;
 using Xunit;
 using static torneTec.ZalmeRa.Tests.CompositionTests;
+using static torneTec.ZalmeRa.Tests.ConstantGenerationTests;
 
 namespace torneTec.ZalmeRa.Tests
 {
     public class ValueContTests
     {
-        private const string Model =
-            "<SW-BASE-TYPE><SHORT-NAME>u8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY><BASE-TYPE-SIZE>8</BASE-TYPE-SIZE>" +
-            "<BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>" +
-            "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>uint8</SHORT-NAME><CATEGORY>VALUE</CATEGORY><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS>" +
-            "<SW-DATA-DEF-PROPS-CONDITIONAL><BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/P/u8</BASE-TYPE-REF></SW-DATA-DEF-PROPS-CONDITIONAL>" +
-            "</SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS></IMPLEMENTATION-DATA-TYPE>" +
-            "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>Arr</SHORT-NAME><CATEGORY>ARRAY</CATEGORY><SUB-ELEMENTS><IMPLEMENTATION-DATA-TYPE-ELEMENT>" +
-            "<SHORT-NAME>E</SHORT-NAME><CATEGORY>TYPE_REFERENCE</CATEGORY><ARRAY-SIZE>4</ARRAY-SIZE><ARRAY-SIZE-SEMANTICS>FIXED-SIZE</ARRAY-SIZE-SEMANTICS>" +
-            "<SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS><SW-DATA-DEF-PROPS-CONDITIONAL><IMPLEMENTATION-DATA-TYPE-REF DEST=\"IMPLEMENTATION-DATA-TYPE\">" +
-            "/P/uint8</IMPLEMENTATION-DATA-TYPE-REF></SW-DATA-DEF-PROPS-CONDITIONAL></SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS>" +
-            "</IMPLEMENTATION-DATA-TYPE-ELEMENT></SUB-ELEMENTS></IMPLEMENTATION-DATA-TYPE>" +
-            "<COMPU-METHOD><SHORT-NAME>Half</SHORT-NAME><CATEGORY>LINEAR</CATEGORY><COMPU-INTERNAL-TO-PHYS><COMPU-SCALES><COMPU-SCALE>" +
-            "<COMPU-RATIONAL-COEFFS><COMPU-NUMERATOR><V>0</V><V>2</V></COMPU-NUMERATOR><COMPU-DENOMINATOR><V>1</V></COMPU-DENOMINATOR>" +
-            "</COMPU-RATIONAL-COEFFS></COMPU-SCALE></COMPU-SCALES></COMPU-INTERNAL-TO-PHYS></COMPU-METHOD>" +
-            "<APPLICATION-PRIMITIVE-DATA-TYPE><SHORT-NAME>Curve</SHORT-NAME><CATEGORY>CURVE</CATEGORY><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS>" +
-            "<SW-DATA-DEF-PROPS-CONDITIONAL><SW-CALPRM-AXIS-SET><SW-CALPRM-AXIS><SW-AXIS-INDEX>1</SW-AXIS-INDEX><SW-AXIS-INDIVIDUAL>" +
-            "<SW-MAX-AXIS-POINTS>4</SW-MAX-AXIS-POINTS></SW-AXIS-INDIVIDUAL></SW-CALPRM-AXIS></SW-CALPRM-AXIS-SET>" +
-            "<COMPU-METHOD-REF DEST=\"COMPU-METHOD\">/P/Half</COMPU-METHOD-REF></SW-DATA-DEF-PROPS-CONDITIONAL>" +
-            "</SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS></APPLICATION-PRIMITIVE-DATA-TYPE>" +
-            "<DATA-TYPE-MAPPING-SET><SHORT-NAME>Map</SHORT-NAME><DATA-TYPE-MAPS><DATA-TYPE-MAP>" +
-            "<APPLICATION-DATA-TYPE-REF DEST=\"APPLICATION-PRIMITIVE-DATA-TYPE\">/P/Curve</APPLICATION-DATA-TYPE-REF>" +
-            "<IMPLEMENTATION-DATA-TYPE-REF DEST=\"IMPLEMENTATION-DATA-TYPE\">/P/Arr</IMPLEMENTATION-DATA-TYPE-REF></DATA-TYPE-MAP></DATA-TYPE-MAPS></DATA-TYPE-MAPPING-SET>" +
-            "<CONSTANT-SPECIFICATION><SHORT-NAME>C</SHORT-NAME><VALUE-SPEC><APPLICATION-VALUE-SPECIFICATION><CATEGORY>CURVE</CATEGORY>" +
-            "<SW-VALUE-CONT><SW-ARRAYSIZE><V>4</V></SW-ARRAYSIZE><SW-VALUES-PHYS><V>2</V><V>4</V><V>6</V><V>8</V></SW-VALUES-PHYS></SW-VALUE-CONT>" +
-            "</APPLICATION-VALUE-SPECIFICATION></VALUE-SPEC></CONSTANT-SPECIFICATION>" +
-            "<PARAMETER-INTERFACE><SHORT-NAME>PI</SHORT-NAME><PARAMETERS><PARAMETER-DATA-PROTOTYPE><SHORT-NAME>Gain</SHORT-NAME>" +
-            "<TYPE-TREF DEST=\"APPLICATION-PRIMITIVE-DATA-TYPE\">/P/Curve</TYPE-TREF><INIT-VALUE><CONSTANT-REFERENCE>" +
-            "<CONSTANT-REF DEST=\"CONSTANT-SPECIFICATION\">/P/C</CONSTANT-REF></CONSTANT-REFERENCE></INIT-VALUE></PARAMETER-DATA-PROTOTYPE>" +
-            "</PARAMETERS></PARAMETER-INTERFACE>" +
-            "<PARAMETER-SW-COMPONENT-TYPE><SHORT-NAME>Cal</SHORT-NAME><PORTS><P-PORT-PROTOTYPE><SHORT-NAME>Out</SHORT-NAME>" +
-            "<PROVIDED-INTERFACE-TREF DEST=\"PARAMETER-INTERFACE\">/P/PI</PROVIDED-INTERFACE-TREF></P-PORT-PROTOTYPE></PORTS>" +
-            "<DATA-TYPE-MAPPING-REFS><DATA-TYPE-MAPPING-REF DEST=\"DATA-TYPE-MAPPING-SET\">/P/Map</DATA-TYPE-MAPPING-REF></DATA-TYPE-MAPPING-REFS>" +
-            "</PARAMETER-SW-COMPONENT-TYPE>";
-
         [Fact]
         public void CurveValuesSetTwiceKeepOnlyTheSecondAndRegenerateTheInternalConstant()
         {
-            AutosarProjectFile file = Read(Ns + Model + End);
+            AutosarProjectFile file = Read(Ns + Types + Constant("C", "<V>2</V><V>4</V><V>6</V>") + Component + End);
             var cal = (ParameterSwComponentType)file.FindElementByPath("/P/Cal");
             var constant = (IConstantSpecification)file.FindElementByPath("/P/C");
             Assert.NotNull(cal.CreateInternalInitValuesForCompoundPrimitiveParameters());
             var values = (ValueContHelper)constant.GetValueSpecProxy().SwValueCont;
 
-            Assert.True(values.TrySetValues(new[] { 4 }, new[] { 10.0, 12, 14, 16 }));
-            Assert.True(values.TrySetValues(new[] { 4 }, new[] { 20.0, 22, 24, 26 }));
+            Assert.True(values.TrySetValues(new[] { 3 }, new[] { 10.0, 12, 14 }));
+            Assert.True(values.TrySetValues(new[] { 3 }, new[] { 20.0, 22, 24 }));
 
-            Assert.Equal(new[] { 4 }, values.GetDimensions());
+            Assert.Equal(new[] { 3 }, values.GetDimensions());
             Assert.True(values.TryGetValues(out double[] read));
-            Assert.Equal(new[] { 20.0, 22, 24, 26 }, read);
+            Assert.Equal(new[] { 20.0, 22, 24 }, read);
             string written = Write(file);
-            Assert.Contains("<SW-VALUE-CONT><SW-ARRAYSIZE><V>4</V></SW-ARRAYSIZE><SW-VALUES-PHYS><V>20</V><V>22</V><V>24</V><V>26</V></SW-VALUES-PHYS></SW-VALUE-CONT>", written);
+            Assert.Contains("<SW-VALUE-CONT><SW-ARRAYSIZE><V>3</V></SW-ARRAYSIZE><SW-VALUES-PHYS><V>20</V><V>22</V><V>24</V></SW-VALUES-PHYS></SW-VALUE-CONT>", written);
 
             // The second run accepts the constant and updates its internal constant to the new values (halved by the compu method).
             cal.CreateInternalInitValuesForCompoundPrimitiveParameters();
             Assert.Contains("<SHORT-LABEL>ArrayElement0</SHORT-LABEL><VALUE>10</VALUE></NUMERICAL-VALUE-SPECIFICATION><NUMERICAL-VALUE-SPECIFICATION>" +
                 "<SHORT-LABEL>ArrayElement1</SHORT-LABEL><VALUE>11</VALUE></NUMERICAL-VALUE-SPECIFICATION><NUMERICAL-VALUE-SPECIFICATION>" +
-                "<SHORT-LABEL>ArrayElement2</SHORT-LABEL><VALUE>12</VALUE></NUMERICAL-VALUE-SPECIFICATION><NUMERICAL-VALUE-SPECIFICATION>" +
-                "<SHORT-LABEL>ArrayElement3</SHORT-LABEL><VALUE>13</VALUE>", Write(file));
+                "<SHORT-LABEL>ArrayElement2</SHORT-LABEL><VALUE>12</VALUE>", Write(file));
         }
     }
 }
