@@ -1,7 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Text;
-using System.Xml;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
@@ -10,6 +8,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using Xunit;
+using static torneTec.ZalmeRa.Tests.CompositionTests;
 
 namespace torneTec.ZalmeRa.Tests
 {
@@ -21,24 +20,6 @@ namespace torneTec.ZalmeRa.Tests
             "<AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Sub</SHORT-NAME><ELEMENTS><SW-ADDR-METHOD><SHORT-NAME>Calib</SHORT-NAME>" +
             "<SECTION-TYPE>CALIBRATION-VARIABLES</SECTION-TYPE></SW-ADDR-METHOD></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AR-PACKAGE>" +
             "</AR-PACKAGES></AUTOSAR>";
-
-        private static AutosarProjectFile Read(string xml)
-        {
-            var file = new AutosarProjectFile("test.arxml", f => new Autosar(f));
-            file.Read(XDocument.Parse(xml), false);
-            return file;
-        }
-
-        private static string Write(AutosarProjectFile file)
-        {
-            var text = new StringBuilder();
-            using (var writer = XmlWriter.Create(text))
-            {
-                file.Write(writer);
-            }
-
-            return text.ToString();
-        }
 
         [Fact]
         public void ProjectFileReadsPackagesFindsThemByPathAndWritesThemBack()
@@ -62,12 +43,10 @@ namespace torneTec.ZalmeRa.Tests
         [Fact]
         public void LinearCompuMethodConvertsBothWays()
         {
-            AutosarProjectFile file = Read(
-                "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE><SHORT-NAME>P</SHORT-NAME><ELEMENTS>" +
+            AutosarProjectFile file = Read(Ns +
                 "<COMPU-METHOD><SHORT-NAME>CM</SHORT-NAME><CATEGORY>LINEAR</CATEGORY><COMPU-PHYS-TO-INTERNAL><COMPU-SCALES><COMPU-SCALE>" +
                 "<COMPU-RATIONAL-COEFFS><COMPU-NUMERATOR><V>1</V><V>2</V></COMPU-NUMERATOR><COMPU-DENOMINATOR><V>4</V></COMPU-DENOMINATOR>" +
-                "</COMPU-RATIONAL-COEFFS></COMPU-SCALE></COMPU-SCALES></COMPU-PHYS-TO-INTERNAL></COMPU-METHOD>" +
-                "</ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>");
+                "</COMPU-RATIONAL-COEFFS></COMPU-SCALE></COMPU-SCALES></COMPU-PHYS-TO-INTERNAL></COMPU-METHOD>" + End);
 
             var compuMethod = Assert.IsType<CompuMethod>(file.FindElementByPath("/P/CM"));
 

@@ -1,10 +1,9 @@
-using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper;
 using Xunit;
+using static torneTec.ZalmeRa.Tests.CompositionTests;
 
 namespace torneTec.ZalmeRa.Tests
 {
@@ -13,11 +12,8 @@ namespace torneTec.ZalmeRa.Tests
         [Fact]
         public void VoidBaseTypeGetsCategoryVoidAndShortNameRefusesBadAndSiblingNames()
         {
-            var file = new AutosarProjectFile("test.arxml", f => new Autosar(f));
-            file.Read(XDocument.Parse(
-                "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE><SHORT-NAME>P</SHORT-NAME><ELEMENTS>" +
-                "<SW-BASE-TYPE><SHORT-NAME>A</SHORT-NAME></SW-BASE-TYPE><SW-BASE-TYPE><SHORT-NAME>B</SHORT-NAME></SW-BASE-TYPE>" +
-                "</ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>"), false);
+            AutosarProjectFile file = Read(Ns +
+                "<SW-BASE-TYPE><SHORT-NAME>A</SHORT-NAME></SW-BASE-TYPE><SW-BASE-TYPE><SHORT-NAME>B</SHORT-NAME></SW-BASE-TYPE>" + End);
             var baseType = Assert.IsType<SwBaseType>(file.FindElementByPath("/P/B"));
 
             Assert.True(baseType.TryCreateForBaseType(BaseTypeEnum.Void));
