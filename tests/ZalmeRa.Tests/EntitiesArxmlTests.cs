@@ -26,7 +26,7 @@ namespace torneTec.ZalmeRa.Tests
             "<BASE-TYPE-SIZE>8</BASE-TYPE-SIZE><BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AR-PACKAGE>" +
             "</AR-PACKAGES></AUTOSAR>";
 
-        private static AUTOSAR Read(string xml)
+        internal static AUTOSAR Read(string xml)
         {
             var root = new AUTOSAR(null);
             using (var reader = XmlReader.Create(new StringReader(xml)))
@@ -37,7 +37,7 @@ namespace torneTec.ZalmeRa.Tests
             return root;
         }
 
-        private static string Write(AUTOSAR root)
+        internal static string Write(AUTOSAR root)
         {
             var text = new StringBuilder();
             using (var writer = XmlWriter.Create(text))
