@@ -5,17 +5,13 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using Xunit;
 using static torneTec.ZalmeRa.Tests.CompositionTests;
+using static torneTec.ZalmeRa.Tests.ConstantGenerationTests;
 
 namespace torneTec.ZalmeRa.Tests
 {
     public class GenerationTests
     {
-        private const string Curve =
-            "<SW-BASE-TYPE><SHORT-NAME>u8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY><BASE-TYPE-SIZE>8</BASE-TYPE-SIZE>" +
-            "<BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>" +
-            "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>uint8</SHORT-NAME><CATEGORY>VALUE</CATEGORY><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS>" +
-            "<SW-DATA-DEF-PROPS-CONDITIONAL><BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/P/u8</BASE-TYPE-REF></SW-DATA-DEF-PROPS-CONDITIONAL>" +
-            "</SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS></IMPLEMENTATION-DATA-TYPE>" +
+        private const string Curve = Uint8 +
             "<SW-RECORD-LAYOUT><SHORT-NAME>Layout</SHORT-NAME><SW-RECORD-LAYOUT-GROUP><SHORT-LABEL>Values</SHORT-LABEL><CATEGORY>COLUMN_DIR</CATEGORY>" +
             "<SW-RECORD-LAYOUT-GROUP-FROM>1</SW-RECORD-LAYOUT-GROUP-FROM><SW-RECORD-LAYOUT-GROUP-TO>-1</SW-RECORD-LAYOUT-GROUP-TO>" +
             "<SW-RECORD-LAYOUT-V><SHORT-LABEL>Val</SHORT-LABEL><BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/P/u8</BASE-TYPE-REF>" +
