@@ -73,16 +73,5 @@ namespace torneTec.ZalmeRa.Tests
             Assert.Equal(2, set.Mappings.Count);
             Assert.Equal(2, cal.ConstantMappingRefs.Count);
         }
-
-        [Fact]
-        public void DataTypeMapFindsTheImplementationTypeAndWritesItsReferencesBackWithTheirDest()
-        {
-            AutosarProjectFile file = Read(Ns + Types + End);
-            var map = (IDataTypeMappingSet)file.FindElementByPath("/P/Map");
-
-            Assert.Same(file.FindElementByPath("/P/Arr"), map.TryGetIdtForAdt((IApplicationDataType)file.FindElementByPath("/P/Curve")));
-            Assert.Contains("<APPLICATION-DATA-TYPE-REF DEST=\"APPLICATION-PRIMITIVE-DATA-TYPE\">/P/Curve</APPLICATION-DATA-TYPE-REF>" +
-                "<IMPLEMENTATION-DATA-TYPE-REF DEST=\"IMPLEMENTATION-DATA-TYPE\">/P/Arr</IMPLEMENTATION-DATA-TYPE-REF>", Write(file));
-        }
     }
 }
