@@ -8,7 +8,6 @@ namespace Telerik.OpenAccess.RT.OID
     /// </summary>
     public sealed class GuidIdentity : IObjectId
     {
-        private readonly Type type;
         private readonly Guid key;
 
         /// <summary>
@@ -16,12 +15,11 @@ namespace Telerik.OpenAccess.RT.OID
         /// </summary>
         public GuidIdentity(Type type, Guid key)
         {
-            this.type = type;
             this.key = key;
         }
 
         /// <summary>
-        /// Creates the identity from the string form of its key, as <see cref="ToString"/> writes it.
+        /// Creates the identity from the string form of its key.
         /// </summary>
         public GuidIdentity(Type type, string key)
             : this(type, Guid.Parse(key))
@@ -34,24 +32,6 @@ namespace Telerik.OpenAccess.RT.OID
         public Guid getKey()
         {
             return this.key;
-        }
-
-        /// <inheritdoc/>
-        public override bool Equals(object obj)
-        {
-            return obj is GuidIdentity other && other.type == this.type && other.key == this.key;
-        }
-
-        /// <inheritdoc/>
-        public override int GetHashCode()
-        {
-            return this.key.GetHashCode();
-        }
-
-        /// <inheritdoc/>
-        public override string ToString()
-        {
-            return this.key.ToString();
         }
     }
 }
