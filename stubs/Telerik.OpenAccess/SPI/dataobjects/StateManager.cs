@@ -55,6 +55,14 @@ namespace Telerik.OpenAccess.SPI.dataobjects
         }
 
         /// <summary>
+        /// Marks an attached instance as deleted.
+        /// </summary>
+        public void DeletePersistent(PersistenceCapable pc)
+        {
+            this.State(pc).IsDeleted = true;
+        }
+
+        /// <summary>
         /// Whether the manager holds the value of the field.
         /// </summary>
         public bool IsLoaded(PersistenceCapable pc, int fieldNumber)
@@ -87,11 +95,11 @@ namespace Telerik.OpenAccess.SPI.dataobjects
         }
 
         /// <summary>
-        /// Whether the instance was deleted through this manager: never, as nothing deletes through the in-memory manager.
+        /// Whether the instance was deleted through <see cref="DeletePersistent"/>.
         /// </summary>
         public bool IsDeleted(PersistenceCapable pc)
         {
-            return false;
+            return this.states.TryGetValue(pc, out InstanceState state) && state.IsDeleted;
         }
 
         /// <summary>
@@ -368,6 +376,8 @@ namespace Telerik.OpenAccess.SPI.dataobjects
             public HashSet<int> Dirty { get; } = new HashSet<int>();
 
             public bool IsNew { get; set; }
+
+            public bool IsDeleted { get; set; }
         }
 
         private sealed class ReferenceComparer : IEqualityComparer<PersistenceCapable>
