@@ -31,11 +31,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData
         IARPropertyDescriptor<IUnit> UnitRef { get; }
 
         /// <summary>
-        /// Description of attribute "UnitDisplayName".
-        /// </summary>
-        ICreateablePropertyDescriptor<ISingleLanguageUnitNames> UnitDisplayName { get; }
-
-        /// <summary>
         /// Description of attribute "SwAxisIndex".
         /// </summary>
         IPrimitiveDescriptor<uint?> SwAxisIndex { get; }

@@ -28,11 +28,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData
         IARPropertyDescriptor<IUnit> UnitRef { get; }
 
         /// <summary>
-        /// <p>Role: UnitDisplayName</p> <p>Documentation: Contains the abbreviated name of the unit displayed in an HMI, e.g "%" or "F". Multi language support.</p>
-        /// </summary>
-        ICreateablePropertyDescriptor<ISingleLanguageUnitNames> UnitDisplayName { get; }
-
-        /// <summary>
         /// <p>Role: SwArraysize</p> <p>Documentation: This association may be used to represent the array size of the values and specify the dimensionality. If SW-ARRAYSIZE is not specified, the dimensionality of the data is determined using the attribute DEST-ELEMENT and optionally IS-VIRTUAL (in the SW-INSTA
         /// </summary>
         ICreateablePropertyDescriptor<IValueList> SwArraysize { get; }

@@ -20,11 +20,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData
     public interface IValueGroup : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets the label.
-        /// </summary>
-        ICreateablePropertyDescriptor<IMultilanguageLongName> Label { get; }
-
-        /// <summary>
         /// Gets the sw values.
         /// </summary>
         ICreateablePropertyDescriptor<ISwValues> SwValues { get; }

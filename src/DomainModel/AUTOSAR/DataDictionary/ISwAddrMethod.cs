@@ -19,28 +19,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwAddrMethod : IARElement
     {
         /// <summary>
-        /// Gets the memory allocation keyword policy.
-        /// </summary>
-        IPrimitiveDescriptor<MemoryAllocationKeywordPolicyTypeEnum> MemoryAllocationKeywordPolicy { get; }
-
-        /// <summary>
         /// Gets the options.
         /// </summary>
         IPrimitiveListDescriptor<string> Options { get; }
-
-        /// <summary>
-        /// Gets the section initialization policy.
-        /// </summary>
-        IPrimitiveDescriptor<string> SectionInitializationPolicy { get; }
-
-        /// <summary>
-        /// Gets the section type.
-        /// </summary>
-        IPrimitiveDescriptor<MemorySectionTypeEnum> SectionType { get; }
-
-        /// <summary>
-        /// Gets the blueprint policys.
-        /// </summary>
-        AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }
 }

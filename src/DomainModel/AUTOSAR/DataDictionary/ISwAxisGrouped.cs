@@ -22,10 +22,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Represents the <c>AR-PARAMETER</c> element from the meta-model via the <see cref="ArParameter"/> property. Properties that are stored as a reference inside another property are marked with a (&lt;&#8211;&gt;) icon.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarParameterRef> ArParameter { get; }
-
-        /// <summary>
-        /// Represents the <c>MC-DATA-INSTANCE-REF</c> element from the meta-model via the <see cref="McDataInstanceRef"/> property. Properties that are stored as a reference inside another property are marked with a (&lt;&#8211;&gt;) icon.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibrationSupport.IMcDataInstance> McDataInstanceRef { get; }
     }
 }

@@ -21,11 +21,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationPrimitiveDataType> InputVariableTypeRef { get; }
 
         /// <summary>
-        /// Property SwVariableRefs
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateableListDescriptor<ISwVariableRefProxy> SwVariableRefs { get; }
-
-        /// <summary>
         /// Property CompuMethodRef
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod> CompuMethodRef { get; }
@@ -49,10 +44,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Property DataConstrRef
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints.IDataConstr> DataConstrRef { get; }
-
-        /// <summary>
-        /// Property SwAxisGeneric
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<ISwAxisGeneric> SwAxisGeneric { get; }
     }
 }

@@ -15,9 +15,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// </summary>
     public interface ISwBitRepresentation : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
-        /// <summary>
-        /// Gets the number of bits.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<System.Nullable<int>> NumberOfBits { get; }
     }
 }

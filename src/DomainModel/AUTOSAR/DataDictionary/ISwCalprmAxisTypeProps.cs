@@ -19,14 +19,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// </summary>
     public interface ISwCalprmAxisTypeProps : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
-        /// <summary>
-        /// Descriptor for property <see cref="ISwCalprmAxisTypeProps.MaxGradient"/>. This primitive property has the type "double?".
-        /// </summary>
-        IPrimitiveDescriptor <double?> MaxGradient { get; }
-
-        /// <summary>
-        /// Descriptor for property <see cref="ISwCalprmAxisTypeProps.Monotony"/>. This primitive property has the type "MonotonyEnum".
-        /// </summary>
-        IPrimitiveDescriptor <MonotonyEnum> Monotony { get; }
     }
 }

@@ -36,20 +36,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// </summary>
         ISwDataDefPropsConditional GetOrCreateDefault();
 
-        /// <summary>
-        /// The readonly property with the state information of the property ActiveSplitCarrierRef.
-        /// </summary>
-        IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef { get; }
-
-        /// <summary>
-        /// The readonly property with the state information of the property ReadableSplitKey.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
-
-        /// <summary>
-        /// The readonly property with the state information of the property UniqueAutosarProjectFileAssignment.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
-
     }
 }

@@ -74,26 +74,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         IARPropertyDescriptor<IApplicationPrimitiveDataType> ValueAxisDataTypeRef { get; }
 
         /// <summary>
-        /// Gets the active split carrier ref.
-        /// </summary>
-        IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef { get; }
-
-        /// <summary>
-        /// Gets the readable split key.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
-
-        /// <summary>
-        /// Gets the unique autosar project file assignment.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
-
-        /// <summary>
-        /// Returns a constant value helper for the invalid value
-        /// </summary>
-        IConstantValueHelper GetInvalidValueProxy();
-
-        /// <summary>
         /// Checks the validity of the InvalidValue value
         /// </summary>
         ElementCheckResult CheckInvalidValue();
@@ -117,16 +97,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Tries to assign a new value to 'UnitRef'.
         /// </summary>
         ElementCheckResult TrySetUnitRef(torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units.IUnit value);
-
-        /// <summary>
-        /// Property: IEntityDescriptor - 'SwInterpolationMethodNamePattern' .Net Type: String, Multiplicity: 0...1, InterfaceType: SwVarExpressionString.
-        /// </summary>
-        IPrimitiveDescriptor<string> SwInterpolationMethodNamePattern { get; }
-
-        /// <summary>
-        /// (only in DisplayVariantRealization) Property: IEntityDescriptor - 'DisplayPresentation' .Net Type: DisplayPresentationEnum, Multiplicity: 0...1, InterfaceType: SwVariantRealization.
-        /// </summary>
-        IPrimitiveDescriptor<DataDefProperties.DisplayPresentationEnum> DisplayPresentation { get; }
 
         /// <summary>
         /// (only in ValueBlockSize) Property: IEntityDescriptor - 'StepSize' .Net Type: Real, Multiplicity: 0...1, InterfaceType: SwValueBlockSize.

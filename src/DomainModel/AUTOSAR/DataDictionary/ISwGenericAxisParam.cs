@@ -21,11 +21,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwGenericAxisParam : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets the sw generic axis param type ref.
-        /// </summary>
-        IARPropertyDescriptor<ISwGenericAxisParamType> SwGenericAxisParamTypeRef { get; }
-
-        /// <summary>
         /// Gets the vf.
         /// </summary>
         ICreateableListDescriptor<INumericalValueVariationPoint> Vf { get; }

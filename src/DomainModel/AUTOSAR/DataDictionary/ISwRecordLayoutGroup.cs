@@ -48,21 +48,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
 
         /// <summary>
-        /// The NAME-PATTERN attribute will be taken for all elements of short-label.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabelNamePattern { get; }
-
-        /// <summary>
-        /// The BLUEPRINT-VALUE attribute will be taken for all elements of sw-record-layout-component.
-        /// </summary>
-        IPrimitiveDescriptor<string> SwRecordLayoutComponentBlueprintValue { get; }
-
-        /// <summary>
-        /// The NAME-PATTERN attribute will be taken for all elements of sw-record-layout-component.
-        /// </summary>
-        IPrimitiveDescriptor<string> SwRecordLayoutComponentNamePattern { get; }
-
-        /// <summary>
         /// Gets the short label.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }
@@ -86,31 +71,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// If this SwRecordLayoutGroup describes an array which is to be used in the context of several SwRecordLayouts or several iterators within the same SwRecordLayout, the swRecordLayoutGroupIndex can be used as an unique reference
         /// </summary>
         IPrimitiveDescriptor<string> SwRecordLayoutGroupIndex { get; }
-
-        /// <summary>
-        /// Iterator kind, u8 or u16, in the context of a axis (myMaxAxes) within a SwRecordLayout.
-        /// </summary>
-        IARPropertyDescriptor<ISwGenericAxisParamType> SwGenericAxisParamTypeRef { get; }
-
-        /// <summary>
-        /// defines the start of the iteration .
-        /// </summary>
-        IPrimitiveDescriptor<int?> SwRecordLayoutGroupFrom { get; }
-
-        /// <summary>
-        /// defines the end of the iteration .
-        /// </summary>
-        IPrimitiveDescriptor<int?> SwRecordLayoutGroupTo { get; }
-
-        /// <summary>
-        /// Iterator step.
-        /// </summary>
-        IPrimitiveDescriptor<int?> SwRecordLayoutGroupStep { get; }
-
-        /// <summary>
-        /// This reference to a SwRecordLayoutComponentType can be used for a special application, where a array axis (max-axis) is sampled on different baudrates This is no standard method, but these reference can be used in user specific scripts. If this sw-record-layout-component property is set by the user,
-        /// </summary>
-        IPrimitiveDescriptor<string> SwRecordLayoutComponent { get; }
 
         /// <summary>
         /// The content of a SwRecordLayoutGroup. This may be a numerical axis (swRAxis) a group of info axes (distAxes), a min/max axis (myMaxAxes) or a nested SwRecordLayoutGroup.

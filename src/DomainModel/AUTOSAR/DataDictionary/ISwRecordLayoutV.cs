@@ -32,11 +32,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
 
         /// <summary>
-        /// Gets the short label name pattern.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabelNamePattern { get; }
-
-        /// <summary>
         /// Gets the short label.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }
@@ -60,20 +55,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Gets the sw record layout v prop.
         /// </summary>
         IPrimitiveDescriptor<string> SwRecordLayoutVProp { get; }
-
-        /// <summary>
-        /// Gets the sw record layout v index.
-        /// </summary>
-        IPrimitiveDescriptor<string> SwRecordLayoutVIndex { get; }
-
-        /// <summary>
-        /// Gets the sw generic axis param type ref.
-        /// </summary>
-        IARPropertyDescriptor<ISwGenericAxisParamType> SwGenericAxisParamTypeRef { get; }
-
-        /// <summary>
-        /// Gets the sw record layout v fix value.
-        /// </summary>
-        IPrimitiveDescriptor<int?> SwRecordLayoutVFixValue { get; }
     }
 }

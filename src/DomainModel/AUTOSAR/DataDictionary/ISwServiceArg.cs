@@ -29,21 +29,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     public interface ISwServiceArg : IIdentifiable, IHasSwDataDefProps, ISplitCarrier
     {
         /// <summary>
-        /// Does what <c>SwServiceArg.CheckAllMultiplicities</c> does: check all multiplicities.
-        /// </summary>
-        IEnumerable<RawMessage> CheckAllMultiplicities();
-
-        /// <summary>
-        /// Does what <c>SwServiceArg.CheckStepSizeMultiplicity</c> does: check step size multiplicity.
-        /// </summary>
-        bool CheckStepSizeMultiplicity(out RawMessage message);
-
-        /// <summary>
-        /// Does what <c>SwServiceArg.CheckIsCompatibleArgument</c> does: check is compatible argument.
-        /// </summary>
-        bool CheckIsCompatibleArgument(ISwServiceArg clientArgument, IList<RawMessage> result);
-
-        /// <summary>
         /// Does what <c>SwServiceArg.CheckIsCompatible</c> does: check is compatible.
         /// </summary>
         bool CheckIsCompatible(ISwServiceArg receiver, IList<RawMessage> result, bool allowDegradation);
@@ -67,10 +52,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Element <c>VARIATION-POINT</c> of complex type <c>VARIATION-POINT</c>. Attribute name: VariationPoint Mult: 0..1 Type: Aggregation
         /// </summary>
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
-
-        /// <summary>
-        /// This property is read-only and has no corresponding XML element.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
     }
 }

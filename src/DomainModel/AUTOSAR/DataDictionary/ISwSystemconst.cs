@@ -39,14 +39,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// </summary>
     public interface ISwSystemconst : IARElement, IHasSwDataDefProps
     {
-        /// <summary>
-        /// Method to check all multiplicities depending on the variant constraints
-        /// </summary>
-        IEnumerable<RawMessage> CheckAllMultiplicities();
-
-        /// <summary>
-        /// Method to check the StepSize multiplicities depending on the variant constraints default multiplicity is 0..*
-        /// </summary>
-        bool CheckStepSizeMultiplicity(out RawMessage message);
     }
 }

@@ -43,10 +43,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Gets the base type ref.
         /// </summary>
         IARPropertyDescriptor<ISwBaseType> BaseTypeRef { get; }
-
-        /// <summary>
-        /// Gets the sw fill character.
-        /// </summary>
-        IPrimitiveDescriptor<int?> SwFillCharacter { get; }
     }
 }

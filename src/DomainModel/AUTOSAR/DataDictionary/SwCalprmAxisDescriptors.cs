@@ -21,29 +21,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
             ISwAxisGrouped SetNewSwAxisGrouped(bool configure = false);
 
             /// <summary>
-            /// Creates a new SwAxisGrouped and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewSwAxisGrouped(out ISwAxisGrouped value, bool configure = false);
-
-            /// <summary>
-            /// Checks whether a new SwAxisGrouped may be created and set as the value.
-            /// </summary>
-            ElementCheckResult CheckSetNewSwAxisGrouped();
-
-            /// <summary>
             /// Creates a new SwAxisIndividual and sets it as the value.
             /// </summary>
             ISwAxisIndividual SetNewSwAxisIndividual(bool configure = false);
-
-            /// <summary>
-            /// Creates a new SwAxisIndividual and sets it as the value, if the check allows it.
-            /// </summary>
-            ElementCheckResult TrySetNewSwAxisIndividual(out ISwAxisIndividual value, bool configure = false);
-
-            /// <summary>
-            /// Checks whether a new SwAxisIndividual may be created and set as the value.
-            /// </summary>
-            ElementCheckResult CheckSetNewSwAxisIndividual();
         }
     }
 }

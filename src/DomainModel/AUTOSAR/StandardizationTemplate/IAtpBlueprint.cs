@@ -8,9 +8,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate
     /// </summary>
     public interface IAtpBlueprint
     {
-        /// <summary>
-        /// Gets the blueprint policies (BLUEPRINT-POLICYS).
-        /// </summary>
-        IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }
 }

@@ -8,9 +8,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate
     /// </summary>
     public interface IBlueprintPolicy : IARObject
     {
-        /// <summary>
-        /// Gets the name of the attribute the policy is about (ATTRIBUTE-NAME).
-        /// </summary>
-        IPrimitiveDescriptor<string> AttributeName { get; }
     }
 }

@@ -7,14 +7,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate
     /// </summary>
     public interface IBlueprintPolicyList : IBlueprintPolicy
     {
-        /// <summary>
-        /// Gets the greatest number of elements (MAX-NUMBER-OF-ELEMENTS).
-        /// </summary>
-        IPrimitiveDescriptor<uint?> MaxNumberOfElements { get; }
-
-        /// <summary>
-        /// Gets the least number of elements (MIN-NUMBER-OF-ELEMENTS).
-        /// </summary>
-        IPrimitiveDescriptor<uint?> MinNumberOfElements { get; }
     }
 }

@@ -16,11 +16,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate
         IPrimitiveDescriptor<string> ShortLabel { get; }
 
         /// <summary>
-        /// See <see cref="InstantiationTimingEventProps.RefinedEventRef"/>.
-        /// </summary>
-        IARPropertyDescriptor<ITimingEvent> RefinedEventRef { get; }
-
-        /// <summary>
         /// See <see cref="InstantiationTimingEventProps.Period"/>.
         /// </summary>
         IPrimitiveDescriptor<double?> Period { get; }

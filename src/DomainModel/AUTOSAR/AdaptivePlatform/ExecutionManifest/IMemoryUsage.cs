@@ -29,9 +29,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifes
     /// </summary>
     public interface IMemoryUsage : IIdentifiable, ISplitCarrier
     {
-        /// <summary>
-        /// Gets the unique autosar project file assignment.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
     }
 }

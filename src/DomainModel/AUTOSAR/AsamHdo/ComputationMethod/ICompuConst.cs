@@ -26,11 +26,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         IDoubleFormula VfProxy { get; }
 
         /// <summary>
-        /// Gets the vt blueprint value.
-        /// </summary>
-        IPrimitiveDescriptor<string> VtBlueprintValue { get; }
-
-        /// <summary>
         /// Gets the vf.
         /// </summary>
         ICreateablePropertyDescriptor<INumericalValueVariationPoint> Vf { get; }

@@ -62,11 +62,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         double? ComputePhysToInternal(double? value);
 
         /// <summary>
-        /// Computes an internal value to a physical value.
-        /// </summary>
-        double? ComputeInternalToPhys(double? value);
-
-        /// <summary>
         /// Computes a symbol to a numeric value.
         /// </summary>
         double? ComputeSymbolicValue(string value);
@@ -95,10 +90,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         /// Gets the compu phys to internal.
         /// </summary>
         ICreateablePropertyDescriptor<ICompu> CompuPhysToInternal { get; }
-
-        /// <summary>
-        /// Gets the blueprint policys.
-        /// </summary>
-        IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }
 }

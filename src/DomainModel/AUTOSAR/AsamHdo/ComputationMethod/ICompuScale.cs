@@ -38,11 +38,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         IDoubleFormula GetLowerLimitProxy();
 
         /// <summary>
-        /// Sets limits of compu scale according to values of other scales (if any) (implement ICompuScale). <param name="existingScales">Other scales or null</param>
-        /// </summary>
-        void InitCompuScaleLimits(IEnumerable<ICompuScale> existingScales);
-
-        /// <summary>
         /// Sets the copmuscale's upper limit.
         /// </summary>
         ElementCheckResult TrySetUpperLimit(string value);
@@ -51,11 +46,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         /// Sets the compuscale' lower limit.
         /// </summary>
         ElementCheckResult TrySetLowerLimit(string value);
-
-        /// <summary>
-        /// Sets the value of the element short-label (implement ICompuScale).
-        /// </summary>
-        ElementCheckResult TrySetShortLabel(string value);
 
         /// <summary>
         /// Gets the resulting symbol.
@@ -68,24 +58,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
 
         /// <summary>
-        /// Gets the &apos;short-label/@name-pattern&apos; optional attribute.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabelNamePattern { get; }
-
-        /// <summary>
-        /// Gets the &apos;symbol/@blueprint-value&apos; optional attribute.
-        /// </summary>
-        IPrimitiveDescriptor<string> SymbolBlueprintValue { get; }
-
-        /// <summary>
         /// Gets the &apos;symbol/@name-pattern&apos; optional attribute.
         /// </summary>
         IPrimitiveDescriptor<string> SymbolNamePattern { get; }
-
-        /// <summary>
-        /// Gets the &apos;A-2-L-DISPLAY-TEXT&apos; optional string element.
-        /// </summary>
-        IPrimitiveDescriptor<string> A2LDisplayText { get; }
 
         /// <summary>
         /// Gets the &apos;SHORT-LABEL&apos; optional string element.
@@ -136,20 +111,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         /// Gets the &apos;VARIATION-POINT&apos; optional sub element of type VariationPoint.
         /// </summary>
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
-
-        /// <summary>
-        /// Gets the &apos;ACTIVE-SPLIT-CARRIER-REF&apos; optional reference to AutosarProjectFile.
-        /// </summary>
-        IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef { get; }
-
-        /// <summary>
-        /// Gets the &apos;ReadableSplitKey&apos; property.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
-
-        /// <summary>
-        /// Gets the &apos;UniqueAutosarProjectFileAssignment&apos; property.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
     }
 }

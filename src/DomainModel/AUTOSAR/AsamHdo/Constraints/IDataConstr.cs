@@ -43,11 +43,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
         torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckThisCompletenessAndFormulas();
 
         /// <summary>
-        /// Returns a message if element should better be cleaned up.<br/>
-        /// </summary>
-        RawMessage GetCleanUpReason();
-
-        /// <summary>
         /// The resulting smallest physical value for the constraint of a data type.
         /// Without a scaling, an internal limit is taken as it is.
         /// </summary>
@@ -73,15 +68,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
         /// A missing receiver constraint passes unless the data is <paramref name="bidirectional"/>.
         /// </summary>
         bool CheckIsCompatible(IDataConstr receiver, IList<RawMessage> result, ICompuMethod scaling, bool receiverNeedsRounding, bool bidirectional = false);
-
-        /// <summary>
-        /// Property to access element(s) contained in DataConstrRules.
-        /// </summary>
-        ICreateableListDescriptor<IDataConstrRule> DataConstrRules { get; }
-
-        /// <summary>
-        /// Property to access element(s) contained in BlueprintPolicys.
-        /// </summary>
-        IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }
 }

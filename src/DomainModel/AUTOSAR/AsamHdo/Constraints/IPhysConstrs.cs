@@ -47,26 +47,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
         ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.ILimitValueVariationPoint> UpperLimit { get; }
 
         /// <summary>
-        /// Gets the scale constrs.
-        /// </summary>
-        ICreateableListDescriptor<IScaleConstr> ScaleConstrs { get; }
-
-        /// <summary>
-        /// Gets the max gradient.
-        /// </summary>
-        IPrimitiveDescriptor<double?> MaxGradient { get; }
-
-        /// <summary>
-        /// Gets the max diff.
-        /// </summary>
-        IPrimitiveDescriptor<double?> MaxDiff { get; }
-
-        /// <summary>
-        /// Gets the monotony.
-        /// </summary>
-        IPrimitiveDescriptor<MonotonyEnum> Monotony { get; }
-
-        /// <summary>
         /// Gets the unit ref.
         /// </summary>
         IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units.IUnit> UnitRef { get; }

@@ -27,16 +27,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
         IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
 
         /// <summary>
-        /// Gets the short label name pattern.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabelNamePattern { get; }
-
-        /// <summary>
-        /// Gets the validity.
-        /// </summary>
-        IPrimitiveDescriptor<ScaleConstrValidityEnum> Validity { get; }
-
-        /// <summary>
         /// Gets the short label.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }

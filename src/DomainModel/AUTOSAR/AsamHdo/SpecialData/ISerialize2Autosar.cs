@@ -8,16 +8,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.SpecialData
     /// </summary>
     public interface ISerialize2Autosar
     {
-        /// <summary>
-        /// Stores the content outside the AUTOSAR schema in special data (before the model is written for migration).
-        /// </summary>
-        void Store();
-
-        /// <summary>
-        /// Restores the content from the special data (after the migrated model was read).
-        /// </summary>
-        /// <param name="autosarFileConverter">Converts a path of the migrated model to a path of the model.</param>
-        /// <param name="migrationExportDirectory">The directory the model was exported to for the migration.</param>
-        void Restore(Func<string, string> autosarFileConverter, string migrationExportDirectory);
     }
 }

@@ -17,14 +17,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
     /// </summary>
     public interface IPhysicalDimensionMapping : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
-        /// <summary>
-        /// Gets the first physical dimension ref.
-        /// </summary>
-        IARPropertyDescriptor<IPhysicalDimension> FirstPhysicalDimensionRef { get; }
-
-        /// <summary>
-        /// Gets the second physical dimension ref.
-        /// </summary>
-        IARPropertyDescriptor<IPhysicalDimension> SecondPhysicalDimensionRef { get; }
     }
 }

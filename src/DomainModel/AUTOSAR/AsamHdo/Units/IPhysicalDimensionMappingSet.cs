@@ -22,9 +22,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
     /// </summary>
     public interface IPhysicalDimensionMappingSet : IARElement
     {
-        /// <summary>
-        /// Returns a list descriptor of aggregated of category . Aggregation Kind= aggregated Stereotype= atpSplitable Upper Multiplicity= * Default XML Element= PHYSICAL-DIMENSION-MAPPING Disable split attribute= False
-        /// </summary>
-        ICreateableListDescriptor<IPhysicalDimensionMapping> PhysicalDimensionMappings { get; }
     }
 }

@@ -36,11 +36,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
         bool CheckIsCompatible(IUnit rightUnit, IList<RawMessage> result, bool allowConversion = false);
 
         /// <summary>
-        /// Gets the display name.
-        /// </summary>
-        ICreateablePropertyDescriptor<ISingleLanguageUnitNames> DisplayName { get; }
-
-        /// <summary>
         /// Gets the factor si to unit.
         /// </summary>
         IPrimitiveDescriptor<double?> FactorSiToUnit { get; }

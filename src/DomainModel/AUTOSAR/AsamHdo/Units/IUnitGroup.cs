@@ -28,9 +28,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
     /// </summary>
     public interface IUnitGroup : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARElement
     {
-        /// <summary>
-        /// Gets the unit refs.
-        /// </summary>
-        global::torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARListDescriptor<global::torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units.IUnit> UnitRefs { get; }
     }
 }

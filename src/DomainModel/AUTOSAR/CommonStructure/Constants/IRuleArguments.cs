@@ -41,10 +41,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         /// Gets VariationPoint.
         /// </summary>
         ICreateableListDescriptor<IVariationPoint> VariationPoint { get; }
-
-        /// <summary>
-        /// See <see cref="RuleArguments.GetAutosarProjectFile"/>.
-        /// </summary>
-        IAutosarProjectFile GetAutosarProjectFile();
     }
 }

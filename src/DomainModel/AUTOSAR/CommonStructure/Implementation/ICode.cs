@@ -14,15 +14,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
         /// The engineering objects containing the artifacts.
         /// </summary>
         ICreateableListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IAutosarEngineeringObject> ArtifactDescriptors { get; }
-
-        /// <summary>
-        /// Called during migration.
-        /// </summary>
-        void Store();
-
-        /// <summary>
-        /// Called during migration.
-        /// </summary>
-        void Restore(Func<string, string> autosarFileConverter, string migrationExportDirectory);
     }
 }

@@ -13,11 +13,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
     public interface ICompiler : IIdentifiable
     {
         /// <summary>
-        /// Gets Name.
-        /// </summary>
-        IPrimitiveDescriptor<string> Name { get; }
-
-        /// <summary>
         /// Gets Options.
         /// </summary>
         IPrimitiveDescriptor<string> Options { get; }
@@ -26,10 +21,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
         /// Gets Vendor.
         /// </summary>
         IPrimitiveDescriptor<string> Vendor { get; }
-
-        /// <summary>
-        /// Gets Version.
-        /// </summary>
-        IPrimitiveDescriptor<string> Version { get; }
     }
 }

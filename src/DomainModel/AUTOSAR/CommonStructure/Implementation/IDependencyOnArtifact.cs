@@ -21,15 +21,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
         /// Descriptor for Variation Point
         /// </summary>
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
-
-        /// <summary>
-        /// Store the already read ADT within an sub migration SD.
-        /// </summary>
-        void Store();
-
-        /// <summary>
-        /// Restore the ADT from an sub migration SD.
-        /// </summary>
-        void Restore(Func<string, string> autosarFileConverter, string migrationExportDirectory);
     }
 }

@@ -15,11 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
         ICreateableListDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation.ICode> CodeDescriptors { get; }
 
         /// <summary>
-        /// Gets a descriptor for property ResourceConsumption. This corresponds to the aggregation RESOURCE-CONSUMPTION as attribute ResourceConsumption.
-        /// </summary>
-        ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumption.IResourceConsumption> ResourceConsumption { get; }
-
-        /// <summary>
         /// Returns the vendor identifier of torneTec GmbH as a string.
         /// </summary>
         string GetTorneTecVendorIdentifier();

@@ -10,11 +10,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
     public interface IImplementationProps : IReferrable
     {
         /// <summary>
-        /// Gets SymbolBlueprintValue.
-        /// </summary>
-        IPrimitiveDescriptor<String> SymbolBlueprintValue { get; }
-
-        /// <summary>
         /// Gets SymbolNamePattern.
         /// </summary>
         IPrimitiveDescriptor<String> SymbolNamePattern { get; }

@@ -37,21 +37,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         CanCreateConstantKind CheckCanCreateConstant();
 
         /// <summary>
-        /// This attribute is used to specify a profile for the behavior of dynamic arrays handled by the RTE. More precisely, it specifies the behavior related to the runtime variable which stores the effective number of elements of a dynamic array..
-        /// </summary>
-        IPrimitiveDescriptor<string> DynamicArraySizeProfile { get; }
-
-        /// <summary>
-        /// Gets the first and last sub element of the struct, that are the size indication and the payload field respectively.
-        /// </summary>
-        bool GetSizeIndicatorAndPayload(out IImplementationDataTypeElement sizeField, out IImplementationDataTypeElement payloadField, IList<RawMessage> report = null);
-
-        /// <summary>
-        /// Checks whether the base type of this IDT is an unsigned integer.
-        /// </summary>
-        bool IsUnsignedInteger();
-
-        /// <summary>
         /// Gets the size in bytes, taken from the base type or else from the platform type of the short name.
         /// </summary>
         uint GetSizeInBytes();
@@ -65,10 +50,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         /// See <see cref="ImplementationDataType.GetResultingCompuMethod"/>.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod GetResultingCompuMethod();
-
-        /// <summary>
-        /// Gets the <c>SwImplPolicy</c> of this data type
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwImplPolicyEnum GetSwImplPolicy();
     }
 }

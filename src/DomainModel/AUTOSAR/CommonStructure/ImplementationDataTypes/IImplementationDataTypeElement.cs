@@ -74,19 +74,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
 
         /// <summary>
-        /// See <see cref="ImplementationDataTypeElement.IsUnsignedInteger"/>.
-        /// </summary>
-        bool IsUnsignedInteger();
-
-        /// <summary>
         /// See <see cref="ImplementationDataTypeElement.GetSizeInBytes"/>.
         /// </summary>
         uint GetSizeInBytes();
-
-        /// <summary>
-        /// See <see cref="ImplementationDataTypeElement.CheckCanCreateConstant"/>.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CanCreateConstantKind CheckCanCreateConstant();
 
         /// <summary>
         /// See <see cref="ImplementationDataTypeElement.CheckCategoryAndStructure"/>.
@@ -99,24 +89,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod GetResultingCompuMethod();
 
         /// <summary>
-        /// Returns own or inherited InvalidValue.
-        /// </summary>
-        IValueSpecification GetInvalidValue();
-
-        /// <summary>
-        /// Returns own or inherited InvalidValue.
-        /// </summary>
-        IConstantValueHelper GetInvalidValueProxy();
-
-        /// <summary>
         /// Check property InvalidValue valid.
         /// </summary>
         ElementCheckResult CheckInvalidValue();
-
-        /// <summary>
-        /// Try to set property InvalidValue with given value, also checks whether value is allowed.
-        /// </summary>
-        ElementCheckResult TrySetInvalidValue(string value);
 
         /// <summary>
         /// Gets the resulting internal InvalidValue.<br/> This is done by converting the own InvalidValue to internal value via the resulting CompuMethod, or, for a type reference without own InvalidValue, by asking the referenced type. Returns null if no InvalidValue is found.
@@ -127,21 +102,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         /// Try to set with a idt-ref, also checks whether value is allowed.
         /// </summary>
         ElementCheckResult TrySetTypeReference(IImplementationDataType value);
-
-        /// <summary>
-        /// See <see cref="ImplementationDataTypeElement.GetResultingSwDataDefProps"/>.
-        /// </summary>
-        ISwDataDefPropsHelper GetResultingSwDataDefProps();
-
-        /// <summary>
-        /// See <see cref="ImplementationDataTypeElement.CheckAllMultiplicities"/>.
-        /// </summary>
-        IEnumerable<torneTec.ZalmeRa.Core.RawMessage> CheckAllMultiplicities();
-
-        /// <summary>
-        /// See <see cref="ImplementationDataTypeElement.CheckStepSizeMultiplicity"/>.
-        /// </summary>
-        bool CheckStepSizeMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
 
         /// <summary>
         /// Gets the implementation data type that holds this element, at any depth.

@@ -11,11 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
     public interface IExclusiveAreaNestingOrder : IIdentifiable, ISplitCarrier
     {
         /// <summary>
-        /// Gets the exclusive areas in the order they are entered (EXCLUSIVE-AREA-REFS).
-        /// </summary>
-        IARListDescriptor<IExclusiveArea> ExclusiveAreaRefs { get; }
-
-        /// <summary>
         /// Gets the variation point (VARIATION-POINT).
         /// </summary>
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }

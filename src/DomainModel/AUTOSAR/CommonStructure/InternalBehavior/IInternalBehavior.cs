@@ -26,43 +26,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
         IARSplittableListDescriptor<IDataTypeMappingSet> DataTypeMappingRefs { get; }
 
         /// <summary>
-        /// See <see cref="InternalBehavior.TryGetIdtForAdt"/>.
-        /// </summary>
-        IImplementationDataType TryGetIdtForAdt(IApplicationDataType adt);
-
-        /// <summary>
         /// See <see cref="InternalBehavior.TryGetAbstractIdtForAdt"/>.
         /// </summary>
         IAbstractImplementationDataType TryGetAbstractIdtForAdt(IApplicationDataType adt);
 
         /// <summary>
-        /// See <see cref="InternalBehavior.TryGetIdtForModeDeclarationGroup"/>.
-        /// </summary>
-        IImplementationDataType TryGetIdtForModeDeclarationGroup(IModeDeclarationGroup mdg);
-
-        /// <summary>
         /// See <see cref="InternalBehavior.TryGetAbstractIdtForModeDeclarationGroup"/>.
         /// </summary>
         IAbstractImplementationDataType TryGetAbstractIdtForModeDeclarationGroup(IModeDeclarationGroup mdg);
-
-        /// <summary>
-        /// See <see cref="InternalBehavior.GatherUsedIdts"/>.
-        /// </summary>
-        void GatherUsedIdts(HashSet<IAbstractImplementationDataType> set);
-
-        /// <summary>
-        /// See <see cref="InternalBehavior.Store"/>.
-        /// </summary>
-        void Store();
-
-        /// <summary>
-        /// See <see cref="InternalBehavior.Restore"/>.
-        /// </summary>
-        void Restore(Func<string, string> autosarFileConverter, string migrationExportDirectory);
-
-        /// <summary>
-        /// See <see cref="InternalBehavior.TryGetMappedConstantSpecification"/>.
-        /// </summary>
-        IConstantSpecification TryGetMappedConstantSpecification(IConstantSpecification value);
     }
 }

@@ -30,11 +30,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         IPrimitiveDescriptor<string> Role { get; }
 
         /// <summary>
-        /// Gets SubElements.
-        /// </summary>
-        ICreateableListDescriptor<IMcDataInstance> SubElements { get; }
-
-        /// <summary>
         /// Gets Symbol.
         /// </summary>
         IPrimitiveDescriptor<string> Symbol { get; }
@@ -43,15 +38,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// Gets VariationPoint.
         /// </summary>
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
-
-        /// <summary>
-        /// Check the multiplicity of this instance.
-        /// </summary>
-        IEnumerable<RawMessage> CheckAllMultiplicities();
-
-        /// <summary>
-        /// See <see cref="McDataInstance.CheckStepSizeMultiplicity"/>.
-        /// </summary>
-        bool CheckStepSizeMultiplicity(out RawMessage message);
     }
 }

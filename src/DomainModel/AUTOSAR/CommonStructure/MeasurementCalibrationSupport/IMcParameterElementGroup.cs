@@ -13,15 +13,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// Gets the short label of the group (SHORT-LABEL).
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }
-
-        /// <summary>
-        /// Gets the location of the group in RAM (RAM-LOCATION-REF).
-        /// </summary>
-        IARPropertyDescriptor<IVariableDataPrototype> RamLocationRef { get; }
-
-        /// <summary>
-        /// Gets the location of the group in ROM (ROM-LOCATION-REF).
-        /// </summary>
-        IARPropertyDescriptor<IParameterDataPrototype> RomLocationRef { get; }
     }
 }

@@ -29,16 +29,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
 
         /// <summary>
-        /// Sets the reference to the <see ref="IModeDeclarationGroup">Mode declaration group</see> that this mode declaration group prototype represents.
-        /// </summary>
-        ElementCheckResult TrySetTypeTref(IModeDeclarationGroup value);
-
-        /// <summary>
-        /// Gets the type of this prototype.
-        /// </summary>
-        IIdentifiable GetPrototypeType();
-
-        /// <summary>
         /// Checks if this element is compatible with the specified other element.
         /// </summary>
         bool CheckIsCompatible(IModeDeclarationGroupPrototype receiver, IList<RawMessage> result, IModeDeclarationGroupPrototypeMapping mapping);

@@ -17,16 +17,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
         IARPropertyDescriptor<IExclusiveArea> ExclusiveAreaRef { get; }
 
         /// <summary>
-        /// Descriptor for the &lt;HARDWARE-CONFIGURATION&gt; element.
-        /// </summary>
-        ICreateablePropertyDescriptor<IHardwareConfiguration> HardwareConfiguration { get; }
-
-        /// <summary>
-        /// Descriptor for the &lt;SOFTWARE-CONTEXT&gt; element.
-        /// </summary>
-        ICreateablePropertyDescriptor<ISoftwareContext> SoftwareContext { get; }
-
-        /// <summary>
         /// Descriptor for the &lt;VARIATION-POINT&gt; element.
         /// </summary>
         ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }

@@ -11,16 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     public interface IHeapUsage : IIdentifiable, ISplitCarrier
     {
         /// <summary>
-        /// Gets HardwareConfiguration.
-        /// </summary>
-        ICreateablePropertyDescriptor<IHardwareConfiguration> HardwareConfiguration { get; }
-
-        /// <summary>
-        /// Gets SoftwareContext.
-        /// </summary>
-        ICreateablePropertyDescriptor<ISoftwareContext> SoftwareContext { get; }
-
-        /// <summary>
         /// Gets VariationPoint.
         /// </summary>
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }

@@ -12,11 +12,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     public interface IMemorySection : IIdentifiable, ISplitCarrier
     {
         /// <summary>
-        /// Descriptor for attribute Symbol Blueprint Value
-        /// </summary>
-        IPrimitiveDescriptor<string> SymbolBlueprintValue { get; }
-
-        /// <summary>
         /// Descriptor for attribute Symbol Name Pattern
         /// </summary>
         IPrimitiveDescriptor<string> SymbolNamePattern { get; }

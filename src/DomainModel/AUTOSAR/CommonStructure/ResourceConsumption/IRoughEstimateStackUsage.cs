@@ -7,9 +7,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     /// </summary>
     public interface IRoughEstimateStackUsage : IStackUsage
     {
-        /// <summary>
-        /// Gets the estimated memory consumption in bytes (MEMORY-CONSUMPTION).
-        /// </summary>
-        IPrimitiveDescriptor<uint?> MemoryConsumption { get; }
     }
 }

@@ -9,9 +9,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     /// </summary>
     public interface ISoftwareContext : IARObject
     {
-        /// <summary>
-        /// Gets State.
-        /// </summary>
-        IPrimitiveDescriptor<string> State { get; }
     }
 }

@@ -15,16 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     public interface IStackUsage : IIdentifiable, ISplitCarrier
     {
         /// <summary>
-        /// This is used if this <see cref="StackUsage"/> uses a <see cref="HardwareConfiguration"/> that contains additional information.
-        /// </summary>
-        ICreateablePropertyDescriptor<IHardwareConfiguration> HardwareConfiguration { get; }
-
-        /// <summary>
-        /// This contains a specification of the context in which the code is built.
-        /// </summary>
-        ICreateablePropertyDescriptor<ISoftwareContext> SoftwareContext { get; }
-
-        /// <summary>
         /// Stores all data needed for handling post-build variants (e.g. by referencing <c>VariationPointProxy</c>s).
         /// </summary>
         ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }

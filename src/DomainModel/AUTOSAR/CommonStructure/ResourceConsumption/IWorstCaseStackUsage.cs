@@ -7,9 +7,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     /// </summary>
     public interface IWorstCaseStackUsage : IStackUsage
     {
-        /// <summary>
-        /// Gets the worst case memory consumption in bytes (MEMORY-CONSUMPTION).
-        /// </summary>
-        IPrimitiveDescriptor<uint?> MemoryConsumption { get; }
     }
 }

@@ -10,9 +10,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     /// </summary>
     public interface IDiagnosticEventNeeds : IDiagnosticCapabilityElement
     {
-        /// <summary>
-        /// Gets the descriptor for instance variable DIAG-EVENT-DEBOUNCE-ALGORITHM.
-        /// </summary>
-        DiagnosticEventNeedsDescriptors.IDiagEventDebounceAlgorithmDescriptor DiagEventDebounceAlgorithm { get; }
     }
 }

@@ -12,9 +12,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     /// </summary>
     public interface IObdMonitorServiceNeeds : IDiagnosticCapabilityElement
     {
-        /// <summary>
-        /// Gets ApplicationDataTypeRef.
-        /// </summary>
-        IARPropertyDescriptor<ObdMonitorServiceNeedsSubtypes.IApplicationDataTypeRef> ApplicationDataTypeRef { get; }
     }
 }

@@ -11,11 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     public interface ISupervisedEntityCheckpointNeedsRefConditional : IARObject, ISplitCarrier
     {
         /// <summary>
-        /// Gets the needs of the checkpoint (SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF).
-        /// </summary>
-        IARPropertyDescriptor<ISupervisedEntityCheckpointNeeds> SupervisedEntityCheckpointNeedsRef { get; }
-
-        /// <summary>
         /// Gets the variation point (VARIATION-POINT).
         /// </summary>
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }

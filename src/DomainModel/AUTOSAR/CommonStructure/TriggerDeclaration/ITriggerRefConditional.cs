@@ -9,9 +9,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaratio
     /// </summary>
     public interface ITriggerRefConditional : IARObject, ISplitCarrier
     {
-        /// <summary>
-        /// Gets TriggerRef.
-        /// </summary>
-        IARPropertyDescriptor<ITrigger> TriggerRef { get; }
     }
 }

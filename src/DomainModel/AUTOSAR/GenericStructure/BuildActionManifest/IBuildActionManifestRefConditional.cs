@@ -11,11 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
     public interface IBuildActionManifestRefConditional : IARObject, ISplitCarrier
     {
         /// <summary>
-        /// Gets the build action manifest (BUILD-ACTION-MANIFEST-REF).
-        /// </summary>
-        IARPropertyDescriptor<IPackageableElement> BuildActionManifestRef { get; }
-
-        /// <summary>
         /// Gets the variation point (VARIATION-POINT).
         /// </summary>
         ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }

@@ -14,43 +14,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.AtpBluepr
         IBlueprintPolicyList AddNewBlueprintPolicyList(bool configure = false);
 
         /// <summary>
-        /// Tries to add a new <see cref="IBlueprintPolicyList"/>.
-        /// </summary>
-        ElementCheckResult TryAddNewBlueprintPolicyList(out IBlueprintPolicyList value, bool configure = false);
-
-        /// <summary>
-        /// Checks whether a new <see cref="IBlueprintPolicyList"/> can be added.
-        /// </summary>
-        ElementCheckResult CheckAddNewBlueprintPolicyList();
-
-        /// <summary>
         /// Adds a new <see cref="IBlueprintPolicyNotModifiable"/>; throws if it cannot be added.
         /// </summary>
         IBlueprintPolicyNotModifiable AddNewBlueprintPolicyNotModifiable(bool configure = false);
 
         /// <summary>
-        /// Tries to add a new <see cref="IBlueprintPolicyNotModifiable"/>.
-        /// </summary>
-        ElementCheckResult TryAddNewBlueprintPolicyNotModifiable(out IBlueprintPolicyNotModifiable value, bool configure = false);
-
-        /// <summary>
-        /// Checks whether a new <see cref="IBlueprintPolicyNotModifiable"/> can be added.
-        /// </summary>
-        ElementCheckResult CheckAddNewBlueprintPolicyNotModifiable();
-
-        /// <summary>
         /// Adds a new <see cref="IBlueprintPolicySingle"/>; throws if it cannot be added.
         /// </summary>
         IBlueprintPolicySingle AddNewBlueprintPolicySingle(bool configure = false);
-
-        /// <summary>
-        /// Tries to add a new <see cref="IBlueprintPolicySingle"/>.
-        /// </summary>
-        ElementCheckResult TryAddNewBlueprintPolicySingle(out IBlueprintPolicySingle value, bool configure = false);
-
-        /// <summary>
-        /// Checks whether a new <see cref="IBlueprintPolicySingle"/> can be added.
-        /// </summary>
-        ElementCheckResult CheckAddNewBlueprintPolicySingle();
     }
 }

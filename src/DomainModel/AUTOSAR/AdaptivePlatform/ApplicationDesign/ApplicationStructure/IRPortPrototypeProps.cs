@@ -19,9 +19,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface IRPortPrototypeProps : IPortPrototypeProps
     {
-        /// <summary>
-        /// Always returns an initialized descriptor, so callers can Set or read Value without a null check, even right after deserialization left the field null.
-        /// </summary>
-        IPrimitiveDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.SearchIntentionEnum> SearchIntention { get; }
     }
 }

@@ -29,19 +29,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface IFieldSenderComSpec : ISenderComSpec, ISplitCarrier
     {
-        /// <summary>
-        /// Creates a helper for the constant value held in <see cref="InitValue"/>.
-        /// </summary>
-        IConstantValueHelper GetInitValueProxy();
-
-        /// <summary>
-        /// Gets a descriptor instance for the <see cref="ReadableSplitKey"/> property of this instance.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
-
-        /// <summary>
-        /// Gets a descriptor instance for the <see cref="UniqueAutosarProjectFileAssignment"/> property of this instance.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
     }
 }

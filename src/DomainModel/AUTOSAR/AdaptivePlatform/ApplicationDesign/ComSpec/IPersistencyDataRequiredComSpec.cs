@@ -34,25 +34,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
         /// Gets the reference to the persistency data element of the port interface that this com spec applies to.
         /// </summary>
         IARPropertyDescriptor<IPersistencyDataElement> DataElementRef { get; }
-
-        /// <summary>
-        /// Gets the init value.
-        /// </summary>
-        PersistencyDataRequiredComSpecDescriptors.IInitValueDescriptor InitValue { get; }
-
-        /// <summary>
-        /// Gets the active split carrier ref.
-        /// </summary>
-        IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef { get; }
-
-        /// <summary>
-        /// Gets the readable split key.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
-
-        /// <summary>
-        /// Gets the unique autosar project file assignment.
-        /// </summary>
-        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
     }
 }

@@ -48,19 +48,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface ICryptoCertificateInterface : ICryptoInterface
     {
-        /// <summary>
-        /// Gets the is private.
-        /// </summary>
-        IPrimitiveDescriptor<bool?> IsPrivate { get; }
-
-        /// <summary>
-        /// Gets the write access.
-        /// </summary>
-        IPrimitiveDescriptor<bool?> WriteAccess { get; }
-
-        /// <summary>
-        /// Gets the blueprint policys.
-        /// </summary>
-        IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }
 }

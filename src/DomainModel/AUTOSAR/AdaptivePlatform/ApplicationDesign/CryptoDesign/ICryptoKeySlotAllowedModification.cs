@@ -16,24 +16,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface ICryptoKeySlotAllowedModification : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
-        /// <summary>
-        /// Gets the allow content type change.
-        /// </summary>
-        IPrimitiveDescriptor<bool?> AllowContentTypeChange { get; }
-
-        /// <summary>
-        /// Gets the exportability.
-        /// </summary>
-        IPrimitiveDescriptor<bool?> Exportability { get; }
-
-        /// <summary>
-        /// Gets the max number of allowed updates.
-        /// </summary>
-        IPrimitiveDescriptor<uint?> MaxNumberOfAllowedUpdates { get; }
-
-        /// <summary>
-        /// Gets the restrict update.
-        /// </summary>
-        IPrimitiveDescriptor<bool?> RestrictUpdate { get; }
     }
 }

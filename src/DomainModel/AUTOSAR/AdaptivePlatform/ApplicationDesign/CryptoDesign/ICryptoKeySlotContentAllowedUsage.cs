@@ -15,9 +15,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface ICryptoKeySlotContentAllowedUsage : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
-        /// <summary>
-        /// Gets the allowed keyslot usage.
-        /// </summary>
-        IPrimitiveDescriptor<string> AllowedKeyslotUsage { get; }
     }
 }

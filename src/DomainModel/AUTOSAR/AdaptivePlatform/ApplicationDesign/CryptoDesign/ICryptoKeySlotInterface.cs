@@ -29,44 +29,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface ICryptoKeySlotInterface : ICryptoInterface
     {
-        /// <summary>
-        /// Gets the allocate shadow copy.
-        /// </summary>
-        IPrimitiveDescriptor<bool?> AllocateShadowCopy { get; }
-
-        /// <summary>
-        /// Gets the crypto alg id.
-        /// </summary>
-        IPrimitiveDescriptor<string> CryptoAlgId { get; }
-
-        /// <summary>
-        /// Gets the crypto object type.
-        /// </summary>
-        IPrimitiveDescriptor<CryptoObjectTypeEnum> CryptoObjectType { get; }
-
-        /// <summary>
-        /// Gets the key slot allowed modification.
-        /// </summary>
-        ICreateablePropertyDescriptor<ICryptoKeySlotAllowedModification> KeySlotAllowedModification { get; }
-
-        /// <summary>
-        /// Gets the key slot content allowed usages.
-        /// </summary>
-        ICreateableListDescriptor<ICryptoKeySlotContentAllowedUsage> KeySlotContentAllowedUsages { get; }
-
-        /// <summary>
-        /// Gets the slot capacity.
-        /// </summary>
-        IPrimitiveDescriptor<uint?> SlotCapacity { get; }
-
-        /// <summary>
-        /// Gets the slot type.
-        /// </summary>
-        IPrimitiveDescriptor<CryptoKeySlotTypeEnum> SlotType { get; }
-
-        /// <summary>
-        /// Gets the blueprint policys.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }
 }

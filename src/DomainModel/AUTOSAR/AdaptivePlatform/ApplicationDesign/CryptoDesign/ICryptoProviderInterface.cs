@@ -49,9 +49,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface ICryptoProviderInterface : ICryptoInterface
     {
-        /// <summary>
-        /// Collection of the blueprint policies of this element.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }
 }

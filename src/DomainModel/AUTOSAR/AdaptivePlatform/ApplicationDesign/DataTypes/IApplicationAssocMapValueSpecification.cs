@@ -19,9 +19,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface IApplicationAssocMapValueSpecification : ICompositeValueSpecification, ISplitCarrier
     {
-        /// <summary>
-        /// Returns true if this element instance has a unique assignment to an AUTOSAR project file.<br/> This means it will be written to one or none file (depending on having other assignments).<br/> This means it will not be written to more than one file, hence it does not have a valid split key.<br/> You s
-        /// </summary>
-        IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
     }
 }

@@ -30,14 +30,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// </summary>
     public interface IServiceInterfaceMapping : IPortInterfaceMapping
     {
-        /// <summary>
-        /// Model element for reference collection SOURCE-SERVICE-INTERFACE-REFS. [lower=1, upper=*]
-        /// </summary>
-        IARListDescriptor<IServiceInterface> SourceServiceInterfaceRefs { get; }
-
-        /// <summary>
-        /// [lower=0, upper=255]
-        /// </summary>
-        AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys { get; }
     }
 }

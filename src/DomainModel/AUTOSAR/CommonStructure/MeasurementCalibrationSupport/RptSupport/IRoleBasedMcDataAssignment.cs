@@ -10,16 +10,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     public interface IRoleBasedMcDataAssignment : IARObject, ISplitCarrier
     {
         /// <summary>
-        /// Gets the execution contexts of the assignment (EXECUTION-CONTEXT-REFS).
-        /// </summary>
-        IARListDescriptor<IRptExecutionContext> ExecutionContextRefs { get; }
-
-        /// <summary>
-        /// Gets the assigned data instances (MC-DATA-INSTANCE-REFS).
-        /// </summary>
-        IARListDescriptor<IMcDataInstance> McDataInstanceRefs { get; }
-
-        /// <summary>
         /// Gets the role of the assignment (ROLE).
         /// </summary>
         IPrimitiveDescriptor<string> Role { get; }

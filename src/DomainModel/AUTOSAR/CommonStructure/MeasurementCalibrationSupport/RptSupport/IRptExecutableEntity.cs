@@ -13,11 +13,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     public interface IRptExecutableEntity : IIdentifiable, ISplitCarrier
     {
         /// <summary>
-        /// Gets SymbolBlueprintValue.
-        /// </summary>
-        IPrimitiveDescriptor<string> SymbolBlueprintValue { get; }
-
-        /// <summary>
         /// Gets SymbolNamePattern.
         /// </summary>
         IPrimitiveDescriptor<string> SymbolNamePattern { get; }

@@ -11,11 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     public interface IRptServicePoint : IIdentifiable, ISplitCarrier
     {
         /// <summary>
-        /// Gets SymbolBlueprintValue.
-        /// </summary>
-        IPrimitiveDescriptor<string> SymbolBlueprintValue { get; }
-
-        /// <summary>
         /// Gets SymbolNamePattern.
         /// </summary>
         IPrimitiveDescriptor<string> SymbolNamePattern { get; }
