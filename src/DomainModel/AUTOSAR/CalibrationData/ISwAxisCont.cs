@@ -26,11 +26,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData
         IPrimitiveDescriptor<CalprmAxisCategoryEnum> Category { get; }
 
         /// <summary>
-        /// Description of attribute "UnitRef".
-        /// </summary>
-        IARPropertyDescriptor<IUnit> UnitRef { get; }
-
-        /// <summary>
         /// Description of attribute "SwAxisIndex".
         /// </summary>
         IPrimitiveDescriptor<uint?> SwAxisIndex { get; }

@@ -23,11 +23,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CalibrationData
     public interface ISwValueCont : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// <p>Reference: UnitRef</p> <p>Documentation: Reference to the unit in which the physical value is displayed in a HMI. Note that eventually subsequent conversions (e.g. from internal to physical values) have to be performed. </p>
-        /// </summary>
-        IARPropertyDescriptor<IUnit> UnitRef { get; }
-
-        /// <summary>
         /// <p>Role: SwArraysize</p> <p>Documentation: This association may be used to represent the array size of the values and specify the dimensionality. If SW-ARRAYSIZE is not specified, the dimensionality of the data is determined using the attribute DEST-ELEMENT and optionally IS-VIRTUAL (in the SW-INSTA
         /// </summary>
         ICreateablePropertyDescriptor<IValueList> SwArraysize { get; }

@@ -18,9 +18,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// </summary>
     public interface ISwAddrMethod : IARElement
     {
-        /// <summary>
-        /// Gets the options.
-        /// </summary>
-        IPrimitiveListDescriptor<string> Options { get; }
     }
 }

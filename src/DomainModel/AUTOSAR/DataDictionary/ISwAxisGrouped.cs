@@ -14,11 +14,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationPrimitiveDataType> SharedAxisTypeRef { get; }
 
         /// <summary>
-        /// Represents the <c>SW-AXIS-INDEX</c> element from the meta-model via the <see cref="SwAxisIndex"/> property.
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IPrimitiveDescriptor<uint?> SwAxisIndex { get; }
-
-        /// <summary>
         /// Represents the <c>AR-PARAMETER</c> element from the meta-model via the <see cref="ArParameter"/> property. Properties that are stored as a reference inside another property are marked with a (&lt;&#8211;&gt;) icon.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IAutosarParameterRef> ArParameter { get; }

@@ -21,16 +21,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype.IApplicationPrimitiveDataType> InputVariableTypeRef { get; }
 
         /// <summary>
-        /// Property CompuMethodRef
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod> CompuMethodRef { get; }
-
-        /// <summary>
-        /// Property UnitRef
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units.IUnit> UnitRef { get; }
-
-        /// <summary>
         /// Property SwMaxAxisPoints
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IIntegerValueVariationPoint> SwMaxAxisPoints { get; }
@@ -39,10 +29,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Property SwMinAxisPoints
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IIntegerValueVariationPoint> SwMinAxisPoints { get; }
-
-        /// <summary>
-        /// Property DataConstrRef
-        /// </summary>
-        torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints.IDataConstr> DataConstrRef { get; }
     }
 }

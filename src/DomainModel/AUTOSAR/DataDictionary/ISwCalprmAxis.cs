@@ -34,11 +34,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         SwCalprmAxisDescriptors.ISwAxisGroupedDescriptor SwAxisGrouped { get; }
 
         /// <summary>
-        /// Read-write access by ECU-application. Restricts the accessibility of the CALPRM via the default !CalAcc macro. It is optional only for downward compatibility reasons. For new models the compliance is mandatory.
-        /// </summary>
-        IPrimitiveDescriptor<SwCalibrationAccessEnum> SwCalibrationAccess { get; }
-
-        /// <summary>
         /// Standard printf-formatting of the raw value. Has resolution "0...*"
         /// </summary>
         IPrimitiveDescriptor<string> DisplayFormat { get; }

@@ -20,9 +20,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// </summary>
     public interface ISwGenericAxisParam : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
-        /// <summary>
-        /// Gets the vf.
-        /// </summary>
-        ICreateableListDescriptor<INumericalValueVariationPoint> Vf { get; }
     }
 }

@@ -19,9 +19,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
     /// </summary>
     public interface ISwGenericAxisParamType : IIdentifiable
     {
-        /// <summary>
-        /// Gets the data constr ref.
-        /// </summary>
-        IARPropertyDescriptor<IDataConstr> DataConstrRef { get; }
     }
 }

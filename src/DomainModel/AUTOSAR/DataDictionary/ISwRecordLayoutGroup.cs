@@ -43,11 +43,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         string GetInheritedCategory();
 
         /// <summary>
-        /// The BLUEPRINT-VALUE attribute will be taken for all elements of short-label.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
-
-        /// <summary>
         /// Gets the short label.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }

@@ -25,11 +25,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         IMixedContentDescriptor MixedContent { get; }
 
         /// <summary>
-        /// Gets the sw record layout ref.
-        /// </summary>
-        IARListDescriptor<ISwRecordLayout> SwRecordLayoutRef { get; }
-
-        /// <summary>
         /// Gets the sw record layout v.
         /// </summary>
         ICreateableListDescriptor<ISwRecordLayoutV> SwRecordLayoutV { get; }

@@ -27,11 +27,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         System.Collections.Generic.IEnumerable<ISwRecordLayoutGroup> GetAncestorGroups();
 
         /// <summary>
-        /// Gets the short label blueprint value.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
-
-        /// <summary>
         /// Gets the short label.
         /// </summary>
         IPrimitiveDescriptor<string> ShortLabel { get; }

@@ -39,18 +39,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         IPrimitiveDescriptor<ArgumentDirectionEnum> Direction { get; }
 
         /// <summary>
-        /// Element <c>SW-ARRAYSIZE</c> of complex type <c>VALUE-LIST</c>. Attribute name: SwArraysize Mult: 0..1 Type: Aggregation
-        /// </summary>
-        ICreateablePropertyDescriptor<IValueList> SwArraysize { get; }
-
-        /// <summary>
         /// Element <c>SW-DATA-DEF-PROPS</c> of complex type <c>SW-DATA-DEF-PROPS</c>. Attribute name: SwDataDefProps Mult: 0..1 Type: Aggregation
         /// </summary>
         ICreateablePropertyDescriptor<ISwDataDefProps> SwDataDefProps { get; }
-
-        /// <summary>
-        /// Element <c>VARIATION-POINT</c> of complex type <c>VARIATION-POINT</c>. Attribute name: VariationPoint Mult: 0..1 Type: Aggregation
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

@@ -38,10 +38,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         /// Gets the sw max text size.
         /// </summary>
         ICreateablePropertyDescriptor<IIntegerValueVariationPoint> SwMaxTextSize { get; }
-
-        /// <summary>
-        /// Gets the base type ref.
-        /// </summary>
-        IARPropertyDescriptor<ISwBaseType> BaseTypeRef { get; }
     }
 }

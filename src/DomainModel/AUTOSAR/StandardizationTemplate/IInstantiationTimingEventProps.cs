@@ -10,14 +10,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.StandardizationTemplate
     /// </summary>
     public interface IInstantiationTimingEventProps : IARObject, ISplitCarrier
     {
-        /// <summary>
-        /// See <see cref="InstantiationTimingEventProps.ShortLabel"/>.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabel { get; }
-
-        /// <summary>
-        /// See <see cref="InstantiationTimingEventProps.Period"/>.
-        /// </summary>
-        IPrimitiveDescriptor<double?> Period { get; }
     }
 }

@@ -22,9 +22,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
     /// </summary>
     public interface ICompuGenericMath : IFormulaExpression
     {
-        /// <summary>
-        /// Gets the mixed content for this element.
-        /// </summary>
-        IMixedStringContentDescriptor MixedContent { get; }
     }
 }

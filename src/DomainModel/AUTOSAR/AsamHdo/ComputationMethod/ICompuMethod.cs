@@ -72,11 +72,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         bool CheckIsCompatible(ICompuMethod receiver, IList<RawMessage> result, bool allowDegradation, bool allowConversion = false);
 
         /// <summary>
-        /// Gets the display format.
-        /// </summary>
-        IPrimitiveDescriptor<string> DisplayFormat { get; }
-
-        /// <summary>
         /// Gets the unit ref.
         /// </summary>
         IARPropertyDescriptor<IUnit> UnitRef { get; }

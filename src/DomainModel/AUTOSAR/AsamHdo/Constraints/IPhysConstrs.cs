@@ -32,11 +32,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
         IDoubleFormula UpperLimitProxy();
 
         /// <summary>
-        /// Provides a human readable string which describes the current PHYS-CONSTRS.
-        /// </summary>
-        string ReadableString();
-
-        /// <summary>
         /// Gets the lower limit.
         /// </summary>
         ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.ILimitValueVariationPoint> LowerLimit { get; }
@@ -45,10 +40,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
         /// Gets the upper limit.
         /// </summary>
         ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.ILimitValueVariationPoint> UpperLimit { get; }
-
-        /// <summary>
-        /// Gets the unit ref.
-        /// </summary>
-        IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units.IUnit> UnitRef { get; }
     }
 }

@@ -22,28 +22,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Constraints
     public interface IScaleConstr : torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         /// <summary>
-        /// Gets the short label blueprint value.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
-
-        /// <summary>
-        /// Gets the short label.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabel { get; }
-
-        /// <summary>
         /// Gets the desc.
         /// </summary>
         ICreateablePropertyDescriptor<IMultiLanguageOverviewParagraph> Desc { get; }
-
-        /// <summary>
-        /// Gets the lower limit.
-        /// </summary>
-        ICreateablePropertyDescriptor<ILimitValueVariationPoint> LowerLimit { get; }
-
-        /// <summary>
-        /// Gets the upper limit.
-        /// </summary>
-        ICreateablePropertyDescriptor<ILimitValueVariationPoint> UpperLimit { get; }
     }
 }

@@ -8,9 +8,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.Units
     /// </summary>
     public interface ISingleLanguageUnitNames : IARObject
     {
-        /// <summary>
-        /// Gets the text and the SUP and SUB elements of the name, in their order.
-        /// </summary>
-        IMixedContentDescriptor MixedContent { get; }
     }
 }

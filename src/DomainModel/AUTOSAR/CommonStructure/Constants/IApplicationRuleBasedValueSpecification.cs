@@ -12,15 +12,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         /// Gets Category.
         /// </summary>
         IPrimitiveDescriptor<string> Category { get; }
-
-        /// <summary>
-        /// Gets SwAxisConts.
-        /// </summary>
-        ICreateableListDescriptor<IRuleBasedAxisCont> SwAxisConts { get; }
-
-        /// <summary>
-        /// Gets SwValueCont.
-        /// </summary>
-        ICreateablePropertyDescriptor<IRuleBasedValueCont> SwValueCont { get; }
     }
 }

@@ -20,16 +20,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         IConstantValueHelper GetValueSpecProxy();
 
         /// <summary>
-        /// See <see cref="ConstantSpecification.IsCircularDefined"/>.
-        /// </summary>
-        bool IsCircularDefined();
-
-        /// <summary>
-        /// See <see cref="ConstantSpecification.GetCircularDefinedConstant"/>.
-        /// </summary>
-        IConstantReference GetCircularDefinedConstant();
-
-        /// <summary>
         /// See <see cref="ConstantSpecification.OwningPackage"/>.
         /// </summary>
         IARPackage OwningPackage { get; }

@@ -11,19 +11,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     /// </summary>
     public interface INumericalOrText : IARObject
     {
-        /// <summary>
-        /// Gets Vf.
-        /// </summary>
-        ICreateablePropertyDescriptor<INumericalValueVariationPoint> Vf { get; }
-
-        /// <summary>
-        /// Gets Vt.
-        /// </summary>
-        IPrimitiveDescriptor<string> Vt { get; }
-
-        /// <summary>
-        /// Gets VariationPoint.
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

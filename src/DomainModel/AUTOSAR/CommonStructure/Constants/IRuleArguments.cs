@@ -13,33 +13,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     public interface IRuleArguments : IARObject, ISplittable
     {
         /// <summary>
-        /// Gets MixedContent.
-        /// </summary>
-        IMixedContentDescriptor MixedContent { get; }
-
-        /// <summary>
         /// Gets V.
         /// </summary>
         IPrimitiveListDescriptor<double> V { get; }
-
-        /// <summary>
-        /// Gets Vf.
-        /// </summary>
-        ICreateableListDescriptor<INumericalValueVariationPoint> Vf { get; }
-
-        /// <summary>
-        /// Gets Vt.
-        /// </summary>
-        IPrimitiveListDescriptor<string> Vt { get; }
-
-        /// <summary>
-        /// Gets Vtf.
-        /// </summary>
-        ICreateableListDescriptor<INumericalOrText> Vtf { get; }
-
-        /// <summary>
-        /// Gets VariationPoint.
-        /// </summary>
-        ICreateableListDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

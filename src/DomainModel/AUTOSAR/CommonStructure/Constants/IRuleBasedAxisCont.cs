@@ -14,20 +14,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         /// Gets Category.
         /// </summary>
         IPrimitiveDescriptor<CalprmAxisCategoryEnum> Category { get; }
-
-        /// <summary>
-        /// Gets UnitRef.
-        /// </summary>
-        IARPropertyDescriptor<IUnit> UnitRef { get; }
-
-        /// <summary>
-        /// Gets SwArraysize.
-        /// </summary>
-        ICreateablePropertyDescriptor<IValueList> SwArraysize { get; }
-
-        /// <summary>
-        /// Gets SwAxisIndex.
-        /// </summary>
-        IPrimitiveDescriptor<uint?> SwAxisIndex { get; }
     }
 }

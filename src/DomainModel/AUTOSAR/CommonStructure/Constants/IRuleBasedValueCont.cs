@@ -11,14 +11,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     /// </summary>
     public interface IRuleBasedValueCont : IARObject, ISplitCarrier
     {
-        /// <summary>
-        /// Gets UnitRef.
-        /// </summary>
-        IARPropertyDescriptor<IUnit> UnitRef { get; }
-
-        /// <summary>
-        /// Gets SwArraysize.
-        /// </summary>
-        ICreateablePropertyDescriptor<IValueList> SwArraysize { get; }
     }
 }

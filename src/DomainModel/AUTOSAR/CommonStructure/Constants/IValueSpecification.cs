@@ -18,11 +18,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         IPrimitiveDescriptor<string> ShortLabel { get; }
 
         /// <summary>
-        /// Gets the variation point of the value (VARIATION-POINT).
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
-
-        /// <summary>
         /// This provides the value as simple one-line text for displaying purposes.
         /// </summary>
         string ReadableString();

@@ -16,10 +16,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
         /// Descriptor for Artifact
         /// </summary>
         ICreateablePropertyDescriptor<IAutosarEngineeringObject> ArtifactDescriptor { get; }
-
-        /// <summary>
-        /// Descriptor for Variation Point
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

@@ -10,11 +10,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
     public interface IImplementationProps : IReferrable
     {
         /// <summary>
-        /// Gets SymbolNamePattern.
-        /// </summary>
-        IPrimitiveDescriptor<String> SymbolNamePattern { get; }
-
-        /// <summary>
         /// Gets Symbol.
         /// </summary>
         IPrimitiveDescriptor<string> Symbol { get; }

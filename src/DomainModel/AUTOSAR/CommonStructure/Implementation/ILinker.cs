@@ -8,14 +8,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Implementation
     /// </summary>
     public interface ILinker : IIdentifiable
     {
-        /// <summary>
-        /// Gets Options.
-        /// </summary>
-        IPrimitiveDescriptor<string> Options { get; }
-
-        /// <summary>
-        /// Gets Vendor.
-        /// </summary>
-        IPrimitiveDescriptor<string> Vendor { get; }
     }
 }

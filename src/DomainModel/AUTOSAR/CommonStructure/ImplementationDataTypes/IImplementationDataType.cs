@@ -37,16 +37,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         CanCreateConstantKind CheckCanCreateConstant();
 
         /// <summary>
-        /// Gets the size in bytes, taken from the base type or else from the platform type of the short name.
-        /// </summary>
-        uint GetSizeInBytes();
-
-        /// <summary>
-        /// Establishes a reference to an IImplementationDataType for the IImplementationDataType.
-        /// </summary>
-        ElementCheckResult TrySetTypeReference(IImplementationDataType value);
-
-        /// <summary>
         /// See <see cref="ImplementationDataType.GetResultingCompuMethod"/>.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod GetResultingCompuMethod();

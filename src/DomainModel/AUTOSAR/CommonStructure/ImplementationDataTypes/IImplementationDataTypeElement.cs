@@ -39,11 +39,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.IUintFormula ArraySizeProxy { get; }
 
         /// <summary>
-        /// Gets InvalidValue.
-        /// </summary>
-        IValueSpecification InvalidValue { get; }
-
-        /// <summary>
         /// Gets ArraySize.
         /// </summary>
         ICreateablePropertyDescriptor<IPositiveIntegerValueVariationPoint> ArraySize { get; }
@@ -69,16 +64,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         ICreateablePropertyDescriptor<ISwDataDefProps> SwDataDefProps { get; }
 
         /// <summary>
-        /// Gets VariationPoint.
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
-
-        /// <summary>
-        /// See <see cref="ImplementationDataTypeElement.GetSizeInBytes"/>.
-        /// </summary>
-        uint GetSizeInBytes();
-
-        /// <summary>
         /// See <see cref="ImplementationDataTypeElement.CheckCategoryAndStructure"/>.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.EntityFoundation.Core.ElementCheckResult CheckCategoryAndStructure();
@@ -87,16 +72,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         /// See <see cref="ImplementationDataTypeElement.GetResultingCompuMethod"/>.
         /// </summary>
         torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod.ICompuMethod GetResultingCompuMethod();
-
-        /// <summary>
-        /// Check property InvalidValue valid.
-        /// </summary>
-        ElementCheckResult CheckInvalidValue();
-
-        /// <summary>
-        /// Gets the resulting internal InvalidValue.<br/> This is done by converting the own InvalidValue to internal value via the resulting CompuMethod, or, for a type reference without own InvalidValue, by asking the referenced type. Returns null if no InvalidValue is found.
-        /// </summary>
-        double? GetResultingInternalInvalidValue();
 
         /// <summary>
         /// Try to set with a idt-ref, also checks whether value is allowed.

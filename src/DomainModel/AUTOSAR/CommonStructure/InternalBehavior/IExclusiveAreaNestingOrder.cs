@@ -10,9 +10,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
     /// </summary>
     public interface IExclusiveAreaNestingOrder : IIdentifiable, ISplitCarrier
     {
-        /// <summary>
-        /// Gets the variation point (VARIATION-POINT).
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

@@ -14,10 +14,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
         /// Gets the exclusive area (EXCLUSIVE-AREA-REF).
         /// </summary>
         IARPropertyDescriptor<IExclusiveArea> ExclusiveAreaRef { get; }
-
-        /// <summary>
-        /// Gets the variation point (VARIATION-POINT).
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

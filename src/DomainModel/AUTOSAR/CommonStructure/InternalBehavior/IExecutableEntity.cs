@@ -19,11 +19,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
         IPrimitiveDescriptor<double?> MinimumStartInterval { get; }
 
         /// <summary>
-        /// Gets SwAddrMethodRef.
-        /// </summary>
-        IARPropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.ISwAddrMethod> SwAddrMethodRef { get; }
-
-        /// <summary>
         /// Returns exclusive areas the executable entity is allowed to have exclusive access to.
         /// </summary>
         IEnumerable<IExclusiveArea> GetCanEnterExclusiveAreas();

@@ -14,29 +14,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     /// </summary>
     public interface IMcDataInstance : IIdentifiable, ISplitCarrier, torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.IHasSwDataDefProps
     {
-        /// <summary>
-        /// Gets SymbolNamePattern.
-        /// </summary>
-        IPrimitiveDescriptor<string> SymbolNamePattern { get; }
-
-        /// <summary>
-        /// Gets ArraySize.
-        /// </summary>
-        IPrimitiveDescriptor<uint?> ArraySize { get; }
-
-        /// <summary>
-        /// Gets Role.
-        /// </summary>
-        IPrimitiveDescriptor<string> Role { get; }
-
-        /// <summary>
-        /// Gets Symbol.
-        /// </summary>
-        IPrimitiveDescriptor<string> Symbol { get; }
-
-        /// <summary>
-        /// Gets VariationPoint.
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

@@ -9,9 +9,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     /// </summary>
     public interface IMcParameterElementGroup : IARObject
     {
-        /// <summary>
-        /// Gets the short label of the group (SHORT-LABEL).
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabel { get; }
     }
 }

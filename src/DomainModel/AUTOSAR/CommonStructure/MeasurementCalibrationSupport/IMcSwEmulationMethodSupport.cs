@@ -15,21 +15,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// <summary>
         /// Gets Category.
         /// </summary>
-        IPrimitiveDescriptor<string> ShortLabelBlueprintValue { get; }
-
-        /// <summary>
-        /// Gets Category.
-        /// </summary>
-        IPrimitiveDescriptor<string> ShortLabel { get; }
-
-        /// <summary>
-        /// Gets Category.
-        /// </summary>
         IPrimitiveDescriptor<string> Category { get; }
-
-        /// <summary>
-        /// Gets Category.
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

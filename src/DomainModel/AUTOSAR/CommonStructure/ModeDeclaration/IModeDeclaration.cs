@@ -15,10 +15,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
         /// Gets Value.
         /// </summary>
         IPrimitiveDescriptor<uint?> Value { get; }
-
-        /// <summary>
-        /// Gets VariationPoint.
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

@@ -14,19 +14,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
     public interface IModeDeclarationGroupPrototype : IIdentifiable, ISplitCarrier
     {
         /// <summary>
-        /// Gets SwCalibrationAccess.
-        /// </summary>
-        IPrimitiveDescriptor<SwCalibrationAccessEnum> SwCalibrationAccess { get; }
-
-        /// <summary>
         /// Gets TypeTref.
         /// </summary>
         IARPropertyDescriptor<IModeDeclarationGroup> TypeTref { get; }
-
-        /// <summary>
-        /// Gets VariationPoint.
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
 
         /// <summary>
         /// Checks if this element is compatible with the specified other element.

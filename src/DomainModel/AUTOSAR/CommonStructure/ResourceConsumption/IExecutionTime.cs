@@ -11,14 +11,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     /// </summary>
     public interface IExecutionTime : IIdentifiable, ISplitCarrier
     {
-        /// <summary>
-        /// Descriptor for the &lt;EXCLUSIVE-AREA-REF&gt; element.
-        /// </summary>
-        IARPropertyDescriptor<IExclusiveArea> ExclusiveAreaRef { get; }
-
-        /// <summary>
-        /// Descriptor for the &lt;VARIATION-POINT&gt; element.
-        /// </summary>
-        ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
     }
 }

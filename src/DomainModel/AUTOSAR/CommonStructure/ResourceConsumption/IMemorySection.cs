@@ -11,24 +11,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     /// </summary>
     public interface IMemorySection : IIdentifiable, ISplitCarrier
     {
-        /// <summary>
-        /// Descriptor for attribute Symbol Name Pattern
-        /// </summary>
-        IPrimitiveDescriptor<string> SymbolNamePattern { get; }
-
-        /// <summary>
-        /// Descriptor for multi-value sub-element Options
-        /// </summary>
-        IPrimitiveListDescriptor<string> Options { get; }
-
-        /// <summary>
-        /// Descriptor for optional sub-element Symbol
-        /// </summary>
-        IPrimitiveDescriptor<string> Symbol { get; }
-
-        /// <summary>
-        /// Descriptor for optional, creatable sub-element VariationPoint
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

@@ -14,9 +14,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
     /// </summary>
     public interface IStackUsage : IIdentifiable, ISplitCarrier
     {
-        /// <summary>
-        /// Stores all data needed for handling post-build variants (e.g. by referencing <c>VariationPointProxy</c>s).
-        /// </summary>
-        ICreateablePropertyDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
     }
 }

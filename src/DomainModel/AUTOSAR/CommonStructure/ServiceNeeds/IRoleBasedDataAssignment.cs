@@ -16,10 +16,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
         /// Property descriptor providing access to the primitive attribute Role, which is semantically equivalent to the role of class RoleBasedDataAssignment.
         /// </summary>
         IPrimitiveDescriptor<string> Role { get; }
-
-        /// <summary>
-        /// Property descriptor providing access to the aggregator property VariationPoint, which is semantically equivalent to the variationPoint of class RoleBasedDataAssignment.
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

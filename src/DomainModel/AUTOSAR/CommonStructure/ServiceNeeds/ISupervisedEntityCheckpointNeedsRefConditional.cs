@@ -10,9 +10,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     /// </summary>
     public interface ISupervisedEntityCheckpointNeedsRefConditional : IARObject, ISplitCarrier
     {
-        /// <summary>
-        /// Gets the variation point (VARIATION-POINT).
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

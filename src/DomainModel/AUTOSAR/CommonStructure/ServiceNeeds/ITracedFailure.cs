@@ -9,9 +9,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
     /// </summary>
     public interface ITracedFailure : IIdentifiable
     {
-        /// <summary>
-        /// Gets VariationPoint.
-        /// </summary>
-        ICreateablePropertyDescriptor<AUTOSAR.GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
     }
 }

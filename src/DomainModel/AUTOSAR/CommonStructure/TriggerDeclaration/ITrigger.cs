@@ -9,14 +9,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaratio
     /// </summary>
     public interface ITrigger : IIdentifiable, ISplitCarrier
     {
-        /// <summary>
-        /// Gets SwImplPolicy.
-        /// </summary>
-        IPrimitiveDescriptor<torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.SwImplPolicyEnum> SwImplPolicy { get; }
-
-        /// <summary>
-        /// Gets VariationPoint.
-        /// </summary>
-        ICreateablePropertyDescriptor<GenericStructure.VariantHandling.IVariationPoint> VariationPoint { get; }
     }
 }

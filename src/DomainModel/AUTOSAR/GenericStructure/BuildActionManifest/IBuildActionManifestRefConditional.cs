@@ -10,9 +10,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.BuildActionManif
     /// </summary>
     public interface IBuildActionManifestRefConditional : IARObject, ISplitCarrier
     {
-        /// <summary>
-        /// Gets the variation point (VARIATION-POINT).
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

@@ -9,9 +9,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     /// </summary>
     public interface IRoleBasedMcDataAssignment : IARObject, ISplitCarrier
     {
-        /// <summary>
-        /// Gets the role of the assignment (ROLE).
-        /// </summary>
-        IPrimitiveDescriptor<string> Role { get; }
     }
 }

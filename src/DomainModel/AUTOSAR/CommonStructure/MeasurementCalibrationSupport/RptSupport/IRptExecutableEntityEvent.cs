@@ -10,9 +10,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     /// </summary>
     public interface IRptExecutableEntityEvent : IIdentifiable, ISplitCarrier
     {
-        /// <summary>
-        /// Indicates that this NamedAtpElement is variable within a VariantHandlingScope
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }

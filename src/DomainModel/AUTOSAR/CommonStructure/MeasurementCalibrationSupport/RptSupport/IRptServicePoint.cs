@@ -10,19 +10,5 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
     /// </summary>
     public interface IRptServicePoint : IIdentifiable, ISplitCarrier
     {
-        /// <summary>
-        /// Gets SymbolNamePattern.
-        /// </summary>
-        IPrimitiveDescriptor<string> SymbolNamePattern { get; }
-
-        /// <summary>
-        /// Gets Symbol.
-        /// </summary>
-        IPrimitiveDescriptor<string> Symbol { get; }
-
-        /// <summary>
-        /// Gets VariationPoint.
-        /// </summary>
-        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 }
