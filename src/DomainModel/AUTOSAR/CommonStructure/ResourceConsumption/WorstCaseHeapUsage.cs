@@ -75,6 +75,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
         }
 
         /// <inheritdoc/>
+        public override string SplitKey()
+        {
+            var label = VariationPoint.Value?.ShortLabel.Value;
+            var name = ShortName.Value ?? string.Empty;
+            return string.IsNullOrEmpty(label) ? name : name + "," + label;
+        }
+
+        /// <inheritdoc/>
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
             clearNonSplits = protocol.HandleMainSplitCarrier(node, this);

@@ -89,13 +89,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ResourceConsumpti
         }
 
         /// <inheritdoc/>
-        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
-        {
-            splitKeyList.Add(ShortName);
-            splitKeyList.Add(VariationPoint);
-        }
-
-        /// <inheritdoc/>
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
             clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
