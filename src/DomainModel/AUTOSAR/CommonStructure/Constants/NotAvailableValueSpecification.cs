@@ -129,29 +129,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         public ISplitCarrier OwnerSplitCarrier => Owner as ISplitCarrier;
 
         /// <summary>
-        /// A value is splitable when its owner, a composite value or a constant, is splitable.
-        /// </summary>
-        public override bool IsSplitable =>
-            Owner != null && (Owner is IArrayValueSpecification || Owner is IRecordValueSpecification || Owner is IConstantSpecification) && Owner.IsSplitable;
-
-        /// <summary>
         /// Reads the split key, the short label of the variation point, from the XML element of a value.
         /// </summary>
         public static string ParseSplitKey(ARObject owner, XElement node)
         {
             return node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-        }
-
-        /// <inheritdoc/>
-        public override string SplitKey()
-        {
-            return VariationPoint.Value?.ShortLabel.Value;
-        }
-
-        /// <inheritdoc/>
-        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
-        {
-            splitKeyList.Add(VariationPoint);
         }
 
         /// <inheritdoc/>
@@ -313,6 +295,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         /// <inheritdoc/>
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
+            clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XElement childElement = node.Element(node.Name.Namespace + "DEFAULT-PATTERN");
             if (childElement != null)
@@ -328,6 +311,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         /// <inheritdoc/>
         public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList = null)
         {
+            writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
+            FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             if (DefaultPattern.Value.HasValue && (writeNonSplits || splitKeyList != null && splitKeyList.Contains(DefaultPattern)))
             {

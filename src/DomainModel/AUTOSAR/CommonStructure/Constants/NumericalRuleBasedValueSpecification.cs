@@ -227,29 +227,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         public ISplitCarrier OwnerSplitCarrier => Owner as ISplitCarrier;
 
         /// <summary>
-        /// A value is splitable when its owner, a composite value or a constant, is splitable.
-        /// </summary>
-        public override bool IsSplitable =>
-            Owner != null && (Owner is IArrayValueSpecification || Owner is IRecordValueSpecification || Owner is IConstantSpecification) && Owner.IsSplitable;
-
-        /// <summary>
         /// Reads the split key, the short label of the variation point, from the XML element of a value.
         /// </summary>
         public static string ParseSplitKey(ARObject owner, XElement node)
         {
             return node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-        }
-
-        /// <inheritdoc/>
-        public override string SplitKey()
-        {
-            return VariationPoint.Value?.ShortLabel.Value;
-        }
-
-        /// <inheritdoc/>
-        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
-        {
-            splitKeyList.Add(VariationPoint);
         }
 
         /// <inheritdoc/>

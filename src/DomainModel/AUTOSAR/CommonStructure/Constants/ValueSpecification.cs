@@ -179,6 +179,26 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
             return null;
         }
 
+        /// <summary>
+        /// A value is splitable when its owner, a composite value or a constant, is splitable.
+        /// </summary>
+        public override bool IsSplitable =>
+            Owner != null && (Owner is IArrayValueSpecification || Owner is IRecordValueSpecification || Owner is IConstantSpecification) && Owner.IsSplitable;
+
+        /// <summary>
+        /// The split key of a value is the short label of its variation point.
+        /// </summary>
+        public override string SplitKey()
+        {
+            return VariationPoint.Value?.ShortLabel.Value;
+        }
+
+        /// <inheritdoc/>
+        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            splitKeyList.Add(VariationPoint);
+        }
+
         /// <inheritdoc/>
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
