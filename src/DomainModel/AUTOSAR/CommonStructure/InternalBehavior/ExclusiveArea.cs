@@ -82,16 +82,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
         /// </summary>
         public static string ParseSplitKey(ARObject owner, XElement node)
         {
-            var ns = node.Name.Namespace;
-            return string.Join(",", new[] { node.Element(ns + "SHORT-NAME")?.Value }.Where(part => !string.IsNullOrEmpty(part)));
-        }
-
-        /// <summary>
-        /// Gets the split key: the short name.
-        /// </summary>
-        public override string SplitKey()
-        {
-            return string.Join(",", new[] { ShortName.Value }.Where(part => !string.IsNullOrEmpty(part)));
+            return node.Element(node.Name.Namespace + "SHORT-NAME")?.Value ?? string.Empty;
         }
 
         /// <summary>
@@ -202,13 +193,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
             writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
             FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
-        }
-
-        /// <inheritdoc/>
-        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
-        {
-            base.FillSplitKeyList(splitKeyList);
-            splitKeyList.Add(ShortName);
         }
     }
 }

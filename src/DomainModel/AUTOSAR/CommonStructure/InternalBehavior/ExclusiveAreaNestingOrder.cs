@@ -312,7 +312,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
         protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
         {
             base.FillSplitKeyList(splitKeyList);
-            splitKeyList.Add(ShortName);
             splitKeyList.Add(VariationPoint);
         }
 

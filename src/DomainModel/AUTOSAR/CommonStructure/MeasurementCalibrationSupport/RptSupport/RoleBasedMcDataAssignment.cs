@@ -146,8 +146,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// </summary>
         public static string ParseSplitKey(ARObject owner, XElement node)
         {
-            var ns = node.Name.Namespace;
-            return string.Join(",", new[] { node.Element(ns + "ROLE")?.Value }.Where(part => !string.IsNullOrEmpty(part)));
+            return node.Element(node.Name.Namespace + "ROLE")?.Value ?? string.Empty;
         }
 
         /// <summary>
@@ -155,7 +154,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         /// </summary>
         public override string SplitKey()
         {
-            return string.Join(",", new[] { Role.Value }.Where(part => !string.IsNullOrEmpty(part)));
+            return Role.Value ?? string.Empty;
         }
 
         /// <summary>
