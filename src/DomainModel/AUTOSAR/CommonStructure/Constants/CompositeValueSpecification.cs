@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     /// The base of the value specifications that are composed of other values (arrays and records).
     /// </summary>
     [DataContract(IsReference = true)]
-    public abstract class CompositeValueSpecification : ValueSpecification, ICompositeValueSpecification
+    public abstract class CompositeValueSpecification : ValueSpecification
     {
         /// <summary>
         /// Initializes a new instance owned by <paramref name="owner"/>.

@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     /// <summary>
     /// The interface of <see cref="ArrayValueSpecification"/>.
     /// </summary>
-    public interface IArrayValueSpecification : ICompositeValueSpecification, ISplitCarrier
+    public interface IArrayValueSpecification : IValueSpecification, ISplitCarrier
     {
         /// <summary>
         /// Gets Elements.

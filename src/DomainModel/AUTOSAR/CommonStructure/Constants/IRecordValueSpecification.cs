@@ -7,7 +7,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     /// <summary>
     /// The interface of <see cref="RecordValueSpecification"/>.
     /// </summary>
-    public interface IRecordValueSpecification : ICompositeValueSpecification, ISplitCarrier
+    public interface IRecordValueSpecification : IValueSpecification, ISplitCarrier
     {
         /// <summary>
         /// The descriptor managing the element's property Fields.

@@ -17,7 +17,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
     /// <summary>
     /// Interface of <see cref="ApplicationAssocMapValueSpecification"/>: Handling of the variability of an element in case of a map. <p> Tags: atp.Status=draft </p>
     /// </summary>
-    public interface IApplicationAssocMapValueSpecification : ICompositeValueSpecification, ISplitCarrier
+    public interface IApplicationAssocMapValueSpecification : IValueSpecification, ISplitCarrier
     {
     }
 }
