@@ -17,34 +17,5 @@ namespace torneTec.ZalmeRa.DomainModel.Diagrams
     /// </summary>
     public interface IGraphicalDiagram : IBaseElement
     {
-        /// <summary>
-        /// Gets the page height.
-        /// </summary>
-        IPrimitiveDescriptor<float> PageHeight { get; }
-
-        /// <summary>
-        /// Gets the page width.
-        /// </summary>
-        IPrimitiveDescriptor<float> PageWidth { get; }
-
-        /// <summary>
-        /// Gets the background color.
-        /// </summary>
-        IPrimitiveDescriptor<string> BackgroundColor { get; }
-
-        /// <summary>
-        /// Gets the show grid.
-        /// </summary>
-        IPrimitiveDescriptor<bool> ShowGrid { get; }
-
-        /// <summary>
-        /// Not stored itself: get parses the private XML string and set serializes back into it, so each get returns a new XmlDocument, and changes made to it are lost unless set again.
-        /// </summary>
-        IPrimitiveDescriptor<XmlDocument> DiagramXmlDocument { get; }
-
-        /// <summary>
-        /// Gets the snap to grid.
-        /// </summary>
-        IPrimitiveDescriptor<bool> SnapToGrid { get; }
     }
 }

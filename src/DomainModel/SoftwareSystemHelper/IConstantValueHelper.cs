@@ -23,24 +23,9 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
         ElementCheckResult TryCreateForDataType(IAutosarDataType dataType);
 
         /// <summary>
-        /// Try to create a structure specific variant of this value specification based on the structure of an implementation data type. The check in structure is enough, there is no need for providing additional parameters. The structure specific variants have the same content like ISwcValueSpec.
-        /// </summary>
-        ElementCheckResult TryCreateForImplDataType(IImplementationDataTypeContent dataType);
-
-        /// <summary>
-        /// Returns the short label of the duck content or null if the structure is not supported.
-        /// </summary>
-        string ShortLabel { get; }
-
-        /// <summary>
         /// Sets or changes the short label or does nothing if the structure is not supported.
         /// </summary>
         ElementCheckResult TrySetShortLabel(string value);
-
-        /// <summary>
-        /// Returns helpers for the elements of an array value or the fields of a record value.
-        /// </summary>
-        IEnumerable<IConstantValueHelper> SubElements();
 
         /// <summary>
         /// Access to the application specification. Checks if the structure matches the requirements which are an approximation of the ASAM MCD-2 MC ASAP2 specification.
@@ -61,10 +46,5 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
         /// Returns the resolved value spec reference.
         /// </summary>
         IConstantValueHelper ResolveReference();
-
-        /// <summary>
-        /// Gets the resulting internal scalar by applying a computational method.
-        /// </summary>
-        double? GetResultingInternalScalar(ICompuMethod compuMethod, bool treatAsPhysicalValue);
     }
 }

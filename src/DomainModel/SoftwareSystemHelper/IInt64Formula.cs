@@ -15,9 +15,5 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
     /// </summary>
     public interface IInt64Formula : IFormulaProxy
     {
-        /// <summary>
-        /// Null means no formula is set. Otherwise the formula is evaluated with both arguments null.
-        /// </summary>
-        long? CalculatedValue { get; set; }
     }
 }

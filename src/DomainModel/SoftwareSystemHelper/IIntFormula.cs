@@ -15,9 +15,5 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
     /// </summary>
     public interface IIntFormula : IFormulaProxy
     {
-        /// <summary>
-        /// Null means no formula is set. Otherwise the formula is evaluated with both arguments null.
-        /// </summary>
-        int? CalculatedValue { get; set; }
     }
 }

@@ -31,11 +31,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         bool IsDeleted { get; }
 
         /// <summary>
-        /// Gets whether the element may be changed.
-        /// </summary>
-        bool IsWriteable { get; }
-
-        /// <summary>
         /// Gets the project file that holds the element, or null if the element is in none.
         /// </summary>
         IAutosarProjectFile? GetProject();

@@ -175,7 +175,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             this.Add(path, document, null, line, xPath);
         }
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Removes the reference to the given element; throws if the checks refuse it.
+        /// </summary>
+        /// <param name="value">The target.</param>
+        /// <returns>True if there was such a reference.</returns>
         public bool Remove(T value)
         {
             var owner = this.Owner;

@@ -56,13 +56,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         void Add(string? document, string path, uint? line, string? xPath);
 
         /// <summary>
-        /// Removes the reference to the given element; throws if the checks refuse it.
-        /// </summary>
-        /// <param name="value">The target.</param>
-        /// <returns>True if there was such a reference.</returns>
-        bool Remove(T value);
-
-        /// <summary>
         /// Removes all references; throws if the checks refuse it.
         /// </summary>
         void Clear();

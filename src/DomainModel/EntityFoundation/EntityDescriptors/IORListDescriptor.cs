@@ -23,13 +23,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         void Add(T value);
 
         /// <summary>
-        /// Adds the target if the checks allow it.
-        /// </summary>
-        /// <param name="value">The target.</param>
-        /// <returns>The result of the checks.</returns>
-        ElementCheckResult TryAdd(T value);
-
-        /// <summary>
         /// Removes the target; throws if the checks refuse it.
         /// </summary>
         /// <param name="value">The target.</param>

@@ -22,20 +22,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         void Set(T? value);
 
         /// <summary>
-        /// Sets the target if the checks allow it.
-        /// </summary>
-        /// <param name="value">New target, or null.</param>
-        /// <returns>The result of the checks.</returns>
-        ElementCheckResult TrySet(T? value);
-
-        /// <summary>
-        /// Checks whether the target may be set.
-        /// </summary>
-        /// <param name="value">New target, or null.</param>
-        /// <returns>The result of the checks.</returns>
-        ElementCheckResult CheckSet(T? value);
-
-        /// <summary>
         /// Removes the target; throws if the checks refuse it.
         /// </summary>
         void Clear();

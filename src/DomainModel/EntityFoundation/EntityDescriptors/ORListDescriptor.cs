@@ -82,7 +82,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             return this.values.Count == 1;
         }
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Adds the target if the checks allow it.
+        /// </summary>
+        /// <param name="value">The target.</param>
+        /// <returns>The result of the checks.</returns>
         public ElementCheckResult TryAdd(T value)
         {
             if (value == null)

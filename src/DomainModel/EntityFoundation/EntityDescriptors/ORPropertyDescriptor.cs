@@ -61,7 +61,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             return this;
         }
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Checks whether the target may be set.
+        /// </summary>
+        /// <param name="newValue">New target, or null.</param>
+        /// <returns>The result of the checks.</returns>
         public ElementCheckResult CheckSet(T? newValue)
         {
             if (newValue == null)
@@ -72,7 +76,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             return this.CheckChange(check == null ? null : () => check(newValue));
         }
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Sets the target if the checks allow it.
+        /// </summary>
+        /// <param name="newValue">New target, or null.</param>
+        /// <returns>The result of the checks.</returns>
         public ElementCheckResult TrySet(T? newValue)
         {
             var result = this.CheckSet(newValue);

@@ -14,9 +14,5 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
     /// </summary>
     public interface IConversionWithDefaultValue : IConversionBase
     {
-        /// <summary>
-        /// Gets the compu default value.
-        /// </summary>
-        string CompuDefaultValue { get; }
     }
 }

@@ -10,9 +10,5 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
     /// </summary>
     public interface IMultiScaleConversion : IConversionWithDefaultValue
     {
-        /// <summary>
-        /// Does what <c>MultiScaleConversion.AddNewScale</c> does: add new scale.
-        /// </summary>
-        ICompuScale AddNewScale();
     }
 }

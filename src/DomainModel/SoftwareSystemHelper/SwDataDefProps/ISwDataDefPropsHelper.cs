@@ -31,11 +31,6 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.SwDataDefProps
         torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary.ISwDataDependency SwDataDependency { get; set; }
 
         /// <summary>
-        /// Add Values from an aggregation id. Let internal working like fallowing example demonstrate Variable a is part of IIdt i1 Variable b is part of IIdt i2 i1 referenced ITypeReference i3 i2 referenced ITypeReference i3 i3 referenced IIdt i4 i4 referenced IIdt self a and b results to: i1:0 i2:0 i3:a;b;0 
-        /// </summary>
-        void AddValues(ICppImplementationDataType idt);
-
-        /// <summary>
         /// Adds the sw data def props of an implementation data type or element, and those of the types it refers to
         /// (category TYPE_REFERENCE), unless the references are circular.
         /// </summary>

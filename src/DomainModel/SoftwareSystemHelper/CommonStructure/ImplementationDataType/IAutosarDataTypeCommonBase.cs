@@ -25,11 +25,6 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.Impl
         ICompositeElementRef GetCompositeElement(string elementPath);
 
         /// <summary>
-        /// Gets the path of the element of this type that matches the element at <paramref name="elementRef"/> of <paramref name="source"/>, or null.
-        /// </summary>
-        string GetMatchingCompositeElement(IAutosarDataTypeCommonBase source, string elementRef);
-
-        /// <summary>
         /// Gets the element of this type that matches <paramref name="elementRef"/> of <paramref name="source"/>, or null.
         /// </summary>
         ICompositeElementRef GetMatchingCompositeElement(IAutosarDataTypeCommonBase source, ICompositeElementRef elementRef);
