@@ -52,13 +52,20 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
             this.File.Set(fileName);
         }
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Raised when the structure of the file's content changed; the sender is the changed element.
+        /// </summary>
         public event EventHandler? StructureChanged;
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Raised when a split was assigned to or removed from the file.
+        /// </summary>
         public event NotifyCollectionChangedEventHandler? SplitAssignmentChanged;
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Raised when the last <see cref="DelayTargetResolve"/> scope ended: listeners look up again
+        /// what the references of the changed elements point to.
+        /// </summary>
         public event EventHandler? TargetResolveResumed;
 
         /// <summary>
@@ -87,7 +94,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
             }
         }
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Gets the AUTOSAR root of the file, or null before the file was read or created.
+        /// </summary>
         public BaseElement? Root
         {
             get { return this.root; }
@@ -236,7 +245,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
             this.StructureChanged?.Invoke(element, EventArgs.Empty);
         }
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Reads the ARXML file <see cref="File"/> into the AUTOSAR root.
+        /// </summary>
+        /// <returns>The protocol of the read with its messages.</returns>
         public XmlReadProtocol Load()
         {
             var document = XDocument.Load(this.File.Value, LoadOptions.SetLineInfo | LoadOptions.SetBaseUri);
@@ -273,7 +285,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
             return protocol;
         }
 
-        /// <inheritdoc/>
+        /// <summary>
+        /// Writes the AUTOSAR root as ARXML to the file.
+        /// </summary>
+        /// <param name="fileName">The file to write, or null for <see cref="File"/>.</param>
         public void Save(string? fileName = null)
         {
             var settings = new XmlWriterSettings { Indent = true, Encoding = new UTF8Encoding(false) };

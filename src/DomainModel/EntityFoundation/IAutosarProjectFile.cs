@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
 {
@@ -15,30 +14,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
     public interface IAutosarProjectFile : IBaseElement
     {
         /// <summary>
-        /// Raised when the structure of the file's content changed; the sender is the changed element.
-        /// </summary>
-        event EventHandler? StructureChanged;
-
-        /// <summary>
-        /// Raised when a split was assigned to or removed from the file.
-        /// </summary>
-        event NotifyCollectionChangedEventHandler? SplitAssignmentChanged;
-
-        /// <summary>
-        /// Raised when the last <see cref="DelayTargetResolve"/> scope ended: listeners look up again
-        /// what the references of the changed elements point to.
-        /// </summary>
-        event EventHandler? TargetResolveResumed;
-
-        /// <summary>
         /// Gets the name of the ARXML file.
         /// </summary>
         IPrimitiveDescriptor<string> File { get; }
-
-        /// <summary>
-        /// Gets the AUTOSAR root of the file, or null before the file was read or created.
-        /// </summary>
-        BaseElement? Root { get; }
 
         /// <summary>
         /// Gets all elements of the file that are of the given type.
@@ -52,7 +30,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
         IBaseElement? FindElementByPath(string autosarPath);
 
         /// <summary>
-        /// Opens a scope of bulk changes; <see cref="TargetResolveResumed"/> is raised when the last one is disposed.
+        /// Opens a scope of bulk changes; <see cref="AutosarProjectFile.TargetResolveResumed"/> is raised when the last one is disposed.
         /// </summary>
         IDisposable DelayTargetResolve();
 
@@ -65,28 +43,16 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation
         bool DeleteElementsForComfortableAccess(IEnumerable<IBaseElement> elements, DeletionConfirmationMode mode);
 
         /// <summary>
-        /// Raises <see cref="SplitAssignmentChanged"/>: a split of the element was assigned to or removed from the file.
+        /// Raises <see cref="AutosarProjectFile.SplitAssignmentChanged"/>: a split of the element was assigned to or removed from the file.
         /// </summary>
         /// <param name="action">Add or Remove.</param>
         /// <param name="element">The splittable element.</param>
         void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, IBaseElement element);
 
         /// <summary>
-        /// Raises <see cref="StructureChanged"/> for the element.
+        /// Raises <see cref="AutosarProjectFile.StructureChanged"/> for the element.
         /// </summary>
         /// <param name="element">The element whose structure changed.</param>
         void InternalFireStructureChanged(IBaseElement element);
-
-        /// <summary>
-        /// Reads the ARXML file <see cref="File"/> into the AUTOSAR root.
-        /// </summary>
-        /// <returns>The protocol of the read with its messages.</returns>
-        XmlReadProtocol Load();
-
-        /// <summary>
-        /// Writes the AUTOSAR root as ARXML to the file.
-        /// </summary>
-        /// <param name="fileName">The file to write, or null for <see cref="File"/>.</param>
-        void Save(string? fileName = null);
     }
 }
