@@ -83,8 +83,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             var path = current.Path!;
             var destination = current.Destination;
             return new ElementCheckResult(
-                () => DescriptorMessages.ReferenceTargetNotFound(path, destination),
-                () => new InvalidOperationException(DescriptorMessages.ReferenceTargetNotFound(path, destination).ToString()));
+                () => FoundationMessages.ReferenceTargetNotFound(path, destination, ORTargetAccessErrorKind.TargetNotFound),
+                () => new InvalidOperationException(FoundationMessages.ReferenceTargetNotFound(path, destination, ORTargetAccessErrorKind.TargetNotFound).ToString()));
         }
 
         /// <inheritdoc/>
