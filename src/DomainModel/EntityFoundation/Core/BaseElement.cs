@@ -289,7 +289,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             {
                 return ElementCheckResult.Empty;
             }
-            return new ElementCheckResult(FoundationMessages.ElementNotWriteable, () => new InvalidOperationException(FoundationMessages.ElementNotWriteable().ToString()));
+            return new ElementCheckResult(FoundationMessages.ElementNotWriteable);
         }
 
         /// <summary>
@@ -322,7 +322,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                     if (ancestor == this)
                     {
                         var self = this;
-                        result = new ElementCheckResult(() => FoundationMessages.OwnerCycle(self, value), () => new InvalidOperationException(FoundationMessages.OwnerCycle(self, value).ToString()));
+                        result = new ElementCheckResult(() => FoundationMessages.OwnerCycle(self, value));
                     }
                 }
             }
@@ -836,7 +836,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 return ElementCheckResult.Empty;
             }
             var self = this;
-            return new ElementCheckResult(() => FoundationMessages.NotInProjectFile(self, value), () => new InvalidOperationException(FoundationMessages.NotInProjectFile(self, value).ToString()));
+            return new ElementCheckResult(() => FoundationMessages.NotInProjectFile(self, value));
         }
 
         private void ChangeOwner(BaseElement? newOwner)

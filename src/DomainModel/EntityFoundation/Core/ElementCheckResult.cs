@@ -27,8 +27,8 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// Creates a failed result.
         /// </summary>
         /// <param name="messageFactory">Creates the message that tells why the check failed.</param>
-        /// <param name="exceptionFactory">Creates the exception thrown when the change is forced.</param>
-        public ElementCheckResult(Func<RawMessage> messageFactory, Func<Exception> exceptionFactory)
+        /// <param name="exceptionFactory">Creates the exception thrown when the change is forced, or null for an <see cref="InvalidOperationException"/> with the text of the message.</param>
+        public ElementCheckResult(Func<RawMessage> messageFactory, Func<Exception>? exceptionFactory = null)
         {
             this.messageFactory = messageFactory ?? throw new ArgumentNullException(nameof(messageFactory));
             this.exceptionFactory = exceptionFactory;

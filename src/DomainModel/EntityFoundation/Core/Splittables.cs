@@ -297,9 +297,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 
         private static ElementCheckResult NotMovable(ISplittable splittable, IAutosarProjectFile? source, IAutosarProjectFile target)
         {
-            return new ElementCheckResult(
-                () => FoundationMessages.SplitNotMovable(splittable, source, target),
-                () => new InvalidOperationException(FoundationMessages.SplitNotMovable(splittable, source, target).ToString()));
+            return new ElementCheckResult(() => FoundationMessages.SplitNotMovable(splittable, source, target));
         }
     }
 }

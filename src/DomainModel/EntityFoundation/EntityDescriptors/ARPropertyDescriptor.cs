@@ -82,9 +82,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             }
             var path = current.Path!;
             var destination = current.Destination;
-            return new ElementCheckResult(
-                () => FoundationMessages.ReferenceTargetNotFound(path, destination, ORTargetAccessErrorKind.TargetNotFound),
-                () => new InvalidOperationException(FoundationMessages.ReferenceTargetNotFound(path, destination, ORTargetAccessErrorKind.TargetNotFound).ToString()));
+            return new ElementCheckResult(() => FoundationMessages.ReferenceTargetNotFound(path, destination, ORTargetAccessErrorKind.TargetNotFound));
         }
 
         /// <inheritdoc/>

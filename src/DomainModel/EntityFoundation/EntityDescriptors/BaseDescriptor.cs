@@ -154,9 +154,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             }
             var owner = this.Owner;
             var propertyName = this.PropertyName;
-            return new ElementCheckResult(
-                () => FoundationMessages.MultiplicityExceeded(owner, propertyName, maxCount),
-                () => new InvalidOperationException(FoundationMessages.MultiplicityExceeded(owner, propertyName, maxCount).ToString()));
+            return new ElementCheckResult(() => FoundationMessages.MultiplicityExceeded(owner, propertyName, maxCount));
         }
 
         /// <summary>
