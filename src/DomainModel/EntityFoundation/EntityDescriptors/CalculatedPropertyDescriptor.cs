@@ -1,43 +1,25 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Runtime.Serialization;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 {
     /// <summary>
-    /// A property that the owner stores elsewhere (for example in its admin data): the
-    /// descriptor reads it through the getter and changes it through the setter given at
-    /// initialization, after its checks passed. It reports a change of its value whenever one of
-    /// the descriptors that hold the stored value changes.
+    /// A property that the owner stores elsewhere (for example in its admin data): a derived
+    /// property that reads the stored value through its getter and reports the changes of the
+    /// descriptors that hold it, and that the setter given at initialization changes after its
+    /// checks passed.
     /// </summary>
     /// <typeparam name="T">Type of the value.</typeparam>
     [DataContract(IsReference = true)]
-    public class CalculatedPropertyDescriptor<T> : BaseDescriptor, IPrimitiveDescriptor<T>
+    public class CalculatedPropertyDescriptor<T> : ReadOnlyPropertyDescriptor<T>, IPrimitiveDescriptor<T>
     {
-        private Func<T>? getter;
-
         private Action<T>? setter;
 
         private Func<ElementCheckResult>? checkClear;
 
         private Func<T, ElementCheckResult>? checkSet;
-
-        private Func<IEnumerable<IBaseDescriptor>>? notificationDescriptorsGetter;
-
-        private bool subscribed;
-
-        /// <inheritdoc/>
-        public T Value
-        {
-            get
-            {
-                var read = this.getter ?? throw new InvalidOperationException("The descriptor is not initialized.");
-                this.SubscribeToNotificationDescriptors();
-                return read();
-            }
-        }
 
         /// <summary>
         /// Binds the descriptor to its owner.
@@ -52,12 +34,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <param name="notificationDescriptorsGetter">Gets the descriptors that hold the stored value, or null.</param>
         public void Initialize(BaseElement owner, IReadOnlyPropertyDescriptorStatic descriptorStatic, Func<T> getter, Action<T> setter, bool writable = true, Func<ElementCheckResult>? checkClear = null, Func<T, ElementCheckResult>? checkSet = null, Func<IEnumerable<IBaseDescriptor>>? notificationDescriptorsGetter = null)
         {
+            base.Initialize(owner, descriptorStatic, getter, false, notificationDescriptorsGetter);
             this.InitializeBase(owner, descriptorStatic, writable);
-            this.getter = getter ?? throw new ArgumentNullException(nameof(getter));
             this.setter = setter ?? throw new ArgumentNullException(nameof(setter));
             this.checkClear = checkClear;
             this.checkSet = checkSet;
-            this.notificationDescriptorsGetter = notificationDescriptorsGetter;
         }
 
         /// <inheritdoc/>
@@ -95,32 +76,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         {
             // The value is stored elsewhere in the owner and copied with it.
             return new CalculatedPropertyDescriptor<T>();
-        }
-
-        private void SubscribeToNotificationDescriptors()
-        {
-            if (this.subscribed || this.notificationDescriptorsGetter == null)
-            {
-                return;
-            }
-            this.subscribed = true;
-            foreach (var descriptor in this.notificationDescriptorsGetter())
-            {
-                if (descriptor == null || ReferenceEquals(descriptor, this))
-                {
-                    continue;
-                }
-                descriptor.PropertyChanged += this.OnDependencyChanged;
-                if (descriptor is INotifyCollectionChanged collection)
-                {
-                    collection.CollectionChanged += this.OnDependencyChanged;
-                }
-            }
-        }
-
-        private void OnDependencyChanged(object sender, EventArgs e)
-        {
-            this.OnContentChanged();
         }
     }
 }
