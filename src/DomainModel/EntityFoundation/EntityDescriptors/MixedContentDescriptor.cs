@@ -109,9 +109,10 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             EvaluateResultForException(this.CheckChange(this.checkClear));
             // The entries name the list properties of the owner that entered them; those lists hold
             // the same children, so they are cleared too (which removes their entries).
-            foreach (var name in this.Entries.Select(entry => entry.ArAttribute).Distinct().ToList())
+            var names = new HashSet<string>(this.Entries.Select(entry => entry.ArAttribute));
+            foreach (var list in this.Owner.GetDescriptors().OfType<IMixedContentList>().Where(list => names.Contains(list.PropertyName)).ToList())
             {
-                (this.Owner.GetType().GetProperty(name)?.GetValue(this.Owner) as IMixedContentList)?.Clear();
+                list.Clear();
             }
             if (this.Entries.Count > 0)
             {
