@@ -23,7 +23,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <param name="autosarProjectFileRefs">The project files of the element.</param>
         public static bool HasUniqueAutosarProjectFile(IORListDescriptor<IAutosarProjectFile> autosarProjectFileRefs)
         {
-            return autosarProjectFileRefs.Count == 1;
+            return autosarProjectFileRefs.HasUniqueAutosarProjectFile();
         }
 
         /// <summary>

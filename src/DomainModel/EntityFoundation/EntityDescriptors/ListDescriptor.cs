@@ -209,10 +209,9 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             EvaluateResultForException(this.CheckAddNewGeneric(null));
             var copy = (T)this.CopyElement((BaseElement)(object)source, ref cloneProtocol);
             // A copy beside a sibling of its name (its original, say) gets a free name, as a new element does.
-            var usedNames = ElementNameHelper.CollectUsedNames(this.Owner, copy).ToList();
-            if (copy is IAmNamedUniquely named && usedNames.Contains(named.ShortName.Value))
+            if (copy is IAmNamedUniquely named && ElementNameHelper.CollectUsedNames(this.Owner, copy).Contains(named.ShortName.Value))
             {
-                named.ShortName.Set(ElementNameHelper.GenerateDefaultName(named.ShortName.Value, named.ShortName.Value, usedNames));
+                named.ShortName.Set(ElementNameHelper.CreateNewDefaultName(this.Owner, named.ShortName.Value));
             }
             this.AddElement(copy);
             if (finishCopy)
