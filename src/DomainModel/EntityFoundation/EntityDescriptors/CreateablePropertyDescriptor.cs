@@ -25,13 +25,13 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <param name="descriptorStatic">The meta-data of the property.</param>
         /// <param name="create">Factory of a new child, with the owner as its owner.</param>
         /// <param name="writable">True if the property is edited as content of the owner: each change first checks that the owner may be changed. False for properties the framework maintains.</param>
-        /// <param name="valueIsSplitKey">True if the child is part of the owner's split key.</param>
+        /// <param name="valueIsSplitKey">True if the child is part of the owner's split key; the descriptor does not evaluate it.</param>
         /// <param name="checkSetNew">Check that runs before a new child is set, or null.</param>
         /// <param name="checkClear">Check that runs before the child is removed, or null.</param>
         public void Initialize(BaseElement owner, IPropertyDescriptorStatic descriptorStatic, Func<T> create, bool writable = true, bool valueIsSplitKey = false, Func<ElementCheckResult>? checkSetNew = null, Func<ElementCheckResult>? checkClear = null)
         {
             this.create = create ?? throw new ArgumentNullException(nameof(create));
-            this.InitializeAggregation(owner, descriptorStatic, writable, valueIsSplitKey, checkSetNew, checkClear);
+            this.InitializeAggregation(owner, descriptorStatic, writable, checkSetNew, checkClear);
         }
 
         /// <inheritdoc/>

@@ -45,17 +45,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <param name="owner">The element that holds the property.</param>
         /// <param name="descriptorStatic">The meta-data of the property.</param>
         /// <param name="writable">True if the property is edited as content of the owner: each change first checks that the owner may be changed. False for properties the framework maintains.</param>
-        /// <param name="valueIsSplitKey">True if the child is part of the owner's split key.</param>
+        /// <param name="valueIsSplitKey">True if the child is part of the owner's split key; the descriptor does not evaluate it.</param>
         /// <param name="checkClear">Check that runs before the child is removed, or null.</param>
         public void Initialize(BaseElement owner, IPropertyDescriptorStatic descriptorStatic, bool writable = true, bool valueIsSplitKey = false, Func<ElementCheckResult>? checkClear = null)
         {
-            this.InitializeAggregation(owner, descriptorStatic, writable, valueIsSplitKey, null, checkClear);
+            this.InitializeAggregation(owner, descriptorStatic, writable, null, checkClear);
         }
-
-        /// <summary>
-        /// Gets whether the child is part of the owner's split key.
-        /// </summary>
-        public bool ValueIsSplitKey { get; private set; }
 
         /// <inheritdoc/>
         public ElementCheckResult CheckClear()
@@ -117,13 +112,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <param name="owner">The element that holds the property.</param>
         /// <param name="descriptorStatic">The meta-data of the property.</param>
         /// <param name="writable">True if the property is edited as content of the owner: each change first checks that the owner may be changed. False for properties the framework maintains.</param>
-        /// <param name="valueIsSplitKey">True if the child is part of the owner's split key.</param>
         /// <param name="checkSetNew">Check that runs before a new child is set, or null.</param>
         /// <param name="checkClear">Check that runs before the child is removed, or null.</param>
-        protected void InitializeAggregation(BaseElement owner, IPropertyDescriptorStatic descriptorStatic, bool writable, bool valueIsSplitKey, Func<ElementCheckResult>? checkSetNew, Func<ElementCheckResult>? checkClear)
+        protected void InitializeAggregation(BaseElement owner, IPropertyDescriptorStatic descriptorStatic, bool writable, Func<ElementCheckResult>? checkSetNew, Func<ElementCheckResult>? checkClear)
         {
             this.InitializeBase(owner, descriptorStatic, writable);
-            this.ValueIsSplitKey = valueIsSplitKey;
             this.checkSetNew = checkSetNew;
             this.checkClear = checkClear;
             if (this.value != null)

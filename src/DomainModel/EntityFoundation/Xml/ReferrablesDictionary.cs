@@ -28,7 +28,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// Indexes the elements of a list by their short names.
         /// </summary>
         /// <param name="list">The elements.</param>
-        public static new ReferrablesDictionary InitializeReferrable(IEnumerable list)
+        public static ReferrablesDictionary InitializeReferrable(IEnumerable list)
         {
             return Fill(new ReferrablesDictionary(false), list);
         }

@@ -39,30 +39,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         }
 
         /// <summary>
-        /// Gets the entry at the position.
-        /// </summary>
-        /// <param name="index">The position.</param>
-        public T this[int index]
-        {
-            get { return this.items[index]; }
-        }
-
-        /// <summary>
         /// Indexes the entries of a list by their split keys.
         /// </summary>
         /// <param name="list">The entries.</param>
         public static ReferrablesDictionary<T> InitializeSplittable(IEnumerable list)
         {
             return Fill(new ReferrablesDictionary<T>(SplitKeyOf), list);
-        }
-
-        /// <summary>
-        /// Indexes the entries of a list by their short names.
-        /// </summary>
-        /// <param name="list">The entries.</param>
-        public static ReferrablesDictionary<T> InitializeReferrable(IEnumerable list)
-        {
-            return Fill(new ReferrablesDictionary<T>(ShortNameOf), list);
         }
 
         /// <summary>

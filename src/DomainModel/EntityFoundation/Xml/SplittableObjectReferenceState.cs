@@ -27,14 +27,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         }
 
         /// <summary>
-        /// Gets the project files that hold the reference.
-        /// </summary>
-        public IEnumerable<IAutosarProjectFile> AutosarProjectFiles
-        {
-            get { return this.autosarProjectFiles; }
-        }
-
-        /// <summary>
         /// Tests whether the project file holds the reference.
         /// </summary>
         /// <param name="file">The project file.</param>

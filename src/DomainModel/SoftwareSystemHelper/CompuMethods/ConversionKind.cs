@@ -17,9 +17,6 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
         /// <summary>RAT_FUNC.</summary>
         Rational,
 
-        /// <summary>SCALE_RAT_FUNC.</summary>
-        RationalAggregatedConversion,
-
         /// <summary>TEXTTABLE.</summary>
         Texttable,
 
