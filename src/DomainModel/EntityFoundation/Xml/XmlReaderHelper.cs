@@ -246,8 +246,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
                 case "Z":
                     return 3;
             }
-            var value = ParseUInt64(text, node, null);
-            return value.HasValue ? checked((uint)value.Value) : (uint?)null;
+            return ReadCustomUInt(node, null!);
         }
 
         /// <summary>
@@ -270,8 +269,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
             {
                 return null;
             }
-            var value = ParseUInt64(text, node, null);
-            return value.HasValue ? checked((uint)value.Value) : (uint?)null;
+            return ReadCustomUInt(node, null!);
         }
 
         /// <summary>
@@ -289,14 +287,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml
         /// <param name="node">The element.</param>
         public static int? ReadRecordLayoutIteratorPointSimple(XElement node)
         {
-            var text = node.Value.Trim();
-            if (text == "MAX")
+            if (node.Value.Trim() == "MAX")
             {
                 return -1;
             }
-            var negative = text.StartsWith("-", StringComparison.Ordinal);
-            var value = ParseUInt64(negative ? text.Substring(1) : text, node, null);
-            return value.HasValue ? checked(negative ? -(int)value.Value : (int)value.Value) : (int?)null;
+            return ReadCustomInt(node, null!);
         }
 
         /// <summary>
