@@ -418,7 +418,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// <param name="cloneProtocol">Protocol of the copy; created when null.</param>
         /// <param name="newOwner">The owner of the copy.</param>
         /// <returns>The copy.</returns>
-        protected T DeepCopy<T>(ref Entities.EntityFoundation.Core.ICloneProtocol? cloneProtocol, IBaseElement newOwner)
+        protected internal T DeepCopy<T>(ref Entities.EntityFoundation.Core.ICloneProtocol? cloneProtocol, IBaseElement newOwner)
             where T : class
         {
             cloneProtocol = cloneProtocol ?? new CopyProtocol();

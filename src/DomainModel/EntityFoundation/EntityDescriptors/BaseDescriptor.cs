@@ -169,9 +169,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
             {
                 throw new ArgumentNullException(nameof(source));
             }
-            cloneProtocol = cloneProtocol ?? new CopyProtocol();
-            var copyProtocol = cloneProtocol as ICopyProtocol ?? throw new ArgumentException("The clone protocol does not record element copies.", nameof(cloneProtocol));
-            return source.CreateElementForCopy(this.Owner, copyProtocol);
+            return source.DeepCopy<BaseElement>(ref cloneProtocol, this.Owner);
         }
 
         /// <summary>
