@@ -1,4 +1,4 @@
-using System.Globalization;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
 {
@@ -13,19 +13,7 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
         /// </summary>
         public static string DoubleToString(double value)
         {
-            if (double.IsPositiveInfinity(value))
-            {
-                return "INF";
-            }
-            if (double.IsNegativeInfinity(value))
-            {
-                return "-INF";
-            }
-            if (double.IsNaN(value))
-            {
-                return "NaN";
-            }
-            return value.ToString("R", CultureInfo.InvariantCulture);
+            return value.GetCustomDoubleString();
         }
     }
 }
