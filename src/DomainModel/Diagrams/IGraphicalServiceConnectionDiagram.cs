@@ -1,11 +1,3 @@
-using System.Linq;
-using System.Runtime.Serialization;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-using torneTec.ZalmeRa.DomainModel.Diagram;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-
 namespace torneTec.ZalmeRa.DomainModel.Diagrams
 {
     /// <summary>

@@ -1,10 +1,3 @@
-using System;
-using torneTec.ZalmeRa.Core;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper
 {
     /// <summary>

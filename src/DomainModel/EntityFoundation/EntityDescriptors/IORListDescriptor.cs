@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 {

@@ -1,5 +1,3 @@
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-
 namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
 {
     /// <summary>

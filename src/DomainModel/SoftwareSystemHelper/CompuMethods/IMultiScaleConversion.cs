@@ -1,8 +1,3 @@
-using System.Collections.Generic;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
 {
     /// <summary>
