@@ -14,8 +14,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 
         private readonly Func<Exception>? exceptionFactory;
 
-        private RawMessage? message;
-
         /// <summary>
         /// Creates an empty result: the check passed.
         /// </summary>
@@ -48,18 +46,11 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
-        /// Gets the message of a failed check, or null if it passed. The message is created once.
+        /// Gets the message of a failed check, or null if it passed.
         /// </summary>
         public RawMessage? Message
         {
-            get
-            {
-                if (this.message == null && this.messageFactory != null)
-                {
-                    this.message = this.messageFactory();
-                }
-                return this.message;
-            }
+            get { return this.messageFactory?.Invoke(); }
         }
 
         /// <summary>
