@@ -41,18 +41,12 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <param name="checkAddNew">Check that runs before a new child is added, or null.</param>
         /// <param name="checkRemove">Check that runs before a child is removed, or null.</param>
         /// <param name="checkClear">Check that runs before all children are removed, or null.</param>
-        /// <param name="valueIsSplitKey">True if each child carries the owner's split key (the children are split over project files).</param>
+        /// <param name="valueIsSplitKey">True if each child carries the owner's split key (the children are split over project files); the descriptor does not evaluate it.</param>
         public void Initialize(BaseElement owner, IListDescriptorStatic descriptorStatic, Func<T> create, bool writable = true, byte minCount = 0, byte maxCount = byte.MaxValue, bool isOrdered = false, Func<IMixedContentDescriptor>? mixedContent = null, Func<ElementCheckResult>? checkAddNew = null, Func<I, ElementCheckResult>? checkRemove = null, Func<ElementCheckResult>? checkClear = null, bool valueIsSplitKey = false)
         {
             this.create = create ?? throw new ArgumentNullException(nameof(create));
-            this.ValueIsSplitKey = valueIsSplitKey;
             this.InitializeList(owner, descriptorStatic, writable, minCount, maxCount, isOrdered, mixedContent, checkAddNew, checkRemove, checkClear);
         }
-
-        /// <summary>
-        /// Gets whether each child carries the owner's split key.
-        /// </summary>
-        public bool ValueIsSplitKey { get; private set; }
 
         /// <inheritdoc/>
         public ElementCheckResult CheckAddNew()

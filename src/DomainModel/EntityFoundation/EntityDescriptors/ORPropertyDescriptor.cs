@@ -31,21 +31,15 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <param name="owner">The element that holds the property.</param>
         /// <param name="descriptorStatic">The meta-data of the property.</param>
         /// <param name="writable">True if the property is edited as content of the owner: each change first checks that the owner may be changed. False for properties the framework maintains.</param>
-        /// <param name="valueIsSplitKey">True if the target is part of the owner's split key.</param>
+        /// <param name="valueIsSplitKey">True if the target is part of the owner's split key; the descriptor does not evaluate it.</param>
         /// <param name="checkClear">Check that runs before the target is removed, or null.</param>
         /// <param name="checkSet">Check that runs before a target is set, or null.</param>
         public void Initialize(BaseElement owner, IPropertyDescriptorStatic descriptorStatic, bool writable = true, bool valueIsSplitKey = false, Func<ElementCheckResult>? checkClear = null, Func<T, ElementCheckResult>? checkSet = null)
         {
             this.InitializeBase(owner, descriptorStatic, writable);
-            this.ValueIsSplitKey = valueIsSplitKey;
             this.checkClear = checkClear;
             this.checkSet = checkSet;
         }
-
-        /// <summary>
-        /// Gets whether the target is part of the owner's split key.
-        /// </summary>
-        public bool ValueIsSplitKey { get; private set; }
 
         /// <summary>
         /// Initializes the descriptor with the given action unless it is initialized already.

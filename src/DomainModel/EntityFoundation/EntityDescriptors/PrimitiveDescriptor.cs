@@ -29,19 +29,13 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <param name="owner">The element that holds the property.</param>
         /// <param name="descriptorStatic">The meta-data of the property.</param>
         /// <param name="writable">True if the property is edited as content of the owner: each change first checks that the owner may be changed. False for properties the framework maintains.</param>
-        /// <param name="valueIsSplitKey">True if the value is part of the owner's split key.</param>
+        /// <param name="valueIsSplitKey">True if the value is part of the owner's split key; the descriptor does not evaluate it.</param>
         /// <param name="checkSet">Check that runs before a new value is set, or null.</param>
         public void Initialize(BaseElement owner, IPrimitiveDescriptorStatic descriptorStatic, bool writable = true, bool valueIsSplitKey = false, Func<T, ElementCheckResult>? checkSet = null)
         {
             this.InitializeBase(owner, descriptorStatic, writable);
-            this.ValueIsSplitKey = valueIsSplitKey;
             this.checkSet = checkSet;
         }
-
-        /// <summary>
-        /// Gets whether the value is part of the owner's split key.
-        /// </summary>
-        public bool ValueIsSplitKey { get; private set; }
 
         /// <inheritdoc/>
         public ElementCheckResult CheckSet(T newValue)
