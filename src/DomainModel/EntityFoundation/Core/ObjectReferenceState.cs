@@ -9,10 +9,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
     /// </summary>
     public class ObjectReferenceState
     {
-        private static readonly ARPathExportInformation NoExportInformation = new ARPathExportInformation(string.Empty, string.Empty);
-
-        private readonly ARPathExportInformation? exportInformation;
-
         /// <summary>
         /// Creates the state of a reference.
         /// </summary>
@@ -30,7 +26,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
             this.OriginalAUTOSARPath = originalAutosarPath;
             this.Index = index;
             var path = target != null && !target.IsDeleted ? ElementNameHelper.GetAutosarPath(target) : originalAutosarPath;
-            this.exportInformation = new ARPathExportInformation(path ?? string.Empty, destination ?? string.Empty);
+            this.ExportInformation = new ARPathExportInformation(path ?? string.Empty, destination ?? string.Empty);
         }
 
         /// <summary>
@@ -57,10 +53,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
         /// Gets what is written to ARXML: the current path of the target (or the original path if
         /// the target is not resolved) and the DEST.
         /// </summary>
-        public ARPathExportInformation ExportInformation
-        {
-            get { return this.exportInformation ?? NoExportInformation; }
-        }
+        public ARPathExportInformation ExportInformation { get; }
 
         /// <summary>
         /// Gets the message that tells that the target cannot be reached, or null if it can.
