@@ -94,7 +94,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage
                 return ElementCheckResult.Empty;
             }
             var message = report.FirstOrDefault() ?? FormulaLanguageMessages.InvalidFormula(this, ReadableContent(), string.Empty);
-            return new ElementCheckResult(() => message, () => new InvalidOperationException(message.ToString()));
+            return new ElementCheckResult(() => message);
         }
 
         /// <summary>

@@ -144,8 +144,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 return ElementCheckResult.Empty;
             }
             return new ElementCheckResult(
-                () => GeneralTemplateClassesMessages.DifferentAutosarRoots(first, second),
-                () => new InvalidOperationException(GeneralTemplateClassesMessages.DifferentAutosarRoots(first, second).ToString()));
+                () => GeneralTemplateClassesMessages.DifferentAutosarRoots(first, second));
         }
 
         /// <summary>
