@@ -138,6 +138,27 @@ namespace torneTec.ZalmeRa.Tests
         }
 
         [Fact]
+        public void DeepCopyKeepsTheOrderOfMixedValues()
+        {
+            const string values = "<SW-VALUES-PHYS><V>1</V><VT>Two</VT><V>3</V></SW-VALUES-PHYS>";
+            AUTOSAR root = Read(CompositionTests.Ns + "<CONSTANT-SPECIFICATION><SHORT-NAME>C</SHORT-NAME><VALUE-SPEC><APPLICATION-VALUE-SPECIFICATION>" +
+                "<CATEGORY>VAL_BLK</CATEGORY><SW-VALUE-CONT><SW-ARRAYSIZE><V>3</V></SW-ARRAYSIZE>" + values + "</SW-VALUE-CONT>" +
+                "</APPLICATION-VALUE-SPECIFICATION></VALUE-SPEC></CONSTANT-SPECIFICATION>" + CompositionTests.End);
+            var package = root.ArPackages.Single();
+            ICloneProtocol protocol = null;
+            var copy = ((BaseElement)package.Elements.Single()).DeepCopy<BaseElement>(ref protocol, package);
+
+            var text = new StringBuilder();
+            using (var writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+            {
+                writer.WriteStartElement("X", "http://autosar.org/schema/r4.0");
+                copy.WriteToXml(writer);
+            }
+
+            Assert.Contains(values, text.ToString());
+        }
+
+        [Fact]
         public void ClassicContentOfEveryRegisteredElementClassIsPersistedAndWrittenBackAsItWasRead()
         {
             string input;

@@ -40,16 +40,34 @@ namespace torneTec.ZalmeRa.Tests
             return XDocument.Parse(CompositionTests.Write(file)).Root.ToString(SaveOptions.DisableFormatting);
         }
 
+        private static string NotAvailable(string label, string pattern) =>
+            CompositionTests.Ns + "<CONSTANT-SPECIFICATION><SHORT-NAME>C</SHORT-NAME><VALUE-SPEC><ARRAY-VALUE-SPECIFICATION><ELEMENTS>" +
+            "<NOT-AVAILABLE-VALUE-SPECIFICATION><VARIATION-POINT><SHORT-LABEL>" + label + "</SHORT-LABEL></VARIATION-POINT>" +
+            "<DEFAULT-PATTERN>" + pattern + "</DEFAULT-PATTERN></NOT-AVAILABLE-VALUE-SPECIFICATION></ELEMENTS></ARRAY-VALUE-SPECIFICATION></VALUE-SPEC>" +
+            "</CONSTANT-SPECIFICATION>" + CompositionTests.End;
+
+        private static (AutosarProjectFile, AutosarProjectFile) ReadTwo(string first, string second)
+        {
+            var a = new AutosarProjectFile("a.arxml", f => new Autosar(f));
+            a.Read(XDocument.Parse(first), false);
+            var b = new AutosarProjectFile("b.arxml", f => a.Root);
+            b.Read(XDocument.Parse(second), false);
+
+            Assert.Equal(first, Written(a));
+            Assert.Equal(second, Written(b));
+            return (a, b);
+        }
+
+        [Fact]
+        public void ValueSpecificationsSplitOverTwoFilesAreWrittenBackEachToItsFile()
+        {
+            ReadTwo(NotAvailable("NA1", "5"), NotAvailable("NA2", "7"));
+        }
+
         [Fact]
         public void ModelReadFromTwoFilesWritesEachFilesPartBackToThatFileAndMovesAPrototypeBetweenThem()
         {
-            var a = new AutosarProjectFile("a.arxml", f => new Autosar(f));
-            a.Read(XDocument.Parse(A), false);
-            var b = new AutosarProjectFile("b.arxml", f => a.Root);
-            b.Read(XDocument.Parse(B), false);
-
-            Assert.Equal(A, Written(a));
-            Assert.Equal(B, Written(b));
+            var (a, b) = ReadTwo(A, B);
 
             var sens = (ISplittable)a.FindElementByPath("/P/Cabin/Sens");
             Assert.False((bool)sens.CanMoveToAutosarProjectFile(b, a));
