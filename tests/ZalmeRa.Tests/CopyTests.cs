@@ -1,4 +1,5 @@
 using System.Linq;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
@@ -33,6 +34,24 @@ namespace torneTec.ZalmeRa.Tests
             copy.InvalidationPolicys.Single().HandleInvalid.Set(HandleInvalidEnum.Replace);
             Assert.Equal(HandleInvalidEnum.Keep, source.InvalidationPolicys.Single().HandleInvalid.Value);
             Assert.Contains("<DATA-ELEMENT-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/Q/SRI/Speed</DATA-ELEMENT-REF>", Write(file));
+        }
+
+        [Fact]
+        public void CopiedConstantWithAnApplicationValueIsWrittenBesideItsOriginalWithTheSameContent()
+        {
+            const string value = "<VALUE-SPEC><APPLICATION-VALUE-SPECIFICATION><CATEGORY>VALUE</CATEGORY><SW-VALUE-CONT>" +
+                "<UNIT-REF DEST=\"UNIT\">/P/DegC</UNIT-REF><SW-VALUES-PHYS><V>21.5</V></SW-VALUES-PHYS></SW-VALUE-CONT>" +
+                "</APPLICATION-VALUE-SPECIFICATION></VALUE-SPEC></CONSTANT-SPECIFICATION>";
+            AutosarProjectFile file = Read(Ns + "<UNIT><SHORT-NAME>DegC</SHORT-NAME></UNIT>" +
+                "<CONSTANT-SPECIFICATION><SHORT-NAME>C_TempApp</SHORT-NAME>" + value + End);
+            var package = (IARPackage)file.FindElementByPath("/P");
+
+            var copy = Assert.IsType<ConstantSpecification>(package.Elements.AddCopy((IPackageableElement)file.FindElementByPath("/P/C_TempApp"), true));
+
+            Assert.Equal("C_TempApp1", copy.ShortName.Value);
+            string written = Write(file);
+            Assert.Contains("<SHORT-NAME>C_TempApp</SHORT-NAME>" + value, written);
+            Assert.Contains("<SHORT-NAME>C_TempApp1</SHORT-NAME>" + value, written);
         }
     }
 }

@@ -611,7 +611,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target)
     {
-      ((IListDescriptor<IAutosarProjectFile>) this.AutosarProjectFileRefs).Remove(target);
+      this.AutosarProjectFileRefs.Remove(target);
     }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -640,7 +640,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
     protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)
     {
       base.InitializeAfterDeepCopy(copyProtocol);
-      ((IListDescriptor<IAutosarProjectFile>) this.AutosarProjectFileRefs).Clear();
+      this.AutosarProjectFileRefs.Clear();
     }
 
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

@@ -902,7 +902,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target)
         {
-            ((IListDescriptor<IAutosarProjectFile>)AutosarProjectFileRefs).Remove(target);
+            AutosarProjectFileRefs.Remove(target);
         }
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs()
@@ -931,7 +931,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
         {
             base.InitializeAfterDeepCopy(copyProtocol);
 
-            ((IListDescriptor<IAutosarProjectFile>) AutosarProjectFileRefs).Clear();
+            AutosarProjectFileRefs.Clear();
         }
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public override ElementCheckResult TrySetOwner(BaseElement value)

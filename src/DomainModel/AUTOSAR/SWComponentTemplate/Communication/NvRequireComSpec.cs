@@ -648,7 +648,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target)
         {
-            ((IListDescriptor<IAutosarProjectFile>)AutosarProjectFileRefs).Remove(target);
+            AutosarProjectFileRefs.Remove(target);
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -680,7 +680,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)
         {
             base.InitializeAfterDeepCopy(copyProtocol);
-            ((IListDescriptor<IAutosarProjectFile>)AutosarProjectFileRefs).Clear();
+            AutosarProjectFileRefs.Clear();
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

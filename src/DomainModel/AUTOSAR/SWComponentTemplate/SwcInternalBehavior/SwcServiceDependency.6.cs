@@ -228,7 +228,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
       [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target)
       {
-         ((IListDescriptor<IAutosarProjectFile>)AutosarProjectFileRefs).Remove(target);
+         AutosarProjectFileRefs.Remove(target);
       }
 
       [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -260,7 +260,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
       protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)
       {
          base.InitializeAfterDeepCopy(copyProtocol);
-         ((IListDescriptor<IAutosarProjectFile>)AutosarProjectFileRefs).Clear();
+         AutosarProjectFileRefs.Clear();
       }
 
       [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
