@@ -1,5 +1,6 @@
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
 using Xunit;
@@ -74,6 +75,27 @@ namespace torneTec.ZalmeRa.Tests
             ((ISplittable)a.FindElementByPath("/P/Cabin/Dim")).MoveToAutosarProjectFile(b, a);
             Assert.Contains(Sens + Dim, Written(a));
             Assert.DoesNotContain("Dim</SHORT-NAME>", Written(b));
+        }
+
+        [Fact]
+        public void CopiesOfACompositionSplitOverTwoFilesAreWrittenWithItsPrototypesAndConnectorAndReadAgainSo()
+        {
+            var (a, b) = ReadTwo(A.Replace(CompositionTests.End, "</ELEMENTS></AR-PACKAGE><AR-PACKAGE><SHORT-NAME>Copies</SHORT-NAME></AR-PACKAGE></AR-PACKAGES></AUTOSAR>"), B);
+            ((ISplittable)a.FindElementByPath("/P/Cabin/Dim")).MoveToAutosarProjectFile(b, a);
+            var cabin = (IPackageableElement)a.FindElementByPath("/P/Cabin");
+            ((ISplitCarrier)cabin).MainSplitCarrierRef.Set(b);
+            ((IARPackage)a.FindElementByPath("/Copies")).Elements.AddCopy(cabin, true);
+            ((IARPackage)a.FindElementByPath("/P")).Elements.AddCopy(cabin, true);
+
+            var (read, _) = ReadTwo(Written(a), Written(b));
+            foreach (var copy in new[] { "/Copies/Cabin", "/P/Cabin1" })
+            {
+                Assert.Contains(Sens + Dim + "</COMPONENTS><CONNECTORS><ASSEMBLY-SW-CONNECTOR><SHORT-NAME>C</SHORT-NAME><PROVIDER-IREF>" +
+                    "<CONTEXT-COMPONENT-REF DEST=\"SW-COMPONENT-PROTOTYPE\">" + copy + "/Sens</CONTEXT-COMPONENT-REF>", Written(a));
+                Assert.NotNull(read.FindElementByPath(copy + "/Sens"));
+                Assert.NotNull(read.FindElementByPath(copy + "/Dim"));
+                Assert.NotNull(read.FindElementByPath(copy + "/C"));
+            }
         }
     }
 }

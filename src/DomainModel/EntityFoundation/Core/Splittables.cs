@@ -41,7 +41,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
 
         /// <summary>
         /// Assigns a new splittable element, and its splittable children, to the project file for
-        /// new splits if it has none yet.
+        /// new splits if it has none yet; a carrier so assigned has that file as its main split carrier.
         /// </summary>
         /// <param name="splittable">The new element.</param>
         /// <param name="suppressEvent">Whether the project file is not told.</param>
@@ -53,7 +53,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.Core
                 if (file != null)
                 {
                     Assign(splittable, file, suppressEvent);
-                    if (splittable is ISplitCarrier carrier && carrier.MainSplitCarrierRef.Value == null)
+                    if (splittable is ISplitCarrier carrier && carrier.MainSplitCarrierRef.Value != file)
                     {
                         carrier.MainSplitCarrierRef.Set(file);
                     }
