@@ -97,5 +97,18 @@ namespace torneTec.ZalmeRa.Tests
                 Assert.NotNull(read.FindElementByPath(copy + "/C"));
             }
         }
+
+        [Fact]
+        public void UnknownElementsOfAModelReadFromTwoFilesAreWrittenBackEachToItsFile()
+        {
+            const string System = "<SYSTEM><SHORT-NAME>CabinSystem</SHORT-NAME><CATEGORY>SYSTEM_DESCRIPTION</CATEGORY></SYSTEM>";
+            const string Ecu = "<ECU-INSTANCE><SHORT-NAME>CabinEcu</SHORT-NAME></ECU-INSTANCE>";
+            var (a, b) = ReadTwo(CompositionTests.Ns + System + CompositionTests.End, CompositionTests.Ns + Ecu + CompositionTests.End);
+
+            var again = CompositionTests.Ns + System.Replace("SYSTEM_DESCRIPTION", "ECU_EXTRACT") + CompositionTests.End;
+            a.Read(XDocument.Parse(again), false);
+            Assert.Equal(again, Written(a));
+            Assert.Equal(CompositionTests.Ns + Ecu + CompositionTests.End, Written(b));
+        }
     }
 }

@@ -208,12 +208,13 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <summary>
-        /// Removes all children of a list.
+        /// Removes all children of a list, or those of them that <paramref name="match"/> selects.
         /// </summary>
         /// <param name="arAttribute">Name of the list property.</param>
-        internal void RemoveEntries(string arAttribute)
+        /// <param name="match">Selects the children to remove, or null for all.</param>
+        internal void RemoveEntries(string arAttribute, Func<object, bool>? match = null)
         {
-            if (this.Entries.RemoveAll(e => e.ArAttribute == arAttribute) > 0)
+            if (this.Entries.RemoveAll(e => e.ArAttribute == arAttribute && (match == null || match(e.Content))) > 0)
             {
                 this.OnContentChanged();
             }

@@ -239,13 +239,16 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             var elements = node.Element(ns + "ELEMENTS");
             if (elements != null)
             {
-                ((MixedContentDescriptor)ElementsContent).RemoveEntries(UnknownElement);
+                ((MixedContentDescriptor)ElementsContent).RemoveEntries(UnknownElement, entry => (entry as XElement)?.Annotation<IAutosarProjectFile>() == protocol.AutosarProjectFile);
                 foreach (var child in elements.Elements())
                 {
                     var tag = child.Name.LocalName;
                     if (GetElementFactory(tag) == null)
                     {
-                        ((MixedContentDescriptor)ElementsContent).AddEntry(UnknownElement, new XElement(child));
+                        // Kept with the file it is read from: only that file writes it, and only a read of that file replaces it.
+                        var kept = new XElement(child);
+                        kept.AddAnnotation(protocol.AutosarProjectFile);
+                        ((MixedContentDescriptor)ElementsContent).AddEntry(UnknownElement, kept);
                         continue;
                     }
                     var shortName = child.Element(ns + "SHORT-NAME")?.Value.Trim();
@@ -285,7 +288,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 {
                     if (entry is XElement raw)
                     {
-                        raw.WriteTo(writer);
+                        if (autosarProjectFile == null || raw.Annotation<IAutosarProjectFile>() == autosarProjectFile)
+                        {
+                            raw.WriteTo(writer);
+                        }
                     }
                     else if (entry is IPackageableElement element && BelongsToFile(element, autosarProjectFile))
                     {
