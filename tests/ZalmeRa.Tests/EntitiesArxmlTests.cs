@@ -8,9 +8,12 @@ using torneTec.ZalmeRa.Entities;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.BaseTypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AutosarTopLevelStructure;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.PortInterface;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper.CompuMethods;
 using Xunit;
@@ -156,6 +159,41 @@ namespace torneTec.ZalmeRa.Tests
             }
 
             Assert.Contains(values, text.ToString());
+        }
+
+        [Fact]
+        public void DataDependencyArgsAndGenericAxisDescriptionAreReadFromInsideTheirElementAndTheArgsCopiedWithTheInterface()
+        {
+            const string offset = "<MC-DATA-INSTANCE-REF DEST=\"MC-DATA-INSTANCE\">/P/Mc/Offset</MC-DATA-INSTANCE-REF>";
+            const string raw = "<MC-DATA-INSTANCE-VAR-REF DEST=\"MC-DATA-INSTANCE\">/P/Mc/Raw</MC-DATA-INSTANCE-VAR-REF>";
+            const string description = "<SW-GENERIC-AXIS-DESC><P><L-1 L=\"EN\">Engine speed axis</L-1></P></SW-GENERIC-AXIS-DESC>";
+            AUTOSAR root = Read(CompositionTests.Ns + "<SENDER-RECEIVER-INTERFACE><SHORT-NAME>SRI</SHORT-NAME><DATA-ELEMENTS><VARIABLE-DATA-PROTOTYPE>" +
+                "<SHORT-NAME>Position</SHORT-NAME><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS><SW-DATA-DEF-PROPS-CONDITIONAL><SW-DATA-DEPENDENCY>" +
+                "<SW-DATA-DEPENDENCY-FORMULA>2*x</SW-DATA-DEPENDENCY-FORMULA><SW-DATA-DEPENDENCY-ARGS>" + offset + raw + "</SW-DATA-DEPENDENCY-ARGS>" +
+                "</SW-DATA-DEPENDENCY></SW-DATA-DEF-PROPS-CONDITIONAL></SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS></VARIABLE-DATA-PROTOTYPE></DATA-ELEMENTS>" +
+                "</SENDER-RECEIVER-INTERFACE><SW-AXIS-TYPE><SHORT-NAME>RpmAxis</SHORT-NAME>" + description + "</SW-AXIS-TYPE><SWC-IMPLEMENTATION>" +
+                "<SHORT-NAME>Mc</SHORT-NAME><MC-SUPPORT><MC-VARIABLE-INSTANCES><MC-DATA-INSTANCE><SHORT-NAME>Offset</SHORT-NAME></MC-DATA-INSTANCE>" +
+                "<MC-DATA-INSTANCE><SHORT-NAME>Raw</SHORT-NAME></MC-DATA-INSTANCE></MC-VARIABLE-INSTANCES></MC-SUPPORT></SWC-IMPLEMENTATION>" + CompositionTests.End);
+            Assert.Contains("<SW-DATA-DEPENDENCY-ARGS>" + offset + raw + "</SW-DATA-DEPENDENCY-ARGS>", Write(root));
+            Assert.Contains(description, Write(root));
+
+            var copy = (SenderReceiverInterface)((SenderReceiverInterface)root.ArPackages.Single().Elements.First()).DeepCopyForSystemExtract();
+            string WriteCopy()
+            {
+                var text = new StringBuilder();
+                using (var writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+                {
+                    writer.WriteStartElement("X", "http://autosar.org/schema/r4.0");
+                    copy.WriteToXml(writer);
+                }
+
+                return text.ToString();
+            }
+
+            Assert.Contains("<SW-DATA-DEPENDENCY-ARGS>" + offset + raw + "</SW-DATA-DEPENDENCY-ARGS>", WriteCopy());
+            var args = (SwDataDependencyArgs)((SwDataDependency)((VariableDataPrototype)copy.DataElements.Single()).SwDataDefProps.Value.SwDataDefPropsVariants.Single().SwDataDependency.Value).SwDataDependencyArgs.Value;
+            args.McDataInstanceRef.Remove(args.McDataInstanceRef.First());
+            Assert.Contains("<SW-DATA-DEPENDENCY-ARGS>" + raw + "</SW-DATA-DEPENDENCY-ARGS>", WriteCopy());
         }
 
         [Fact]

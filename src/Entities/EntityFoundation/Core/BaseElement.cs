@@ -241,10 +241,10 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
             }
         }
 
-        /// <summary>Reads the element whose start tag the reader stands on, header first.</summary>
+        /// <summary>Reads the element whose start tag the reader stands on, header first, or whose content a caller stepped into.</summary>
         public void ReadFromXml(XmlReader reader)
         {
-            IdentifiableHeader header = XmlReaderHelper.StandsInValues(reader)
+            IdentifiableHeader header = XmlReaderHelper.StandsInValues(reader, this)
                 ? new IdentifiableHeader(null, reader.NamespaceURI, new Dictionary<string, string>(), false)
                 : XmlReaderHelper.ReadIdentifiableHeader(reader, false);
             if (header != null)

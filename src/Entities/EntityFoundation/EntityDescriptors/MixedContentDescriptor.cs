@@ -81,7 +81,8 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
 
         /// <summary>
         /// Copies the entries in order; an entry of a copied element refers to its copy (the lists
-        /// are copied first), other values are taken over.
+        /// are copied first), other values are taken over (a list of references, copied after,
+        /// puts its copies in place of its references).
         /// </summary>
         internal override void CopyFrom(BaseDescriptor source, ICopyProtocol copyProtocol)
         {

@@ -18,6 +18,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
         {
         }
 
+        /// <summary>After the mixed content, whose entries of the copied references then take the copies.</summary>
+        internal override int CopyPass => 2;
+
         internal override IEnumerable<ObjectReference> References => this.Items.Where(r => r != null).Select(this.Attach).ToList();
 
         public void Add(string path, string destination, string referenceBase)
@@ -63,6 +66,11 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors
                 ObjectReference copy = reference.Clone();
                 copy.Descriptor = this;
                 items.Add(copy);
+                MixedContentElement entry = this.MixedContent?.FirstOrDefault(e => ReferenceEquals(e.Value, reference));
+                if (entry != null)
+                {
+                    entry.Value = copy;
+                }
             }
         }
 

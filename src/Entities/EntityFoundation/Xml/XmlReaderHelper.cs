@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
+using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
 {
@@ -134,17 +135,21 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
         }
 
         /// <summary>
-        /// True if a caller already stepped into the element of a value holder (e.g. SW-ARRAYSIZE,
-        /// SW-VALUES-PHYS): the reader stands on its first value (V, VT, VF, VTF, VG) below a
-        /// child of the innermost open element. That element is then open for the holder's reads.
+        /// True if a caller already stepped into the element of <paramref name="element"/>, a
+        /// property's value (e.g. SW-ARRAYSIZE, SW-VALUES-PHYS, SW-DATA-DEPENDENCY-ARGS,
+        /// SW-GENERIC-AXIS-DESC): the reader stands on its first child below a child of the
+        /// innermost open element. A list item, or a value whose kind its tag names (in VALUE-SPEC
+        /// or INIT-VALUE), stands on its own start tag there. The element stepped into is then
+        /// open for the holder's reads.
         /// </summary>
-        internal static bool StandsInValues(XmlReader reader)
+        internal static bool StandsInValues(XmlReader reader, BaseElement element)
         {
             ReaderState state = States.GetOrCreateValue(reader);
             reader.MoveToContent();
             state.Normalize(reader);
             if (reader.NodeType != XmlNodeType.Element || state.OpenDepths.Count == 0 || reader.Depth <= state.OpenDepths.Peek() + 1
-                || Array.IndexOf(new[] { "V", "VT", "VF", "VTF", "VG" }, reader.LocalName) < 0)
+                || reader.LocalName == XmlNames.ElementName(element.GetType())
+                || element.Owner?.Descriptors.OfType<IPropertyDescriptor<object>>().OfType<BaseDescriptor>().Any(d => d.ContainedElements.Contains(element)) != true)
             {
                 return false;
             }
@@ -176,6 +181,14 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
         /// <summary>Writes a reference element with its DEST (and BASE) attribute and the target's path.</summary>
         public static void WriteObjectReference(this XmlWriter writer, ObjectReference reference, string elementName)
         {
+            writer.WriteStartElement(elementName);
+            WriteObjectReferenceContent(writer, reference);
+            writer.WriteEndElement();
+        }
+
+        /// <summary>Writes a reference inside the start tag that the caller wrote: its DEST (and BASE) attribute and the target's path.</summary>
+        private static void WriteObjectReferenceContent(XmlWriter writer, ObjectReference reference)
+        {
             ObjectReferenceState state = reference.ReferenceState;
             string destination = reference.Destination;
             if (string.IsNullOrEmpty(destination))
@@ -184,7 +197,6 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
                 destination = target == null ? null : XmlNames.ElementName(target.GetType());
             }
 
-            writer.WriteStartElement(elementName);
             if (!string.IsNullOrEmpty(destination))
             {
                 writer.WriteAttributeString("DEST", destination);
@@ -196,7 +208,6 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
             }
 
             writer.WriteString(state.ExportInformation.Path);
-            writer.WriteEndElement();
         }
 
         /// <summary>Reads an ARXML integer (decimal, 0x hex, 0b binary, 0 octal) and moves past the element.</summary>
@@ -266,7 +277,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
             writer.WriteElementString(elementName, value.ToString(CultureInfo.InvariantCulture));
         }
 
-        /// <summary>Writes the value of a mixed content entry: an element's content, or a simple value as text.</summary>
+        /// <summary>Writes the value of a mixed content entry: an element's content, a reference's attributes and path, or a simple value as text.</summary>
         public static void WriteMixedContent(MixedContentElement element, XmlWriter writer)
         {
             switch (element.Value)
@@ -275,6 +286,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
                     break;
                 case BaseElement child:
                     child.WriteToXml(writer);
+                    break;
+                case ObjectReference reference:
+                    WriteObjectReferenceContent(writer, reference);
                     break;
                 case double number:
                     writer.WriteString(FormatDouble(number));
