@@ -394,20 +394,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 		}
 
 		/// <summary>
-		/// Gets the package that holds this component type: the nearest ARPackage among its owners.
+		/// Gets the package that holds this component type.
 		/// </summary>
-		public IARPackage OwningPackage
-		{
-			get
-			{
-				BaseElement element = Owner;
-				while (element != null && !(element is IARPackage))
-				{
-					element = element.Owner;
-				}
-				return (IARPackage)element;
-			}
-		}
+		public IARPackage OwningPackage => Owner as IARPackage;
 		
 		/// <summary>
 		/// Create a mapping set for initial values of internal behavior parameters.
