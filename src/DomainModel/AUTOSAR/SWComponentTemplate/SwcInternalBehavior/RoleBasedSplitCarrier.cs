@@ -530,17 +530,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         }
         
         /// <summary>
-        /// Checks if the object belongs to an AutosarProjectFile
-        /// </summary>
-        /// <param name="file">AutosarProjectFile</param>
-        /// <returns>true if element belong to the AutosarProjectFile</returns>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public bool BelongsToAutosarProjectFile(IAutosarProjectFile file)
-        {
-            return this.GetAutosarProjectFileRefs().Contains(file);
-        }
-        
-        /// <summary>
         /// Moves a splittable from one AUTOSAR project file to another
         /// </summary>
         /// <param name="source">source AUTOSAR project file</param>
