@@ -255,23 +255,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         }
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic
-        {
-            get
-            {
-                IReadOnlyPropertyDescriptorStatic descriptor = CollectableElementStatic.UniqueAutosarProjectFileAssignment;
-
-                if (descriptor == null)
-                {
-                    descriptor = new ReadOnlyPropertyDescriptorStatic("UniqueAutosarProjectFileAssignment");
-                    CollectableElementStatic.UniqueAutosarProjectFileAssignment = descriptor;
-                }
-
-                return descriptor;
-            }
-        }
-
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public override IEnumerable<IAutosarProjectFile> GetAutosarProjectFileRefs()
         {
             if (this.AutosarProjectFileRefs.Any() || !this.IsSplitable)

@@ -491,18 +491,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         }
         
         /// <summary>
-        /// Descriptor of the property UniqueAutosarProjectFileAssignment as static descriptor
-        /// </summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public static IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic
-        {
-            get
-            {
-                return CollectableElementStatic.UniqueAutosarProjectFileAssignment ?? (CollectableElementStatic.UniqueAutosarProjectFileAssignment = new ReadOnlyPropertyDescriptorStatic("UniqueAutosarProjectFileAssignment"));
-            }
-        }
-        
-        /// <summary>
         /// Returns all AUTOSAR project file refs for an element
         /// </summary>
         /// <returns>list of AUTOSAR project file refs</returns>
