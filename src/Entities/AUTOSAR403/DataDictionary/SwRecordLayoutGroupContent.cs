@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml;
@@ -70,26 +69,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 
         /// <summary>
         /// Deep copy of <paramref name="source"/> contained in <paramref name="newOwner"/>: the base
-        /// class copies the three lists; the mixed content then takes the copies in the source's order.
+        /// class copies the three lists, then the mixed content in the source's order.
         /// </summary>
         protected SwRecordLayoutGroupContent(SwRecordLayoutGroupContent source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
-            IList<MixedContentElement> entries = OpenAccessEnhancedGetmixedContent(this);
-            entries.Clear();
-            foreach (MixedContentElement entry in OpenAccessEnhancedGetmixedContent(source))
-            {
-                IList sourceItems = source.Items(entry.ArAttribute);
-                IList items = this.Items(entry.ArAttribute);
-                for (int i = 0; i < sourceItems.Count && i < items.Count; i++)
-                {
-                    if (ReferenceEquals(sourceItems[i], entry.Value))
-                    {
-                        entries.Add(new MixedContentElement(entry.ArAttribute, items[i]));
-                        break;
-                    }
-                }
-            }
         }
 
         /// <summary>The children in document order.</summary>
@@ -193,22 +177,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
                     child.WriteToXml(writer);
                     writer.WriteEndElement();
                 }
-            }
-        }
-
-        /// <summary>The list of the property named <paramref name="arAttribute"/>.</summary>
-        private IList Items(string arAttribute)
-        {
-            switch (arAttribute)
-            {
-                case "SwRecordLayoutRef":
-                    return (IList)OpenAccessEnhancedGetswRecordLayoutRef(this);
-                case "SwRecordLayoutV":
-                    return (IList)OpenAccessEnhancedGetswRecordLayoutV(this);
-                case "SwRecordLayoutGroup":
-                    return (IList)OpenAccessEnhancedGetswRecordLayoutGroup(this);
-                default:
-                    return new object[0];
             }
         }
 
