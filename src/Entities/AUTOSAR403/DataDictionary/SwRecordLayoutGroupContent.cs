@@ -164,17 +164,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
             base.WriteToXml(writer);
             foreach (MixedContentElement entry in OpenAccessEnhancedGetmixedContent(this))
             {
-                if (entry.Value is ObjectReference reference)
-                {
-                    if (!string.IsNullOrEmpty(reference.ReferenceState.ExportInformation.Path))
-                    {
-                        XmlReaderHelper.WriteObjectReference(writer, reference, entry.XmlElementName());
-                    }
-                }
-                else if (entry.Value is BaseElement child)
+                if (!(entry.Value is ObjectReference reference) || !string.IsNullOrEmpty(reference.ReferenceState.ExportInformation.Path))
                 {
                     writer.WriteStartElement(entry.XmlElementName());
-                    child.WriteToXml(writer);
+                    XmlReaderHelper.WriteMixedContent(entry, writer);
                     writer.WriteEndElement();
                 }
             }

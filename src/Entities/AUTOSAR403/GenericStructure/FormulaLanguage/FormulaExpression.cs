@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
@@ -159,22 +158,6 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.FormulaLanguage
                     }
 
                     reader.Read();
-                }
-            }
-        }
-
-        /// <summary>Writes mixed content: text as text, references as their reference elements.</summary>
-        protected static void WriteFormulaContent(XmlWriter writer, IEnumerable<MixedContentElement> content)
-        {
-            foreach (MixedContentElement entry in content)
-            {
-                if (entry.Value is ObjectReference reference)
-                {
-                    writer.WriteObjectReference(reference, entry.XmlElementName());
-                }
-                else
-                {
-                    XmlReaderHelper.WriteMixedContent(entry, writer);
                 }
             }
         }

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Xml;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.SPI.dataobjects;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.FormulaLanguage;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
@@ -96,7 +97,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.VariantHandling
         public override void WriteToXml(XmlWriter writer)
         {
             base.WriteToXml(writer);
-            WriteFormulaContent(writer, OpenAccessEnhancedGetmixedContent(this));
+            MixedTextXml.Write(writer, OpenAccessEnhancedGetmixedContent(this));
         }
 
         public override void ReadXmlAttributes(XmlReader reader)
