@@ -6,6 +6,7 @@ using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTyp
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Diverse
 {
@@ -54,14 +55,7 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Diverse
             IARPackage package = null;
             foreach (var name in PathLevels())
             {
-                var packages = package == null ? rootElement.ArPackages : package.ArPackages;
-                var level = packages.FirstOrDefault(p => p.ShortName.Value == name);
-                if (level == null)
-                {
-                    level = packages.AddNew();
-                    level.ShortName.Set(name);
-                }
-                package = level;
+                package = CreateOrGetPackage(package == null ? rootElement.ArPackages : package.ArPackages, name);
             }
             return package;
         }
@@ -82,13 +76,7 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Diverse
         /// </summary>
         public static IImplementationDataType CreateOrGetBlockIdDataType(IAutosar rootElement)
         {
-            var auxPackage = GetExistingAuxPackage(rootElement) ?? CreateAuxPackage(rootElement);
-            var dataTypePackage = auxPackage.ArPackages.FirstOrDefault(p => p.ShortName.Value == DataTypePackageName);
-            if (dataTypePackage == null)
-            {
-                dataTypePackage = auxPackage.ArPackages.AddNew();
-                dataTypePackage.ShortName.Set(DataTypePackageName);
-            }
+            var dataTypePackage = CreateOrGetPackage(CreateAuxPackage(rootElement).ArPackages, DataTypePackageName);
             var idt = dataTypePackage.Elements.OfType<IImplementationDataType>().FirstOrDefault(i => i.ShortName.Value == BlockIdTypeName);
             if (idt != null)
             {
@@ -124,6 +112,17 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.Diverse
         private static IEnumerable<string> PathLevels()
         {
             return AuxPackagePath.Split('/').Where(level => !string.IsNullOrWhiteSpace(level));
+        }
+
+        private static IARPackage CreateOrGetPackage(ICreateableListDescriptor<IARPackage> packages, string name)
+        {
+            var package = packages.FirstOrDefault(p => p.ShortName.Value == name);
+            if (package == null)
+            {
+                package = packages.AddNew();
+                package.ShortName.Set(name);
+            }
+            return package;
         }
 
         private static IEnumerable<IARPackage> AllPackages(IEnumerable<IARPackage> packages)
