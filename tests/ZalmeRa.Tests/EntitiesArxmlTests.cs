@@ -51,6 +51,18 @@ namespace torneTec.ZalmeRa.Tests
             return text.ToString();
         }
 
+        private static string WriteFragment(BaseElement element)
+        {
+            var text = new StringBuilder();
+            using (var writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+            {
+                writer.WriteStartElement("X", "http://autosar.org/schema/r4.0");
+                element.WriteToXml(writer);
+            }
+
+            return text.ToString();
+        }
+
         [Fact]
         public void ReadsPackagesAndWritesThemBack()
         {
@@ -151,14 +163,7 @@ namespace torneTec.ZalmeRa.Tests
             ICloneProtocol protocol = null;
             var copy = ((BaseElement)package.Elements.Single()).DeepCopy<BaseElement>(ref protocol, package);
 
-            var text = new StringBuilder();
-            using (var writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
-            {
-                writer.WriteStartElement("X", "http://autosar.org/schema/r4.0");
-                copy.WriteToXml(writer);
-            }
-
-            Assert.Contains(values, text.ToString());
+            Assert.Contains(values, WriteFragment(copy));
         }
 
         [Fact]
@@ -178,22 +183,10 @@ namespace torneTec.ZalmeRa.Tests
             Assert.Contains(description, Write(root));
 
             var copy = (SenderReceiverInterface)((SenderReceiverInterface)root.ArPackages.Single().Elements.First()).DeepCopyForSystemExtract();
-            string WriteCopy()
-            {
-                var text = new StringBuilder();
-                using (var writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
-                {
-                    writer.WriteStartElement("X", "http://autosar.org/schema/r4.0");
-                    copy.WriteToXml(writer);
-                }
-
-                return text.ToString();
-            }
-
-            Assert.Contains("<SW-DATA-DEPENDENCY-ARGS>" + offset + raw + "</SW-DATA-DEPENDENCY-ARGS>", WriteCopy());
+            Assert.Contains("<SW-DATA-DEPENDENCY-ARGS>" + offset + raw + "</SW-DATA-DEPENDENCY-ARGS>", WriteFragment(copy));
             var args = (SwDataDependencyArgs)((SwDataDependency)((VariableDataPrototype)copy.DataElements.Single()).SwDataDefProps.Value.SwDataDefPropsVariants.Single().SwDataDependency.Value).SwDataDependencyArgs.Value;
             args.McDataInstanceRef.Remove(args.McDataInstanceRef.First());
-            Assert.Contains("<SW-DATA-DEPENDENCY-ARGS>" + raw + "</SW-DATA-DEPENDENCY-ARGS>", WriteCopy());
+            Assert.Contains("<SW-DATA-DEPENDENCY-ARGS>" + raw + "</SW-DATA-DEPENDENCY-ARGS>", WriteFragment(copy));
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
@@ -49,8 +48,7 @@ namespace torneTec.ZalmeRa.Tests
 
         private static (AutosarProjectFile, AutosarProjectFile) ReadTwo(string first, string second)
         {
-            var a = new AutosarProjectFile("a.arxml", f => new Autosar(f));
-            a.Read(XDocument.Parse(first), false);
+            var a = CompositionTests.Read(first);
             var b = new AutosarProjectFile("b.arxml", f => a.Root);
             b.Read(XDocument.Parse(second), false);
 
