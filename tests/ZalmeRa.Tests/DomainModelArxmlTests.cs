@@ -75,6 +75,20 @@ namespace torneTec.ZalmeRa.Tests
         }
 
         [Fact]
+        public void PortAssignmentAndMcDataInstanceWithOnlyASymbolAreWrittenBackAsRead()
+        {
+            string input = Ns +
+                "<COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE><SHORT-NAME>Swc</SHORT-NAME><INTERNAL-BEHAVIORS><SWC-INTERNAL-BEHAVIOR><SHORT-NAME>Ib</SHORT-NAME>" +
+                "<SERVICE-DEPENDENCYS><SWC-SERVICE-DEPENDENCY><SHORT-NAME>D</SHORT-NAME><ASSIGNED-PORTS><ROLE-BASED-PORT-ASSIGNMENT>" +
+                "<PORT-PROTOTYPE-REF DEST=\"R-PORT-PROTOTYPE\">/P/Swc/Dcm</PORT-PROTOTYPE-REF><ROLE>DataServices</ROLE></ROLE-BASED-PORT-ASSIGNMENT>" +
+                "</ASSIGNED-PORTS></SWC-SERVICE-DEPENDENCY></SERVICE-DEPENDENCYS></SWC-INTERNAL-BEHAVIOR></INTERNAL-BEHAVIORS></COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE>" +
+                "<SWC-IMPLEMENTATION><SHORT-NAME>Impl</SHORT-NAME><MC-SUPPORT><MC-VARIABLE-INSTANCES><MC-DATA-INSTANCE><SHORT-NAME>Plain</SHORT-NAME>" +
+                "<SYMBOL>Ctrl_Plain</SYMBOL></MC-DATA-INSTANCE></MC-VARIABLE-INSTANCES></MC-SUPPORT></SWC-IMPLEMENTATION>" + End;
+
+            Assert.Equal(input, XDocument.Parse(Write(Read(input))).Root.ToString(SaveOptions.DisableFormatting));
+        }
+
+        [Fact]
         public void ClassicContentOfEveryRegisteredElementClassIsWrittenBackAsItWasRead()
         {
             XDocument input;

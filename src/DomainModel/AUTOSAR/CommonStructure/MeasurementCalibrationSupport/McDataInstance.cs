@@ -1923,6 +1923,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
             {
                 return true;
             }
+            if (!splitKeyList.Contains("SYMBOL") && node.Element(ns + "SYMBOL") != null)
+            {
+                return true;
+            }
             return !splitKeyList.Contains("VARIATION-POINT") && node.Element(ns + "VARIATION-POINT") != null;
         }
 
@@ -1965,6 +1969,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
                 return true;
             }
             if (!splitKeyList.Contains(RptImplPolicy) && RptImplPolicy.Value != null)
+            {
+                return true;
+            }
+            if (!splitKeyList.Contains(Symbol) && Symbol.Value != null)
             {
                 return true;
             }

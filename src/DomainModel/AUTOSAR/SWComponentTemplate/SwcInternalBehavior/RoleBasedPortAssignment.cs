@@ -75,6 +75,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// <inheritdoc/>
         protected override string RoleRefTag => "PORT-PROTOTYPE-REF";
         
+        /// <inheritdoc/>
+        protected override bool RoleRefBeforeRole => true;
+        
         /// <summary>
         /// Creates an element for copying with a certain owner and a certain copy protocol
         /// </summary>

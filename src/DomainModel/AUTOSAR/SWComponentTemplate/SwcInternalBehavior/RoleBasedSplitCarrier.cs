@@ -172,6 +172,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
         /// </summary>
         protected abstract string RoleRefTag { get; }
         
+        /// <summary>
+        /// Gets whether the schema puts the reference to the element that plays the role before the ROLE.
+        /// </summary>
+        protected virtual bool RoleRefBeforeRole => false;
+        
         [GeneratedCode("AR", "")]
         [DataMember(EmitDefaultValue=false, IsRequired=false)]
         private CreateablePropertyDescriptor<IVariationPoint, VariationPoint> variationPointDescriptor;
@@ -295,6 +300,10 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             splitKeyList = new HashSet<IBaseDescriptor>();
             this.FillSplitKeyList(splitKeyList);
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
+            if (RoleRefBeforeRole)
+            {
+                WriteRoleRef(writer, writeNonSplits, splitKeyList);
+            }
             if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(this.Role)))
             {
                 if (!string.IsNullOrEmpty(this.RoleBlueprintValue.Value) || !string.IsNullOrEmpty(this.RoleNamePattern.Value))
@@ -319,12 +328,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                     writer.WriteElementString("ROLE", this.Role.Value);
                 }
             }
-            if (!string.IsNullOrEmpty(this.RoleRef.AUTOSARReference.ExportInformation.Path))
+            if (!RoleRefBeforeRole)
             {
-                if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(this.RoleRef)))
-                {
-                        XmlReaderHelper.WriteObjectReference(writer, RoleRef.AUTOSARReference, RoleRefTag);
-                }
+                WriteRoleRef(writer, writeNonSplits, splitKeyList);
             }
             if (VariationPoint.Value != null)
             {
@@ -333,6 +339,20 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                     writer.WriteStartElement("VARIATION-POINT");
                     VariationPoint.Value.WriteToXml(writer, autosarProjectFile, writeNonSplits);
                     writer.WriteEndElement();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Writes the reference to the element that plays the role.
+        /// </summary>
+        private void WriteRoleRef(XmlWriter writer, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+        {
+            if (!string.IsNullOrEmpty(this.RoleRef.AUTOSARReference.ExportInformation.Path))
+            {
+                if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(this.RoleRef)))
+                {
+                        XmlReaderHelper.WriteObjectReference(writer, RoleRef.AUTOSARReference, RoleRefTag);
                 }
             }
         }
