@@ -101,5 +101,22 @@ namespace torneTec.ZalmeRa.Tests
 
             Assert.Equal(input.Root.ToString(), XDocument.Parse(Write(file)).Root.ToString());
         }
+
+        [Fact]
+        public void VariableInImplementationDataTypeIsReadWithoutAndWithItsPortReference()
+        {
+            foreach (string port in new[] { "", "<PORT-PROTOTYPE-REF DEST=\"R-PORT-PROTOTYPE\">/P/Swc/In</PORT-PROTOTYPE-REF>" })
+            {
+                string input = Ns + "<COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE><SHORT-NAME>Swc</SHORT-NAME><INTERNAL-BEHAVIORS><SWC-INTERNAL-BEHAVIOR>" +
+                    "<SHORT-NAME>IB</SHORT-NAME><RUNNABLES><RUNNABLE-ENTITY><SHORT-NAME>Run</SHORT-NAME><DATA-READ-ACCESSS><VARIABLE-ACCESS>" +
+                    "<SHORT-NAME>Read</SHORT-NAME><ACCESSED-VARIABLE><AUTOSAR-VARIABLE-IN-IMPL-DATATYPE>" + port +
+                    "<ROOT-VARIABLE-DATA-PROTOTYPE-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/SRI/Value</ROOT-VARIABLE-DATA-PROTOTYPE-REF>" +
+                    "<TARGET-DATA-PROTOTYPE-REF DEST=\"IMPLEMENTATION-DATA-TYPE-ELEMENT\">/P/T/a</TARGET-DATA-PROTOTYPE-REF>" +
+                    "</AUTOSAR-VARIABLE-IN-IMPL-DATATYPE></ACCESSED-VARIABLE></VARIABLE-ACCESS></DATA-READ-ACCESSS></RUNNABLE-ENTITY></RUNNABLES>" +
+                    "</SWC-INTERNAL-BEHAVIOR></INTERNAL-BEHAVIORS></COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE>" + End;
+
+                Assert.Equal(XDocument.Parse(input).Root.ToString(), XDocument.Parse(Write(Read(input))).Root.ToString());
+            }
+        }
 }
 }

@@ -12,7 +12,7 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
     /// </summary>
     /// <typeparam name="T">Interface type of the target.</typeparam>
     [DataContract(IsReference = true)]
-    public class ARPropertyDescriptor<T> : BaseDescriptor, IARPropertyDescriptor<T>
+    public class ARPropertyDescriptor<T> : BaseDescriptor, IARPropertyDescriptor<T>, IPropertyDescriptor<T>
         where T : class
     {
         [DataMember(EmitDefaultValue = false)]
@@ -145,6 +145,18 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         public void Clear()
         {
             this.Set(null);
+        }
+
+        /// <inheritdoc/>
+        public ElementCheckResult TryClear()
+        {
+            return this.TrySet(null);
+        }
+
+        /// <inheritdoc/>
+        public ElementCheckResult CheckClear()
+        {
+            return this.CheckSet(null);
         }
 
         /// <inheritdoc/>

@@ -185,7 +185,7 @@ namespace  torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalB
             }
             if (clearNonSplits)
             {
-                ((torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<ArVariableInImplementationDataInstanceRefSubtypes.IContextDataPrototypeRefs>)this.ContextDataPrototypeRefs).Clear();
+                this.ContextDataPrototypeRefs.Clear();
             }
             childElement = node.Element(node.Name.Namespace + "CONTEXT-DATA-PROTOTYPE-REFS");
             if (childElement != null)
@@ -268,7 +268,7 @@ namespace  torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalB
             }
             if (!splitKeyList.Contains(ContextDataPrototypeRefs))
             {
-                ((torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors.IListDescriptor<ArVariableInImplementationDataInstanceRefSubtypes.IContextDataPrototypeRefs>)this.ContextDataPrototypeRefs).Clear();
+                this.ContextDataPrototypeRefs.Clear();
             }
             if (!splitKeyList.Contains(TargetDataPrototypeRef))
             {
