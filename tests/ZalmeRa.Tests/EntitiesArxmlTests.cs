@@ -190,6 +190,39 @@ namespace torneTec.ZalmeRa.Tests
         }
 
         [Fact]
+        public void DltEcuStateFunctionInhibitionAndTimeBaseNeedsOfAServiceDependencyAreWrittenBack()
+        {
+            string dependencies = string.Concat(new[] { "DLT-USER-NEEDS", "ECU-STATE-MGR-USER-NEEDS", "FUNCTION-INHIBITION-NEEDS", "SYNC-TIME-BASE-MGR-USER-NEEDS" }.Select((tag, i) =>
+                "<SWC-SERVICE-DEPENDENCY><SHORT-NAME>D" + i + "</SHORT-NAME><SERVICE-NEEDS><" + tag + "><SHORT-NAME>N" + i + "</SHORT-NAME></" + tag + "></SERVICE-NEEDS></SWC-SERVICE-DEPENDENCY>"));
+            AUTOSAR root = Read(CompositionTests.Ns + "<APPLICATION-SW-COMPONENT-TYPE><SHORT-NAME>Swc</SHORT-NAME><INTERNAL-BEHAVIORS><SWC-INTERNAL-BEHAVIOR>" +
+                "<SHORT-NAME>Ib</SHORT-NAME><SERVICE-DEPENDENCYS>" + dependencies + "</SERVICE-DEPENDENCYS></SWC-INTERNAL-BEHAVIOR></INTERNAL-BEHAVIORS>" +
+                "</APPLICATION-SW-COMPONENT-TYPE>" + CompositionTests.End);
+
+            Assert.Contains(dependencies, Write(root));
+        }
+
+        [Fact]
+        public void ScaleConstraintWithoutValidityIsWrittenWithoutIt()
+        {
+            const string constraints = "<SCALE-CONSTRS><SCALE-CONSTR><SHORT-LABEL>Normal</SHORT-LABEL></SCALE-CONSTR>" +
+                "<SCALE-CONSTR VALIDITY=\"NOT-AVAILABLE\"><SHORT-LABEL>Off</SHORT-LABEL></SCALE-CONSTR></SCALE-CONSTRS>";
+            AUTOSAR root = Read(CompositionTests.Ns + "<DATA-CONSTR><SHORT-NAME>DC</SHORT-NAME><DATA-CONSTR-RULES><DATA-CONSTR-RULE><PHYS-CONSTRS>" +
+                constraints + "</PHYS-CONSTRS></DATA-CONSTR-RULE></DATA-CONSTR-RULES></DATA-CONSTR>" + CompositionTests.End);
+
+            Assert.Contains(constraints, Write(root));
+        }
+
+        [Fact]
+        public void InlineElementsOfALongNameAndADescAreWrittenBackWithTheirAttributesAndChildren()
+        {
+            const string text = "<LONG-NAME><L-4 L=\"EN\">Demo <E TYPE=\"BOLD\">package</E> in <TT TYPE=\"CODE\">Demo</TT><IE><L-2 L=\"EN\">demo</L-2></IE></L-4></LONG-NAME>" +
+                "<DESC><L-2 L=\"EN\">See <XREF><LABEL-1>the type</LABEL-1><REFERRABLE-REF DEST=\"SW-BASE-TYPE\">/Demo/Sub/uint8</REFERRABLE-REF></XREF>.</L-2></DESC>";
+            AUTOSAR root = Read(Document.Replace("<LONG-NAME><L-4 L=\"EN\">Demo package</L-4></LONG-NAME>", text));
+
+            Assert.Contains(text, Write(root));
+        }
+
+        [Fact]
         public void ClassicContentOfEveryRegisteredElementClassIsPersistedAndWrittenBackAsItWasRead()
         {
             string input;

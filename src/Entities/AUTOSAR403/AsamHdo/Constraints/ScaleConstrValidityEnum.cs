@@ -5,6 +5,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Constraints
     /// </summary>
     public enum ScaleConstrValidityEnum
     {
+        /// <summary>No validity is set; none is written.</summary>
+        NotSet,
+
         /// <summary>NOT-AVAILABLE</summary>
         NotAvailable,
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Xml;
@@ -10,7 +11,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel
 {
     /// <summary>
     /// Reads and writes the mixed content of a text element: its text, and each inline element
-    /// (TT, E, SUP, SUB...) as an entry named after its tag that holds the inline element's text.
+    /// (TT, E, SUP, SUB...) as an entry named after its tag that holds the inline element as XML text
+    /// (see <see cref="XmlFragment"/>), with its attributes and children as read.
     /// </summary>
     internal static class MixedTextXml
     {
@@ -28,7 +30,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel
                 if (reader.NodeType == XmlNodeType.Element)
                 {
                     string attribute = string.Concat(reader.LocalName.Split('-').Select(w => w.Substring(0, 1) + w.Substring(1).ToLowerInvariant()));
-                    content.Add(attribute, ((XElement)XNode.ReadFrom(reader)).Value);
+                    content.Add(attribute, XNode.ReadFrom(reader).ToString(SaveOptions.DisableFormatting));
                 }
                 else
                 {
@@ -42,12 +44,18 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel
             }
         }
 
-        /// <summary>Writes the text entries as text and the other entries as their inline elements.</summary>
+        /// <summary>Writes the text entries as text, the inline elements kept as XML text as they were read, and the other entries as their elements.</summary>
         internal static void Write(XmlWriter writer, IEnumerable<MixedContentElement> content)
         {
             foreach (MixedContentElement entry in content)
             {
                 bool inline = entry.ArAttribute != MixedContentElement.TextAttribute;
+                if (inline && entry.Value is string fragment)
+                {
+                    XmlFragment.Write(writer, fragment);
+                    continue;
+                }
+
                 if (inline)
                 {
                     writer.WriteStartElement(entry.XmlElementName());

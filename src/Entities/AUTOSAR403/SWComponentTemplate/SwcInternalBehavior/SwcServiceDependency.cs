@@ -35,6 +35,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
             { XmlNames.ElementName(typeof(DiagnosticIoControlNeeds)), owner => new DiagnosticIoControlNeeds(owner) },
             { XmlNames.ElementName(typeof(DiagnosticRoutineNeeds)), owner => new DiagnosticRoutineNeeds(owner) },
             { XmlNames.ElementName(typeof(DiagnosticValueNeeds)), owner => new DiagnosticValueNeeds(owner) },
+            { XmlNames.ElementName(typeof(DltUserNeeds)), owner => new DltUserNeeds(owner) },
+            { XmlNames.ElementName(typeof(EcuStateMgrUserNeeds)), owner => new EcuStateMgrUserNeeds(owner) },
+            { XmlNames.ElementName(typeof(FunctionInhibitionNeeds)), owner => new FunctionInhibitionNeeds(owner) },
             { XmlNames.ElementName(typeof(NvBlockNeeds)), owner => new NvBlockNeeds(owner) },
             { XmlNames.ElementName(typeof(ObdControlServiceNeeds)), owner => new ObdControlServiceNeeds(owner) },
             { XmlNames.ElementName(typeof(ObdInfoServiceNeeds)), owner => new ObdInfoServiceNeeds(owner) },
@@ -42,6 +45,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
             { XmlNames.ElementName(typeof(ObdPidServiceNeeds)), owner => new ObdPidServiceNeeds(owner) },
             { XmlNames.ElementName(typeof(ObdRatioServiceNeeds)), owner => new ObdRatioServiceNeeds(owner) },
             { XmlNames.ElementName(typeof(SupervisedEntityNeeds)), owner => new SupervisedEntityNeeds(owner) },
+            { XmlNames.ElementName(typeof(SyncTimeBaseMgrUserNeeds)), owner => new SyncTimeBaseMgrUserNeeds(owner) },
         };
 
         private IList<RoleBasedDataAssignment> assignedDatas = new List<RoleBasedDataAssignment>();
