@@ -118,5 +118,26 @@ namespace torneTec.ZalmeRa.Tests
                 Assert.Equal(XDocument.Parse(input).Root.ToString(), XDocument.Parse(Write(Read(input))).Root.ToString());
             }
         }
+
+        [Fact]
+        public void AbsentEnumValuesBulkNvDataAndParagraphAttributesAreWrittenBackAsTheyWereRead()
+        {
+            XDocument input = XDocument.Parse(
+                "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE><SHORT-NAME>P</SHORT-NAME>" +
+                "<INTRODUCTION><P HELP-ENTRY=\"help1\" KEEP-WITH-PREVIOUS=\"KEEP\"><L-1 L=\"EN\">Text</L-1></P></INTRODUCTION>" +
+                "<ELEMENTS><NV-BLOCK-SW-COMPONENT-TYPE><SHORT-NAME>NvBlk</SHORT-NAME><PORTS><R-PORT-PROTOTYPE><SHORT-NAME>In</SHORT-NAME>" +
+                "<SENDER-RECEIVER-ANNOTATIONS><RECEIVER-ANNOTATION><ANNOTATION-ORIGIN>NoKinds</ANNOTATION-ORIGIN></RECEIVER-ANNOTATION>" +
+                "</SENDER-RECEIVER-ANNOTATIONS><REQUIRED-COM-SPECS><NONQUEUED-RECEIVER-COM-SPEC><HANDLE-NEVER-RECEIVED>false</HANDLE-NEVER-RECEIVED>" +
+                "</NONQUEUED-RECEIVER-COM-SPEC></REQUIRED-COM-SPECS></R-PORT-PROTOTYPE></PORTS>" +
+                "<BULK-NV-DATA-DESCRIPTORS><BULK-NV-DATA-DESCRIPTOR><SHORT-NAME>Bulk</SHORT-NAME><BULK-NV-BLOCK><SHORT-NAME>Block</SHORT-NAME>" +
+                "</BULK-NV-BLOCK><NV-BLOCK-DATA-MAPPINGS><NV-BLOCK-DATA-MAPPING><NV-RAM-BLOCK-ELEMENT>" +
+                "<LOCAL-VARIABLE-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/NvBlk/Bulk/Block</LOCAL-VARIABLE-REF></NV-RAM-BLOCK-ELEMENT>" +
+                "</NV-BLOCK-DATA-MAPPING></NV-BLOCK-DATA-MAPPINGS></BULK-NV-DATA-DESCRIPTOR></BULK-NV-DATA-DESCRIPTORS>" +
+                "</NV-BLOCK-SW-COMPONENT-TYPE></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>");
+
+            AutosarProjectFile file = Read(input.ToString());
+
+            Assert.Equal(input.Root.ToString(), XDocument.Parse(Write(file)).Root.ToString());
+        }
 }
 }

@@ -6,6 +6,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
     public enum DataLimitKindEnum
     {
         /// <summary>
+        /// No limit kind is given.
+        /// </summary>
+        Undefined,
+
+        /// <summary>
         /// NONE: no limit.
         /// </summary>
         NONE,

@@ -6,7 +6,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.ApplicationAt
     public enum ProcessingKindEnum
     {
         /// <summary>
-        /// NONE: no processing is given.
+        /// No processing kind is given.
+        /// </summary>
+        Undefined,
+
+        /// <summary>
+        /// NONE: the value is not processed.
         /// </summary>
         NONE,
 

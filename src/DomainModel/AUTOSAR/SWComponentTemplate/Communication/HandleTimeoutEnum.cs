@@ -6,6 +6,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
     public enum HandleTimeoutEnum
     {
         /// <summary>
+        /// No handle timeout type is given.
+        /// </summary>
+        Undefined,
+
+        /// <summary>
         /// NONE: nothing is done.
         /// </summary>
         NONE,

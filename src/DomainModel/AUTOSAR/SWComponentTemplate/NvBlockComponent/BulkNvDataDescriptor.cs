@@ -13,6 +13,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockComponent
 {
@@ -76,6 +77,60 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
         {
             get { return BulkNvDataDescriptorStatic.VariationPoint ?? (BulkNvDataDescriptorStatic.VariationPoint = new PropertyDescriptorStatic("VariationPoint")); }
 		}
+
+		/// <summary>
+		/// Gets the descriptor for the property <see cref="BulkNvBlock"/>
+		/// </summary>
+		[GeneratedCode("AR", "")]
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+		private CreateablePropertyDescriptor<IVariableDataPrototype, VariableDataPrototype> bulkNvBlockDescriptor;
+
+		[GeneratedCode("AR", "")]
+		public ICreateablePropertyDescriptor<IVariableDataPrototype> BulkNvBlock
+		{
+			get
+			{
+				bulkNvBlockDescriptor = bulkNvBlockDescriptor ?? new CreateablePropertyDescriptor<IVariableDataPrototype, VariableDataPrototype>();
+				if (!bulkNvBlockDescriptor.IsInitialized)
+				{
+					bulkNvBlockDescriptor.Initialize(this, BulkNvBlockStatic, () => new VariableDataPrototype(ElementNameHelper.CreateNewDefaultName(this, "BulkNvBlock"), this), true);
+				}
+				return bulkNvBlockDescriptor;
+			}
+		}
+
+		[GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic BulkNvBlockStatic
+        {
+            get { return BulkNvDataDescriptorStatic.BulkNvBlock ?? (BulkNvDataDescriptorStatic.BulkNvBlock = new PropertyDescriptorStatic("BulkNvBlock")); }
+		}
+
+		/// <summary>
+		/// Gets the descriptor for the property <see cref="NvBlockDataMappings"/>
+		/// </summary>
+		[GeneratedCode("AR", "")]
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+		private CreateableListDescriptor<INvBlockDataMapping, NvBlockDataMapping> nvBlockDataMappingsDescriptor;
+
+		[GeneratedCode("AR", "")]
+		public ICreateableListDescriptor<INvBlockDataMapping> NvBlockDataMappings
+		{
+			get
+			{
+				nvBlockDataMappingsDescriptor = nvBlockDataMappingsDescriptor ?? new CreateableListDescriptor<INvBlockDataMapping, NvBlockDataMapping>();
+				if (!nvBlockDataMappingsDescriptor.IsInitialized)
+				{
+					nvBlockDataMappingsDescriptor.Initialize(this, NvBlockDataMappingsStatic, () => new NvBlockDataMapping(this), true, 0, 255, false);
+				}
+				return nvBlockDataMappingsDescriptor;
+			}
+		}
+
+		[GeneratedCode("AR", "")]
+        public static IListDescriptorStatic NvBlockDataMappingsStatic
+        {
+            get { return BulkNvDataDescriptorStatic.NvBlockDataMappings ?? (BulkNvDataDescriptorStatic.NvBlockDataMappings = new ListDescriptorStatic("NvBlockDataMappings")); }
+		}
 		#endregion
 		#region copy
       /// <summary>
@@ -97,6 +152,43 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
          
          XElement nextProperty;
 
+         if ((nextProperty = node.Element(node.Name.Namespace + "BULK-NV-BLOCK")) != null)
+         {
+			if (BulkNvBlock.Value == null) {  BulkNvBlock.SetNew(false); BulkNvBlock.Value.Uuid.Set(null); }
+			((ARObject)BulkNvBlock.Value).ReadFromXml(nextProperty, ref atElement, protocol, true);
+         }
+         else if (clearNonSplits && BulkNvBlock.Value != null)
+         {
+            BulkNvBlock.Clear();
+         }
+
+         if ((nextProperty = node.Element(node.Name.Namespace + "NV-BLOCK-DATA-MAPPINGS")) != null)
+         {
+            ReferrablesDictionary dictionary = ReferrablesDictionary.InitializeSplittable(NvBlockDataMappings);
+            int foundIndex = 0;
+            int index = 0;
+            foreach (XElement element in nextProperty.Elements(nextProperty.Name.Namespace + "NV-BLOCK-DATA-MAPPING"))
+            {
+               ARObject mapping = dictionary.TryGetByKey(NvBlockDataMapping.ParseSplitKey(this, element), ref foundIndex);
+               if (mapping == null)
+               {
+                  mapping = (ARObject)NvBlockDataMappings.AddNew(false);
+                  dictionary.AddSplittable((ISplitCarrier)mapping);
+               }
+               mapping.TouchedByXmlRead = true;
+               mapping.ReadFromXml(element, ref atElement, protocol, true);
+               if (!NvBlockDataMappings.IsDefaultSorting && index != foundIndex && NvBlockDataMappings.TryMove((NvBlockDataMapping)mapping, index))
+               {
+                  dictionary.Move(foundIndex, index);
+               }
+               index++;
+            }
+         }
+         if (protocol.ImportMode() || !IsSplitable)
+         {
+            XmlReaderHelper.DeleteUntouched(NvBlockDataMappings, true);
+         }
+
          if ((nextProperty = node.Element(node.Name.Namespace + "VARIATION-POINT")) != null)
          {
 			if (VariationPoint.Value == null) {  VariationPoint.SetNew(false); }
@@ -117,6 +209,32 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
 
          base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList); 
 
+		if (BulkNvBlock.Value != null)
+		{
+			if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(BulkNvBlock)))
+			{
+				writer.WriteStartElement("BULK-NV-BLOCK");
+				BulkNvBlock.Value.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+				writer.WriteEndElement();
+			}
+		}
+		if (NvBlockDataMappings.Count > 0)
+		{
+			if (!IsSplitable || autosarProjectFile == null || NvBlockDataMappings.Any(i_ => i_.BelongsToAutosarProjectFile(autosarProjectFile)))
+			{
+				writer.WriteStartElement("NV-BLOCK-DATA-MAPPINGS");
+				foreach (INvBlockDataMapping i_ in NvBlockDataMappings)
+				{
+					if (!IsSplitable || autosarProjectFile == null || i_.BelongsToAutosarProjectFile(autosarProjectFile))
+					{
+						writer.WriteStartElement("NV-BLOCK-DATA-MAPPING");
+						i_.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+						writer.WriteEndElement();
+					}
+				}
+				writer.WriteEndElement();
+			}
+		}
 		if (VariationPoint.Value != null) 
 		{ 
 			if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(VariationPoint)))
@@ -195,6 +313,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
             }
             return uniqueAutosarProjectFileAssignmentDescriptor;
          }
+      }
+
+      public override IEnumerable<ISplittable> GetSplittables()
+      {
+         if (!IsSplitable) yield break;
+         foreach (ISplittable item in base.GetSplittables()) yield return item;
+         foreach (INvBlockDataMapping item in NvBlockDataMappings) yield return item;
       }
 
       [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -323,12 +448,14 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
       protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
       {
          base.InternalDeleteNonSplitProperties(splitKeyList);
+         if(!splitKeyList.Contains(BulkNvBlock)) { BulkNvBlock.Clear(); }
          if(!splitKeyList.Contains(VariationPoint)) { VariationPoint.Clear(); } 
       }
       
       protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
       {
          if (base.HasNonSplits(node, splitKeyList)) return true;
+         if(!splitKeyList.Contains("BULK-NV-BLOCK") && node.Element(node.Name.Namespace + "BULK-NV-BLOCK") != null){ return true; }
          if(!splitKeyList.Contains("VARIATION-POINT") && node.Element(node.Name.Namespace + "VARIATION-POINT") != null){ return true; } 
          return false;
       }
@@ -336,6 +463,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
       protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
       {
          if (base.HasNonSplits(splitKeyList)) return true;
+         if(!splitKeyList.Contains(BulkNvBlock) && BulkNvBlock.Value != null){ return true; }
          if(!splitKeyList.Contains(VariationPoint) && VariationPoint.Value != null){ return true; } 
          return false;
       }

@@ -15,9 +15,21 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.NvBlockCompon
 
         /// <summary>
         /// Gets the static instance for
+        /// <see cref="BulkNvDataDescriptor.BulkNvBlock"/>.
+        /// </summary>
+        public static IPropertyDescriptorStatic BulkNvBlock;
+
+        /// <summary>
+        /// Gets the static instance for
         /// <see cref="BulkNvDataDescriptor.MainSplitCarrierRef"/>.
         /// </summary>
         public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>
+        /// Gets the static instance for
+        /// <see cref="BulkNvDataDescriptor.NvBlockDataMappings"/>.
+        /// </summary>
+        public static IListDescriptorStatic NvBlockDataMappings;
 
         /// <summary>
         /// Gets the static instance for
