@@ -223,6 +223,36 @@ namespace torneTec.ZalmeRa.Tests
         }
 
         [Fact]
+        public void AnElementWithChildrenItsClassDoesNotReadIsLeftWholeAndItsParentReadsOn()
+        {
+            const string after = "<SW-VERSION>2.0.0</SW-VERSION><VENDOR-ID>42</VENDOR-ID>";
+            AUTOSAR root = Read(CompositionTests.Ns + "<SWC-IMPLEMENTATION><SHORT-NAME>Impl</SHORT-NAME><RESOURCE-CONSUMPTION><SHORT-NAME>Rc</SHORT-NAME>" +
+                "<MEMORY-USAGES><MEMORY-USAGE><SHORT-NAME>Mu</SHORT-NAME></MEMORY-USAGE></MEMORY-USAGES></RESOURCE-CONSUMPTION>" + after + "</SWC-IMPLEMENTATION>" + CompositionTests.End);
+            Assert.Contains("</RESOURCE-CONSUMPTION>" + after, Write(root));
+        }
+
+        [Fact]
+        public void ComparisonVariablesAreReadEachFromItsOwnTag()
+        {
+            const string variable = "<AUTOSAR-VARIABLE><AUTOSAR-VARIABLE-IREF><PORT-PROTOTYPE-REF DEST=\"R-PORT-PROTOTYPE\">/P/Swc/R</PORT-PROTOTYPE-REF>" +
+                "<TARGET-DATA-PROTOTYPE-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/SRI/Speed</TARGET-DATA-PROTOTYPE-REF></AUTOSAR-VARIABLE-IREF></AUTOSAR-VARIABLE>";
+            const string props = "<SW-COMPARISON-VARIABLES>" + variable + variable + "</SW-COMPARISON-VARIABLES><SW-HOST-VARIABLE>" + variable + "</SW-HOST-VARIABLE>";
+            AUTOSAR root = Read(CompositionTests.Ns + "<SENDER-RECEIVER-INTERFACE><SHORT-NAME>SRI</SHORT-NAME><DATA-ELEMENTS><VARIABLE-DATA-PROTOTYPE>" +
+                "<SHORT-NAME>Speed</SHORT-NAME><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS><SW-DATA-DEF-PROPS-CONDITIONAL>" + props +
+                "</SW-DATA-DEF-PROPS-CONDITIONAL></SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS></VARIABLE-DATA-PROTOTYPE></DATA-ELEMENTS></SENDER-RECEIVER-INTERFACE>" + CompositionTests.End);
+            Assert.Contains(props, Write(root));
+        }
+
+        [Fact]
+        public void AValueGroupKeepsItsLabelValuesAndNestedGroups()
+        {
+            const string values = "<SW-VALUES-PHYS><VG><LABEL><L-4 L=\"EN\">Row</L-4></LABEL><V>1</V><V>2</V><VT>three</VT><VG><V>4</V><V>5</V></VG></VG><VF>6</VF></SW-VALUES-PHYS>";
+            AUTOSAR root = Read(CompositionTests.Ns + "<CONSTANT-SPECIFICATION><SHORT-NAME>C</SHORT-NAME><VALUE-SPEC><APPLICATION-VALUE-SPECIFICATION>" +
+                "<SW-VALUE-CONT>" + values + "</SW-VALUE-CONT></APPLICATION-VALUE-SPECIFICATION></VALUE-SPEC></CONSTANT-SPECIFICATION>" + CompositionTests.End);
+            Assert.Contains(values, Write(root));
+        }
+
+        [Fact]
         public void ClassicContentOfEveryRegisteredElementClassIsPersistedAndWrittenBackAsItWasRead()
         {
             string input;

@@ -249,7 +249,7 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Core
                 : XmlReaderHelper.ReadIdentifiableHeader(reader, false);
             if (header != null)
             {
-                this.ReadFromXml(reader, header);
+                XmlReaderHelper.ReadContent(reader, header, () => this.ReadFromXml(reader, header));
             }
         }
 

@@ -20,7 +20,8 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
         /// <summary>
         /// Moves on past the current node: past the element the reader stands on (an empty one, or
         /// one that is not read), or out of the element whose content or end tag it stands in, to
-        /// the next content node.
+        /// the next content node. Right after <see cref="BaseElement.ReadFromXml(XmlReader)"/>, a
+        /// child that the element's class did not read is left with the element.
         /// </summary>
         public static void SkipOutToNext(this XmlReader reader)
         {
@@ -31,7 +32,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
 
             ReaderState state = States.GetOrCreateValue(reader);
             state.Normalize(reader);
-            if (reader.NodeType == XmlNodeType.Element)
+            int? readDepth = state.ReadDepth;
+            state.ReadDepth = null;
+            if (reader.NodeType == XmlNodeType.Element && reader.Depth != readDepth + 1)
             {
                 state.SkippedChildOfOpenElement = state.OpenDepths.Count > 0 && reader.Depth == state.OpenDepths.Peek() + 1;
                 reader.Skip();
@@ -138,18 +141,21 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
         /// True if a caller already stepped into the element of <paramref name="element"/>, a
         /// property's value (e.g. SW-ARRAYSIZE, SW-VALUES-PHYS, SW-DATA-DEPENDENCY-ARGS,
         /// SW-GENERIC-AXIS-DESC): the reader stands on its first child below a child of the
-        /// innermost open element. A list item, or a value whose kind its tag names (in VALUE-SPEC
-        /// or INIT-VALUE), stands on its own start tag there. The element stepped into is then
-        /// open for the holder's reads.
+        /// innermost open element, or straight inside it for a value without an element of its
+        /// own (the values of a VG). A list item, or a value whose kind its tag names (in
+        /// VALUE-SPEC or INIT-VALUE) or whose property's tag it is (AUTOSAR-VARIABLE in
+        /// SW-COMPARISON-VARIABLES), stands on its own start tag there. The element stepped into
+        /// is then open for the holder's reads.
         /// </summary>
         internal static bool StandsInValues(XmlReader reader, BaseElement element)
         {
             ReaderState state = States.GetOrCreateValue(reader);
             reader.MoveToContent();
             state.Normalize(reader);
-            if (reader.NodeType != XmlNodeType.Element || state.OpenDepths.Count == 0 || reader.Depth <= state.OpenDepths.Peek() + 1
+            BaseDescriptor property = element.Owner?.Descriptors.OfType<IPropertyDescriptor<object>>().OfType<BaseDescriptor>().FirstOrDefault(d => d.ContainedElements.Contains(element));
+            if (reader.NodeType != XmlNodeType.Element || state.OpenDepths.Count == 0 || reader.Depth <= state.OpenDepths.Peek()
                 || reader.LocalName == XmlNames.ElementName(element.GetType())
-                || element.Owner?.Descriptors.OfType<IPropertyDescriptor<object>>().OfType<BaseDescriptor>().Any(d => d.ContainedElements.Contains(element)) != true)
+                || property == null || reader.LocalName == XmlNames.ToXmlName(property.Name))
             {
                 return false;
             }
@@ -157,6 +163,19 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
             state.OpenDepths.Push(reader.Depth - 1);
             state.ListItemDepths.Remove(reader.Depth - 1);
             return true;
+        }
+
+        /// <summary>
+        /// Reads with <paramref name="readContent"/> the content of the element whose header was
+        /// read (or whose content a caller stepped into); the next <see cref="SkipOutToNext"/> then
+        /// leaves that element, with the children that its class did not read.
+        /// </summary>
+        internal static void ReadContent(XmlReader reader, IdentifiableHeader header, Action readContent)
+        {
+            ReaderState state = States.GetOrCreateValue(reader);
+            int? depth = header.IsEmpty ? (int?)null : state.OpenDepths.Peek();
+            readContent();
+            state.ReadDepth = depth;
         }
 
         /// <summary>
@@ -447,6 +466,9 @@ namespace torneTec.ZalmeRa.Entities.EntityFoundation.Xml
 
             /// <summary>True right after <see cref="SkipOutToNext"/> passed over a child of the innermost open element.</summary>
             public bool SkippedChildOfOpenElement { get; set; }
+
+            /// <summary>The depth of the element that <see cref="ReadContent"/> read last, until the next <see cref="SkipOutToNext"/>.</summary>
+            public int? ReadDepth { get; set; }
 
             /// <summary>Forgets the open elements that the reader already left (by other means than these helpers).</summary>
             public void Normalize(XmlReader reader)
