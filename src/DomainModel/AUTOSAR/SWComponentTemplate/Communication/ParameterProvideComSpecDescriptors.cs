@@ -1,7 +1,4 @@
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
 {
@@ -13,67 +10,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
         /// <summary>
         /// The descriptor of <see cref="ParameterProvideComSpec.InitValue"/>.
         /// </summary>
-        public interface IInitValueDescriptor : IPropertyDescriptor<IValueSpecification>
+        public interface IInitValueDescriptor : IValueSpecificationPropertyDescriptor
         {
-            /// <summary>
-            /// Creates a new ApplicationAssocMapValueSpecification and sets it as the value.
-            /// </summary>
-            IApplicationAssocMapValueSpecification SetNewApplicationAssocMapValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new ApplicationRuleBasedValueSpecification and sets it as the value.
-            /// </summary>
-            IApplicationRuleBasedValueSpecification SetNewApplicationRuleBasedValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new ApplicationValueSpecification and sets it as the value.
-            /// </summary>
-            IApplicationValueSpecification SetNewApplicationValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new ArrayValueSpecification and sets it as the value.
-            /// </summary>
-            IArrayValueSpecification SetNewArrayValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new CompositeRuleBasedValueSpecification and sets it as the value.
-            /// </summary>
-            ICompositeRuleBasedValueSpecification SetNewCompositeRuleBasedValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new ConstantReference and sets it as the value.
-            /// </summary>
-            IConstantReference SetNewConstantReference(bool configure=false);
-
-            /// <summary>
-            /// Creates a new NotAvailableValueSpecification and sets it as the value.
-            /// </summary>
-            INotAvailableValueSpecification SetNewNotAvailableValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new NumericalRuleBasedValueSpecification and sets it as the value.
-            /// </summary>
-            INumericalRuleBasedValueSpecification SetNewNumericalRuleBasedValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new NumericalValueSpecification and sets it as the value.
-            /// </summary>
-            INumericalValueSpecification SetNewNumericalValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new RecordValueSpecification and sets it as the value.
-            /// </summary>
-            IRecordValueSpecification SetNewRecordValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new ReferenceValueSpecification and sets it as the value.
-            /// </summary>
-            IReferenceValueSpecification SetNewReferenceValueSpecification(bool configure=false);
-
-            /// <summary>
-            /// Creates a new TextValueSpecification and sets it as the value.
-            /// </summary>
-            ITextValueSpecification SetNewTextValueSpecification(bool configure=false);
         }
     }
 }
