@@ -209,9 +209,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             #region TRIGGER-REF
             if((xelement = node.Element(node.Name.Namespace + "TRIGGER-REF")) != null)
             {
-                XmlReaderHelper.ReadObjectReferenceContent(
+                string referencePath = XmlReaderHelper.ReadObjectReferenceContent(
                     xelement, out string packagePath, out string strReferencedElement, out uint? lastKnownIndex, out string xpath);
-                TriggerRef.Set(xelement.ReadObjectReferenceContent(), packagePath, strReferencedElement, lastKnownIndex, xpath);
+                TriggerRef.Set(referencePath, packagePath, strReferencedElement, lastKnownIndex, xpath);
             }
             else if(clearNonSplits && TriggerRef.Value != null)
             {
