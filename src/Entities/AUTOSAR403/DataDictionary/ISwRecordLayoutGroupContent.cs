@@ -1,5 +1,4 @@
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
-using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 {
@@ -8,13 +7,5 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
     /// </summary>
     public interface ISwRecordLayoutGroupContent : IARObject
     {
-        /// <summary>The descriptor of SwRecordLayoutRef.</summary>
-        IORListDescriptor<ISwRecordLayout> SwRecordLayoutRef { get; }
-
-        /// <summary>The descriptor of SwRecordLayoutV.</summary>
-        ICreateableListDescriptor<ISwRecordLayoutV> SwRecordLayoutV { get; }
-
-        /// <summary>The descriptor of SwRecordLayoutGroup.</summary>
-        ICreateableListDescriptor<ISwRecordLayoutGroup> SwRecordLayoutGroup { get; }
     }
 }
