@@ -134,8 +134,7 @@ namespace Telerik.OpenAccess.RT
                     ? new RegistryFieldInfo[0]
                     : type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
                         .Where(f => !f.IsNotSerialized && !f.Name.Contains("<") && !f.GetCustomAttributes(true).Any(a => a.GetType().Name.StartsWith("Transient", StringComparison.Ordinal))
-                            && !f.Name.EndsWith("Descriptor", StringComparison.Ordinal)
-                            && !f.Name.EndsWith("Desriptor", StringComparison.Ordinal) && !f.FieldType.Name.Contains("Descriptor"))
+                            && !f.FieldType.Name.Contains("Descriptor"))
                         .OrderBy(f => f.Name, StringComparer.Ordinal)
                         .Select(f => new RegistryFieldInfo(f, false, true, false, null))
                         .ToArray();
