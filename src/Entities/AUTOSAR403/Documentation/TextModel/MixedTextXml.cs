@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
@@ -19,6 +20,15 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel
         /// <summary>Reads the content of the element whose header was read; the reader stands on its end tag after.</summary>
         internal static void Read(XmlReader reader, IdentifiableHeader header, IMixedContentDescriptor content)
         {
+            Read(reader, header, content, attribute => content.Add(attribute, XNode.ReadFrom(reader).ToString(SaveOptions.DisableFormatting)));
+        }
+
+        /// <summary>
+        /// As <see cref="Read(XmlReader, IdentifiableHeader, IMixedContentDescriptor)"/>, with
+        /// <paramref name="readElement"/> reading each inline element, given the entry name of its tag.
+        /// </summary>
+        internal static void Read(XmlReader reader, IdentifiableHeader header, IMixedContentDescriptor content, Action<string> readElement)
+        {
             content.Clear();
             if (header.IsEmpty)
             {
@@ -30,7 +40,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel
                 if (reader.NodeType == XmlNodeType.Element)
                 {
                     string attribute = string.Concat(reader.LocalName.Split('-').Select(w => w.Substring(0, 1) + w.Substring(1).ToLowerInvariant()));
-                    content.Add(attribute, XNode.ReadFrom(reader).ToString(SaveOptions.DisableFormatting));
+                    readElement(attribute);
                 }
                 else
                 {

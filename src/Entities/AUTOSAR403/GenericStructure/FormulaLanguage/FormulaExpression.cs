@@ -7,6 +7,7 @@ using System.Xml.Linq;
 using Telerik.OpenAccess.RT;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions;
 using torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.Documentation.TextModel;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.EntityFoundation.EntityDescriptors;
@@ -129,37 +130,18 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.FormulaLanguage
         /// </summary>
         protected static void ReadFormulaContent(XmlReader reader, IdentifiableHeader header, IMixedStringContentDescriptor content)
         {
-            content.Clear();
-            if (header.IsEmpty)
+            MixedTextXml.Read(reader, header, content, attribute =>
             {
-                return;
-            }
-
-            while (reader.NodeType != XmlNodeType.EndElement && !reader.EOF)
-            {
-                if (reader.NodeType == XmlNodeType.Element)
+                if (reader.LocalName.EndsWith("-REF", StringComparison.Ordinal))
                 {
-                    string attribute = string.Concat(reader.LocalName.Split('-').Select(w => w.Substring(0, 1) + w.Substring(1).ToLowerInvariant()));
-                    if (reader.LocalName.EndsWith("-REF", StringComparison.Ordinal))
-                    {
-                        string path = reader.ReadObjectReferenceContent(out string destination, out string referenceBase);
-                        content.Add(attribute, new ObjectReference(path, destination, referenceBase));
-                    }
-                    else
-                    {
-                        content.AddText(((XElement)XNode.ReadFrom(reader)).Value);
-                    }
+                    string path = reader.ReadObjectReferenceContent(out string destination, out string referenceBase);
+                    content.Add(attribute, new ObjectReference(path, destination, referenceBase));
                 }
                 else
                 {
-                    if (reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA || reader.NodeType == XmlNodeType.Whitespace || reader.NodeType == XmlNodeType.SignificantWhitespace)
-                    {
-                        content.AddText(reader.Value);
-                    }
-
-                    reader.Read();
+                    content.AddText(((XElement)XNode.ReadFrom(reader)).Value);
                 }
-            }
+            });
         }
 
         /// <summary>The number of fields that the ORM manages for this class and its bases.</summary>
