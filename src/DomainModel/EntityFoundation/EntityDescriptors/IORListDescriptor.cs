@@ -11,11 +11,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         where T : class
     {
         /// <summary>
-        /// Gets the number of targets.
-        /// </summary>
-        int Count { get; }
-
-        /// <summary>
         /// Adds the target; throws if the checks refuse it. A target already held is not added twice.
         /// </summary>
         /// <param name="value">The target.</param>

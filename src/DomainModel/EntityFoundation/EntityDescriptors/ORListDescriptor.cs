@@ -27,12 +27,6 @@ namespace torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors
         /// <inheritdoc/>
         public event NotifyCollectionChangedEventHandler? CollectionChanged;
 
-        /// <inheritdoc/>
-        public int Count
-        {
-            get { return this.values.Count; }
-        }
-
         /// <summary>
         /// Binds the descriptor to its owner.
         /// </summary>
