@@ -63,6 +63,11 @@ namespace torneTec.ZalmeRa.Tests
             return text.ToString();
         }
 
+        internal static string Written(AutosarProjectFile file)
+        {
+            return XDocument.Parse(Write(file)).Root.ToString(SaveOptions.DisableFormatting);
+        }
+
         [Fact]
         public void CompositionResolvesItsPrototypesPortsAndConnectorAndWritesThemBack()
         {

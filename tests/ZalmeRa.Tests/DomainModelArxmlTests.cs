@@ -85,7 +85,7 @@ namespace torneTec.ZalmeRa.Tests
                 "<SWC-IMPLEMENTATION><SHORT-NAME>Impl</SHORT-NAME><MC-SUPPORT><MC-VARIABLE-INSTANCES><MC-DATA-INSTANCE><SHORT-NAME>Plain</SHORT-NAME>" +
                 "<SYMBOL>Ctrl_Plain</SYMBOL></MC-DATA-INSTANCE></MC-VARIABLE-INSTANCES></MC-SUPPORT></SWC-IMPLEMENTATION>" + End;
 
-            Assert.Equal(input, XDocument.Parse(Write(Read(input))).Root.ToString(SaveOptions.DisableFormatting));
+            Assert.Equal(input, Written(Read(input)));
         }
 
         [Fact]
@@ -99,7 +99,7 @@ namespace torneTec.ZalmeRa.Tests
 
             AutosarProjectFile file = Read(input.ToString());
 
-            Assert.Equal(input.Root.ToString(), XDocument.Parse(Write(file)).Root.ToString());
+            Assert.Equal(input.Root.ToString(SaveOptions.DisableFormatting), Written(file));
         }
 
         [Fact]
@@ -115,14 +115,14 @@ namespace torneTec.ZalmeRa.Tests
                     "</AUTOSAR-VARIABLE-IN-IMPL-DATATYPE></ACCESSED-VARIABLE></VARIABLE-ACCESS></DATA-READ-ACCESSS></RUNNABLE-ENTITY></RUNNABLES>" +
                     "</SWC-INTERNAL-BEHAVIOR></INTERNAL-BEHAVIORS></COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE>" + End;
 
-                Assert.Equal(XDocument.Parse(input).Root.ToString(), XDocument.Parse(Write(Read(input))).Root.ToString());
+                Assert.Equal(input, Written(Read(input)));
             }
         }
 
         [Fact]
         public void AbsentEnumValuesBulkNvDataAndParagraphAttributesAreWrittenBackAsTheyWereRead()
         {
-            XDocument input = XDocument.Parse(
+            string input =
                 "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE><SHORT-NAME>P</SHORT-NAME>" +
                 "<INTRODUCTION><P HELP-ENTRY=\"help1\" KEEP-WITH-PREVIOUS=\"KEEP\"><L-1 L=\"EN\">Text</L-1></P></INTRODUCTION>" +
                 "<ELEMENTS><NV-BLOCK-SW-COMPONENT-TYPE><SHORT-NAME>NvBlk</SHORT-NAME><PORTS><R-PORT-PROTOTYPE><SHORT-NAME>In</SHORT-NAME>" +
@@ -133,11 +133,9 @@ namespace torneTec.ZalmeRa.Tests
                 "</BULK-NV-BLOCK><NV-BLOCK-DATA-MAPPINGS><NV-BLOCK-DATA-MAPPING><NV-RAM-BLOCK-ELEMENT>" +
                 "<LOCAL-VARIABLE-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/NvBlk/Bulk/Block</LOCAL-VARIABLE-REF></NV-RAM-BLOCK-ELEMENT>" +
                 "</NV-BLOCK-DATA-MAPPING></NV-BLOCK-DATA-MAPPINGS></BULK-NV-DATA-DESCRIPTOR></BULK-NV-DATA-DESCRIPTORS>" +
-                "</NV-BLOCK-SW-COMPONENT-TYPE></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>");
+                "</NV-BLOCK-SW-COMPONENT-TYPE></ELEMENTS></AR-PACKAGE></AR-PACKAGES></AUTOSAR>";
 
-            AutosarProjectFile file = Read(input.ToString());
-
-            Assert.Equal(input.Root.ToString(), XDocument.Parse(Write(file)).Root.ToString());
+            Assert.Equal(input, Written(Read(input)));
         }
 }
 }

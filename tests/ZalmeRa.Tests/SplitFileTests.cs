@@ -35,11 +35,6 @@ namespace torneTec.ZalmeRa.Tests
             "<REQUIRED-INTERFACE-TREF DEST=\"SENDER-RECEIVER-INTERFACE\">/P/SRI</REQUIRED-INTERFACE-TREF></R-PORT-PROTOTYPE></PORTS></COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE>" +
             CompositionTests.End;
 
-        private static string Written(AutosarProjectFile file)
-        {
-            return XDocument.Parse(CompositionTests.Write(file)).Root.ToString(SaveOptions.DisableFormatting);
-        }
-
         private static string NotAvailable(string label, string pattern) =>
             CompositionTests.Ns + "<CONSTANT-SPECIFICATION><SHORT-NAME>C</SHORT-NAME><VALUE-SPEC><ARRAY-VALUE-SPECIFICATION><ELEMENTS>" +
             "<NOT-AVAILABLE-VALUE-SPECIFICATION><VARIATION-POINT><SHORT-LABEL>" + label + "</SHORT-LABEL></VARIATION-POINT>" +
@@ -52,8 +47,8 @@ namespace torneTec.ZalmeRa.Tests
             var b = new AutosarProjectFile("b.arxml", f => a.Root);
             b.Read(XDocument.Parse(second), false);
 
-            Assert.Equal(first, Written(a));
-            Assert.Equal(second, Written(b));
+            Assert.Equal(first, CompositionTests.Written(a));
+            Assert.Equal(second, CompositionTests.Written(b));
             return (a, b);
         }
 
@@ -71,8 +66,8 @@ namespace torneTec.ZalmeRa.Tests
             var sens = (ISplittable)a.FindElementByPath("/P/Cabin/Sens");
             Assert.False((bool)sens.CanMoveToAutosarProjectFile(b, a));
             ((ISplittable)a.FindElementByPath("/P/Cabin/Dim")).MoveToAutosarProjectFile(b, a);
-            Assert.Contains(Sens + Dim, Written(a));
-            Assert.DoesNotContain("Dim</SHORT-NAME>", Written(b));
+            Assert.Contains(Sens + Dim, CompositionTests.Written(a));
+            Assert.DoesNotContain("Dim</SHORT-NAME>", CompositionTests.Written(b));
         }
 
         [Fact]
@@ -85,11 +80,11 @@ namespace torneTec.ZalmeRa.Tests
             ((IARPackage)a.FindElementByPath("/Copies")).Elements.AddCopy(cabin, true);
             ((IARPackage)a.FindElementByPath("/P")).Elements.AddCopy(cabin, true);
 
-            var (read, _) = ReadTwo(Written(a), Written(b));
+            var (read, _) = ReadTwo(CompositionTests.Written(a), CompositionTests.Written(b));
             foreach (var copy in new[] { "/Copies/Cabin", "/P/Cabin1" })
             {
                 Assert.Contains(Sens + Dim + "</COMPONENTS><CONNECTORS><ASSEMBLY-SW-CONNECTOR><SHORT-NAME>C</SHORT-NAME><PROVIDER-IREF>" +
-                    "<CONTEXT-COMPONENT-REF DEST=\"SW-COMPONENT-PROTOTYPE\">" + copy + "/Sens</CONTEXT-COMPONENT-REF>", Written(a));
+                    "<CONTEXT-COMPONENT-REF DEST=\"SW-COMPONENT-PROTOTYPE\">" + copy + "/Sens</CONTEXT-COMPONENT-REF>", CompositionTests.Written(a));
                 Assert.NotNull(read.FindElementByPath(copy + "/Sens"));
                 Assert.NotNull(read.FindElementByPath(copy + "/Dim"));
                 Assert.NotNull(read.FindElementByPath(copy + "/C"));
@@ -105,8 +100,8 @@ namespace torneTec.ZalmeRa.Tests
 
             var again = CompositionTests.Ns + System.Replace("SYSTEM_DESCRIPTION", "ECU_EXTRACT") + CompositionTests.End;
             a.Read(XDocument.Parse(again), false);
-            Assert.Equal(again, Written(a));
-            Assert.Equal(CompositionTests.Ns + Ecu + CompositionTests.End, Written(b));
+            Assert.Equal(again, CompositionTests.Written(a));
+            Assert.Equal(CompositionTests.Ns + Ecu + CompositionTests.End, CompositionTests.Written(b));
         }
     }
 }
