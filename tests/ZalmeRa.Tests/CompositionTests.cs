@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml;
@@ -66,6 +67,14 @@ namespace torneTec.ZalmeRa.Tests
         internal static string Written(AutosarProjectFile file)
         {
             return XDocument.Parse(Write(file)).Root.ToString(SaveOptions.DisableFormatting);
+        }
+
+        internal static string Resource(string name)
+        {
+            using (var reader = new StreamReader(typeof(CompositionTests).Assembly.GetManifestResourceStream(name)))
+            {
+                return reader.ReadToEnd();
+            }
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
@@ -91,15 +90,9 @@ namespace torneTec.ZalmeRa.Tests
         [Fact]
         public void ClassicContentOfEveryRegisteredElementClassIsWrittenBackAsItWasRead()
         {
-            XDocument input;
-            using (Stream stream = typeof(DomainModelArxmlTests).Assembly.GetManifestResourceStream("classic.arxml"))
-            {
-                input = XDocument.Load(stream);
-            }
+            string input = Resource("classic.arxml");
 
-            AutosarProjectFile file = Read(input.ToString());
-
-            Assert.Equal(input.Root.ToString(SaveOptions.DisableFormatting), Written(file));
+            Assert.Equal(XDocument.Parse(input).Root.ToString(SaveOptions.DisableFormatting), Written(Read(input)));
         }
 
         [Fact]

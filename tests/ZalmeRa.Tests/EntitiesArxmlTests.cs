@@ -255,12 +255,7 @@ namespace torneTec.ZalmeRa.Tests
         [Fact]
         public void ClassicContentOfEveryRegisteredElementClassIsPersistedAndWrittenBackAsItWasRead()
         {
-            string input;
-            using (var reader = new StreamReader(typeof(EntitiesArxmlTests).Assembly.GetManifestResourceStream("classic-entities.arxml")))
-            {
-                input = reader.ReadToEnd();
-            }
-
+            string input = CompositionTests.Resource("classic-entities.arxml");
             AUTOSAR root = Read(input);
             var stateManager = new StateManager(null);
             var pending = new System.Collections.Generic.Stack<BaseElement>(new BaseElement[] { root });
