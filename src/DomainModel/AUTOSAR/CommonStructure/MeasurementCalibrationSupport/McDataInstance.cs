@@ -1870,6 +1870,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.MeasurementCalibr
             {
                 RptImplPolicy.Clear();
             }
+            if (!splitKeyList.Contains(Symbol))
+            {
+                Symbol.Set(null);
+                SymbolNamePattern.Set(null);
+            }
             if (!splitKeyList.Contains(VariationPoint))
             {
                 VariationPoint.Clear();
