@@ -83,8 +83,13 @@ namespace torneTec.ZalmeRa.Tests
                 "</ASSIGNED-PORTS></SWC-SERVICE-DEPENDENCY></SERVICE-DEPENDENCYS></SWC-INTERNAL-BEHAVIOR></INTERNAL-BEHAVIORS></COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE>" +
                 "<SWC-IMPLEMENTATION><SHORT-NAME>Impl</SHORT-NAME><MC-SUPPORT><MC-VARIABLE-INSTANCES><MC-DATA-INSTANCE><SHORT-NAME>Plain</SHORT-NAME>" +
                 "<SYMBOL>Ctrl_Plain</SYMBOL></MC-DATA-INSTANCE></MC-VARIABLE-INSTANCES></MC-SUPPORT></SWC-IMPLEMENTATION>" + End;
+            AutosarProjectFile file = Read(input);
 
-            Assert.Equal(input, Written(Read(input)));
+            Assert.Equal(input, Written(file));
+
+            ((IARObject)file.FindElementByPath("/P/Impl/Plain")).DeleteNonSplitProperties();
+
+            Assert.Equal(input.Replace("<SYMBOL>Ctrl_Plain</SYMBOL>", ""), Written(file));
         }
 
         [Fact]
