@@ -29,8 +29,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private CreateableListDescriptor<IShortNameFragment, ShortNameFragment> shortNameFragmentsDescriptor;
 
-        private bool isReadingShortName;
-
         /// <summary>
         /// Initializes a new instance with the given short name, owned by <paramref name="owner"/>.
         /// </summary>
@@ -62,7 +60,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
                 shortNameDescriptor = shortNameDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!shortNameDescriptor.IsInitialized)
                 {
-                    shortNameDescriptor.Initialize(this, ShortNameStatic, true, true, value => isReadingShortName ? ElementCheckResult.Empty : CheckShortName(value));
+                    // A name read from ARXML is taken as it stands, unchecked.
+                    shortNameDescriptor.Initialize(this, ShortNameStatic, true, true, value => GetProject() is AutosarProjectFile { IsReading: true } ? ElementCheckResult.Empty : CheckShortName(value));
                 }
                 return shortNameDescriptor;
             }
@@ -183,16 +182,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateC
             XElement child;
             if ((child = node.Element(ns + "SHORT-NAME")) != null)
             {
-                // A name read from ARXML is taken as it stands, unchecked.
-                isReadingShortName = true;
-                try
-                {
-                    ShortName.Set(child.Value.Trim());
-                }
-                finally
-                {
-                    isReadingShortName = false;
-                }
+                ShortName.Set(child.Value.Trim());
                 ShortNameBlueprintValue.Set((string)child.Attribute("BLUEPRINT-VALUE"));
                 ShortNameNamePattern.Set((string)child.Attribute("NAME-PATTERN"));
             }
