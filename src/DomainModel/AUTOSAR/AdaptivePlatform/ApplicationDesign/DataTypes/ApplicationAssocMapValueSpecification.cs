@@ -82,11 +82,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesig
 
 		public override bool ValueEqualsImpl(torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.IValueSpecification toCompare)
 		{
-			if (toCompare is torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants.IApplicationRuleBasedValueSpecification)
+			ApplicationAssocMapValueSpecification other = toCompare as ApplicationAssocMapValueSpecification;
+			if (other != null && MapElementTuples.Count == other.MapElementTuples.Count)
 			{
-				return true;
+				return MapElementTuples.Zip(other.MapElementTuples, (own, tuple) => PartEquals(own.Key.Value, tuple.Key.Value) && PartEquals(own.Value.Value, tuple.Value.Value)).All(equal => equal);
 			}
 			return false;
+		}
+
+		private static bool PartEquals(IValueSpecification own, IValueSpecification other)
+		{
+			return own == null ? other == null : own.ValueEquals(other);
 		}
 
 		#region element behavior
