@@ -500,6 +500,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
                 return CheckIsConversionCompatible((CompuMethod)receiver, result);
             }
 
+            bool physToInternalCompatible = true;
             //both elements in the connection has compuPhysToInternal or are identical
             if ((CompuPhysToInternal.Value != null) || CompuMethodInfo.CompumethodCategoryIdentical.Equals(Category.Value))
             {
@@ -512,6 +513,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
                         {
                             return false;
                         }
+                        physToInternalCompatible = false;
                     }
                 }
             }
@@ -522,7 +524,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
                 if ((receiver.CompuInternalToPhys.Value != null) || CompuMethodInfo.CompumethodCategoryIdentical.Equals(receiver.Category.Value))
                 {
                     // compare senderInternalToPhysProxy to receiverInternalToPhysProxy
-                    return CompuInternalToPhysProxy.CheckIsCompatible(this, receiver, receiver.CompuInternalToPhysProxy, result, allowDegradation);
+                    return CompuInternalToPhysProxy.CheckIsCompatible(this, receiver, receiver.CompuInternalToPhysProxy, result, allowDegradation) && physToInternalCompatible;
                 }
             }
             return ((result == null) || (result.Count == 0));
