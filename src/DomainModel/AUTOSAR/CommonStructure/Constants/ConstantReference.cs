@@ -115,7 +115,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
             if (constSpec != null)
             {
                 IValueSpecification constSpecVal = constSpec.ValueSpec.Value;
-                if (constSpecVal != null)
+                if (constSpecVal != null && !IsCircularDefined())
                 {
                     constSpecVal.FillWithValue(value);
                 }
