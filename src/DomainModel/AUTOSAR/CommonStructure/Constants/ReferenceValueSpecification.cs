@@ -72,9 +72,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
         /// <returns>True, if both values are equal; else false.</returns>
         public override bool ValueEqualsImpl(IValueSpecification toCompare)
         {
-            if (toCompare is IReferenceValueSpecification)
+            if (toCompare is IReferenceValueSpecification other)
             {
-                return true;
+                return Equals(ReferenceValueRef.Value, other.ReferenceValueRef.Value);
             }
             return false;
         }
