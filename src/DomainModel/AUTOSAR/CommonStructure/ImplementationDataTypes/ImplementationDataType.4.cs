@@ -244,7 +244,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         /// otherwise all found check errors are collected, processing is not stopped on first error (may be slow!).</param>
         public bool CheckIsVsaLinearProfile(IList<RawMessage> report = null)
         {
-            // result stays true unless the structure check fails while a report is collecting
+            // result stays true unless the structure or size check fails while a report is collecting
             // messages. The size and payload checks still run in that case, and their messages are
             // added.
             bool result = true;
@@ -260,11 +260,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
             }
 
             // When messages are collected, a failing size check does not stop the payload check,
-            // but its result is also not combined into the return value. Only the structure result
-            // and the payload result are.
-            if (!CheckSizeField(size, payload, report) && report == null)
+            // but its result is combined into the return value together with the structure result
+            // and the payload result.
+            if (!CheckSizeField(size, payload, report))
             {
-                return false;
+                if (report == null) return false;
+                result = false;
             }
 
             // Runs the payload check outside compatibility mode, so the nested element has to be a
