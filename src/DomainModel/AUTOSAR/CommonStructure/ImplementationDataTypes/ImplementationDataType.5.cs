@@ -513,7 +513,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
 
             // The constraint bounds stay null when no data constraint is present, so only the base
             // type limits the fit further on.
-            if (GetDataConstr() != null)
+            if (ThisImplDataType.GetDataConstr() != null)
             {
                 // The bounds come from the resolved type, so a type reference is rated by the
                 // constraint of the type it resolves to.
