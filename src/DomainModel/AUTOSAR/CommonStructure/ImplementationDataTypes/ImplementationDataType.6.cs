@@ -186,9 +186,9 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                     }
                     else
                     {
-                        // With a negative min, only the signed types qualify, and only max decides
-                        // the band. A min below the band's lower limit is not checked here.
-                        if (max <= byte.MaxValue >> 1)
+                        // With a negative min, only the signed types qualify, and the band must hold
+                        // both min and max.
+                        if (max <= byte.MaxValue >> 1 && min >= sbyte.MinValue)
                         {
                             switch (baseType)
                             {
@@ -204,7 +204,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                                     return int.MaxValue;
                             }
                         }
-                        else if (max <= short.MaxValue)
+                        else if (max <= short.MaxValue && min >= short.MinValue)
                         {
                             switch (baseType)
                             {
@@ -218,7 +218,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                                     return int.MaxValue;
                             }
                         }
-                        else if (max <= int.MaxValue)
+                        else if (max <= int.MaxValue && min >= int.MinValue)
                         {
                             switch (baseType)
                             {
@@ -230,7 +230,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                                     return int.MaxValue;
                             }
                         }
-                        else if (max <= long.MaxValue)
+                        else if (max <= long.MaxValue && min >= long.MinValue)
                         {
                             if (baseType == BaseTypeEnum.SInt64)
                                 return 0;
@@ -238,8 +238,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                         }
                     }
                     // This is reached when max lies above every band, for example beyond
-                    // long.MaxValue or NaN. Every base type then scores 0.
-                    return 0;
+                    // long.MaxValue or NaN. No integer type then fits.
+                    return int.MaxValue;
                 }
 
             #endregion
@@ -437,8 +437,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
             else
                 signBit = 0;
 
-            // The new decimal(double) conversion throws for NaN or infinity, for example when max
-            // is still below zero after the increment. The catch turns that case into a result of
+            // The new decimal(double) conversion throws for NaN or infinity, for example when min
+            // is NaN. The catch turns that case into a result of
             // 0.
             try
             {
@@ -452,7 +452,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
 
                 // find first power of two greater or equal to max value
                 decimal maxDec = 0;
-                if (max != 0)
+                if (max > 0)
                     maxDec = decimal.ToInt32(Math.Ceiling(new decimal(Math.Log(max, 2))));
 
                 // the greater number determines how much bits are needed
