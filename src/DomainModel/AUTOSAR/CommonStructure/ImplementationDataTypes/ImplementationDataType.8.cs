@@ -186,9 +186,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                 }
 
                 // Pointer target messages go straight into result, not under the grouped parent.
-                // The sender side uses leftType's resolved props and the receiver side uses its
-                // unresolved props.
-                if (!CheckSwPointerTargetPropsCompatibility(result, allowDegradation, leftType.GetSwDataDefProps(), receiver.GetSwDataDefProps()) && result == null)
+                // Both sides use the props of their resolved types.
+                if (!CheckSwPointerTargetPropsCompatibility(result, allowDegradation, leftType.GetSwDataDefProps(), rightType.GetSwDataDefProps()) && result == null)
                 {
                     return false;
                 }
