@@ -282,7 +282,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
                         result.Add(SoftwareSystemsMessages.ResultingPlattformBaseType(ownerType.GetBaseTypeEnum().ToString(), receiver.GetBaseTypeEnum().ToString()));
                     return false;
                 }
-                return false;
+                return result == null || result.Count == 0;
             }
 
             if (rightProps.BaseTypeRef == null)
