@@ -160,7 +160,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
 			BaseTypeEnum baseTypeEnum = implementationDataTypeContent.GetBaseTypeEnum();
 			double? val = null;
 			double? val2 = null;
-			if (GetDataConstr() != null)
+			if (implementationDataTypeContent.GetDataConstr() != null)
 			{
 				val = implementationDataTypeContent.GetDataConstr().ResultingStrongestInternalMin(null);
 				val2 = implementationDataTypeContent.GetDataConstr().ResultingStrongestInternalMax(null);
