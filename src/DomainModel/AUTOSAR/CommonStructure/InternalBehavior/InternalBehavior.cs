@@ -229,7 +229,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
 			try
 			{
 				Directory.CreateDirectory(targetDir);
-				File.Copy(relativeSourcePath, sdFilePath);
+				File.Copy(Path.Combine(migrationExportDirectory, relativeSourcePath), sdFilePath);
 			}
 			catch (Exception ex)
 			{
