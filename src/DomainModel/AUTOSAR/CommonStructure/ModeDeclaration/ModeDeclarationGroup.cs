@@ -241,8 +241,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration
 
                     return false;
                 }
-
-                return result != null ? result.Count == 0 : true;
             }
 
             foreach(var mode in this.ModeDeclarations)
