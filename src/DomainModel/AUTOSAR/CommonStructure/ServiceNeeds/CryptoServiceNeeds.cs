@@ -431,7 +431,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
             }
             if (MaximumKeyLength.Value != null)
             {
-                if (writeNonSplits)
+                if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(MaximumKeyLength)))
                 {
                     writer.WriteElementString("MAXIMUM-KEY-LENGTH", MaximumKeyLength.Value.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
                 }
