@@ -219,17 +219,17 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
                     XmlReaderHelper.WriteObjectReference(writer, SwAxisTypeRef.AUTOSARReference, "SW-AXIS-TYPE-REF");
                 }
             }
-            // The params list is not checked against splitKeyList, so it is written only together
-            // with the non-split content and never into a split-only part.
-            if (this.SwGenericAxisParams.Count > 0 && writeNonSplits)
+            // The params list is written when non-split content is wanted or when this
+            // descriptor is one of the split keys for the part being written.
+            if (this.SwGenericAxisParams.Count > 0 && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(this.SwGenericAxisParams))))
             {
                 writer.WriteStartElement("SW-GENERIC-AXIS-PARAMS");
                 foreach (DataDictionary.ISwGenericAxisParam tch in this.SwGenericAxisParams)
                 {
                     writer.WriteStartElement("SW-GENERIC-AXIS-PARAM");
-                    // Each param is written with the same writeNonSplits flag and no split keys,
+                    // Each param is written with writeNonSplits set and no split keys,
                     // so it is written whole inside its wrapping element.
-                    tch.WriteToXml(writer, autosarProjectFile, writeNonSplits);
+                    tch.WriteToXml(writer, autosarProjectFile, true);
                     writer.WriteEndElement();
                 }
                 
