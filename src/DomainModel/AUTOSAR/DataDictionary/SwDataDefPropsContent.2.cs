@@ -232,9 +232,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
 		
 		public ElementCheckResult CheckStepSize()
 		{
-			// Unlike the other checks, this one fails whenever the owner forbids a step size, even
-			// if none is stored.
-			if (((IHasSwDataDefProps)Owner.Owner).StepSizeMultiplicity.Max == 0u)
+			// Fails only when a step size is stored and the owner forbids it.
+			if ((StepSize.Value != null) && (((IHasSwDataDefProps)Owner.Owner).StepSizeMultiplicity.Max == 0u))
 			{
 				return new ElementCheckResult(SoftwareSystemsMessages.SwDataDefPropNotAllowedMessage, () => new DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException());
 			}
