@@ -132,6 +132,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         ((IBaseElement)SwValueBlockSizeMults.Last()).Delete();
       }
 
+      index = 0;
       if ((child = node.Element(node.Name.Namespace + "ANNOTATIONS")) is object)
       {
         // Same reuse and append scheme as the block size multipliers. index is reset here, so the
@@ -154,7 +155,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
       }
 
       // Trims surplus annotations in replace mode. An absent element empties the list, because
-      // index was last set to 0 or to the previous list's end.
+      // index is set to 0 before the element is looked up.
       while (clearNonSplits && Annotations.Count > index)
       {
         ((IBaseElement)Annotations.Last()).Delete();
