@@ -150,7 +150,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Communication
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
 
             
-            if (Timeout.Value != null && (writeNonSplits))
+            if (Timeout.Value != null && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(Timeout))))
             {
                 writer.WriteElementString(
                     @"TIMEOUT"
