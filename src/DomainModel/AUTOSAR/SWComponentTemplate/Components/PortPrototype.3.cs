@@ -173,7 +173,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
                 return false;
             }
 
-            return result != null && result.Count > 0;
+            return true;
         }
 
         /// <inheritdoc cref="Documentation.GeneratedDocumentation.PortPrototypeContainsInvalidComSpecs" />
