@@ -91,7 +91,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
                 if (assemblyConnector.All(c => c.CheckThisBasicProperties()) &&
                     delegationConnector.All(c => c.CheckThisBasicProperties()) && allConnectors.Any())
                 {
-                    return assemblyConnector.Any() || delegationConnector.Any() || !passThroughConnector.Any();
+                    return false;
                 }
             }
 
