@@ -138,11 +138,13 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
             }
         }
 
-#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.7.cs holds the fuller copy (with the mapping set references)
+#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.7.cs holds the same method, which is built
         public override IEnumerable<IARSplittableDescriptor> GetSplittableReferenceDescriptors()
         {
             foreach (var desc in base.GetSplittableReferenceDescriptors())
                 yield return desc;
+
+            yield return DataTypeMappingRefs;
         }
 #endif
 
