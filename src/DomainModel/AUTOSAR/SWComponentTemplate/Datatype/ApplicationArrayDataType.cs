@@ -917,7 +917,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 				return false;
 			}
 			if (!string.IsNullOrEmpty(DynamicArraySizeProfile.Value))
-				return CheckIsCompatibleVsa(receiver, treatReceiverAsPhysicalValue,result,allowConversion);
+				return CheckIsCompatibleVsa(resolvedReceiver, treatReceiverAsPhysicalValue,result,allowConversion);
 
 			if (Category.Value != ((IIdentifiable) resolvedReceiver).Category.Value)
 			{
