@@ -1851,7 +1851,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         {
             if (this.Category.Value == CategoryEnum.BOOLEAN)
             {
-                min = double.NaN;
+                min = 0;
                 max = 1;
             }
         }
