@@ -108,7 +108,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
                 //Update tracking
                 assigned[adt] = bestMatch;
             }
-            else
+            else if (bestMatch == null)
             {
                 TryCreateComplexIdt(idts, preferUnsigned, exactMatch, report, assigned, adt);
             }
