@@ -402,6 +402,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
         DataTypeMaps.Last().Delete();
       }
 
+      index = 0;
       if ((child = node.Element(node.Name.Namespace + "MODE-REQUEST-TYPE-MAPS")) != null)
       {
         index = clearNonSplits ? 0 : ModeRequestTypeMaps.Count;

@@ -348,6 +348,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             else if ((clearNonSplits && (this.PortRef.Value != null))) {
                 this.PortRef.Clear();
             }
+            oldChildCount = 0;
             // Read the associates SupportedFeatures
             childNode = node.Element(node.Name.Namespace + "SUPPORTED-FEATURES");
             if (childNode != null) {
