@@ -141,7 +141,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
                     }
                 }
 
-                return true;
+                return result == null || result.Count == 0;
             }
 
             // compare the argument lists
