@@ -867,6 +867,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 		public bool CheckSubElementMappingCompleteness(List<RawMessage> report, IDataInterface receiver)
 		{
 			if (FirstDataPrototypeRef.Value == null || ((IAutosarDataPrototype)FirstDataPrototypeRef.Value).TypeTref.Value == null ||
+				SecondDataPrototypeRef.Value == null ||
 				SubElementMappings.Count == 0 ||
 				((IAutosarDataPrototype)FirstDataPrototypeRef.Value).GetSwImplPolicy() != SwImplPolicyEnum.Standard ||
 				((IAutosarDataPrototype)SecondDataPrototypeRef.Value).GetSwImplPolicy() != SwImplPolicyEnum.Standard)
