@@ -139,7 +139,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
     /// </summary>
     internal RawMessage CheckArray(IImplementationDataTypeContent idt, ObjectReferenceState r, IBaseElement tmp)
     {
-        if (idt.Category.Value == "ARRAY")
+        if (idt != null && idt.Category.Value == "ARRAY")
         {
             if (r.Index == null) return SoftwareSystemsMessages.IndexMustBeDefinedToArrayDataType(tmp, idt.GetArrayElement());
             if (idt.GetEffectiveArraySize() != null)
