@@ -213,7 +213,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 		/// <returns></returns>
 		public virtual bool CheckStandaloneConsistency(IList<RawMessage> report)
 		{
-			if (!TestSidesFromSameInterface(report, out var leftInterface, out var rightInterface) && (report == null))
+			bool sidesConsistent = TestSidesFromSameInterface(report, out var leftInterface, out var rightInterface);
+			if (!sidesConsistent && (report == null))
 			{
 				return false;
 			}
@@ -223,6 +224,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				if (report != null)
 				{
 					report.Add(SoftwareSystemsMessages.DifferentInterfacesForMappingRequired(this));
+					sidesConsistent = false;
 				}
 				else
 				{
@@ -230,7 +232,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 				}
 			}
 
-			return TestNoMultiMappingsOnBothSide(report);
+			return TestNoMultiMappingsOnBothSide(report) && sidesConsistent;
 		}
 
 		/// <summary>
