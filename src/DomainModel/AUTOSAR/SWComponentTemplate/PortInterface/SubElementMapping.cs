@@ -483,7 +483,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 
         // The element comparison is skipped when resolution gave no type, so a void element type
         // yields only the error message.
-        if (l_elementIdt != null && !l_resultingSubElement.CheckIsCompatible(l_idt, l_subMessages, false, true) && l_subMessages == null)
+        if (l_elementIdt != null && !l_elementIdt.CheckIsCompatible(l_idt, l_subMessages, false, true) && l_subMessages == null)
         {
           return false;
         }
