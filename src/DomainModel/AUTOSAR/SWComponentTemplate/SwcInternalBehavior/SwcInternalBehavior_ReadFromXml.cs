@@ -518,6 +518,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
             while (clearNonSplits && ((IListDescriptor<IIncludedDataTypeSet>)((ISwcInternalBehavior)this).IncludedDataTypeSets).Count > index)
                 ((BaseElement)((ISwcInternalBehavior)this).IncludedDataTypeSets.Last<IIncludedDataTypeSet>()).Delete();
             XElement includedModeGroupSetsElement;
+            index = 0;
             if ((includedModeGroupSetsElement = node.Element(node.Name.Namespace + "INCLUDED-MODE-DECLARATION-GROUP-SETS")) != null)
             {
                 // Same positional merge as the data type sets, with the counter reset for this
