@@ -248,9 +248,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
       bool keepTemporaryRamBlock = true;
       foreach (IRoleBasedDataTypeAssignment dataTypeAssignment in AssignedDataTypes.ToArray())
       {
-        if (dataTypeAssignment.Role.Value != "temporaryRamBlock" || !keepTemporaryRamBlock)
+        if (dataTypeAssignment.Role.Value == "temporaryRamBlock" && keepTemporaryRamBlock)
         {
           keepTemporaryRamBlock = false;
+        }
+        else
+        {
           dataTypeAssignment.Delete();
         }
       }
@@ -290,9 +293,12 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
       bool keepTemporaryRamBlock = true;
       foreach (IRoleBasedDataTypeAssignment dataTypeAssignment in AssignedDataTypes.ToArray())
       {
-        if (dataTypeAssignment.Role.Value != "temporaryRamBlock" || !keepTemporaryRamBlock)
+        if (dataTypeAssignment.Role.Value == "temporaryRamBlock" && keepTemporaryRamBlock)
         {
           keepTemporaryRamBlock = false;
+        }
+        else
+        {
           dataTypeAssignment.Delete();
         }
       }
