@@ -178,10 +178,9 @@ namespace torneTec.ZalmeRa.DomainModel.Diagrams
             XmlDocument document = this.DiagramXmlDocument.Value;
             if (document is not null)
             {
-                // Starts at FirstChild, so if the layout string holds an XML declaration,
-                // recursion begins at that node, which has no attributes or children, and the root
-                // element is not remapped.
-                this.ReplaceEntityIdsForInstanceCloning(document.FirstChild, copyProtocol);
+                // Starts at the root element, so an XML declaration before it does not stop the
+                // remapping.
+                this.ReplaceEntityIdsForInstanceCloning(document.DocumentElement, copyProtocol);
                 this.PrivateDiagramXmlDocument.Set(GetStringFromXmlDocument(document));
             }
         }
@@ -457,8 +456,11 @@ namespace torneTec.ZalmeRa.DomainModel.Diagrams
         {
             // Attribute order is fixed; each value is written invariant so floats use '.' whatever
             // the current culture.
-            XAttribute backgroundColor = new XAttribute("BackgroundColor", BackgroundColor.Value.ToString(CultureInfo.InvariantCulture));
-            element.Add(backgroundColor);
+            if (BackgroundColor.Value != null)
+            {
+                XAttribute backgroundColor = new XAttribute("BackgroundColor", BackgroundColor.Value.ToString(CultureInfo.InvariantCulture));
+                element.Add(backgroundColor);
+            }
 
             XAttribute gridSize = new XAttribute("GridSize", this.GridSize.Value.ToString(CultureInfo.InvariantCulture));
             element.Add(gridSize);
@@ -497,8 +499,8 @@ namespace torneTec.ZalmeRa.DomainModel.Diagrams
             string gridSizeString = element.Attribute("GridSize")?.Value.ToString(CultureInfo.InvariantCulture);
             // The numeric fields change only if the attribute exists, parses, and passes the
             // IsOverflow check; otherwise the old value stays. float.TryParse here uses the
-            // current culture, unlike the invariant output of DiagramToXelement.
-            if (!string.IsNullOrEmpty(gridSizeString) && float.TryParse(gridSizeString, out float gridSize) && !gridSize.IsOverflow(gridSizeString))
+            // invariant culture, matching the output of DiagramToXelement.
+            if (!string.IsNullOrEmpty(gridSizeString) && float.TryParse(gridSizeString, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float gridSize) && !gridSize.IsOverflow(gridSizeString))
             {
                 this.GridSize.TrySet(gridSize);
             }
@@ -516,13 +518,13 @@ namespace torneTec.ZalmeRa.DomainModel.Diagrams
             }
 
             string pageHeightString = element.Attribute("PageHeight")?.Value.ToString(CultureInfo.InvariantCulture);
-            if (!string.IsNullOrEmpty(pageHeightString) && float.TryParse(pageHeightString, out float pageHeight) && !pageHeight.IsOverflow(pageHeightString))
+            if (!string.IsNullOrEmpty(pageHeightString) && float.TryParse(pageHeightString, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float pageHeight) && !pageHeight.IsOverflow(pageHeightString))
             {
                 this.PageHeight.TrySet(pageHeight);
             }
 
             string pageWidthString = element.Attribute("PageWidth")?.Value.ToString(CultureInfo.InvariantCulture);
-            if (!string.IsNullOrEmpty(pageWidthString) && float.TryParse(pageWidthString, out float pageWidth) && !pageWidth.IsOverflow(pageWidthString))
+            if (!string.IsNullOrEmpty(pageWidthString) && float.TryParse(pageWidthString, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float pageWidth) && !pageWidth.IsOverflow(pageWidthString))
             {
                 this.PageWidth.TrySet(pageWidth);
             }
