@@ -234,9 +234,12 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
                 return false;
             }
 
-            // The linear result is not returned directly; any problem it finds shows up only as a
-            // message in result, and is lost when result is null.
-            LinearPart.CheckIsCompatible(left, right, receiverConversion.LinearPart, result, allowDegradation);
+            // The linear result is not returned directly; any problem it finds shows up as a
+            // message in result, or ends the check at once when result is null.
+            if (!LinearPart.CheckIsCompatible(left, right, receiverConversion.LinearPart, result, allowDegradation) && result == null)
+            {
+                return false;
+            }
 
             foreach (ICompuScale scale in descriptor.Value.CompuScales.Skip(1))
             {

@@ -234,10 +234,12 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
                 return false;
             }
 
-            // The boolean result is not used; any incompatibility of the rational parts shows up
-            // only as messages added to result. This is why the final answer depends on
-            // result.Count.
-            RationalPart.CheckIsCompatible(left, right, other.RationalPart, result, allowDegradation);
+            // The rational result is not returned directly; any problem it finds shows up as a
+            // message in result, or ends the check at once when result is null.
+            if (!RationalPart.CheckIsCompatible(left, right, other.RationalPart, result, allowDegradation) && result == null)
+            {
+                return false;
+            }
 
             // rational function is included in the returned scales, so it can be skipped
             foreach (ICompuScale cm in descriptor.Value.CompuScales.Skip(1))
@@ -250,8 +252,8 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
 
             }
 
-            // With no message list, rational-part problems cannot be recorded, so true is returned
-            // once the counts and text scales match.
+            // With no message list, rational-part problems have already returned false, so true is
+            // returned once the counts and text scales match.
             if (result != null)
             {
                 return result.Count == 0;
