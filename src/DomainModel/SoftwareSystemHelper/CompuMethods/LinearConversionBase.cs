@@ -611,7 +611,7 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
         {
             // An identical conversion matches only a slope of exactly 1 and an offset of exactly
             // 0, compared without tolerance.
-            if (CalculateLsb().Value != 1 || Offset.Value != 0)
+            if (Lsb != 1 || Offset != 0)
             {
                 if (result != null)
                 {
