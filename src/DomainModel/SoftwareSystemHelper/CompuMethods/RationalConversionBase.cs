@@ -99,8 +99,9 @@ public abstract class RationalConversionBase : ConversionWithDefaultValue , IRat
 			return value;
 		}
 
-		decimal m = (decimal)value;
+		try
 		{
+			decimal m = (decimal)value;
 			decimal mn = n[2] * m * m + n[1] * m + n[0];
 			decimal md = d[2] * m * m + d[1] * m + d[0];
 			if (md == decimal.Zero)
@@ -109,6 +110,17 @@ public abstract class RationalConversionBase : ConversionWithDefaultValue , IRat
 			}
 
 			return (double)(mn / md);
+		}
+		catch (System.OverflowException)
+		{
+			double dmn = (double)n[2] * value * value + (double)n[1] * value + (double)n[0];
+			double dmd = (double)d[2] * value * value + (double)d[1] * value + (double)d[0];
+			if (dmd == 0)
+			{
+				return double.NaN;
+			}
+
+			return dmn / dmd;
 		}
 	}
 
@@ -421,7 +433,7 @@ public abstract class RationalConversionBase : ConversionWithDefaultValue , IRat
 
 		result?.Add(SoftwareSystemsMessages.CategoryNotCompatibleMessage(left, left.Category.Value, right, right.Category.Value));
 
-		return result == null || result.Count == 0;
+		return false;
 	}
 
 	/// <summary>
@@ -452,7 +464,7 @@ public abstract class RationalConversionBase : ConversionWithDefaultValue , IRat
 
 		if (RationalConversionBase.IsLinear(n, d) && RationalConversionBase.IsLinear(rn, rd))
 		{
-			if (n[0] / d[0] != rn[0] / rd[0] || n[1] / d[0] != rn[1] / rd[0])
+			if (n[0] / d[0] != rn[0] / rd[0] || (n.Length > 1 ? n[1] : 0) / d[0] != (rn.Length > 1 ? rn[1] : 0) / rd[0])
 			{
 				result?.Add(SoftwareSystemsMessages.RationalConversionIncompatibleMessage(left, right));
 				return false;
@@ -555,7 +567,7 @@ public abstract class RationalConversionBase : ConversionWithDefaultValue , IRat
 			return false;
 		}
 
-		if (n[0] != 0 && n[1] != d[0])
+		if (n[0] != 0 || n[1] != d[0])
 		{
 			return false;
 		}
