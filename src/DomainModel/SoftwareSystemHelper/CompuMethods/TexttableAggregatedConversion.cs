@@ -54,7 +54,11 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
             // the special one.
             while (descriptor.Value.CompuScales.Count > 1)
             {
-                descriptor.Value.CompuScales.TryRemove(descriptor.Value.CompuScales.Last());
+                ElementCheckResult removeResult = descriptor.Value.CompuScales.TryRemove(descriptor.Value.CompuScales.Last());
+                if (!removeResult)
+                {
+                    return removeResult;
+                }
             }
 
             return ElementCheckResult.Empty;
