@@ -138,9 +138,9 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CompuMethods
                 // reused and overwritten.
                 this.descriptor.Value.CompuDefaultValue.SetNew(true);
             }
-            // The numeric parts are reset so the default holds only the text: V is set to 0.0 and
-            // Vf is cleared before Vt is written.
-            this.descriptor.Value.CompuDefaultValue.Value.V.Set(0.0);
+            // The numeric parts are reset so the default holds only the text: V and Vf are
+            // cleared before Vt is written.
+            this.descriptor.Value.CompuDefaultValue.Value.V.Set(null);
             this.descriptor.Value.CompuDefaultValue.Value.Vf.Clear();
             this.descriptor.Value.CompuDefaultValue.Value.Vt.Set(value);
             return ElementCheckResult.Empty;
