@@ -1288,6 +1288,10 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.CommonStructure.Constants
             // After that, the data type structure is built on the constant's own value, not on
             // this one.
             check = ConstantNameMacroParser.TryCreateConstant(component, port, element, out IConstantSpecification constant);            
+            if (!check)
+            {
+                return check;
+            }
             TryMakeConstantReference(constant);
             return constant.GetValueSpecProxy().TryCreateForDataType(dataType);
         }
