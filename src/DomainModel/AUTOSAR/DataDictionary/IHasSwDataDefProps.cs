@@ -68,6 +68,11 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.DataDictionary
         bool CheckInvalidValueMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
 
         /// <summary>
+        /// Checks how often StepSize occurs in the sw data def props against its multiplicity.
+        /// </summary>
+        bool CheckStepSizeMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);
+
+        /// <summary>
         /// Checks how often SwAddrMethod occurs in the sw data def props against its multiplicity.
         /// </summary>
         bool CheckSwAddrMethodMultiplicity(out torneTec.ZalmeRa.Core.RawMessage message);

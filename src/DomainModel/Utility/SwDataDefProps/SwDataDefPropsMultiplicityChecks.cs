@@ -50,6 +50,7 @@ namespace torneTec.ZalmeRa.DomainModel.Utility.SwDataDefProps
                 props.CheckDisplayFormatMultiplicity,
                 props.CheckImplementationDataTypeMultiplicity,
                 props.CheckInvalidValueMultiplicity,
+                props.CheckStepSizeMultiplicity,
                 props.CheckSwAddrMethodMultiplicity,
                 props.CheckSwAlignmentMultiplicity,
                 props.CheckSwBitRepresentationMultiplicity,
