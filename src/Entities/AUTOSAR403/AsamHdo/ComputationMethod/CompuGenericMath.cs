@@ -295,7 +295,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
                     {
                         // Fetches the value from the store when the field is not yet loaded,
                         // passing the current value as the fallback.
-                        return sm.GetStringField(owner, managedFieldIndex, owner.level);
+                        return TrimLevelPadding(sm.GetStringField(owner, managedFieldIndex, owner.level));
                     }
                 }
             }
@@ -369,7 +369,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
                 // Cases 0 and 1 must match the accessor indices and the registration order;
                 // reordering any of them mixes up the fields.
                 case 0:
-                    this.level = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this.level = TrimLevelPadding((string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber));
                     break;
 
                 case 1:
@@ -406,6 +406,12 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.ComputationMethod
         private static PersistenceCapable OpenAccessEnhancedCreateInstance()
         {
             return new CompuGenericMath();
+        }
+
+        // The fixed-width column pads stored values with trailing spaces; valid levels never contain spaces.
+        private static string TrimLevelPadding(string value)
+        {
+            return value == null ? null : value.TrimEnd(' ');
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
