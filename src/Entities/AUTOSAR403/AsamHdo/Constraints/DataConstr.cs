@@ -101,6 +101,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Constraints
 			var dataConstrRule = CreateOrGetStrongestConstr();
 			if (dataConstrRule.PhysConstrs.Value == null)
 				dataConstrRule.PhysConstrs.SetNew();
+			if (dataConstrRule.PhysConstrs.Value.LowerLimit.Value == null)
+				dataConstrRule.PhysConstrs.Value.LowerLimit.SetNew();
 			return dataConstrRule.PhysConstrs.Value.LowerLimitProxy().TrySetReadableContent(value);
 		}
 
@@ -119,7 +121,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.AsamHdo.Constraints
 			if (dataConstrRule.PhysConstrs.Value == null)
 				dataConstrRule.PhysConstrs.SetNew();
 			// The upper limit is created here if it is absent before the proxy writes into it.
-			// TrySetStrongestPhysMin has no such step for its lower limit.
+			// TrySetStrongestPhysMin has the same step for its lower limit.
 			if (dataConstrRule.PhysConstrs.Value.UpperLimit.Value == null)
 				dataConstrRule.PhysConstrs.Value.UpperLimit.SetNew();
 			return dataConstrRule.PhysConstrs.Value.UpperLimitProxy().TrySetReadableContent(value);
