@@ -267,9 +267,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CalibrationData
             ((ARObject) OpenAccessEnhancedGetunitDisplayName(this)).WriteToXml(writer);
             writer.WriteEndElement();
          }
-         if (this.swAxisIndex != null)// 0..1
+         if (OpenAccessEnhancedGetswAxisIndex(this) != null)// 0..1
          {
-            XmlReaderHelper.WriteAxisIndexType(writer, "SW-AXIS-INDEX", this.swAxisIndex.Value);
+            XmlReaderHelper.WriteAxisIndexType(writer, "SW-AXIS-INDEX", OpenAccessEnhancedGetswAxisIndex(this).Value);
          }
          if (OpenAccessEnhancedGetswArraysize(this) != null)
          {
