@@ -20,13 +20,13 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
 
     public override string ReadableString()
     {
-      if (ConstantRef.Value != null)
+      if (ConstantRef.Value != null && ConstantRef.Value.ValueSpec.Value != null)
       {
         // Shows the referenced constant's own value text, so it follows the constant when that
         // value changes.
         return ConstantRef.Value.ValueSpec.Value.ReadableString();
       }
-      // Without a linked constant there is no text, not an empty string.
+      // Without a linked constant or its value there is no text, not an empty string.
       return null;
     }
 
