@@ -155,10 +155,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
             // element is consumed.
             if (reader.IsStartElement("FIELDS", reader.NamespaceURI))
 			{
-				// An empty <FIELDS/> with no attributes has no end tag, so it is skipped whole
+				// An empty <FIELDS/> has no end tag, so it is skipped whole
 				// here; the general loop below would otherwise treat the following sibling's end
 				// tag as the end of FIELDS.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{	
 					reader.SkipOutToNext();
 					return;
@@ -176,8 +176,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
                     AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject child;
 
 					// Each known tag creates the matching field kind at the end of the list, so
-					// fields keep the document order. A tag matched by no case is left as is, and
-					// the loop relies on MoveToContent alone to move on.
+					// fields keep the document order. A tag matched by no case is skipped whole.
 					switch (reader.LocalName)
 					{
                         case "APPLICATION-VALUE-SPECIFICATION":
@@ -216,6 +215,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants
                             child = (AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject)Fields.AddNewTextValueSpecification();
                             child.ReadFromXml(reader);
                             reader.SkipOutToNext();
+                            break;
+                        default:
+                            reader.Skip();
                             break;
                     }
 
