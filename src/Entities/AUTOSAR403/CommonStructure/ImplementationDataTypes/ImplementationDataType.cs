@@ -307,7 +307,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
                 var baseTypeMax = GetBaseTypeMaxValue();
                 if (baseTypeMax != null)
                 {
-                    if (dataMax != null && (dataMax > baseTypeMax))
+                    if (dataMax != null && (dataMax < baseTypeMax))
                     {
                         return dataMax;
                     }
@@ -335,7 +335,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
                 var baseTypeMin = GetBaseTypeMinValue();
                 if (baseTypeMin != null)
                 {
-                    if (dataMin != null && (dataMin < baseTypeMin))
+                    if (dataMin != null && (dataMin > baseTypeMin))
                     {
                         return dataMin;
                     }
@@ -649,10 +649,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
             get
             {
                 var def = GetSwDataDefProps();
-                // When data def props exist, their base type is returned even if it is null. The
-                // referenced type's base type is used only when this type has no data def props at
-                // all.
-                if (def != null)
+                // The own base type is returned when it is set. Otherwise a type reference uses
+                // the referenced type's base type.
+                if (def != null && def.BaseTypeRef.Value != null)
                 {
                     return def.BaseTypeRef.Value;
                 }

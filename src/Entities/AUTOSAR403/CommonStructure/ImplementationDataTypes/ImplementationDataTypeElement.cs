@@ -587,10 +587,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
 
                 if (baseTypeMax != null)
                 {
-                    // Of the two bounds, the larger maximum is chosen. For example, a base type
-                    // maximum of 255 and a constraint maximum of 300 give 300; a constraint
-                    // maximum of 100 gives 255.
-                    if (dataConstraintMax != null && dataConstraintMax > baseTypeMax)
+                    // Of the two bounds, the smaller maximum is chosen. For example, a base type
+                    // maximum of 255 and a constraint maximum of 100 give 100; a constraint
+                    // maximum of 300 gives 255.
+                    if (dataConstraintMax != null && dataConstraintMax < baseTypeMax)
                     {
                         return dataConstraintMax;
                     }
@@ -626,10 +626,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
 
                 if (baseTypeMin != null)
                 {
-                    // Of the two bounds, the smaller minimum is chosen. For example, a base type
-                    // minimum of 0 and a constraint minimum of -10 give -10; a constraint minimum
-                    // of 5 gives 0.
-                    if (dataConstraintMin != null && dataConstraintMin < baseTypeMin)
+                    // Of the two bounds, the larger minimum is chosen. For example, a base type
+                    // minimum of 0 and a constraint minimum of 5 give 5; a constraint minimum
+                    // of -10 gives 0.
+                    if (dataConstraintMin != null && dataConstraintMin > baseTypeMin)
                     {
                         return dataConstraintMin;
                     }
