@@ -743,10 +743,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
             }
             foreach (ImplementationDataTypeElement element in SubElements)
             {
-                // Elements without a type reference are skipped. Only elements that have one are
-                // followed, because those are the only elements that can lead to another type.
-                if (element.TypeReference != null
-                    && element.CanReachType(toReach, visited))
+                // Every element is followed, also one without a type reference, because its
+                // nested sub-elements can lead to another type.
+                if (element.CanReachType(toReach, visited))
                 {
                     return true;
                 }

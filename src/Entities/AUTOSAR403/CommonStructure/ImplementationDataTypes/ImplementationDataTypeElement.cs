@@ -657,10 +657,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
             get
             {
                 ISwDataDefPropsContent sdp = GetSwDataDefProps();
-                // When data definition properties exist, their base type reference is returned
-                // even when it is null, so the type-reference fallback below applies only when
-                // there are no properties at all.
-                if (sdp != null)
+                // When data definition properties hold a base type reference, it is returned;
+                // otherwise the type-reference fallback below applies.
+                if (sdp != null && sdp.BaseTypeRef.Value != null)
                 {
                     return sdp.BaseTypeRef.Value;
                 }
@@ -805,11 +804,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
                 return true;
             }
 
-            // Only sub-elements that carry a type reference are searched; deeper nesting below a
-            // sub-element without one is not visited.
+            // Every sub-element is searched, including deeper nesting below sub-elements without
+            // a type reference.
             foreach (ImplementationDataTypeElement element in SubElements)
             {
-                if (element.TypeReference != null && element.CanReachType(toReach, visited))
+                if (element.CanReachType(toReach, visited))
                 {
                     return true;
                 }
@@ -1917,7 +1916,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
                     }
                 case CategoryEnum.ARRAY:
                     {
-                        return CheckArrayConstantStructure(value as IArrayValueSpecification, out rangeResult);
+                        // The sub-element carries the array size and the element type, as for an
+                        // ARRAY data type; without one the structure check reports the problem.
+                        IImplementationDataTypeElement arrayElement = SubElements.FirstOrDefault();
+                        return arrayElement == null ? ElementCheckResult.Empty : arrayElement.CheckArrayConstantStructure(value as IArrayValueSpecification, out rangeResult);
                     }
                 case CategoryEnum.STRUCTURE:
                     {
@@ -2039,9 +2041,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDat
             foreach (IValueSpecification val in value.Elements)
             {
                 ElementCheckResult subTypeResult;
-                // Each element is checked against this element's own category, which is ARRAY, not
-                // against the sub-element. A check that should apply the sub-element's type has to
-                // pass through this call.
+                // This element is the array's sub-element, which carries the size and the element
+                // type, so each element is checked against this element's own category.
                 ElementCheckResult res = CheckConstantValueStructure(val, out subTypeResult);
                 rangeResult &= subTypeResult;
                 if (!res)
