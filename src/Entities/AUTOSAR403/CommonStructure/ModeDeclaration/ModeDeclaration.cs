@@ -129,11 +129,12 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ModeDeclaration
 
 			// A null value writes no VALUE element at all, which matches the reader treating a
 			// missing element as null.
-			if (this.value.HasValue)
+			var currentValue = OpenAccessEnhancedGetvalue(this);
+			if (currentValue.HasValue)
 			{
 				// Invariant formatting keeps the number culture-independent, so a file written on
 				// one machine reads back the same on another.
-				writer.WriteElementString("VALUE", this.value.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+				writer.WriteElementString("VALUE", currentValue.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
 			}
 		}
 
