@@ -277,9 +277,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
 			MemorySectionLocations.Clear();
 			if (reader.IsStartElement("MEMORY-SECTION-LOCATIONS", reader.NamespaceURI))
 			{
-				// An empty element that has attributes still goes through the else branch. This
-				// differs from the check used for INCLUDED-LIBRARY-REFS.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				// An empty element, with or without attributes, is only skipped. This matches the
+				// check used for INCLUDED-LIBRARY-REFS.
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
