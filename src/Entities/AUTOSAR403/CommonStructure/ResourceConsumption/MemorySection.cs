@@ -344,10 +344,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
             ((IListDescriptor<String>)Options).Clear();
             if (reader.IsStartElement("OPTIONS", reader.NamespaceURI))
             {
-                // An empty OPTIONS element with no attributes holds no options, so it is skipped
+                // An empty OPTIONS element holds no options, so it is skipped
                 // whole. Otherwise the reader steps inside and reads OPTION children until the
                 // closing tag.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
