@@ -442,8 +442,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
         protected override object OpenAccessEnhancedMemberwiseClone()
         {
             // The base clone copies all instance fields. The cached descriptors, which hold a
-            // reference to the original object, are copied as well.
+            // reference to the original object, are reset so the clone creates its own.
             SimulatedExecutionTime clone = ((SimulatedExecutionTime)(base.OpenAccessEnhancedMemberwiseClone()));
+            clone.maximumExecutionTimeDescriptor = null;
+            clone.minimumExecutionTimeDescriptor = null;
+            clone.nominalExecutionTimeDescriptor = null;
             return clone;
         }
     }
