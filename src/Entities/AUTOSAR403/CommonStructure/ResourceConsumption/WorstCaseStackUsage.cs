@@ -248,7 +248,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
 			base.WriteToXml(writer);
 
 			// write (optional)
-			if (null != this.memoryConsumption) writer.WriteElementString("MEMORY-CONSUMPTION", this.memoryConsumption.Value.ToString(Globalization.NumberFormatInfo.InvariantInfo));
+			System.Nullable<uint> memoryConsumptionValue = OpenAccessEnhancedGetmemoryConsumption(this);
+			if (null != memoryConsumptionValue) writer.WriteElementString("MEMORY-CONSUMPTION", memoryConsumptionValue.Value.ToString(Globalization.NumberFormatInfo.InvariantInfo));
 		}
 
 		#endregion
