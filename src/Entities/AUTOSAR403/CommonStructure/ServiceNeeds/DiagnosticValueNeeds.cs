@@ -212,8 +212,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
 			// Null values are left out of the output entirely, which matches ReadFromXml treating
 			// a missing element as null. The invariant culture keeps the digits free of group
 			// separators and locale-specific forms whatever the current culture is.
-			if ( dataLength.HasValue )
-                writer.WriteElementString( "DATA-LENGTH", dataLength.Value.ToString( System.Globalization.NumberFormatInfo.InvariantInfo ));
+			if ( OpenAccessEnhancedGetdataLength(this).HasValue )
+                writer.WriteElementString( "DATA-LENGTH", OpenAccessEnhancedGetdataLength(this).Value.ToString( System.Globalization.NumberFormatInfo.InvariantInfo ));
             // Elements are written in the same order ReadFromXml expects them. Undefined falls
             // through the switch, so no element is emitted for it.
             switch (OpenAccessEnhancedGetdiagnosticValueAccess(this))
@@ -225,8 +225,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
                     writer.WriteElementString("DIAGNOSTIC-VALUE-ACCESS", "READ-WRITE");
                     break;
             }
-            if ( didNumber.HasValue )
-                writer.WriteElementString( "DID-NUMBER", didNumber.Value.ToString( System.Globalization.NumberFormatInfo.InvariantInfo ));
+            if ( OpenAccessEnhancedGetdidNumber(this).HasValue )
+                writer.WriteElementString( "DID-NUMBER", OpenAccessEnhancedGetdidNumber(this).Value.ToString( System.Globalization.NumberFormatInfo.InvariantInfo ));
 		}
         
 #pragma warning disable 1591
