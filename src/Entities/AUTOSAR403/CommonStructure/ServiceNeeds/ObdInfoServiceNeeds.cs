@@ -121,13 +121,15 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds {
             base.WriteToXml(writer);
             // Null values produce no element, which ReadFromXml reads back as null, so a round
             // trip keeps absent values absent.
-            if (this.dataLength.HasValue) {
+            System.Nullable<uint> dataLengthValue = ObdInfoServiceNeeds.OpenAccessEnhancedGetdataLength(this);
+            System.Nullable<uint> infoTypeValue = ObdInfoServiceNeeds.OpenAccessEnhancedGetinfoType(this);
+            if (dataLengthValue.HasValue) {
                 // Invariant culture keeps the number free of locale-specific formatting so the
                 // file reads back the same everywhere.
-                writer.WriteElementString("DATA-LENGTH", this.dataLength.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("DATA-LENGTH", dataLengthValue.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.infoType.HasValue) {
-                writer.WriteElementString("INFO-TYPE", this.infoType.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+            if (infoTypeValue.HasValue) {
+                writer.WriteElementString("INFO-TYPE", infoTypeValue.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
         }
         
