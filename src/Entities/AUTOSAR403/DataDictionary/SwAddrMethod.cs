@@ -318,6 +318,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary {
                             // as an empty string. An empty option is never written back either.
                             XmlReaderHelper.SkipOutToNext(reader);
                         }
+                        reader.MoveToContent();
 					}
 					
                     // This consumes the closing OPTIONS tag so that the next element check begins

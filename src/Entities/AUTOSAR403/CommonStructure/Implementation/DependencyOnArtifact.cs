@@ -205,6 +205,7 @@ public class DependencyOnArtifact : Identifiable, IDependencyOnArtifact
                                 break;
                         }
                     }
+                    reader.MoveToContent();
                 }
                 XmlReaderHelper.SkipOutToNext(reader);
             }

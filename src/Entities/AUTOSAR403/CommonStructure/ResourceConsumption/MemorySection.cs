@@ -368,6 +368,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ResourceConsumpti
                         {
                             XmlReaderHelper.SkipOutToNext(reader);
                         }
+                        reader.MoveToContent();
                     }
                     // Moves past the closing OPTIONS tag so the next IsStartElement sees the
                     // following sibling.

@@ -197,6 +197,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ServiceNeeds
             {
               global::torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
             }
+            reader.MoveToContent();
           }
           // Leaves the reader after the closing AUDIENCES tag, positioned for DIAG-REQUIREMENT.
           global::torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
