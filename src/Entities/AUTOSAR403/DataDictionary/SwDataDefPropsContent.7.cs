@@ -257,6 +257,13 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
                                 mcDataInstanceVarRefRef,
                                 mcDataInstanceVarRefDest);
                         }
+                        else if (reader.NodeType != System.Xml.XmlNodeType.EndElement &&
+                                 !reader.IsStartElement("AUTOSAR-VARIABLE", reader.NamespaceURI))
+                        {
+                            // Any other child is passed over so the loop keeps moving.
+                            reader.Skip();
+                            reader.MoveToContent();
+                        }
                     }
 
                     // Moves past the SW-COMPARISON-VARIABLES end tag.
