@@ -155,7 +155,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 		public ElementCheckResult CheckSwCalibrationAccess()
 		{
 		    
-			if ( SwAddrMethodRef.Value != null && ((IHasSwDataDefProps)this.Owner.Owner).SwCalibrationAccessMultiplicity.Max == 0u )
+			if ( SwCalibrationAccess.Value != SwCalibrationAccessEnum.Undefined && SwCalibrationAccess.Value != SwCalibrationAccessEnum.Value0 && ((IHasSwDataDefProps)this.Owner.Owner).SwCalibrationAccessMultiplicity.Max == 0u )
 			{
 				return new ElementCheckResult(() => torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages.DomainModelMessage.SwDataDefPropNotAllowedMessage(), new GetExceptionDelegate(() => new torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException()));
 			}
@@ -256,7 +256,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 			if (!this.IsWriteable) { return this.CheckIsWriteable(); }	    	
 	        if (String.IsNullOrEmpty(value))
 	        {
-				return this.SwTextProps.Value.SwMaxTextSize.TryClear();
+				return this.SwTextProps.Value == null ? ElementCheckResult.Empty : this.SwTextProps.Value.SwMaxTextSize.TryClear();
 	        }
 			
 			if ( ((IHasSwDataDefProps)this.Owner.Owner).SwTextPropsMultiplicity.Max == 0u )
@@ -264,6 +264,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 				return new ElementCheckResult(torneTec.ZalmeRa.DomainModel.InterfaceLayer.Messages.DomainModelMessage.SwDataDefPropNotAllowedMessage, new GetExceptionDelegate(() => new torneTec.ZalmeRa.DomainModel.InterfaceLayer.Exceptions.SwDataDefPropNotAllowedException()));
 			}
 
+			if (this.SwTextProps.Value == null) { ElementCheckResult precheck = this.TrySetNewSwTextProps(); if (!precheck) { return precheck; } }
 			return this.SwTextProps.Value.SwMaxTextSizeProxy.TrySetReadableContent(value);
 	    }
 	
