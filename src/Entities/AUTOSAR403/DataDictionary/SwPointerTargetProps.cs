@@ -38,7 +38,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 			get
 			{
 				// The descriptor is built once, on first access, and then cached. Its accessor
-				// lambdas close over this instance.
+				// lambdas go through the enhanced accessors.
 				if (targetCategoryDescriptor == null)
 				{
 					var checks = new PrimitiveDescriptor<string>.Checks();
@@ -54,8 +54,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 					var descriptor = new PrimitiveDescriptor<string>(
 						"TargetCategory",
 						this,
-						(BaseElement owner) => this.targetCategory,
-						(BaseElement owner, string value) => { this.targetCategory = value; },
+						(BaseElement owner) => OpenAccessEnhancedGettargetCategory((SwPointerTargetProps)owner),
+						(BaseElement owner, string value) => { OpenAccessEnhancedSettargetCategory((SwPointerTargetProps)owner, value); },
                         checks);
 	
 					descriptor.IntegrateInformationWithEcu("AR Version 4.0.3", true, "SW-POINTER-TARGET-PROPS", false, "TARGET-CATEGORY", "targetCategory", "SwPointerTargetProps", false, "SwPointerTargetProps");
