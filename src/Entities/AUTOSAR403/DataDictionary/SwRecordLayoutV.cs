@@ -978,9 +978,17 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override object OpenAccessEnhancedMemberwiseClone()
 		{
-			// Nothing beyond the base clone is needed; the lazily built descriptors are copied
-			// with it.
+			// The lazily built descriptors are cleared so the clone builds its own on first use.
 			SwRecordLayoutV cloned = (SwRecordLayoutV)base.OpenAccessEnhancedMemberwiseClone();
+			cloned.shortLabelDescriptor = null;
+			cloned.categoryDescriptor = null;
+			cloned.descDescriptor = null;
+			cloned.baseTypeRefDescriptor = null;
+			cloned.swRecordLayoutVAxisDescriptor = null;
+			cloned.swRecordLayoutVPropDescriptor = null;
+			cloned.swRecordLayoutVIndexDescriptor = null;
+			cloned.swGenericAxisParamTypeRefDescriptor = null;
+			cloned.swRecordLayoutVFixValueDescriptor = null;
 			return cloned;
 		}
 	
