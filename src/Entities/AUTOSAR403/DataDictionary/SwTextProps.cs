@@ -365,7 +365,8 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
             }
             // Invariant formatting keeps the number independent of the current culture. For
             // example, 32 is always written as "32", and ReadCustomInt reads it back.
-            if (this.swFillCharacter != null) writer.WriteElementString("SW-FILL-CHARACTER", this.swFillCharacter.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+            int? swFillCharacterValue = OpenAccessEnhancedGetswFillCharacter(this);
+            if (swFillCharacterValue != null) writer.WriteElementString("SW-FILL-CHARACTER", swFillCharacterValue.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
         }
 
         #endregion
