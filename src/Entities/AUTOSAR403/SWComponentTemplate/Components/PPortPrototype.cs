@@ -595,6 +595,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
                                     XmlReaderHelper.SkipOutToNext(reader);
                                     break;
                                 }
+                            default:
+                                {
+                                    reader.Skip();
+                                    break;
+                                }
                         }
                         // The reader is positioned on content again before the end-tag test, so
                         // whitespace between children does not end the loop.

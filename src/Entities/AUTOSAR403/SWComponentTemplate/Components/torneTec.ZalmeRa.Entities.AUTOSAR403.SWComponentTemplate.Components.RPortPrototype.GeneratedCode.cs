@@ -554,6 +554,11 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components
 							XmlReaderHelper.SkipOutToNext(reader);
 							break;
 						}
+						default:
+						{
+							reader.Skip();
+							break;
+						}
 						}
 						reader.MoveToContent();
 					}
