@@ -392,6 +392,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Components {
                                 XmlReaderHelper.SkipOutToNext(reader);
                             }
                             break;
+                            default:
+                                reader.Skip();
+                            break;
                         }
                         // This positions the reader on the next content node before the end-tag
                         // test, skipping whitespace and comments between children.
