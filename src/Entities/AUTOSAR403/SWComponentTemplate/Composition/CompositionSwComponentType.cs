@@ -299,13 +299,13 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
 			return CheckForCircularDefinitions(map);
 		}
 
-		// The map records every composition entered on the current walk. Meeting one a second time
-		// reports a cycle.
+		// The map records every composition on the current path of the walk. Meeting one a second
+		// time reports a cycle.
 		private ElementCheckResult CheckForCircularDefinitions(Dictionary<ICompositionSwComponentType, bool> map)
 		{
-			// The map is not cleared when a branch returns. A composition reached along two
-			// separate paths, for example A to B, A to C and C to B, is therefore reported as
-			// circular even when no real cycle exists.
+			// The entry for this composition is removed when its branch returns. A composition
+			// reached along two separate paths, for example A to B, A to C and C to B, is
+			// therefore not reported as circular.
 			if (map.ContainsKey(this))
 			{
 				return new ElementCheckResult(
@@ -338,6 +338,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Composition
 				}
 			}
 
+			map.Remove(this);
 			return ElementCheckResult.Empty;
 		}
 		
