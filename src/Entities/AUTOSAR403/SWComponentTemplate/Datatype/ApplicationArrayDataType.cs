@@ -120,9 +120,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 
         public override void BuildConstantValueStructure(IValueSpecification value)
         {
-            // The element count is read before the null checks, so this line expects
-            // MaxNumberOfElements to be non-null.
-            uint? maxNumberOfElements = this.MaxNumberOfElements.CalculatedValue();
+            // The element count is read before the other null checks; an unset
+            // MaxNumberOfElements gives a null count.
+            uint? maxNumberOfElements = this.MaxNumberOfElements != null ? this.MaxNumberOfElements.CalculatedValue() : (uint?)null;
             if (maxNumberOfElements != null && value is IArrayValueSpecification && this.ElementTypeTRef != null)
             {
                 IArrayValueSpecification arrayValue = (IArrayValueSpecification)value;
