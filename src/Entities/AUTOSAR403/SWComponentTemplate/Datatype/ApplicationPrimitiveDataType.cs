@@ -397,6 +397,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
             switch (Category.Value)
             {
                 case "COM_AXIS":
+                case "CURVE":
                 case "MAP":
                 case "RES_AXIS":
                 case "VAL_BLK":
