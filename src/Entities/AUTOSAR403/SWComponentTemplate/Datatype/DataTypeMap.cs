@@ -349,9 +349,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype
 		[nSched.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		protected override object OpenAccessEnhancedMemberwiseClone()
 		{
-			// No extra per-class work is needed. The cached descriptors are copied as they are, so
-			// they still point to the source instance.
+			// The cached descriptors are reset so the clone creates its own, bound to itself.
 			DataTypeMap clone = (DataTypeMap)base.OpenAccessEnhancedMemberwiseClone();
+			clone.applicationDataTypeRefDescriptor = null;
+			clone.implementationDataTypeRefDescriptor = null;
 			return clone;
 		}
 	}
