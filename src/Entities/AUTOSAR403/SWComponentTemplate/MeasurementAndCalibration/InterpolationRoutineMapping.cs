@@ -111,10 +111,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.MeasurementAn
       this.InterpolationRoutines.Clear();
       if ((reader.IsStartElement(@"INTERPOLATION-ROUTINES", reader.NamespaceURI) == true))
       {
-        // A self-closing element with no attributes has no children and no end tag. It is skipped
-        // whole, and the list stays empty.
-        if (((reader.IsEmptyElement == true) 
-                    && (reader.HasAttributes == false)))
+        // A self-closing element, with or without attributes, has no children and no end tag. It is
+        // skipped whole, and the list stays empty.
+        if ((reader.IsEmptyElement == true))
         {
           global::torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
         }
