@@ -164,9 +164,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.SwcInternalBe
 			if (reader.IsStartElement("DISABLED-MODE-IREFS", reader.NamespaceURI))
 			{
 				torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.GeneralTemplateClasses.ARObject child;
-				// An empty element with no attributes has no children to read, so it is only
+				// An empty element has no children to read, so it is only
 				// skipped past.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					torneTec.ZalmeRa.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 				}
