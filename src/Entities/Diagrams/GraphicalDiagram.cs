@@ -225,9 +225,9 @@ namespace torneTec.ZalmeRa.Entities.Diagrams
 
             if (doc != null)
             {
-                // Only the document's first child is walked, so an EntityId outside that subtree,
-                // such as after a leading XML declaration or comment node, keeps the original id.
-                this.ReplaceEntityIdsForInstanceCloning(doc.FirstChild, copyProtocol);
+                // The whole document is walked, so leading declaration or comment nodes do not
+                // hide the root element's EntityIds.
+                this.ReplaceEntityIdsForInstanceCloning(doc, copyProtocol);
                 // The field is assigned directly rather than through the descriptor, so no
                 // descriptor checks or notifications run for this rewrite.
                 this.diagramXmlDocument = this.GetStringFromXmlDocument(doc);
