@@ -922,7 +922,7 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
 
             if (doubleChoice)
             {
-                return ConstantValuePattern.EmptyArray;
+                return ConstantValuePattern.IntegerArray;
             }
             else
             {
@@ -995,9 +995,9 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
                     break;
                 case ConstantValuePattern.IntegerArray:
                 case ConstantValuePattern.EmptyArray:
+                case ConstantValuePattern.StringArray:
                     CreateOrGetArrayValue();
                     break;
-                case ConstantValuePattern.StringArray:
                 case ConstantValuePattern.RecordValue:
                     CreateOrGetRecordValue();
                     break;

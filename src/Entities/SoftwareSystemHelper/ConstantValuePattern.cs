@@ -38,10 +38,10 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
         /// <summary>An array value.</summary>
         Array,
 
-        /// <summary>An array without elements, or of numerical values.</summary>
+        /// <summary>An array without elements.</summary>
         EmptyArray,
 
-        /// <summary>An array of application values.</summary>
+        /// <summary>An array of numerical or of application values.</summary>
         IntegerArray,
 
         /// <summary>An array of texts.</summary>
