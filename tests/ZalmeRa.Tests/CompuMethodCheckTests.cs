@@ -37,5 +37,41 @@ namespace torneTec.ZalmeRa.Tests
             Assert.False(good.CheckIsCompatible(numeric, result, false));
             Assert.Single(result);
         }
+
+        private static string Rational(string name, string category, string toInternal, string toPhys) =>
+            "<COMPU-METHOD><SHORT-NAME>" + name + "</SHORT-NAME><CATEGORY>" + category + "</CATEGORY>" +
+            (toInternal == null ? "" : "<COMPU-PHYS-TO-INTERNAL><COMPU-SCALES>" + toInternal + "</COMPU-SCALES></COMPU-PHYS-TO-INTERNAL>") +
+            "<COMPU-INTERNAL-TO-PHYS><COMPU-SCALES>" + toPhys + "</COMPU-SCALES></COMPU-INTERNAL-TO-PHYS></COMPU-METHOD>";
+
+        private static string Coeffs(string numerator) =>
+            "<COMPU-SCALE><COMPU-RATIONAL-COEFFS><COMPU-NUMERATOR>" + numerator + "</COMPU-NUMERATOR>" +
+            "<COMPU-DENOMINATOR><V>1</V></COMPU-DENOMINATOR></COMPU-RATIONAL-COEFFS></COMPU-SCALE>";
+
+        private const string Unavailable =
+            "<COMPU-SCALE><LOWER-LIMIT>255</LOWER-LIMIT><UPPER-LIMIT>255</UPPER-LIMIT><COMPU-CONST><VT>SNA</VT></COMPU-CONST></COMPU-SCALE>";
+
+        [Fact]
+        public void ScaledCompuMethodsWithDifferentFactorsAreIncompatible()
+        {
+            AutosarProjectFile file = Read(Ns +
+                Rational("Single", "SCALE_LINEAR_AND_TEXTTABLE", null, Coeffs("<V>0</V><V>1</V>") + Unavailable) +
+                Rational("Double", "SCALE_LINEAR_AND_TEXTTABLE", null, Coeffs("<V>0</V><V>2</V>") + Unavailable) +
+                Rational("Up", "RAT_FUNC", Coeffs("<V>0</V><V>1</V>"), Coeffs("<V>0</V><V>1</V>")) +
+                Rational("UpTwice", "RAT_FUNC", Coeffs("<V>0</V><V>2</V>"), Coeffs("<V>0</V><V>1</V>")) +
+                Rational("Zero", "RAT_FUNC", null, Coeffs("<V>0</V>")) +
+                Rational("Slope", "RAT_FUNC", null, Coeffs("<V>0</V><V>2</V>")) + End);
+            var single = (CompuMethod)file.FindElementByPath("/P/Single");
+            var up = (CompuMethod)file.FindElementByPath("/P/Up");
+
+            Assert.False(single.CheckIsCompatible((CompuMethod)file.FindElementByPath("/P/Double"), null, false));
+
+            var result = new List<RawMessage>();
+            Assert.False(up.CheckIsCompatible((CompuMethod)file.FindElementByPath("/P/UpTwice"), result, false));
+            Assert.NotEmpty(result);
+
+            result.Clear();
+            Assert.False(((CompuMethod)file.FindElementByPath("/P/Zero")).CheckIsCompatible((CompuMethod)file.FindElementByPath("/P/Slope"), result, false));
+            Assert.NotEmpty(result);
+        }
     }
 }

@@ -38,5 +38,24 @@ namespace torneTec.ZalmeRa.Tests
             Assert.Contains("<IMPLEMENTATION-DATA-TYPE-REF DEST=\"IMPLEMENTATION-DATA-TYPE\">/P/uint8</IMPLEMENTATION-DATA-TYPE-REF>", written);
             Assert.Null(curve.TryCreateIdt(new IImplementationDataType[0], false, false, null, new Dictionary<IApplicationDataType, IImplementationDataType>()));
         }
+
+        private static string Platform(string name) =>
+            "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>" + name + "</SHORT-NAME><CATEGORY>VALUE</CATEGORY></IMPLEMENTATION-DATA-TYPE>";
+
+        [Fact]
+        public void ValueGetsTheSmallestSignedTypeThatHoldsItsNegativeMinimum()
+        {
+            AutosarProjectFile file = Read(Ns + Platform("sint8") + Platform("sint16") +
+                "<DATA-CONSTR><SHORT-NAME>Range</SHORT-NAME><DATA-CONSTR-RULES><DATA-CONSTR-RULE><INTERNAL-CONSTRS>" +
+                "<LOWER-LIMIT>-1000</LOWER-LIMIT><UPPER-LIMIT>10</UPPER-LIMIT></INTERNAL-CONSTRS></DATA-CONSTR-RULE></DATA-CONSTR-RULES></DATA-CONSTR>" +
+                "<APPLICATION-PRIMITIVE-DATA-TYPE><SHORT-NAME>Temp</SHORT-NAME><CATEGORY>VALUE</CATEGORY><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS>" +
+                "<SW-DATA-DEF-PROPS-CONDITIONAL><DATA-CONSTR-REF DEST=\"DATA-CONSTR\">/P/Range</DATA-CONSTR-REF></SW-DATA-DEF-PROPS-CONDITIONAL>" +
+                "</SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS></APPLICATION-PRIMITIVE-DATA-TYPE>" + End);
+            var temp = (ApplicationPrimitiveDataType)file.FindElementByPath("/P/Temp");
+            var sint8 = (IImplementationDataType)file.FindElementByPath("/P/sint8");
+            var sint16 = (IImplementationDataType)file.FindElementByPath("/P/sint16");
+
+            Assert.Same(sint16, temp.TryCreateIdt(new[] { sint8, sint16 }, false, false, null, new Dictionary<IApplicationDataType, IImplementationDataType>()));
+        }
     }
 }
