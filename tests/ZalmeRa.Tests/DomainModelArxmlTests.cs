@@ -118,6 +118,30 @@ namespace torneTec.ZalmeRa.Tests
         }
 
         [Fact]
+        public void AFileReadAgainKeepsNoListThatItNoLongerHolds()
+        {
+            const string mults = "<SW-VALUE-BLOCK-SIZE-MULTS><NUMERICAL-VALUE-VARIATION-POINT>2</NUMERICAL-VALUE-VARIATION-POINT>" +
+                "<NUMERICAL-VALUE-VARIATION-POINT>3</NUMERICAL-VALUE-VARIATION-POINT></SW-VALUE-BLOCK-SIZE-MULTS>";
+            const string annotations = "<ANNOTATIONS><ANNOTATION><ANNOTATION-ORIGIN>Review</ANNOTATION-ORIGIN></ANNOTATION></ANNOTATIONS>";
+            const string modeRequestMaps = "<MODE-REQUEST-TYPE-MAPS><MODE-REQUEST-TYPE-MAP>" +
+                "<IMPLEMENTATION-DATA-TYPE-REF DEST=\"IMPLEMENTATION-DATA-TYPE\">/P/uint8</IMPLEMENTATION-DATA-TYPE-REF></MODE-REQUEST-TYPE-MAP></MODE-REQUEST-TYPE-MAPS>";
+            string Model(string props, string sets) => Ns + ConstantGenerationTests.Uint8 +
+                "<APPLICATION-PRIMITIVE-DATA-TYPE><SHORT-NAME>Block</SHORT-NAME><CATEGORY>VAL_BLK</CATEGORY><SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS>" +
+                "<SW-DATA-DEF-PROPS-CONDITIONAL>" + props + "</SW-DATA-DEF-PROPS-CONDITIONAL></SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS>" +
+                "</APPLICATION-PRIMITIVE-DATA-TYPE><DATA-TYPE-MAPPING-SET><SHORT-NAME>Map</SHORT-NAME><DATA-TYPE-MAPS><DATA-TYPE-MAP>" +
+                "<APPLICATION-DATA-TYPE-REF DEST=\"APPLICATION-PRIMITIVE-DATA-TYPE\">/P/Block</APPLICATION-DATA-TYPE-REF>" +
+                "<IMPLEMENTATION-DATA-TYPE-REF DEST=\"IMPLEMENTATION-DATA-TYPE\">/P/uint8</IMPLEMENTATION-DATA-TYPE-REF></DATA-TYPE-MAP></DATA-TYPE-MAPS>" +
+                sets + "</DATA-TYPE-MAPPING-SET>" + End;
+            AutosarProjectFile file = Read(Model(mults + annotations, modeRequestMaps));
+            Assert.Equal(Model(mults + annotations, modeRequestMaps), Written(file));
+
+            // Read again without the annotations and the mode request maps, the file holds neither.
+            file.Read(XDocument.Parse(Model(mults, "")), false);
+
+            Assert.Equal(Model(mults, ""), Written(file));
+        }
+
+        [Fact]
         public void AbsentEnumValuesBulkNvDataAndParagraphAttributesAreWrittenBackAsTheyWereRead()
         {
             string input =
