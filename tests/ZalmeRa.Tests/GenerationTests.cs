@@ -57,5 +57,23 @@ namespace torneTec.ZalmeRa.Tests
 
             Assert.Same(sint16, temp.TryCreateIdt(new[] { sint8, sint16 }, false, false, null, new Dictionary<IApplicationDataType, IImplementationDataType>()));
         }
+
+        [Fact]
+        public void BooleanWithoutConstraintIsAssignedAnImplementationTypeThatHoldsZeroAndOne()
+        {
+            AutosarProjectFile file = Read(Ns + Uint8 +
+                "<APPLICATION-PRIMITIVE-DATA-TYPE><SHORT-NAME>Flag</SHORT-NAME><CATEGORY>BOOLEAN</CATEGORY></APPLICATION-PRIMITIVE-DATA-TYPE>" +
+                "<DATA-TYPE-MAPPING-SET><SHORT-NAME>Map</SHORT-NAME><DATA-TYPE-MAPS><DATA-TYPE-MAP>" +
+                "<APPLICATION-DATA-TYPE-REF DEST=\"APPLICATION-PRIMITIVE-DATA-TYPE\">/P/Flag</APPLICATION-DATA-TYPE-REF>" +
+                "</DATA-TYPE-MAP></DATA-TYPE-MAPS></DATA-TYPE-MAPPING-SET>" + End);
+            var set = (DataTypeMappingSet)file.FindElementByPath("/P/Map");
+            var uint8 = (IImplementationDataType)file.FindElementByPath("/P/uint8");
+
+            var report = set.AutoAssignAndCreateIdts(new[] { uint8 });
+
+            Assert.Equal(1, report.AssignmentsCount);
+            Assert.Equal(0, report.UnassignedCount);
+            Assert.Same(uint8, set.DataTypeMaps.Single().ImplementationDataTypeRef.Value);
+        }
     }
 }
