@@ -202,6 +202,21 @@ namespace torneTec.ZalmeRa.Tests
         }
 
         [Fact]
+        public void ACommentBetweenTwoItemsOfAListIsPassedOver()
+        {
+            AUTOSAR root = Read(CompositionTests.Ns + "<SW-ADDR-METHOD><SHORT-NAME>VAR_FAST</SHORT-NAME><OPTIONS><OPTION>NEAR</OPTION><!-- zero page -->" +
+                "<OPTION>CLEARED</OPTION></OPTIONS></SW-ADDR-METHOD><APPLICATION-SW-COMPONENT-TYPE><SHORT-NAME>Swc</SHORT-NAME><INTERNAL-BEHAVIORS>" +
+                "<SWC-INTERNAL-BEHAVIOR><SHORT-NAME>Ib</SHORT-NAME><SERVICE-DEPENDENCYS><SWC-SERVICE-DEPENDENCY><SHORT-NAME>D</SHORT-NAME><SERVICE-NEEDS>" +
+                "<DIAGNOSTIC-VALUE-NEEDS><SHORT-NAME>N</SHORT-NAME><AUDIENCES><AUDIENCE>MANUFACTURING</AUDIENCE><!-- and -->" +
+                "<AUDIENCE>SUPPLIER</AUDIENCE></AUDIENCES></DIAGNOSTIC-VALUE-NEEDS></SERVICE-NEEDS></SWC-SERVICE-DEPENDENCY></SERVICE-DEPENDENCYS>" +
+                "</SWC-INTERNAL-BEHAVIOR></INTERNAL-BEHAVIORS></APPLICATION-SW-COMPONENT-TYPE>" + CompositionTests.End);
+
+            string written = Write(root);
+            Assert.Contains("<OPTIONS><OPTION>NEAR</OPTION><OPTION>CLEARED</OPTION></OPTIONS>", written);
+            Assert.Contains("<AUDIENCES><AUDIENCE>MANUFACTURING</AUDIENCE><AUDIENCE>SUPPLIER</AUDIENCE></AUDIENCES>", written);
+        }
+
+        [Fact]
         public void ScaleConstraintWithoutValidityIsWrittenWithoutIt()
         {
             const string constraints = "<SCALE-CONSTRS><SCALE-CONSTR><SHORT-LABEL>Normal</SHORT-LABEL></SCALE-CONSTR>" +
