@@ -1,6 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Linq;
 using Telerik.OpenAccess.SPI.dataobjects;
@@ -244,6 +246,25 @@ namespace torneTec.ZalmeRa.Tests
             AUTOSAR root = Read(CompositionTests.Ns + "<SWC-IMPLEMENTATION><SHORT-NAME>Impl</SHORT-NAME><RESOURCE-CONSUMPTION><SHORT-NAME>Rc</SHORT-NAME>" +
                 "<MEMORY-USAGES><MEMORY-USAGE><SHORT-NAME>Mu</SHORT-NAME></MEMORY-USAGE></MEMORY-USAGES></RESOURCE-CONSUMPTION>" + after + "</SWC-IMPLEMENTATION>" + CompositionTests.End);
             Assert.Contains("</RESOURCE-CONSUMPTION>" + after, Write(root));
+        }
+
+        [Fact]
+        public void ComSpecsOfALaterReleaseArePassedOverAndThePortsReadOn()
+        {
+            const string provided = "<NONQUEUED-SENDER-COM-SPEC><DATA-ELEMENT-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/SRI/Speed</DATA-ELEMENT-REF></NONQUEUED-SENDER-COM-SPEC>";
+            const string required = "<NONQUEUED-RECEIVER-COM-SPEC><DATA-ELEMENT-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/SRI/Speed</DATA-ELEMENT-REF><HANDLE-TIMEOUT-TYPE>NONE</HANDLE-TIMEOUT-TYPE></NONQUEUED-RECEIVER-COM-SPEC>";
+            string input = CompositionTests.Ns + "<APPLICATION-SW-COMPONENT-TYPE><SHORT-NAME>Swc</SHORT-NAME><PORTS>" +
+                "<P-PORT-PROTOTYPE><SHORT-NAME>P</SHORT-NAME><PROVIDED-COM-SPECS><FIELD-SENDER-COM-SPEC><DATA-ELEMENT-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/SRI/Speed</DATA-ELEMENT-REF>" +
+                "</FIELD-SENDER-COM-SPEC>" + provided + "</PROVIDED-COM-SPECS><PROVIDED-INTERFACE-TREF DEST=\"SENDER-RECEIVER-INTERFACE\">/P/SRI</PROVIDED-INTERFACE-TREF></P-PORT-PROTOTYPE>" +
+                "<R-PORT-PROTOTYPE><SHORT-NAME>R</SHORT-NAME><REQUIRED-COM-SPECS><PERSISTENCY-DATA-REQUIRED-COM-SPEC><DATA-ELEMENT-REF DEST=\"VARIABLE-DATA-PROTOTYPE\">/P/SRI/Speed</DATA-ELEMENT-REF>" +
+                "</PERSISTENCY-DATA-REQUIRED-COM-SPEC>" + required + "</REQUIRED-COM-SPECS><REQUIRED-INTERFACE-TREF DEST=\"SENDER-RECEIVER-INTERFACE\">/P/SRI</REQUIRED-INTERFACE-TREF></R-PORT-PROTOTYPE>" +
+                "</PORTS></APPLICATION-SW-COMPONENT-TYPE>" + CompositionTests.End;
+
+            var reading = Task.Run(() => Read(input));
+            Assert.True(reading.Wait(TimeSpan.FromSeconds(30)));
+            string written = Write(reading.Result);
+            Assert.Contains("<PROVIDED-COM-SPECS>" + provided + "</PROVIDED-COM-SPECS><PROVIDED-INTERFACE-TREF DEST=\"SENDER-RECEIVER-INTERFACE\">/P/SRI</PROVIDED-INTERFACE-TREF>", written);
+            Assert.Contains("<REQUIRED-COM-SPECS>" + required + "</REQUIRED-COM-SPECS><REQUIRED-INTERFACE-TREF DEST=\"SENDER-RECEIVER-INTERFACE\">/P/SRI</REQUIRED-INTERFACE-TREF>", written);
         }
 
         [Fact]
