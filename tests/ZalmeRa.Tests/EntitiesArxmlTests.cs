@@ -155,6 +155,20 @@ namespace torneTec.ZalmeRa.Tests
         }
 
         [Fact]
+        public void CompositionReachingOneTypeAlongTwoPathsHasNoCircularDefinition()
+        {
+            const string door = "<SW-COMPONENT-PROTOTYPE><SHORT-NAME>Door</SHORT-NAME><TYPE-TREF DEST=\"COMPOSITION-SW-COMPONENT-TYPE\">/P/Door</TYPE-TREF></SW-COMPONENT-PROTOTYPE>";
+            AUTOSAR root = Read(CompositionTests.Ns + "<COMPOSITION-SW-COMPONENT-TYPE><SHORT-NAME>Door</SHORT-NAME></COMPOSITION-SW-COMPONENT-TYPE>" +
+                "<COMPOSITION-SW-COMPONENT-TYPE><SHORT-NAME>Side</SHORT-NAME><COMPONENTS>" + door + "</COMPONENTS></COMPOSITION-SW-COMPONENT-TYPE>" +
+                "<COMPOSITION-SW-COMPONENT-TYPE><SHORT-NAME>Car</SHORT-NAME><COMPONENTS>" + door +
+                "<SW-COMPONENT-PROTOTYPE><SHORT-NAME>Side</SHORT-NAME><TYPE-TREF DEST=\"COMPOSITION-SW-COMPONENT-TYPE\">/P/Side</TYPE-TREF></SW-COMPONENT-PROTOTYPE>" +
+                "</COMPONENTS></COMPOSITION-SW-COMPONENT-TYPE>" + CompositionTests.End);
+            var car = (CompositionSwComponentType)ObjectReference.ResolvePath(root, "/P/Car");
+
+            Assert.True(car.CheckForCircularDefinitions());
+        }
+
+        [Fact]
         public void DeepCopyKeepsTheOrderOfMixedValues()
         {
             const string values = "<SW-VALUES-PHYS><V>1</V><VT>Two</VT><V>3</V></SW-VALUES-PHYS>";
