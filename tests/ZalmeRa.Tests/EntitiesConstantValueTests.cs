@@ -1,6 +1,7 @@
 using System.Linq;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.AutosarTopLevelStructure;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
+using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.ImplementationDataTypes;
 using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.Entities.EntityFoundation.Core;
 using torneTec.ZalmeRa.Entities.SoftwareSystemHelper;
@@ -47,6 +48,39 @@ namespace torneTec.ZalmeRa.Tests
             Assert.True(range);
             Assert.Contains("<RECORD-VALUE-SPECIFICATION><SHORT-LABEL>Pos</SHORT-LABEL><FIELDS><APPLICATION-VALUE-SPECIFICATION><SHORT-LABEL>V</SHORT-LABEL>" +
                 "<CATEGORY>VALUE</CATEGORY><SW-VALUE-CONT><SW-VALUES-PHYS><V>80</V></SW-VALUES-PHYS>", Write(root));
+        }
+
+        [Fact]
+        public void ImplementationDataTypeConstantIsCheckedAgainstTheStricterLimitAndArrayElementsAgainstTheirElementType()
+        {
+            const string props = "<SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS><SW-DATA-DEF-PROPS-CONDITIONAL>" +
+                "<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/P/uint8</BASE-TYPE-REF><DATA-CONSTR-REF DEST=\"DATA-CONSTR\">/P/Limits</DATA-CONSTR-REF>" +
+                "</SW-DATA-DEF-PROPS-CONDITIONAL></SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS>";
+            AUTOSAR root = Read(CompositionTests.Ns +
+                "<SW-BASE-TYPE><SHORT-NAME>uint8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY><BASE-TYPE-SIZE>8</BASE-TYPE-SIZE><BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>" +
+                "<DATA-CONSTR><SHORT-NAME>Limits</SHORT-NAME><DATA-CONSTR-RULES><DATA-CONSTR-RULE><INTERNAL-CONSTRS>" +
+                "<LOWER-LIMIT>0</LOWER-LIMIT><UPPER-LIMIT>100</UPPER-LIMIT></INTERNAL-CONSTRS></DATA-CONSTR-RULE></DATA-CONSTR-RULES></DATA-CONSTR>" +
+                "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>Percent</SHORT-NAME><CATEGORY>VALUE</CATEGORY>" + props + "</IMPLEMENTATION-DATA-TYPE>" +
+                "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>Levels</SHORT-NAME><CATEGORY>STRUCTURE</CATEGORY><SUB-ELEMENTS><IMPLEMENTATION-DATA-TYPE-ELEMENT>" +
+                "<SHORT-NAME>Values</SHORT-NAME><CATEGORY>ARRAY</CATEGORY><SUB-ELEMENTS><IMPLEMENTATION-DATA-TYPE-ELEMENT><SHORT-NAME>Value</SHORT-NAME>" +
+                "<CATEGORY>VALUE</CATEGORY><ARRAY-SIZE>2</ARRAY-SIZE>" + props + "</IMPLEMENTATION-DATA-TYPE-ELEMENT></SUB-ELEMENTS>" +
+                "</IMPLEMENTATION-DATA-TYPE-ELEMENT></SUB-ELEMENTS></IMPLEMENTATION-DATA-TYPE>" +
+                "<CONSTANT-SPECIFICATION><SHORT-NAME>Full</SHORT-NAME><VALUE-SPEC><NUMERICAL-VALUE-SPECIFICATION><VALUE>200</VALUE>" +
+                "</NUMERICAL-VALUE-SPECIFICATION></VALUE-SPEC></CONSTANT-SPECIFICATION>" +
+                "<CONSTANT-SPECIFICATION><SHORT-NAME>Both</SHORT-NAME><VALUE-SPEC><RECORD-VALUE-SPECIFICATION><FIELDS><ARRAY-VALUE-SPECIFICATION><ELEMENTS>" +
+                "<NUMERICAL-VALUE-SPECIFICATION><VALUE>20</VALUE></NUMERICAL-VALUE-SPECIFICATION><NUMERICAL-VALUE-SPECIFICATION><VALUE>200</VALUE></NUMERICAL-VALUE-SPECIFICATION>" +
+                "</ELEMENTS></ARRAY-VALUE-SPECIFICATION></FIELDS></RECORD-VALUE-SPECIFICATION></VALUE-SPEC></CONSTANT-SPECIFICATION>" + CompositionTests.End);
+            var package = (BaseElement)root.ArPackages.Single();
+            var percent = (ImplementationDataType)ObjectReference.ResolvePath(package, "/P/Percent");
+            var levels = (ImplementationDataType)ObjectReference.ResolvePath(package, "/P/Levels");
+
+            // The constraint's 100, not the base type's 255, is the limit.
+            Assert.True(percent.CheckConstantValueStructure(((IConstantSpecification)ObjectReference.ResolvePath(package, "/P/Full")).ValueSpec.Value, out ElementCheckResult range));
+            Assert.Equal(new object[] { 200.0, 100.0 }, range.Message?.Parameters.Select(p => p.Value));
+
+            // The array inside the record takes its size and element type from its sub-element.
+            Assert.True(levels.CheckConstantValueStructure(((IConstantSpecification)ObjectReference.ResolvePath(package, "/P/Both")).ValueSpec.Value, out range));
+            Assert.Equal(new object[] { 200.0, 100.0 }, range.Message?.Parameters.Select(p => p.Value));
         }
     }
 }
