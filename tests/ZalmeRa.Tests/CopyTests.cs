@@ -27,7 +27,7 @@ namespace torneTec.ZalmeRa.Tests
             var copy = Assert.IsType<SenderReceiverInterface>(target.Elements.AddCopy(source, true));
 
             Assert.Same(copy, file.FindElementByPath("/P/Q/SRI"));
-            var speed = (IVariableDataPrototype)copy.DataElements.Single();
+            var speed = copy.DataElements.Single();
             Assert.NotSame(source.DataElements.Single(), speed);
             Assert.Same(file.FindElementByPath("/P/Speed_T"), speed.TypeTref.Value);
             Assert.Equal(HandleInvalidEnum.Keep, copy.GetInvalidationPolicy(speed));

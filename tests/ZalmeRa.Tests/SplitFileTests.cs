@@ -76,7 +76,7 @@ namespace torneTec.ZalmeRa.Tests
             var (a, b) = ReadTwo(A.Replace(CompositionTests.End, "</ELEMENTS></AR-PACKAGE><AR-PACKAGE><SHORT-NAME>Copies</SHORT-NAME></AR-PACKAGE></AR-PACKAGES></AUTOSAR>"), B);
             ((ISplittable)a.FindElementByPath("/P/Cabin/Dim")).MoveToAutosarProjectFile(b, a);
             var cabin = (IPackageableElement)a.FindElementByPath("/P/Cabin");
-            ((ISplitCarrier)cabin).MainSplitCarrierRef.Set(b);
+            cabin.MainSplitCarrierRef.Set(b);
             ((IARPackage)a.FindElementByPath("/Copies")).Elements.AddCopy(cabin, true);
             ((IARPackage)a.FindElementByPath("/P")).Elements.AddCopy(cabin, true);
 

@@ -82,7 +82,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
             }
             else if (SwRecordLayoutGroup.Value != null)
             {
-                ((IPropertyDescriptor<ISwRecordLayoutGroup>)SwRecordLayoutGroup).Clear();
+                SwRecordLayoutGroup.Clear();
             }
         }
 

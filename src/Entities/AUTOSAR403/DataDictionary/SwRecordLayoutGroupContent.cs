@@ -132,9 +132,9 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
         /// </summary>
         void IReadWriteXml.ReadFromXml(XmlReader reader)
         {
-            ((IListDescriptor<ISwRecordLayout>)this.SwRecordLayoutRef).Clear();
-            ((IListDescriptor<ISwRecordLayoutV>)this.SwRecordLayoutV).Clear();
-            ((IListDescriptor<ISwRecordLayoutGroup>)this.SwRecordLayoutGroup).Clear();
+            this.SwRecordLayoutRef.Clear();
+            this.SwRecordLayoutV.Clear();
+            this.SwRecordLayoutGroup.Clear();
             reader.MoveToContent();
             while (reader.NodeType == XmlNodeType.Element)
             {

@@ -184,7 +184,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
             foreach (var element in child.Elements(child.Name.Namespace + "COMPU-SCALE"))
             {
                int containedAt;
-               ARObject instance = (ARObject) referrables.TryGetByKey(CompuScale.ParseSplitKey(this, element), out containedAt);
+               ARObject instance = referrables.TryGetByKey(CompuScale.ParseSplitKey(this, element), out containedAt);
                if (null == instance)
                {
                   instance = (ARObject) CompuScales.AddNew(false);
@@ -679,7 +679,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
       {
          get
          {
-            return Owner is ICompuMethod && ((BaseElement)Owner).IsSplitable;
+            return Owner is ICompuMethod && Owner.IsSplitable;
          }
       }
       /// <summary>

@@ -801,7 +801,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                 {
                     if (this.IsSplitableOwner(this.Owner))
                     {
-                        return ((BaseElement)this.Owner).IsSplitable;
+                        return this.Owner.IsSplitable;
                     }
                 }
                 return false;

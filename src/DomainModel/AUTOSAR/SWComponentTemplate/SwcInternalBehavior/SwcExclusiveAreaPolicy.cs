@@ -388,7 +388,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
                 || (!splitKeyList.Contains(ExclusiveAreaRef) && ExclusiveAreaRef.Value != null);
         }
 
-        public override bool IsSplitable => Owner != null && Owner is ISwcInternalBehavior && ((BaseElement)Owner).IsSplitable;
+        public override bool IsSplitable => Owner != null && Owner is ISwcInternalBehavior && Owner.IsSplitable;
 
         protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
         {

@@ -60,9 +60,9 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystemHelper.CommonStructure.Impl
             switch (element)
             {
                 case IApplicationCompositeElementDataPrototype prototype:
-                    return prototype.TypeTref.Value as IAutosarDataTypeCommonBase;
+                    return prototype.TypeTref.Value;
                 case IImplementationDataTypeContent content:
-                    return content.ResolveReference() as IAutosarDataTypeCommonBase;
+                    return content.ResolveReference();
                 default:
                     return element as IAutosarDataTypeCommonBase;
             }

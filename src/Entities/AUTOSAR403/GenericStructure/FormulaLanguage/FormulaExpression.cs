@@ -116,7 +116,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.GenericStructure.FormulaLanguage
         protected long? EvaluateInteger(long min, long max)
         {
             double? value = this.EvaluateFormula();
-            if (!value.HasValue || Math.Floor(value.Value) != value.Value || value.Value < min || value.Value >= (double)max + 1.0)
+            if (!value.HasValue || Math.Floor(value.Value) != value.Value || value.Value < min || value.Value >= max + 1.0)
             {
                 return null;
             }
