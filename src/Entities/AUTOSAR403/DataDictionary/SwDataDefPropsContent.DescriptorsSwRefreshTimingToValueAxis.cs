@@ -8,7 +8,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
 	using global::Telerik.OpenAccess.Metadata.Fluent;
 	using global::torneTec.ZalmeRa.Entities.EntityFoundation.FoundationAttributes;
 
-#if REPEATED_IN_OTHER_PIECE // SwDataDefPropsContent.4.cs holds the attributes
+#if REPEATED_IN_OTHER_PIECE // SwDataDefPropsContent.DescriptorsSwAddrMethodToSwDataDependency.cs holds the attributes
 	[Persistent]
 	[ContextID(101, 700, 104)]
 #endif

@@ -16,7 +16,7 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
     using torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants;
     using torneTec.ZalmeRa.Entities.AUTOSAR403.SWComponentTemplate.Datatype;
 
-#if REPEATED_IN_OTHER_PIECE // SwDataDefPropsContent.4.cs holds the attributes
+#if REPEATED_IN_OTHER_PIECE // SwDataDefPropsContent.DescriptorsSwAddrMethodToSwDataDependency.cs holds the attributes
     [Telerik.OpenAccess.Persistent]
     [ContextID(101, 700, 104)]
 #endif

@@ -31,7 +31,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
 #endif
     public partial class ImplementationDataType : AbstractImplementationDataType, IImplementationDataType
     {
-#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.10.cs holds the fuller SubElements
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.DescriptorsAndReadFromXml.cs holds the fuller SubElements
         public ICreateableListDescriptor<IImplementationDataTypeElement> SubElements { get { return this.SubElementsInternal; }  }
 #endif
 

@@ -56,7 +56,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
 
     [ContextID(101, 700, 131)]
     [DataContract(IsReference = true)]
-#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.10.cs holds IClassicAutosarDataType
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.DescriptorsAndReadFromXml.cs holds IClassicAutosarDataType
     public partial class ImplementationDataType : AbstractImplementationDataType, IClassicAutosarDataType
 #else
     public partial class ImplementationDataType : AbstractImplementationDataType
@@ -108,7 +108,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDat
         /// <summary>
         /// Gets the "SUB-ELEMENTS" ListDescriptor, see property descriptor <see cref="IImplementationDataType.SubElements"/>.
         /// </summary>
-#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.10.cs holds the fuller SubElements
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataType.DescriptorsAndReadFromXml.cs holds the fuller SubElements
         public ICreateableListDescriptor<IImplementationDataTypeElement> SubElements { get; }
 #endif
 

@@ -30,7 +30,7 @@ using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes
 {
-#if REPEATED_IN_OTHER_PIECE // ImplementationDataTypeElement.cs holds the attributes, ImplementationDataTypeElement.4.cs and .10.cs the base list
+#if REPEATED_IN_OTHER_PIECE // ImplementationDataTypeElement.cs holds the attributes, ImplementationDataTypeElement.MultiplicitiesAndConstantStructure.cs and .SplitKeyDescriptors.cs the base list
     [DataContract( IsReference = true )]
     [ContextID( 101, 700, 132 )]
     public partial class ImplementationDataTypeElement : AbstractImplementationDataTypeElement, ISupportsDependencyDeletion, IEntityId, 

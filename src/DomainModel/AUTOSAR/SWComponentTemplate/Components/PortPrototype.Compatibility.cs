@@ -176,7 +176,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
             return CheckIsCompatibleImpl(port, result, CompatibilityTestDirectionKind.Type, mapping);
         }
 
-#if REPEATED_IN_OTHER_PIECE // PortPrototype.10.cs holds PortDirectionCombination
+#if REPEATED_IN_OTHER_PIECE // PortPrototype.SenderReceiverAnnotationsDescriptor.cs holds PortDirectionCombination
         /// <summary>
         /// The first part names this port's kind and the second the other port's: p for provided, r
         /// for required, pr for provided-required.

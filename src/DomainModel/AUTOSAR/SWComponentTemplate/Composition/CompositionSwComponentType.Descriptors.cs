@@ -138,7 +138,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
             }
         }
 
-#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.7.cs holds the same method, which is built
+#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.BlueprintPolicysDescriptor.cs holds the same method, which is built
         public override IEnumerable<IARSplittableDescriptor> GetSplittableReferenceDescriptors()
         {
             foreach (var desc in base.GetSplittableReferenceDescriptors())

@@ -88,7 +88,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
         #endregion descriptors
 
         #region ------------------------ Properties
-#if REPEATED_IN_OTHER_PIECE // Components and Connectors: CompositionSwComponentType.4.cs holds the fuller copies
+#if REPEATED_IN_OTHER_PIECE // Components and Connectors: CompositionSwComponentType.AdaptiveKindAndStore.cs holds the fuller copies
         public ICreateableListDescriptor<ISwComponentPrototype> Components
         {
             get

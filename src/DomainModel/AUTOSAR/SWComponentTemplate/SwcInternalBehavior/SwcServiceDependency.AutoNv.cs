@@ -42,7 +42,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBe
   /// <summary>
   /// Associates ports and data of a software component with its service needs.
   /// </summary>
-#if REPEATED_IN_OTHER_PIECE // SwcServiceDependency.5.cs holds the attributes
+#if REPEATED_IN_OTHER_PIECE // SwcServiceDependency.WriteToXml.cs holds the attributes
   [DataContract(IsReference = true)]
   [ContextID(ContextId.ENTITYCONSTRUCTORCALL, ContextId.ASAM_MDA_V100_VALIDATION_CONTEXT, ContextId.ASAM_MDA_V100_NV_RAM_USE_CASE)]
 #endif

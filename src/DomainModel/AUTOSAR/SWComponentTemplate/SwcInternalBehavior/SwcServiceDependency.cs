@@ -11,7 +11,7 @@ using System.Text;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {
-#if REPEATED_IN_OTHER_PIECE // SwcServiceDependency.5.cs holds the attributes
+#if REPEATED_IN_OTHER_PIECE // SwcServiceDependency.WriteToXml.cs holds the attributes
 	[ContextID(101, 700, 323)]
 	[DataContract(IsReference = true)]
 #endif
