@@ -920,14 +920,7 @@ namespace torneTec.ZalmeRa.Entities.SoftwareSystemHelper
                 }
             }
 
-            if (doubleChoice)
-            {
-                return ConstantValuePattern.IntegerArray;
-            }
-            else
-            {
-                return ConstantValuePattern.IntegerArray;
-            }
+            return ConstantValuePattern.IntegerArray;
         }
 
         /// <summary>
