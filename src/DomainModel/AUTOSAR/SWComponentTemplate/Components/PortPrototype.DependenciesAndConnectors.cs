@@ -85,7 +85,6 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
             var assemblyConnector = allConnectors.OfType<IAssemblySwConnector>().ToList();
             var delegationConnector = allConnectors.OfType<IDelegationSwConnector>().ToList();
-            var passThroughConnector = allConnectors.OfType<IPassThroughSwConnector>().ToList();
             if (assemblyConnector.Any() || delegationConnector.Any())
             {
                 if (assemblyConnector.All(c => c.CheckThisBasicProperties()) &&
