@@ -138,7 +138,7 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Composition
             }
         }
 
-#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.BlueprintPolicysDescriptor.cs holds the same method, which is built
+#if REPEATED_IN_OTHER_PIECE // CompositionSwComponentType.BlueprintPolicysDescriptor.cs holds the fuller copy (also with ConstantValueMappingRefs), which is built
         public override IEnumerable<IARSplittableDescriptor> GetSplittableReferenceDescriptors()
         {
             foreach (var desc in base.GetSplittableReferenceDescriptors())
