@@ -54,10 +54,9 @@ namespace torneTec.ZalmeRa.Tests
         public void ImplementationDataTypeConstantIsCheckedAgainstTheStricterLimitAndArrayElementsAgainstTheirElementType()
         {
             const string props = "<SW-DATA-DEF-PROPS><SW-DATA-DEF-PROPS-VARIANTS><SW-DATA-DEF-PROPS-CONDITIONAL>" +
-                "<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/P/uint8</BASE-TYPE-REF><DATA-CONSTR-REF DEST=\"DATA-CONSTR\">/P/Limits</DATA-CONSTR-REF>" +
+                "<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/P/u8</BASE-TYPE-REF><DATA-CONSTR-REF DEST=\"DATA-CONSTR\">/P/Limits</DATA-CONSTR-REF>" +
                 "</SW-DATA-DEF-PROPS-CONDITIONAL></SW-DATA-DEF-PROPS-VARIANTS></SW-DATA-DEF-PROPS>";
-            AUTOSAR root = Read(CompositionTests.Ns +
-                "<SW-BASE-TYPE><SHORT-NAME>uint8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY><BASE-TYPE-SIZE>8</BASE-TYPE-SIZE><BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>" +
+            AUTOSAR root = Read(CompositionTests.Ns + ConstantGenerationTests.Uint8 +
                 "<DATA-CONSTR><SHORT-NAME>Limits</SHORT-NAME><DATA-CONSTR-RULES><DATA-CONSTR-RULE><INTERNAL-CONSTRS>" +
                 "<LOWER-LIMIT>0</LOWER-LIMIT><UPPER-LIMIT>100</UPPER-LIMIT></INTERNAL-CONSTRS></DATA-CONSTR-RULE></DATA-CONSTR-RULES></DATA-CONSTR>" +
                 "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>Percent</SHORT-NAME><CATEGORY>VALUE</CATEGORY>" + props + "</IMPLEMENTATION-DATA-TYPE>" +
