@@ -58,5 +58,24 @@ namespace torneTec.ZalmeRa.Tests
             RawMessage missing = Assert.Single(messages);
             Assert.Contains("Put", missing.ToString());
         }
+
+        [Fact]
+        public void SenderReceiverInterfaceNamesTheUntypedElementBeforeItsInterface()
+        {
+            AutosarProjectFile file = Read(Ns + ConstantGenerationTests.Uint8 +
+                "<SENDER-RECEIVER-INTERFACE><SHORT-NAME>Typed</SHORT-NAME><DATA-ELEMENTS><VARIABLE-DATA-PROTOTYPE><SHORT-NAME>Speed</SHORT-NAME>" +
+                "<TYPE-TREF DEST=\"IMPLEMENTATION-DATA-TYPE\">/P/uint8</TYPE-TREF></VARIABLE-DATA-PROTOTYPE></DATA-ELEMENTS></SENDER-RECEIVER-INTERFACE>" +
+                "<SENDER-RECEIVER-INTERFACE><SHORT-NAME>Untyped</SHORT-NAME><DATA-ELEMENTS><VARIABLE-DATA-PROTOTYPE><SHORT-NAME>Speed</SHORT-NAME>" +
+                "</VARIABLE-DATA-PROTOTYPE></DATA-ELEMENTS></SENDER-RECEIVER-INTERFACE>" + End);
+            var typed = Assert.IsType<SenderReceiverInterface>(file.FindElementByPath("/P/Typed"));
+            var untyped = file.FindElementByPath("/P/Untyped");
+            var speed = file.FindElementByPath("/P/Untyped/Speed");
+
+            var messages = new List<RawMessage>();
+            Assert.False(typed.CheckCompatible((IPortInterface)untyped, messages, CompatibilityTestDirectionKind.Type, null, null, null));
+            RawMessage withoutType = Assert.Single(Assert.Single(messages).Children);
+            Assert.Same(speed, withoutType.Parameters[0].Value);
+            Assert.Same(untyped, withoutType.Parameters[1].Value);
+        }
     }
 }

@@ -581,10 +581,10 @@ namespace torneTec.ZalmeRa.DomainModel.SoftwareSystems.Messages
         {
             RawMessage res = CreateInterfaceElementWithoutDataTypeMessage(); /* msg 17582 */
             string sourceName, destName; /* msg 17582 */
-            ElementNameHelper.GetMessageInfos(interface1, out sourceName, out destName); /* msg 17582 */
-            res.AddParameter(LinkType.Entity, interface1, sourceName); /* msg 17582 */
             ElementNameHelper.GetMessageInfos(dataElement, out sourceName, out destName); /* msg 17582 */
             res.AddParameter(LinkType.Entity, dataElement, sourceName); /* msg 17582 */
+            ElementNameHelper.GetMessageInfos(interface1, out sourceName, out destName); /* msg 17582 */
+            res.AddParameter(LinkType.Entity, interface1, sourceName); /* msg 17582 */
             return res;
         }
 
