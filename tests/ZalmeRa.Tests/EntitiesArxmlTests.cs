@@ -307,6 +307,15 @@ namespace torneTec.ZalmeRa.Tests
         }
 
         [Fact]
+        public void ASelfClosingRecordLayoutGroupIsKeptAndTheGroupHoldingItReadsOn()
+        {
+            const string layouts = "<SW-RECORD-LAYOUT><SHORT-NAME>Empty</SHORT-NAME><SW-RECORD-LAYOUT-GROUP /></SW-RECORD-LAYOUT>" +
+                "<SW-RECORD-LAYOUT><SHORT-NAME>Outer</SHORT-NAME><SW-RECORD-LAYOUT-GROUP><SW-RECORD-LAYOUT-GROUP />" +
+                "<SW-RECORD-LAYOUT-REF DEST=\"SW-RECORD-LAYOUT\">/P/Empty</SW-RECORD-LAYOUT-REF></SW-RECORD-LAYOUT-GROUP></SW-RECORD-LAYOUT>";
+            Assert.Contains(layouts, Write(Read(CompositionTests.Ns + layouts + CompositionTests.End)));
+        }
+
+        [Fact]
         public void ClassicContentOfEveryRegisteredElementClassIsPersistedAndWrittenBackAsItWasRead()
         {
             string input = CompositionTests.Resource("classic-entities.arxml");

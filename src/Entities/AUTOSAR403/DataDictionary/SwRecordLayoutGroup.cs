@@ -525,17 +525,16 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.DataDictionary
         /// </summary>
         public override void ReadFromXml(XmlReader reader, IdentifiableHeader header)
         {
-            // The empty-element flag has to be taken before base.ReadFromXml runs, because the
-            // base call moves the reader past the start tag and the flag would then describe a
-            // different node.
-            bool isEmpty = reader.IsEmptyElement;
+            // The empty-element flag is taken from the header, because the header read has already
+            // moved the reader past the start tag of a group with content, and the reader's flag
+            // would then describe its first child.
+            bool isEmpty = header.IsEmpty;
             base.ReadFromXml(reader, header);
 
-            // A self-closing group element carries no content, so the group removes itself instead
-            // of keeping an empty entry in the model.
+            // A self-closing group element carries no content, so nothing more is read and the
+            // group stays in the model as an empty group.
             if (isEmpty)
             {
-                Delete();
                 return;
             }
 
