@@ -81,5 +81,19 @@ namespace torneTec.ZalmeRa.Tests
             Assert.True(levels.CheckConstantValueStructure(((IConstantSpecification)ObjectReference.ResolvePath(package, "/P/Both")).ValueSpec.Value, out range));
             Assert.Equal(new object[] { 200.0, 100.0 }, range.Message?.Parameters.Select(p => p.Value));
         }
+
+        [Fact]
+        public void SingleTextIsRefusedOnADeletedApplicationValueWhichKeepsItsCategory()
+        {
+            AUTOSAR root = Read(CompositionTests.Ns + "<CONSTANT-SPECIFICATION><SHORT-NAME>C</SHORT-NAME><VALUE-SPEC><APPLICATION-VALUE-SPECIFICATION>" +
+                "<CATEGORY>VALUE</CATEGORY><SW-VALUE-CONT><SW-VALUES-PHYS><V>5</V></SW-VALUES-PHYS></SW-VALUE-CONT>" +
+                "</APPLICATION-VALUE-SPECIFICATION></VALUE-SPEC></CONSTANT-SPECIFICATION>" + CompositionTests.End);
+            var constant = (IConstantSpecification)ObjectReference.ResolvePath((BaseElement)root.ArPackages.Single(), "/P/C");
+            var value = (ApplicationValueSpecification)constant.ValueSpec.Value;
+            value.Delete();
+
+            Assert.False(value.TrySetSingleText("Text"));
+            Assert.Equal("VALUE", value.Category.Value);
+        }
     }
 }

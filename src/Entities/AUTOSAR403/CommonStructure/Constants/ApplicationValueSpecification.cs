@@ -135,7 +135,10 @@ namespace torneTec.ZalmeRa.Entities.AUTOSAR403.CommonStructure.Constants {
         /// <param name="value">Value to be set.</param>
         /// <returns><para>A check result that contains the error text if not empty.</para></returns>
         public ElementCheckResult TrySetSingleText(string value) {
-        	// Unlike the scalar setter there is no writeable check before these changes.
+        	if (!IsWriteable)
+        	{
+        		return CheckIsWriteable();
+        	}
         	SwAxisConts.TryClear();
         	// A single text uses the STRING category with no axes and one entry in the text list.
         	this.Category.Set("STRING");
