@@ -1,4 +1,5 @@
 using System;
+using torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.ZalmeRa.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.ZalmeRa.DomainModel.EntityFoundation;
@@ -28,6 +29,19 @@ namespace torneTec.ZalmeRa.Tests
             Assert.False((bool)package.Elements.TryAddNew("NO-SUCH-ELEMENT", out IPackageableElement created));
             Assert.Null(created);
             Assert.Single(package.Elements);
+        }
+
+        [Fact]
+        public void SingleTextIsRefusedOnADeletedApplicationValueWhichKeepsItsCategory()
+        {
+            AutosarProjectFile file = Read(Ns + "<CONSTANT-SPECIFICATION><SHORT-NAME>C</SHORT-NAME><VALUE-SPEC><APPLICATION-VALUE-SPECIFICATION>" +
+                "<CATEGORY>VALUE</CATEGORY><SW-VALUE-CONT><SW-VALUES-PHYS><V>5</V></SW-VALUES-PHYS></SW-VALUE-CONT>" +
+                "</APPLICATION-VALUE-SPECIFICATION></VALUE-SPEC></CONSTANT-SPECIFICATION>" + End);
+            var value = (IApplicationValueSpecification)((IConstantSpecification)file.FindElementByPath("/P/C")).ValueSpec.Value;
+            value.Delete();
+
+            Assert.False((bool)value.TrySetSingleText("Text"));
+            Assert.Equal("VALUE", value.Category.Value);
         }
 
         [Fact]

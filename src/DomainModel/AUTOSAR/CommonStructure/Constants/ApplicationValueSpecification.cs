@@ -151,6 +151,8 @@ namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.CommonStructure.Constants
 
     public ElementCheckResult TrySetSingleText(string value)
     {
+      if (!((BaseElement) this).IsWriteable)
+        return this.CheckIsWriteable();
       ((IListDescriptor<ISwAxisCont>) this.SwAxisConts).TryClear();
       this.Category.Set("STRING");
       if (((IPropertyDescriptor<ISwValueCont>) this.SwValueCont).Value == null)
